@@ -1,0 +1,6 @@
+using DORRATRO.DB;
+using DORRATRO.ASPNet.BaseClasses;
+
+
+namespace DORRATRO.ASPNet.AjaxResult {
+}

@@ -1,0 +1,5 @@
+using DORRATRO.ASPNet.BaseClasses;
+using DORRATRO.ASPNet.AjaxResult;
+
+namespace DORRATRO.ASPNet.FileManagement {
+}

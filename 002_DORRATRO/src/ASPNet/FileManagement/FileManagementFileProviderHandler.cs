@@ -1,0 +1,4 @@
+using DORRATRO.ASPNet.BaseClasses;
+
+namespace DORRATRO.ASPNet.FileManagement {
+}

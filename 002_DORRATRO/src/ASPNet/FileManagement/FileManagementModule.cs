@@ -1,0 +1,9 @@
+using System.Security.Cryptography;
+
+using System.Web;
+
+using DORRATRO.ASPNet.Configuration;
+using DORRATRO.ASPNet.BaseClasses;
+
+namespace DORRATRO.ASPNet.FileManagement {
+}

@@ -1,0 +1,5 @@
+using DORRATRO.ASPNet.AjaxResult;
+using System.Security.Principal;
+
+namespace DORRATRO.ASPNet.WebControls.Cardo.Administration {
+}

@@ -1,0 +1,5 @@
+using DORRATRO.DB;
+using DORRATRO.Geometry;
+
+namespace DORRATRO.ASPNet.WebControls.Cardo.BuiltIn.Layers {
+}

@@ -1,0 +1,4 @@
+using System.Runtime.Serialization.Formatters.Binary;
+
+namespace DORRATRO.ASPNet.WebControls.Cardo {
+}

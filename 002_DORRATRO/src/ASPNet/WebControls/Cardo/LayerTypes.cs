@@ -1,0 +1,12 @@
+using System.Web;
+using DORRATRO.Web.Extensions.HttpContext;
+
+namespace DORRATRO.ASPNet.WebControls.Cardo {
+    /// <summary>
+    /// TileLayer is 0, so an unset field reads as TileLayer.
+    /// </summary>
+    public enum LayerTypes {
+        TileLayer,
+        NormalLayer
+    }
+}

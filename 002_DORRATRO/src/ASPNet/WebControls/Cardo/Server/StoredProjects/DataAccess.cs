@@ -1,0 +1,4 @@
+using DORRATRO.EntityFramework;
+
+namespace DORRATRO.ASPNet.WebControls.Cardo.Server.StoredProjects {
+}

@@ -1,0 +1,2 @@
+namespace DORRATRO.ASPNet.WebControls.Cardo.Server.StoredProjects {
+}

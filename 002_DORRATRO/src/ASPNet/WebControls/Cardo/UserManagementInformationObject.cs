@@ -1,0 +1,5 @@
+using DORRATRO.ASPNet.WebControls.Cardo;
+using DORRATRO.ASPNet.WebControls.Cardo.Administration;
+
+namespace DORRATRO.ASPNet.WebControls.Cardo {
+}

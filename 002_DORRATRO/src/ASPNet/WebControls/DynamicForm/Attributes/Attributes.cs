@@ -1,0 +1,11 @@
+using System.Web.Compilation;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+using DORRATRO.ASPNet.WebControls.Utility.Configuration;
+using DORRATRO.ASPNet.WebControls.Cardo;
+using DORRATRO.Extensions;
+using DORRATRO.DB;
+
+namespace DORRATRO.ASPNet.WebControls.DynamicForm.Attributes {
+}

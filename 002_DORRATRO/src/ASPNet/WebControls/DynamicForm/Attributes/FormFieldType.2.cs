@@ -1,0 +1,2 @@
+namespace DORRATRO.ASPNet.WebControls.DynamicForm.Attributes {
+}

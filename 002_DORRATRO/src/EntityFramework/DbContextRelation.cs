@@ -1,0 +1,4 @@
+using DORRATRO.DB;
+
+namespace DORRATRO.EntityFramework {
+}

@@ -1,0 +1,6 @@
+using DORRATRO.Extensions;
+using DORRATRO.IO;
+using DORRATRO.Iwan.FileParser;
+
+namespace DORRATRO.Iwan.FileParser {
+}

@@ -1,0 +1,4 @@
+using DORRATRO.Extensions;
+
+namespace DORRATRO.Iwan.FileParser {
+}

@@ -1,0 +1,5 @@
+using DORRATRO.Extensions;
+
+
+namespace DORRATRO.Iwan.FileParser {
+}

@@ -1,0 +1,4 @@
+using DORRATRO.Sketch.Primitives;
+
+namespace DORRATRO.Sketch {
+}

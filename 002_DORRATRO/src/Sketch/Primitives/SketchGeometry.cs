@@ -1,0 +1,6 @@
+using System.Xml.Serialization;
+
+using DORRATRO.Sketch.Renderer;
+
+namespace DORRATRO.Sketch.Primitives {
+}

@@ -1,0 +1,2 @@
+namespace DORRATRO.Sketch.Primitives {
+}

@@ -1,0 +1,4 @@
+using System.Xml.Serialization;
+
+namespace DORRATRO.Sketch.Primitives {
+}

@@ -1,0 +1,5 @@
+using System.Xml.Serialization;
+using DORRATRO.Drawing;
+
+namespace DORRATRO.Sketch.Primitives {
+}

@@ -1,0 +1,5 @@
+using DORRATRO.Sketch.Primitives;
+using System.Xml.Serialization;
+
+namespace DORRATRO.Sketch {
+}

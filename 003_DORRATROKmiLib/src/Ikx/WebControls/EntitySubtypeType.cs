@@ -1,0 +1,8 @@
+namespace DORRATRO.KmiLib.Ikx.WebControls
+{
+  public enum EntitySubtypeType
+  {
+    Extension,
+    MimeType
+  }
+}

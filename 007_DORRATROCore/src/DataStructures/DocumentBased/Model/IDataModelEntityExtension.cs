@@ -1,0 +1,17 @@
+using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;
+
+using DORRATRO.DB.SqlUpdate.Auto;
+
+using QKnowledge;
+using QKnowledge.cs;
+
+namespace DORRATRO.Core.DataStructures.DocumentBased.Model
+{
+  /// <summary>
+  /// Lets an entity supply its own ExtJs4 editor component.
+  /// </summary>
+  public interface IDataModelEntityExtension
+  {
+    IExtJs4Component ExtJs4Editor { get; }
+  }
+}

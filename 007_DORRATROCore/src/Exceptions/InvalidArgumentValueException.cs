@@ -1,0 +1,8 @@
+namespace DORRATRO.Core.Exceptions
+{
+    public class InvalidArgumentValueException : DorratroCoreArgumentException
+    {
+        public InvalidArgumentValueException(string message)
+            : base(message) { }
+    }
+}

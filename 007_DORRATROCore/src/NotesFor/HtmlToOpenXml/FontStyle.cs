@@ -1,0 +1,15 @@
+namespace NotesFor.HtmlToOpenXml {
+  /// <summary>
+  /// Font style.
+  /// </summary>
+  internal enum FontStyle {
+    /// <summary>
+    /// Normal.
+    /// </summary>
+    Normal,
+    /// <summary>
+    /// Italic.
+    /// </summary>
+    Italic
+  }
+}

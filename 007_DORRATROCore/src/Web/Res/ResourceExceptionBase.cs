@@ -1,0 +1,10 @@
+using DORRATRO.Core.Exceptions;
+
+
+namespace DORRATRO.Core.Web.Res
+{
+    public abstract class ResourceExceptionBase : DorratroCoreException
+    {
+        public ResourceExceptionBase(string msg) : base(msg) { }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+
+namespace DORRATRO.Core.Xsd.CodeGen
+{
+    /// <summary>
+    /// Several may sit on one property, each holding one location.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = true, Inherited = true)]
+    public sealed class XsdCodeXPathInfoAttribute : Attribute
+    {
+
+        /// <summary>
+        /// The array is stored as given, not copied, so later changes to it show through.
+        /// </summary>
+        public XsdCodeXPathInfoAttribute(String[] el)
+        {
+            ElementNameAndNamespaces = el;
+        }
+        public string[] ElementNameAndNamespaces { get; private set; }
+    }
+}

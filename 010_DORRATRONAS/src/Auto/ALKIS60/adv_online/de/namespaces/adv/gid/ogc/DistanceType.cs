@@ -1,0 +1,38 @@
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using DORRATRO;
+using DORRATRO.Object;
+using DORRATRO.File;
+using DORRATRO.Data;
+using DORRATRO.Net;
+using DORRATRO.Net.API;
+using DORRATRO.Client;
+using DORRATRO.Client.Core;
+using DORRATRO.Client.Info;
+using DORRATRO.Cloud;
+using DORRATRO.DB;
+using DORRATRO.Workflow;
+using DORRATRO.Automation;
+using DORRATRO.Core.Xml;
+using DORRATRO.Core.Xml.MetaXml;
+using DORRATRO.Core.Xsd.CodeGen;
+
+namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.ogc
+{
+    /// <summary>
+    /// Holds only the units attribute. In filter types that contain a Distance, the units are
+    /// copied up into a DIST_UNITS column.
+    /// </summary>
+    [AjaxPro.AjaxNoTypeUsage]
+    [DBTable("DistanceType")]
+
+    public class DistanceType
+    {
+		/// <summary>
+		/// The attribute has no namespace, so it is written without a prefix.
+		/// </summary>
+		[DBColumn( "UNITS", TcDescription= "units")]
+		[XmlAttribute("units", Namespace="")]
+		public string units { get; set; }
+    }
+}

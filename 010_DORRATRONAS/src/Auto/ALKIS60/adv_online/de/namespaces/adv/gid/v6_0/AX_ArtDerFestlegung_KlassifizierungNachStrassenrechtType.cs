@@ -1,0 +1,56 @@
+namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
+{
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "9.0.30729.4037")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.adv-online.de/namespaces/adv/gid/6.0")]
+    public enum AX_ArtDerFestlegung_KlassifizierungNachStrassenrechtType {
+        
+        /// <remarks/>
+        UndefinedDefault,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1100")]
+        code_1100,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1110")]
+        code_1110,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1120")]
+        code_1120,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1130")]
+        code_1130,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1140")]
+        code_1140,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1150")]
+        code_1150,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1160")]
+        code_1160,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1170")]
+        code_1170,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1180")]
+        code_1180,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1190")]
+        code_1190,
+    }
+}

@@ -1,0 +1,26 @@
+	namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
+		using System.Xml.Serialization;
+
+		/// <summary>
+		/// Code list; the XmlEnum strings, not the member names, decide the text in the file.
+		/// </summary>
+		public enum AX_Punktstabilitaet_Hoehenfestpunkt_GueteDesBaugrundesType {
+			UndefinedDefault,
+			[System.Xml.Serialization.XmlEnum("1000")]
+			code_1000,
+			[System.Xml.Serialization.XmlEnum("2000")]
+			code_2000,
+			[System.Xml.Serialization.XmlEnum("3000")]
+			code_3000,
+			[System.Xml.Serialization.XmlEnum("4000")]
+			code_4000,
+			[System.Xml.Serialization.XmlEnum("5000")]
+			code_5000,
+			/// <summary>
+			/// Adding or renaming an XmlEnum string changes what is accepted on read and what is
+			/// emitted on write.
+			/// </summary>
+			[System.Xml.Serialization.XmlEnum("9998")]
+			code_9998,
+		}
+	}

@@ -1,0 +1,16 @@
+	namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
+		using System.Xml.Serialization;
+
+		/// <summary>
+		/// Three-value code list; UndefinedDefault writes its own name if serialized.
+		/// </summary>
+		public enum AX_Rechtszustand_SchutzzoneType {
+			UndefinedDefault,
+			[System.Xml.Serialization.XmlEnum("1000")]
+			code_1000,
+			[System.Xml.Serialization.XmlEnum("2000")]
+			code_2000,
+			[System.Xml.Serialization.XmlEnum("3000")]
+			code_3000,
+		}
+	}

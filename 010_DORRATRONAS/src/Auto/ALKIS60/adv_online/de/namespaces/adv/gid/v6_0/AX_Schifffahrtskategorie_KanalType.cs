@@ -1,0 +1,17 @@
+	namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
+		using System.Xml.Serialization;
+
+		/// <summary>
+		/// Same codes as the general list, but a separate type, so values do not convert between
+		/// them.
+		/// </summary>
+		public enum AX_Schifffahrtskategorie_KanalType {
+			UndefinedDefault,
+			[System.Xml.Serialization.XmlEnum("1000")]
+			code_1000,
+			[System.Xml.Serialization.XmlEnum("2000")]
+			code_2000,
+			[System.Xml.Serialization.XmlEnum("3000")]
+			code_3000,
+		}
+	}

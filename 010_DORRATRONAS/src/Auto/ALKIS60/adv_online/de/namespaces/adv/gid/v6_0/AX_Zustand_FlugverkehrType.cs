@@ -1,0 +1,14 @@
+	namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
+		using System.Xml.Serialization;
+
+		/// <summary>
+		/// Codes 2100 and 4000 only.
+		/// </summary>
+		public enum AX_Zustand_FlugverkehrType {
+			UndefinedDefault,
+			[System.Xml.Serialization.XmlEnum("2100")]
+			code_2100,
+			[System.Xml.Serialization.XmlEnum("4000")]
+			code_4000,
+		}
+	}

@@ -1,0 +1,45 @@
+using System.Xml.Serialization;
+using DORRATRO.DB;
+using DORRATRO.Core.Xsd.CodeGen;
+using AjaxPro;
+using DORRATRO.NAS.Auto.opengis.gml.v3_2;
+
+namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
+{
+	/// <summary>
+	/// anonymous_type_1000
+	/// </summary>
+	[AjaxNoTypeUsage]
+	[DBTable( "anonymous_type_1000" )]
+	public class anonymous_type_1000 : AbstractMetadataPropertyType
+	{
+		// FEATURE AjaxPro.AjaxNoTypeUsageAttribute is not part of XSD==OWL
+		// FEATURE DORRATRO.DB.DBTableAttribute is not part of XSD==OWL
+		#region AX_DQDalvitixDatenerhebung
+		[XmlElement( "AX_DQDalvitixDatenerhebung", Namespace = "http://www.adv-online.de/namespaces/adv/gid/6.0" )]
+		public AX_DQDalvitixDatenerhebungType AX_DQDalvitixDatenerhebung
+		{
+			get;
+			set;
+		}
+		// FEATURE System.Xml.Serialization.XmlElementAttribute not defined!
+		#endregion
+		#region OtherContentAsJson
+		[AjaxNonSerializable]
+		[DBColumn( "JSON_PROPS", TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcForceInternalJsonType=true )]
+		public string OtherContentAsJson
+		{
+			get
+			{
+				// Same shape as anonymous_type_985: the single child is the only content, and a
+				// null child gives an empty JSON object.
+				JSONObject json = new JSONObject();
+				if ( this.AX_DQDalvitixDatenerhebung != null ) json.Add( "AX_DQDalvitixDatenerhebung", this.AX_DQDalvitixDatenerhebung );
+				return JavaScriptSerializer.Serialize( json );
+			}
+		}
+		// FEATURE AjaxPro.AjaxNonSerializableAttribute is not part of XSD==OWL
+		// FEATURE DORRATRO.DB.DBColumnAttribute is not part of XSD==OWL
+		#endregion
+	}
+}

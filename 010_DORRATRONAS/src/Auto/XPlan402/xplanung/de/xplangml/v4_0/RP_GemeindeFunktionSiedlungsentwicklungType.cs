@@ -1,0 +1,27 @@
+namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
+    using System.Collections.Generic;
+    using DORRATRO.DB;
+    using DORRATRO.NAS.Auto.opengis.gml.v3_2;
+    using DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("RP_GemeindeFunktionSiedlungsentwicklung", Namespace="http://www.xplanung.de/xplangml/4/0")]
+    [DORRATRO.DB.DBTableAttribute("RP_GemeindeFunktionSiedlungsentwicklungType")]
+    public class RP_GemeindeFunktionSiedlungsentwicklungType : RP_GeometrieobjektType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("gebietsTyp", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<RP_GebietsTypType> gebietsTyp { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("funktion", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<RP_GemeindefunktionenType> funktion { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("_GenericApplicationPropertyOfRP_GemeindeFunktionSiedlungsentwicklung", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<anyType> _GenericApplicationPropertyOfRP_GemeindeFunktionSiedlungsentwicklung { get; set; }
+
+    }
+}

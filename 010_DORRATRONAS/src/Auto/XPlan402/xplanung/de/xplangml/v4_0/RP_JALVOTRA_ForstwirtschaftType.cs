@@ -1,0 +1,34 @@
+namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
+    using System.Xml.Serialization;
+    using DORRATRO.DB;
+    
+    
+    /// <summary>
+    /// Root element RP_JALVOTRA_Forstwirtschaft, stored in table RP_JALVOTRA_ForstwirtschaftType and derived
+    /// from RP_ForstwirtschaftType.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("RP_JALVOTRA_Forstwirtschaft", Namespace="http://www.xplanung.de/xplangml/4/0")]
+    [DBTable("RP_JALVOTRA_ForstwirtschaftType")]
+    public class RP_JALVOTRA_ForstwirtschaftType : RP_ForstwirtschaftType {
+        
+        /// <summary>
+        /// The enum is stored by name in a string column of length 255.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("typ", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        [DORRATRO.DB.DBColumn("TYP", System.Data.DbType.String, TcHintLength = 255, TcDescription = "TYP")]
+        public RP_JALVOTRA_ForstwirtschaftTypenType typ {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Extension content as generic XML; not stored.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("_GenericApplicationPropertyOfRP_JALVOTRA_Forstwirtschaft", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema.anyType> _GenericApplicationPropertyOfRP_JALVOTRA_Forstwirtschaft {
+            get;
+            set;
+        }
+        
+    }
+}

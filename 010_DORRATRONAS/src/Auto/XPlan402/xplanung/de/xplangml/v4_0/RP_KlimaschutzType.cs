@@ -1,0 +1,28 @@
+namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
+    using System.Collections.Generic;
+    using DORRATRO.DB;
+    using DORRATRO.NAS.Auto.opengis.gml.v3_2;
+    using DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("RP_Klimaschutz", Namespace="http://www.xplanung.de/xplangml/4/0")]
+    [DORRATRO.DB.DBTableAttribute("RP_KlimaschutzType")]
+    public class RP_KlimaschutzType : RP_GeometrieobjektType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("gebietsTyp", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<RP_GebietsTypType> gebietsTyp { get; set; }
+        
+        /// <remarks/>
+        [DORRATRO.DB.DBColumnAttribute("ISTAUSGLEICHSGEBIET", TcDescription="http://www.xplanung.de/xplangml/4/0:istAusgleichsgebiet")]
+        [System.Xml.Serialization.XmlElementAttribute("istAusgleichsgebiet", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Nullable<bool> istAusgleichsgebiet { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("_GenericApplicationPropertyOfRP_Klimaschutz", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<anyType> _GenericApplicationPropertyOfRP_Klimaschutz { get; set; }
+
+    }
+}

@@ -1,0 +1,29 @@
+namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
+    using System.Collections.Generic;
+    using DORRATRO.DB;
+    using DORRATRO.NAS.Auto.opengis.gml.v3_2;
+    using DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("RP_NaturschutzrechtlichesSchutzgebiet", Namespace="http://www.xplanung.de/xplangml/4/0")]
+    [DORRATRO.DB.DBTableAttribute("RP_NaturschutzrechtlichesSchutzgebietType")]
+    public class RP_NaturschutzrechtlichesSchutzgebietType : RP_GeometrieobjektType {
+        
+        /// <remarks/>
+        [DORRATRO.DB.DBColumnAttribute("ZWECKBESTIMMUNG", System.Data.DbType.String, TcHintLength=255, TcDescription="ZWECKBESTIMMUNG")]
+        [System.Xml.Serialization.XmlElementAttribute("zweckbestimmung", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public SO_KlassifizSchutzgebietNaturschutzrechtType zweckbestimmung { get; set; }
+        
+        /// <remarks/>
+        [DORRATRO.DB.DBColumnAttribute("ISTAUSGLEICHSGEBIET", TcDescription="http://www.xplanung.de/xplangml/4/0:istAusgleichsgebiet")]
+        [System.Xml.Serialization.XmlElementAttribute("istAusgleichsgebiet", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Nullable<bool> istAusgleichsgebiet { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("_GenericApplicationPropertyOfRP_NaturschutzrechtlichesSchutzgebiet", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<anyType> _GenericApplicationPropertyOfRP_NaturschutzrechtlichesSchutzgebiet { get; set; }
+
+    }
+}

@@ -1,0 +1,27 @@
+namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
+{
+    using System;
+    
+    
+    /// <summary>
+    /// Root element RP_RLP_Siedlungsstruktur, mapped to table RP_RLP_SiedlungsstrukturType.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("RP_RLP_Siedlungsstruktur", Namespace="http://www.xplanung.de/xplangml/4/0")]
+    [DORRATRO.DB.DBTable("RP_RLP_SiedlungsstrukturType")]
+    public class RP_RLP_SiedlungsstrukturType : RP_GemeindeFunktionSiedlungsentwicklungType {
+        
+        /// <summary>
+        /// The enum is written as text to column TYP (length hint 255). Changing member names
+        /// alters stored values.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("typ", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        [DORRATRO.DB.DBColumn("TYP", System.Data.DbType.String, TcHintLength=255, TcDescription="TYP")]
+        public RP_RLP_SiedlungsstrukturTypenType typ { get; set; }
+        
+        /// <summary>
+        /// Extension content, not mapped to a column.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("_GenericApplicationPropertyOfRP_RLP_Siedlungsstruktur", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema.anyType> _GenericApplicationPropertyOfRP_RLP_Siedlungsstruktur { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
+{
+    using System;
+    
+    
+    /// <summary>
+    /// Root element RP_RLP_Windenergienutzung, mapped to table RP_RLP_WindenergienutzungType. It
+    /// adds a typed classification.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("RP_RLP_Windenergienutzung", Namespace="http://www.xplanung.de/xplangml/4/0")]
+    [DORRATRO.DB.DBTable("RP_RLP_WindenergienutzungType")]
+    public class RP_RLP_WindenergienutzungType : RP_WindenergienutzungType {
+        
+        /// <summary>
+        /// The enum is stored as text in column TYP with a length hint of 255. Renaming enum
+        /// members changes the stored strings.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("typ", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        [DORRATRO.DB.DBColumn("TYP", System.Data.DbType.String, TcHintLength=255, TcDescription="TYP")]
+        public RP_RLP_WindenergienutzungTypenType typ { get; set; }
+        
+        /// <summary>
+        /// Extension content, not mapped to a column.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("_GenericApplicationPropertyOfRP_RLP_Windenergienutzung", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema.anyType> _GenericApplicationPropertyOfRP_RLP_Windenergienutzung { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
+{
+    /// <summary>
+    /// Root element RP_Raumkategorie; only inherited members plus extensions.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("RP_Raumkategorie", Namespace="http://www.xplanung.de/xplangml/4/0")]
+    [DORRATRO.DB.DBTableAttribute("RP_RaumkategorieType")]
+    public class RP_RaumkategorieType : RP_GeometrieobjektType {
+        [System.Xml.Serialization.XmlElementAttribute("_GenericApplicationPropertyOfRP_Raumkategorie", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema.anyType> _GenericApplicationPropertyOfRP_Raumkategorie { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
+{
+    /// <summary>
+    /// Root element RP_SonstigeInfrastruktur; rows go to table RP_SonstigeInfrastrukturType.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("RP_SonstigeInfrastruktur", Namespace="http://www.xplanung.de/xplangml/4/0")]
+    [DORRATRO.DB.DBTableAttribute("RP_SonstigeInfrastrukturType")]
+    public class RP_SonstigeInfrastrukturType : RP_GeometrieobjektType {
+        /// <summary>
+        /// Repeated element with no column here.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("gebietsTyp", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<RP_GebietsTypType> gebietsTyp { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("_GenericApplicationPropertyOfRP_SonstigeInfrastruktur", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema.anyType> _GenericApplicationPropertyOfRP_SonstigeInfrastruktur { get; set; }
+    }
+}

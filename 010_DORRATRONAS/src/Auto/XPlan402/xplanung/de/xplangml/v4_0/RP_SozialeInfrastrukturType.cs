@@ -1,0 +1,27 @@
+namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
+    using System.Collections.Generic;
+    using DORRATRO.DB;
+    using DORRATRO.NAS.Auto.opengis.gml.v3_2;
+    using DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("RP_SozialeInfrastruktur", Namespace="http://www.xplanung.de/xplangml/4/0")]
+    [DORRATRO.DB.DBTableAttribute("RP_SozialeInfrastrukturType")]
+    public class RP_SozialeInfrastrukturType : RP_GeometrieobjektType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("gebietsTyp", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<RP_GebietsTypType> gebietsTyp { get; set; }
+        
+        /// <remarks/>
+        [DORRATRO.DB.DBColumnAttribute("TYP", System.Data.DbType.String, TcHintLength=255, TcDescription="TYP")]
+        [System.Xml.Serialization.XmlElementAttribute("typ", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public RP_SozialeInfrastrukturTypenType typ { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("_GenericApplicationPropertyOfRP_SozialeInfrastruktur", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        public System.Collections.Generic.List<anyType> _GenericApplicationPropertyOfRP_SozialeInfrastruktur { get; set; }
+    }
+}

@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.Xml;
+using AjaxPro;
+using DORRATRO.DB;
+using DORRATRO.DB.Legacy;
+using DORRATRO.Interface.Geometry;
+using DORRATRO.Interface.Sys;
+using DORRATRO.Interface.XPlanung;
+using DORRATRO.XPlanung50.Codelists;
+namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
+{
+/// <summary>
+/// Maps an overlaying area for renewable energy to the table BP_ErneuerbareEnergieFlaecheType. It
+/// has a single own column, technischeMaßnahme; everything else goes into JSON_PROPS.
+/// </summary>
+[XmlRoot("BP_ErneuerbareEnergieFlaeche", Namespace="http://www.xplanung.de/xplangml/4/1")]
+[AjaxNoTypeUsage()]
+[DBTable("BP_ErneuerbareEnergieFlaecheType")]
+public class BP_ErneuerbareEnergieFlaecheType : BP_UeberlagerungsobjektType
+{
+	// Attributes ==========================
+
+	/// <summary>
+	/// http://www.xplanung.de/xplangml/4/1:technischeMaßnahme
+	/// </summary>
+	[DBColumn("TECHNISCHEMAßNAHME", TcDescription="http://www.xplanung.de/xplangml/4/1:technischeMaßnahme")]
+	[XmlElement("technischeMaßnahme", Namespace="http://www.xplanung.de/xplangml/4/1")]
+	public string technischeMaßnahme {get;set;}
+	// Properties =======================
+
+	// XplanSynManager TObject =======================
+	[XmlElement("_GenericApplicationPropertyOfBP_ErneuerbareEnergieFlaeche", Namespace="http://www.xplanung.de/xplangml/4/1")]
+	public List<string> _GenericApplicationPropertyOfBP_ErneuerbareEnergieFlaeche {get;set;}
+
+	/// <summary>
+	/// Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt
+	/// </summary>
+	[AjaxNonSerializable]
+	[DBColumn("JSON_PROPS", TcDescription="Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType=true)]
+	public string OtherContentAsJson
+	{
+		// Rebuilt from the current property values on every read; nothing is cached. It therefore
+		// always matches the latest state.
+		get
+		{
+			// Null properties are skipped, so an unset property and a missing key read the same.
+			// With nothing set, the result is the serialized empty object.
+			JSONObject jsonObject = new JSONObject();
+			
+			// Aus BP_Objekt
+			if (this.gesetzlicheGrundlage != null) jsonObject.Add("gesetzlicheGrundlage", this.gesetzlicheGrundlage);
+			if (this.textSchluessel != null) jsonObject.Add("textSchluessel", this.textSchluessel);
+			if (this.textSchluesselBegruendung != null) jsonObject.Add("textSchluesselBegruendung", this.textSchluesselBegruendung);
+			if (this.rechtsverbindlich != null) jsonObject.Add("rechtsverbindlich", this.rechtsverbindlich);
+			if (this.informell != null) jsonObject.Add("informell", this.informell);
+			if (this.hatGenerAttribut != null) jsonObject.Add("hatGenerAttribut", this.hatGenerAttribut);
+			
+			// Aus XP_Objekt
+			if (this.hoehenangabe != null) jsonObject.Add("hoehenangabe", this.hoehenangabe);
+			// Keys follow the order of these Add calls, grouped by declaring type. This type adds
+			// the BP_Flaechenobjekt and BP_Ueberlagerungsobjekt groups instead of
+			// BP_Geometrieobjekt.
+			if (this.gehoertNachrichtlichZuBereich != null) jsonObject.Add("gehoertNachrichtlichZuBereich", this.gehoertNachrichtlichZuBereich);
+			if (this.wirdDargestelltDurch != null) jsonObject.Add("wirdDargestelltDurch", this.wirdDargestelltDurch);
+			if (this.refTextInhalt != null) jsonObject.Add("refTextInhalt", this.refTextInhalt);
+			if (this.refBegruendungInhalt != null) jsonObject.Add("refBegruendungInhalt", this.refBegruendungInhalt);
+			if (this._GenericApplicationPropertyOfXP_Objekt != null) jsonObject.Add("_GenericApplicationPropertyOfXP_Objekt", this._GenericApplicationPropertyOfXP_Objekt);
+			
+			// Aus BP_Objekt
+			if (this.startBedingung != null) jsonObject.Add("startBedingung", this.startBedingung);
+			if (this.endeBedingung != null) jsonObject.Add("endeBedingung", this.endeBedingung);
+			if (this.wirdAusgeglichenDurchFlaeche != null) jsonObject.Add("wirdAusgeglichenDurchFlaeche", this.wirdAusgeglichenDurchFlaeche);
+			if (this.wirdAusgeglichenDurchABE != null) jsonObject.Add("wirdAusgeglichenDurchABE", this.wirdAusgeglichenDurchABE);
+			if (this.wirdAusgeglichenDurchSPEMassnahme != null) jsonObject.Add("wirdAusgeglichenDurchSPEMassnahme", this.wirdAusgeglichenDurchSPEMassnahme);
+			if (this.wirdAusgeglichenDurchSPEFlaeche != null) jsonObject.Add("wirdAusgeglichenDurchSPEFlaeche", this.wirdAusgeglichenDurchSPEFlaeche);
+			if (this.wirdAusgeglichenDurchMassnahme != null) jsonObject.Add("wirdAusgeglichenDurchMassnahme", this.wirdAusgeglichenDurchMassnahme);
+			if (this.gehoertZuBP_Bereich != null) jsonObject.Add("gehoertZuBP_Bereich", this.gehoertZuBP_Bereich);
+			if (this._GenericApplicationPropertyOfBP_Objekt != null) jsonObject.Add("_GenericApplicationPropertyOfBP_Objekt", this._GenericApplicationPropertyOfBP_Objekt);
+			
+			// Aus BP_Flaechenobjekt
+			if (this._GenericApplicationPropertyOfBP_Flaechenobjekt != null) jsonObject.Add("_GenericApplicationPropertyOfBP_Flaechenobjekt", this._GenericApplicationPropertyOfBP_Flaechenobjekt);
+			
+			// Aus BP_Ueberlagerungsobjekt
+			if (this._GenericApplicationPropertyOfBP_Ueberlagerungsobjekt != null) jsonObject.Add("_GenericApplicationPropertyOfBP_Ueberlagerungsobjekt", this._GenericApplicationPropertyOfBP_Ueberlagerungsobjekt);
+			
+			// Aus BP_ErneuerbareEnergieFlaeche
+			if (this._GenericApplicationPropertyOfBP_ErneuerbareEnergieFlaeche != null) jsonObject.Add("_GenericApplicationPropertyOfBP_ErneuerbareEnergieFlaeche", this._GenericApplicationPropertyOfBP_ErneuerbareEnergieFlaeche);
+
+			// technischeMaßnahme is not added above because it has its own column. A new property
+			// without a DBColumn needs its own Add line here, or it is not stored in the table at
+			// all.
+			return AjaxPro.JavaScriptSerializer.Serialize(jsonObject);
+		}
+	}
+} // class BP_ErneuerbareEnergieFlaecheType
+
+} // namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.Services;
+using System.Web.Script.Serialization;
+using System.Xml.Serialization;
+using DORRATRO.DB;
+
+using DORRATRO.Cls;
+using DORRATRO.Cls.Database;
+using DORRATRO.Cls.Database.Xml;
+using DORRATRO.Config;
+using DORRATRO.Interface.Geometry;
+using DORRATRO.Interface.Sys;
+
+
+using AjaxPro;
+namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
+{ 
+	///<summary>XPlanGML: BP_Ueberlagerungsobjekt; Überlagerungsobjekt des Bebauungsplans
+	///   Diese stereotype Klasse dient als Grundklasse für alle Überlagerungsobjekte eines Bebauungsplanes
+	///   
+	///</summary>
+	/// <remarks>Vererbt von <see cref="BP_Flaechenobjekt"/>; </remarks>
+	[AjaxNoTypeUsage()] 
+	public abstract class BP_UeberlagerungsobjektType :  BP_FlaechenobjektType
+	{
+		/// <summary>Xml-Tag: _GenericApplicationPropertyOfBP_Ueberlagerungsobjekt</summary>
+		/// <remarks>Multiplizität: 0..*</remarks>
+		[XmlElement("_GenericApplicationPropertyOfBP_Ueberlagerungsobjekt", Namespace="http://www.xplanung.de/xplangml/4/1")]
+		public List<String>  _GenericApplicationPropertyOfBP_Ueberlagerungsobjekt { get; set; }
+		/// <summary>Serialisiert, in ein JSON Object, die nicht vordefinierten Properties / Eigenschaften. Wird automatisch in die Spalte 'json_props' gespeichert. Ist NonSerializable (um bei WSDL-Generierung zu stoppren)</summary>
+		[AjaxNonSerializable()]
+		[DBColumn( "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		public String OtherContentAsJson
+		{
+			// This class has no DBTable attribute, so it takes no table of its own. Null
+			// properties are omitted as keys, and empty lists are written as empty arrays.
+			get
+			{ 
+			// Add: Die Eigenschaften: gesetzlicheGrundlage, textSchluessel, textSchluesselBegruendung, rechtsverbindlich, informell, 
+			//	hatGenerAttribut, hoehenangabe, gehoertNachrichtlichZuBereich, wirdDargestelltDurch, refTextInhalt, 
+			//	refBegruendungInhalt, startBedingung, endeBedingung, wirdAusgeglichenDurchFlaeche, wirdAusgeglichenDurchABE, 
+			//	wirdAusgeglichenDurchSPEMassnahme, wirdAusgeglichenDurchSPEFlaeche, wirdAusgeglichenDurchMassnahme, gehoertZuBP_Bereich, _GenericApplicationPropertyOfXP_Objekt...
+				JSONObject obj = new JSONObject();
+				// The keys are added in a fixed order that sets the key order of the text. Each
+				// key string must match its property name exactly.
+				if ( this.gesetzlicheGrundlage != null ) { obj.Add("gesetzlicheGrundlage", this.gesetzlicheGrundlage); }  
+				if ( this.textSchluessel != null ) { obj.Add("textSchluessel", this.textSchluessel); }  
+				if ( this.textSchluesselBegruendung != null ) { obj.Add("textSchluesselBegruendung", this.textSchluesselBegruendung); }  
+				if ( this.rechtsverbindlich != null ) { obj.Add("rechtsverbindlich", this.rechtsverbindlich); }  
+				if ( this.informell != null ) { obj.Add("informell", this.informell); }  
+				if ( this.hatGenerAttribut != null ) { obj.Add("hatGenerAttribut", this.hatGenerAttribut); }  
+				if ( this.hoehenangabe != null ) { obj.Add("hoehenangabe", this.hoehenangabe); }  
+				if ( this.gehoertNachrichtlichZuBereich != null ) { obj.Add("gehoertNachrichtlichZuBereich", this.gehoertNachrichtlichZuBereich); }  
+				if ( this.wirdDargestelltDurch != null ) { obj.Add("wirdDargestelltDurch", this.wirdDargestelltDurch); }  
+				if ( this.refTextInhalt != null ) { obj.Add("refTextInhalt", this.refTextInhalt); }  
+				if ( this.refBegruendungInhalt != null ) { obj.Add("refBegruendungInhalt", this.refBegruendungInhalt); }  
+				// The XP_Objekt extension list is added here, not last as listed in the comment
+				// above.
+				if ( this._GenericApplicationPropertyOfXP_Objekt != null ) { obj.Add("_GenericApplicationPropertyOfXP_Objekt", this._GenericApplicationPropertyOfXP_Objekt); }  
+				if ( this.startBedingung != null ) { obj.Add("startBedingung", this.startBedingung); }  
+				if ( this.endeBedingung != null ) { obj.Add("endeBedingung", this.endeBedingung); }  
+				if ( this.wirdAusgeglichenDurchFlaeche != null ) { obj.Add("wirdAusgeglichenDurchFlaeche", this.wirdAusgeglichenDurchFlaeche); }  
+				if ( this.wirdAusgeglichenDurchABE != null ) { obj.Add("wirdAusgeglichenDurchABE", this.wirdAusgeglichenDurchABE); }  
+				if ( this.wirdAusgeglichenDurchSPEMassnahme != null ) { obj.Add("wirdAusgeglichenDurchSPEMassnahme", this.wirdAusgeglichenDurchSPEMassnahme); }  
+				if ( this.wirdAusgeglichenDurchSPEFlaeche != null ) { obj.Add("wirdAusgeglichenDurchSPEFlaeche", this.wirdAusgeglichenDurchSPEFlaeche); }  
+				if ( this.wirdAusgeglichenDurchMassnahme != null ) { obj.Add("wirdAusgeglichenDurchMassnahme", this.wirdAusgeglichenDurchMassnahme); }  
+				if ( this.gehoertZuBP_Bereich != null ) { obj.Add("gehoertZuBP_Bereich", this.gehoertZuBP_Bereich); }  
+				if ( this._GenericApplicationPropertyOfBP_Objekt != null ) { obj.Add("_GenericApplicationPropertyOfBP_Objekt", this._GenericApplicationPropertyOfBP_Objekt); }  
+				if ( this._GenericApplicationPropertyOfBP_Flaechenobjekt != null ) { obj.Add("_GenericApplicationPropertyOfBP_Flaechenobjekt", this._GenericApplicationPropertyOfBP_Flaechenobjekt); }  
+				// The extension lists are added from the most general level to the most specific:
+				// BP_Objekt, then BP_Flaechenobjekt, then this class.
+				if ( this._GenericApplicationPropertyOfBP_Ueberlagerungsobjekt != null ) { obj.Add("_GenericApplicationPropertyOfBP_Ueberlagerungsobjekt", this._GenericApplicationPropertyOfBP_Ueberlagerungsobjekt); }  
+				// If every listed field is null, the result is an empty JSON object.
+				return AjaxPro.JavaScriptSerializer.Serialize( obj );
+			}
+		}	
+	} // End of class
+} // End of Namespace

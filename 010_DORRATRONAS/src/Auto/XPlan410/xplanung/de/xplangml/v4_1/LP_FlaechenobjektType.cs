@@ -1,0 +1,96 @@
+using AjaxPro;
+using DORRATRO.Core.Xsd.CodeGen;
+using DORRATRO.DB;
+using DORRATRO.NAS.Auto.opengis.gml.v3_2;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using GeomBase = DORRATRO.GeoLib.Geometry;
+using NamespaceIdentifierSet = System.Collections.Generic.HashSet<string>;
+using XsdRefElementsLookup = System.Collections.Generic.Dictionary<string, DORRATRO.Core.Xsd.CodeGen.XsdRefElementInfo>;
+
+namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
+{
+	#region Class LP_FlaechenobjektType
+
+	/// <summary>
+	/// Abstrakter Objekttyp zur Zusammenfassung der gemeinsamen Eigenschaften von geometrischen Objekten,
+	/// die eine Flaechengeometrie besitzen.
+	/// 
+	/// The following ATTRIBUTES are documented with this Definition
+	/// </summary>
+	[AjaxNoTypeUsage]
+	public abstract class LP_FlaechenobjektType : LP_ObjektType
+	{
+		/// <summary>
+		/// Geometrie zu position
+		/// </summary>
+		[AjaxNonSerializable]
+		[DBColumn("POSITION", TcDescription = "Geometrie zu position")]
+		internal GeomBase _dbGeom_position { get { return this.position == null ? null : this.position.Geom; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.Geom = value; } else { position = null; } } }
+
+		/// <summary>
+		/// Shares the position object with _dbGeom_position. Assigning null here drops the whole
+		/// position, including a geometry already set. Assigning a value creates the position if it
+		/// is missing. When loading from the DB, a null GML id therefore clears the geometry if it
+		/// is applied after POSITION.
+		/// </summary>
+		[AjaxNonSerializable]
+		[DBColumn("POSITION_GMLID")]
+		public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.GmlId = value; } else { position = null; } } }
+
+		/// <summary>
+		/// Die zeichnerische Umsetzung der Festlegung besitzt eine Flaechengeometrie.
+		/// </summary>
+		[XmlElement("position", Namespace = LP_FlaechenobjektType.C_TheNamespace)]
+		public GeometryPropertyType position { get; set; }
+
+
+		/// <summary>
+		/// Extension slot of this level, kept as raw strings. It has no DB column, so it reaches
+		/// storage only through OtherContentAsJson.
+		/// </summary>
+		[XmlElement("_GenericApplicationPropertyOfLP_Flaechenobjekt", Namespace = LP_FlaechenobjektType.C_TheNamespace)]
+		public List<string> _GenericApplicationPropertyOfLP_Flaechenobjekt { get; set; }
+
+		#region OtherNonDBFields code
+
+		/// <summary>
+		/// Alle Eigenschaften, außer denen der DB-Spalten (s.o.), als JSON Objekt.
+		/// </summary>
+		[AjaxNonSerializable]
+		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		public string OtherContentAsJson
+		{
+			// Covers every property without its own column, including those inherited from
+			// XP_ObjektType and LP_ObjektType. position is absent because its geometry and GML id
+			// are stored in POSITION and POSITION_GMLID.
+			get
+			{
+				// The key order follows the inheritance chain from XP through LP_Objekt to this
+				// type. A property added to a base class must also be added here, or it is not
+				// stored.
+				JSONObject lJSONObj = new JSONObject();
+				if (this.gesetzlicheGrundlage != null) lJSONObj.Add("gesetzlicheGrundlage", this.gesetzlicheGrundlage);
+				if (this.textSchluessel != null) lJSONObj.Add("textSchluessel", this.textSchluessel);
+				if (this.textSchluesselBegruendung != null) lJSONObj.Add("textSchluesselBegruendung", this.textSchluesselBegruendung);
+				if (this.rechtsverbindlich != null) lJSONObj.Add("rechtsverbindlich", this.rechtsverbindlich);
+				if (this.informell != null) lJSONObj.Add("informell", this.informell);
+				if (this.hatGenerAttribut != null) lJSONObj.Add("hatGenerAttribut", this.hatGenerAttribut);
+				if (this.hoehenangabe != null) lJSONObj.Add("hoehenangabe", this.hoehenangabe);
+				if (this.gehoertNachrichtlichZuBereich != null) lJSONObj.Add("gehoertNachrichtlichZuBereich", this.gehoertNachrichtlichZuBereich);
+				if (this.wirdDargestelltDurch != null) lJSONObj.Add("wirdDargestelltDurch", this.wirdDargestelltDurch);
+				if (this.refTextInhalt != null) lJSONObj.Add("refTextInhalt", this.refTextInhalt);
+				if (this.refBegruendungInhalt != null) lJSONObj.Add("refBegruendungInhalt", this.refBegruendungInhalt);
+				if (this._GenericApplicationPropertyOfXP_Objekt != null) lJSONObj.Add("_GenericApplicationPropertyOfXP_Objekt", this._GenericApplicationPropertyOfXP_Objekt);
+				if (this.gehoertZuLP_Bereich != null) lJSONObj.Add("gehoertZuLP_Bereich", this.gehoertZuLP_Bereich);
+				if (this._GenericApplicationPropertyOfLP_Objekt != null) lJSONObj.Add("_GenericApplicationPropertyOfLP_Objekt", this._GenericApplicationPropertyOfLP_Objekt);
+				// Null entries are skipped, so a missing key means null, not an empty list.
+				if (this._GenericApplicationPropertyOfLP_Flaechenobjekt != null) lJSONObj.Add("_GenericApplicationPropertyOfLP_Flaechenobjekt", this._GenericApplicationPropertyOfLP_Flaechenobjekt);
+				return JavaScriptSerializer.Serialize(lJSONObj);
+			}
+		}
+		#endregion
+	}
+
+	#endregion
+}

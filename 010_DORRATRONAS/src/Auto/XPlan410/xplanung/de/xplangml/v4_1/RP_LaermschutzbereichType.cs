@@ -1,0 +1,67 @@
+namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
+{
+    using AjaxPro;
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    ///Type for validation. Id must ends with 'Type'.
+    ///</summary>
+    [XmlRoot("RP_Laermschutzbereich", Namespace="http://www.xplanung.de/xplangml/4/1")]
+    [AjaxNoTypeUsage()]
+    [DORRATRO.DB.DBTable("RP_LaermschutzbereichType")]
+    public class RP_LaermschutzbereichType : RP_GeometrieobjektType
+    {
+        /// <summary>
+        /// gebietsTyp has no DB column and is stored only in JSON_PROPS. A null list is left out
+        /// and an empty list becomes an empty array.
+        /// </summary>
+        [XmlElement("gebietsTyp", Namespace="http://www.xplanung.de/xplangml/4/1")]
+        public System.Collections.Generic.List<RP_GebietsTyp> gebietsTyp { get; set; }
+
+        /// <summary>
+        /// This type declares no own columns, so this list and gebietsTyp exist only in the JSON
+        /// text below.
+        /// </summary>
+        [XmlElement("_GenericApplicationPropertyOfRP_Laermschutzbereich", Namespace = "http://www.xplanung.de/xplangml/4/1")]
+        public System.Collections.Generic.List<string> _GenericApplicationPropertyOfRP_Laermschutzbereich { get; set; }
+
+        /// <summary>
+        /// All properties that are not in DB columns. Will be serialized/stored/deserialized as JSON
+        /// </summary>
+        [AjaxNonSerializable()]
+        [DORRATRO.DB.DBColumn("JSON_PROPS", TcHintLength=-1, TcDescription="Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcForceInternalJsonType=true)]
+        public string OtherContentAsJson 
+        { 
+            // The JSON is regenerated on each read and contains only non-null properties. If all
+            // are null, the result is an empty JSON object. Key order follows the Add calls.
+            get
+            {
+                AjaxPro.JSONObject collectedObject = new AjaxPro.JSONObject();
+                // These properties are inherited from RP_GeometrieobjektType and its bases.
+                // Omitting an Add line here means the value is not stored.
+                if (null != gesetzlicheGrundlage) collectedObject.Add("gesetzlicheGrundlage", this.gesetzlicheGrundlage);
+                if (null != textSchluessel) collectedObject.Add("textSchluessel", this.textSchluessel);
+                if (null != textSchluesselBegruendung) collectedObject.Add("textSchluesselBegruendung", this.textSchluesselBegruendung);
+                if (null != rechtsverbindlich) collectedObject.Add("rechtsverbindlich", this.rechtsverbindlich);
+                if (null != informell) collectedObject.Add("informell", this.informell);
+                if (null != hatGenerAttribut) collectedObject.Add("hatGenerAttribut", this.hatGenerAttribut);
+                if (null != hoehenangabe) collectedObject.Add("hoehenangabe", this.hoehenangabe);
+                if (null != gehoertNachrichtlichZuBereich) collectedObject.Add("gehoertNachrichtlichZuBereich", this.gehoertNachrichtlichZuBereich);
+                if (null != wirdDargestelltDurch) collectedObject.Add("wirdDargestelltDurch", this.wirdDargestelltDurch);
+                if (null != refTextInhalt) collectedObject.Add("refTextInhalt", this.refTextInhalt);
+                if (null != refBegruendungInhalt) collectedObject.Add("refBegruendungInhalt", this.refBegruendungInhalt);
+                if (null != this._GenericApplicationPropertyOfXP_Objekt) collectedObject.Add("_GenericApplicationPropertyOfXP_Objekt", this._GenericApplicationPropertyOfXP_Objekt);
+                if (null != this.gehoertZuRP_Bereich) collectedObject.Add("gehoertZuRP_Bereich", this.gehoertZuRP_Bereich);
+                if (null != this._GenericApplicationPropertyOfRP_Objekt) collectedObject.Add("_GenericApplicationPropertyOfRP_Objekt", this._GenericApplicationPropertyOfRP_Objekt);
+                if (null != this._GenericApplicationPropertyOfRP_Geometrieobjekt) collectedObject.Add("_GenericApplicationPropertyOfRP_Geometrieobjekt", this._GenericApplicationPropertyOfRP_Geometrieobjekt);
+                if (null != this.gebietsTyp) collectedObject.Add("gebietsTyp", this.gebietsTyp);
+                // The key must equal the XmlElement name so that stored JSON maps back onto this
+                // property.
+                if (null != this._GenericApplicationPropertyOfRP_Laermschutzbereich) collectedObject.Add("_GenericApplicationPropertyOfRP_Laermschutzbereich", this._GenericApplicationPropertyOfRP_Laermschutzbereich);
+                return AjaxPro.JavaScriptSerializer.Serialize(collectedObject);
+            } 
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.Xml.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using AjaxPro;
+using System.Runtime.CompilerServices;
+using DORRATRO;
+using DORRATRO.DB;
+using DORRATRO.Core.JSON;
+using DORRATRO.Core.Helper;
+using DORRATRO.Core.Xml.Schema.Serialization;
+using DORRATRO.Core.Xsd.CodeGen;
+using DORRATRO.GeoLib;
+using DORRATRO.Core.Security.Crypt;
+using DORRATRO.NAS.Auto.opengis.gml.v3_2;
+
+
+
+namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
+{
+	#region Globale XML Namespace Definitions
+
+	#endregion
+	
+    /// <summary>
+    /// Property wrapper around a single generic attribute. Its only stored content is the JSON
+    /// column.
+    /// </summary>
+    [AjaxNoTypeUsage]
+    [DBTable("XP_GenerAttributPropertyType")]
+	public class XP_GenerAttributPropertyType 
+	{
+
+		
+		/// <summary>
+		/// The declared type is abstract, so the concrete subclass (date, double or integer) must
+		/// be known to the XML serializer.
+		/// </summary>
+		[XmlElement("XP_GenerAttribut", Namespace="http://www.xplanung.de/xplangml/4/1")]
+        #region Constructed
+        public XP_GenerAttributType XP_GenerAttribut { get; set; }
+        #endregion
+		
+		
+        [AjaxNonSerializable]
+        [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+        public string OtherContentAsJson
+        {
+            get
+            {
+                var _json = new JSONObject();
+				// The whole attribute object is serialised. A null attribute yields {}.
+				if(this.XP_GenerAttribut != null) _json.Add("XP_GenerAttribut", this.XP_GenerAttribut);
+				
+                return JavaScriptSerializer.Serialize(_json);
+            }
+        }
+	}
+	
+}

@@ -1,0 +1,131 @@
+namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmd {
+    using System.Web.Services;
+    using System.Web;
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Wrapper for an aggregate element typed as the abstract AbstractDS_Aggregate_Type, with the
+    /// usual xlink and uuidref reference attributes.
+    /// </summary>
+    [AjaxPro.AjaxNoTypeUsage()]
+    public class DS_Aggregate_PropertyType {
+        
+        private AbstractDS_Aggregate_Type gmd_AbstractDS_AggregateField;
+        
+        private string xlink_typeField;
+        
+        private string xlink_hrefField;
+        
+        private string xlink_roleField;
+        
+        private string xlink_arcroleField;
+        
+        private string xlink_titleField;
+        
+        private string xlink_showField;
+        
+        private string xlink_actuateField;
+        
+        private string uuidrefField;
+        
+        /// <summary>
+        /// The declared type is abstract, so only an instance of a concrete subclass can be
+        /// assigned; serialization uses the element name given here.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("AbstractDS_Aggregate", Namespace="http://www.isotc211.org/2005/gmd")]
+        public AbstractDS_Aggregate_Type gmd_AbstractDS_Aggregate {
+            get {
+                return this.gmd_AbstractDS_AggregateField;
+            }
+            set {
+                this.gmd_AbstractDS_AggregateField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Qualified attributes in the xlink namespace.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute("type", Namespace="http://www.w3.org/1999/xlink", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string xlink_type {
+            get {
+                return this.xlink_typeField;
+            }
+            set {
+                this.xlink_typeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("href", Namespace="http://www.w3.org/1999/xlink", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string xlink_href {
+            get {
+                return this.xlink_hrefField;
+            }
+            set {
+                this.xlink_hrefField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("role", Namespace="http://www.w3.org/1999/xlink", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string xlink_role {
+            get {
+                return this.xlink_roleField;
+            }
+            set {
+                this.xlink_roleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string xlink_arcrole {
+            get {
+                return this.xlink_arcroleField;
+            }
+            set {
+                this.xlink_arcroleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("title", Namespace="http://www.w3.org/1999/xlink", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string xlink_title {
+            get {
+                return this.xlink_titleField;
+            }
+            set {
+                this.xlink_titleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("show", Namespace="http://www.w3.org/1999/xlink", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string xlink_show {
+            get {
+                return this.xlink_showField;
+            }
+            set {
+                this.xlink_showField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("actuate", Namespace="http://www.w3.org/1999/xlink", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        public string xlink_actuate {
+            get {
+                return this.xlink_actuateField;
+            }
+            set {
+                this.xlink_actuateField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Unqualified attribute, omitted while null.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string uuidref {
+            get {
+                return this.uuidrefField;
+            }
+            set {
+                this.uuidrefField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmd
+{
+    using AjaxPro;
+    using System.Xml.Serialization;
+    using DORRATRO.GeoLib;
+    using DORRATRO.DB;
+    using DORRATRO.NAS.Auto.isotc211.org.v2005.gss;
+    using DORRATRO.NAS.Auto.isotc211.org.v2005.gsr;
+    using DORRATRO.NAS.Auto.isotc211.org.v2005.gts;
+    using DORRATRO.NAS.Auto.isotc211.org.v2005.gco;
+    using DORRATRO.NAS.Auto.isotc211.org.v2005.gmd;
+    using DORRATRO.NAS.Auto.isotc211.org.v2005.gmx;
+    using DORRATRO.NAS.Auto.isotc211.org.v2005.exs;
+
+
+    /// <summary>
+    /// https://schemas.opengis.net/iso/19139/20070417/gmd/citation.xsd:14.1.
+    /// INFO: "ResponsibleParty" alias "CI_ResponsibleParty_PropertyType"
+    /// </summary>
+    [AjaxPro.AjaxNoTypeUsage]
+    public class CI_ResponsibleParty_PropertyType
+    {
+
+        /// <remarks/>
+        [XmlElement("CI_ResponsibleParty", Namespace = "http://www.isotc211.org/2005/gmd")]
+        public CI_ResponsibleParty_Type gmd_CI_ResponsibleParty { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute("type", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_type { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute("href", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_href { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute("role", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_role { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute("arcrole", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_arcrole { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute("title", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_title { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute("show", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_show { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute("actuate", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_actuate { get; set; }
+
+        /// <remarks/>
+        [XmlAttribute("uuidref", Namespace = "")]
+        public string uuidref { get; set; }
+    }
+}

@@ -1,0 +1,391 @@
+using System.Xml.Serialization;
+using AjaxPro;
+using DORRATRO.Core.Xsd.CodeGen;
+using DORRATRO.DB;
+using DORRATRO.GeoLib;
+
+namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
+{
+    /// <summary>
+    /// https://schemas.opengis.net/gml/3.2.1/geometryBasic1d.xsd -> ArcByCenterPointType
+    /// </summary>
+    [XmlRoot("ArcByCenterPoint", Namespace = "http://www.opengis.net/gml/3.2")]
+    [AjaxNoTypeUsage]
+    [DBTable("ArcByCenterPointType")]
+    public class ArcByCenterPointType: AbstractCurveSegmentType
+    {
+        /// <summary>
+        /// XmlSerializer needs this public parameterless constructor to create the object when
+        /// reading XML.
+        /// </summary>
+        public ArcByCenterPointType()
+        {
+        }
+        
+        #region XSD-Elemente
+
+        [XmlElement(ElementName = "pos", Namespace = "http://www.opengis.net/gml/3.2")]
+        public DirectPositionType gml_pos { get; set; }
+
+        /// <summary>
+        /// Geometry column backed by gml_pointProperty. Assigning a geometry creates the
+        /// PointPropertyType on first use. Assigning null drops the whole PointPropertyType, so its
+        /// GmlId is lost as well.
+        /// </summary>
+        [AjaxNonSerializable]
+        [DBColumn("gml_POINTPROPERTY", TcDescription = "Geometrie zu gml_pointProperty")]
+        internal Geometry _dbGeom_gml_pointProperty
+        {
+            get
+            {
+                return this.gml_pointProperty == null ? (Geometry)null : this.gml_pointProperty.Geom;
+            }
+            set
+            {
+                if (value != null)
+                    this.gml_pointProperty = (this.gml_pointProperty != null ? this.gml_pointProperty : new PointPropertyType());
+                else
+                {
+                    this.gml_pointProperty = (PointPropertyType)null;
+                    return;
+                }
+                this.gml_pointProperty.Geom = value;
+            }
+        }
+
+        /// <summary>
+        /// Shares gml_pointProperty with the geometry column above. Setting the id to null removes
+        /// the property and its geometry. When both columns are loaded and the id is null, it must
+        /// be assigned before the geometry, or it clears the geometry.
+        /// </summary>
+        [AjaxNonSerializable]
+        [DBColumn("gml_POINTPROPERTY_GMLID")]
+        public string gml_pointPropertyGmlId
+        {
+            get
+            {
+                return this.gml_pointProperty == null ? (string)null : this.gml_pointProperty.GmlId;
+            }
+            set
+            {
+                if (value != null)
+                    this.gml_pointProperty = (this.gml_pointProperty != null ? this.gml_pointProperty : new PointPropertyType());
+                else
+                {
+                    this.gml_pointProperty = (PointPropertyType)null;
+                    return;
+                }
+                this.gml_pointProperty.GmlId = value;
+            }
+        }
+
+        [XmlElement(ElementName = "pointProperty", Namespace = "http://www.opengis.net/gml/3.2")]
+        public PointPropertyType gml_pointProperty { get; set; }
+
+        /// <summary>
+        /// Same pattern as _dbGeom_gml_pointProperty, but for gml_pointRep. A null geometry
+        /// discards the whole pointRep, including its GmlId.
+        /// </summary>
+        [AjaxNonSerializable]
+        [DBColumn("gml_POINTREP", TcDescription = "Geometrie zu gml_pointRep")]
+        internal Geometry _dbGeom_gml_pointRep
+        {
+            get
+            {
+                return this.gml_pointRep == null ? (Geometry)null : this.gml_pointRep.Geom;
+            }
+            set
+            {
+                if (value != null)
+                    this.gml_pointRep = (this.gml_pointRep != null ? this.gml_pointRep : new PointPropertyType());
+                else
+                {
+                    this.gml_pointRep = (PointPropertyType)null;
+                    return;
+                }
+                this.gml_pointRep.Geom = value;
+            }
+        }
+
+        /// <summary>
+        /// A null id here also discards the pointRep geometry, so the load order with
+        /// _dbGeom_gml_pointRep matters.
+        /// </summary>
+        [AjaxNonSerializable]
+        [DBColumn("gml_POINTREP_GMLID")]
+        public string gml_pointRepGmlId
+        {
+            get
+            {
+                return this.gml_pointRep == null ? (string)null : this.gml_pointRep.GmlId;
+            }
+            set
+            {
+                if (value != null)
+                    this.gml_pointRep = (this.gml_pointRep != null ? this.gml_pointRep : new PointPropertyType());
+                else
+                {
+                    this.gml_pointRep = (PointPropertyType)null;
+                    return;
+                }
+                this.gml_pointRep.GmlId = value;
+            }
+        }
+
+        [XmlElement(ElementName = "pointRep", Namespace = "http://www.opengis.net/gml/3.2")]
+        public PointPropertyType gml_pointRep { get; set; }
+
+        [XmlElement(ElementName = "posList", Namespace = "http://www.opengis.net/gml/3.2")]
+        public DirectPositionListType gml_posList { get; set; }
+
+        [XmlElement(ElementName = "coordinates", Namespace = "http://www.opengis.net/gml/3.2")]
+        public CoordinatesType gml_coordinates { get; set; }
+
+        /// <summary>
+        /// radius, startAngle and endAngle are stored twice: whole in JSON_PROPS and as bare values
+        /// in their own columns.
+        /// </summary>
+        [XmlElement(ElementName = "radius", Namespace = "http://www.opengis.net/gml/3.2")]
+        public LengthType gml_radius { get; set; }
+
+        [XmlElement(ElementName = "startAngle", Namespace = "http://www.opengis.net/gml/3.2")]
+        public AngleType gml_startAngle { get; set; }
+
+        [XmlElement(ElementName = "endAngle", Namespace = "http://www.opengis.net/gml/3.2")]
+        public AngleType gml_endAngle { get; set; }
+        #endregion
+
+        /// <summary>
+        /// Packs into JSON the elements that are not stored whole in other columns. pointProperty
+        /// and pointRep are excluded because their geometry and id have their own columns. Null
+        /// elements are omitted, so all-null gives an empty JSON object.
+        /// </summary>
+        [AjaxNonSerializable]
+        [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+        public string OtherContentAsJson
+        {
+            get
+            {
+                var tcJsonReturn = new JSONObject();
+                
+                if (this.gml_pos != null)
+                    tcJsonReturn.Add("gml_pos", this.gml_pos);
+                if (this.gml_posList != null)
+                    tcJsonReturn.Add("gml_posList", this.gml_posList);
+                if (this.gml_coordinates != null)
+                    tcJsonReturn.Add("gml_coordinates", this.gml_coordinates);
+                if (this.gml_radius != null)
+                    tcJsonReturn.Add("gml_radius", this.gml_radius);
+                if (this.gml_startAngle != null)
+                    tcJsonReturn.Add("gml_startAngle", this.gml_startAngle);
+                if (this.gml_endAngle != null)
+                    tcJsonReturn.Add("gml_endAngle", this.gml_endAngle);
+                
+
+                return JavaScriptSerializer.Serialize(tcJsonReturn);
+            }
+        }
+        /// <summary>
+        /// Read-only derived columns follow. Each reads one attribute of a child element, addressed
+        /// by the namespace, element and attribute name in the XPath info. With no setter, a stored
+        /// value never flows back into the element.
+        /// </summary>
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "pos",
+            "",
+            "srsName"
+        })]
+        [DBColumn("POS_SRSNAME", TcDescription = "Unterobjekt aus pos -> ")]
+        public string gml_pos_srsName
+        {
+            get
+            {
+                return this.gml_pos == null ? (string)null : this.gml_pos.srsName;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "pos",
+            "",
+            "srsDimension"
+        })]
+        [DBColumn("POS_SRSDIMENSION", TcDescription = "Unterobjekt aus pos -> ")]
+        public ulong gml_pos_srsDimension
+        {
+            get
+            {
+                // Returns 0 when pos is absent, so a stored 0 does not tell a missing pos from an
+                // srsDimension of 0.
+                return this.gml_pos == null ? (ulong)0 : this.gml_pos.srsDimension;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "posList",
+            "",
+            "srsName"
+        })]
+        [DBColumn("POSL_SRSNAME", TcDescription = "Unterobjekt aus posList -> ")]
+        public string gml_posList_srsName
+        {
+            get
+            {
+                return this.gml_posList == null ? (string)null : this.gml_posList.srsName;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "posList",
+            "",
+            "srsDimension"
+        })]
+        [DBColumn("POSL_SRSDIMENSION", TcDescription = "Unterobjekt aus posList -> ")]
+        public ulong gml_posList_srsDimension
+        {
+            get
+            {
+                return this.gml_posList == null ? (ulong)0 : this.gml_posList.srsDimension;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "posList",
+            "",
+            "count"
+        })]
+        [DBColumn("POSL_COUNT", TcDescription = "Unterobjekt aus posList -> ")]
+        public ulong gml_posList_count
+        {
+            get
+            {
+                // 0 both for a missing posList and for a posList whose count is 0.
+                return this.gml_posList == null ? (ulong)0 : this.gml_posList.count;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "coordinates",
+            "",
+            "decimal"
+        })]
+        [DBColumn("COOR_DECIMAL", TcDescription = "Unterobjekt aus coordinates -> ")]
+        public string gml_coordinates_decimal_
+        {
+            get
+            {
+                return this.gml_coordinates == null ? (string)null : this.gml_coordinates.decimal_;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "coordinates",
+            "",
+            "cs"
+        })]
+        [DBColumn("COOR_CS", TcDescription = "Unterobjekt aus coordinates -> ")]
+        public string gml_coordinates_cs
+        {
+            get
+            {
+                return this.gml_coordinates == null ? (string)null : this.gml_coordinates.cs;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "coordinates",
+            "",
+            "ts"
+        })]
+        [DBColumn("COOR_TS", TcDescription = "Unterobjekt aus coordinates -> ")]
+        public string gml_coordinates_ts
+        {
+            get
+            {
+                return this.gml_coordinates == null ? (string)null : this.gml_coordinates.ts;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "coordinates",
+            "",
+            "CoordinatesTypeValue"
+        })]
+        [DBColumn("COOR_COORDINATESTYPEVALUE", TcDescription = "Unterobjekt aus coordinates -> ")]
+        public string gml_coordinates_CoordinatesTypeValue
+        {
+            get
+            {
+                return this.gml_coordinates == null ? (string)null : this.gml_coordinates.CoordinatesTypeValue;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "radius",
+            "",
+            "MeasureTypeValue"
+        })]
+        [DBColumn("RADI_MEASURETYPEVALUE", TcDescription = "Unterobjekt aus radius -> ")]
+        public double gml_radius_MeasureTypeValue
+        {
+            get
+            {
+                // Radius and angles fall back to 0.0 when the element is missing. Since 0.0 is
+                // also a real angle, test gml_startAngle or gml_endAngle for null instead of the
+                // column value.
+                return this.gml_radius == null ? 0.0d : this.gml_radius.MeasureTypeValue;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "startAngle",
+            "",
+            "MeasureTypeValue"
+        })]
+        [DBColumn("STAR_MEASURETYPEVALUE", TcDescription = "Unterobjekt aus startAngle -> ")]
+        public double gml_startAngle_MeasureTypeValue
+        {
+            get
+            {
+                return this.gml_startAngle == null ? 0.0d : this.gml_startAngle.MeasureTypeValue;
+            }
+        }
+
+        [XsdCodeXPathInfo(new []
+        {
+            "http://www.opengis.net/gml/3.2",
+            "endAngle",
+            "",
+            "MeasureTypeValue"
+        })]
+        [DBColumn("ENDA_MEASURETYPEVALUE", TcDescription = "Unterobjekt aus endAngle -> ")]
+        public double gml_endAngle_MeasureTypeValue
+        {
+            get
+            {
+                return this.gml_endAngle == null ? 0.0d : this.gml_endAngle.MeasureTypeValue;
+            }
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using AjaxPro;
+using DORRATRO;
+using DORRATRO.DB;
+using DORRATRO.Utils.Compression;
+using DORRATRO.Utils.DB;
+using DORRATRO.Utils.IO;
+using DORRATRO.Utils.Images;
+using DORRATRO.Utils.Strings;
+using DORRATRO.Utils.Windows;
+using DORRATRO.Utils.Xml;
+using DORRATRO.Utils.Zip;
+using DORRATRO.Web.JsTree;
+using DORRATRO.Web.WFS.GE;
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
+    /// <summary>
+    /// Wraps an extent as a GML property. The xlink and remoteSchema attributes each map to a
+    /// column of table anonymous_type_1537. The EX_Extent element has no DBColumn, so this class
+    /// gives it no column of its own. An instance can hold the extent inline, a reference in
+    /// xlink_href, or both, and nothing here checks that the two agree.
+    /// </summary>
+    [AjaxNoTypeUsage]
+    [DBTable("anonymous_type_1537")]
+    public class anonymous_type_1537
+    {
+        /// <summary>
+        /// Written as a child element in the ISO gmd namespace, not the GML namespace. When this is
+        /// null, XmlSerializer writes no element, so only the xlink attributes describe the extent.
+        /// When the element is missing from the input XML, this stays null after reading.
+        /// </summary>
+        [XmlElement("EX_Extent", Namespace = "http://www.isotc211.org/2005/gmd")]
+        public isotc211.org.v2005.gmd.EX_Extent_Type gmd_EX_Extent { get; set; }
+
+        /// <summary>
+        /// xlink_type in Datenbank Tabelle anonymous_type_1537, Spalte xlink_TYPE
+        /// </summary>
+        [DBColumn("xlink_TYPE", TcDescription = "http://www.w3.org/1999/xlink:type")]
+        [XmlAttribute("type", Namespace = "http://www.w3.org/1999/xlink")]
+        public String xlink_type { get; set; }
+
+        /// <summary>
+        /// xlink_href in Datenbank Tabelle anonymous_type_1537, Spalte xlink_HREF
+        /// </summary>
+        [DBColumn("xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
+        [XmlAttribute("href", Namespace = "http://www.w3.org/1999/xlink")]
+        public String xlink_href { get; set; }
+
+        /// <summary>
+        /// xlink_role in Datenbank Tabelle anonymous_type_1537, Spalte xlink_ROLE
+        /// </summary>
+        [DBColumn("xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
+        [XmlAttribute("role", Namespace = "http://www.w3.org/1999/xlink")]
+        public String xlink_role { get; set; }
+
+        /// <summary>
+        /// xlink_arcrole in Datenbank Tabelle anonymous_type_1537, Spalte xlink_ARCROLE
+        /// </summary>
+        [DBColumn("xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
+        [XmlAttribute("arcrole", Namespace = "http://www.w3.org/1999/xlink")]
+        public String xlink_arcrole { get; set; }
+
+        /// <summary>
+        /// xlink_title in Datenbank Tabelle anonymous_type_1537, Spalte xlink_TITLE
+        /// </summary>
+        [DBColumn("xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
+        [XmlAttribute("title", Namespace = "http://www.w3.org/1999/xlink")]
+        public String xlink_title { get; set; }
+
+        /// <summary>
+        /// xlink_show in Datenbank Tabelle anonymous_type_1537, Spalte xlink_SHOW
+        /// </summary>
+        [DBColumn("xlink_SHOW", TcDescription = "http://www.w3.org/1999/xlink:show")]
+        [XmlAttribute("show", Namespace = "http://www.w3.org/1999/xlink")]
+        public String xlink_show { get; set; }
+
+        /// <summary>
+        /// xlink_actuate in Datenbank Tabelle anonymous_type_1537, Spalte xlink_ACTUATE
+        /// </summary>
+        [DBColumn("xlink_ACTUATE", TcDescription = "http://www.w3.org/1999/xlink:actuate")]
+        [XmlAttribute("actuate", Namespace = "http://www.w3.org/1999/xlink")]
+        public String xlink_actuate { get; set; }
+
+        /// <summary>
+        /// gml_remoteSchema in Datenbank Tabelle anonymous_type_1537, Spalte gml_REMOTESCHEMA
+        /// </summary>
+        [DBColumn("gml_REMOTESCHEMA", TcDescription = "http://www.opengis.net/gml/3.2:remoteSchema")]
+        [XmlAttribute("remoteSchema", Namespace = "http://www.opengis.net/gml/3.2")]
+        public String gml_remoteSchema { get; set; }
+    }
+}

@@ -1,0 +1,63 @@
+using System.Xml.Serialization;
+
+namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
+{
+	/// <summary>
+	/// Same shape as anonymous_type_1564 but wraps a gmd AbstractDQ_PositionalAccuracy element;
+	/// keep both classes in step when changing the link attributes.
+	/// </summary>
+	[AjaxPro.AjaxNoTypeUsage()]
+	[DORRATRO.DB.DBTable("anonymous_type_1565")]
+	public class anonymous_type_1565
+	{
+		/// <summary>
+		/// The property type is the abstract positional-accuracy type, so the serializer can only
+		/// produce concrete subtypes it knows about.
+		/// </summary>
+		[XmlElement("AbstractDQ_PositionalAccuracy", Namespace = "http://www.isotc211.org/2005/gmd")]
+		public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.AbstractDQ_PositionalAccuracy_Type gmd_AbstractDQ_PositionalAccuracy { get; set; }
+
+		/// <summary>
+		/// Every xlink attribute is a plain string; absent attributes read as null and are left out
+		/// when written.
+		/// </summary>
+		[DORRATRO.DB.DBColumn("xlink_TYPE", TcDescription = "http://www.w3.org/1999/xlink:type")]
+		[System.Xml.Serialization.XmlAttribute("type", Namespace = "http://www.w3.org/1999/xlink")]
+		public string xlink_type { get; set; }
+
+		[DORRATRO.DB.DBColumn("xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
+		[System.Xml.Serialization.XmlAttribute("href", Namespace = "http://www.w3.org/1999/xlink")]
+		public string xlink_href { get; set; }
+
+		[DORRATRO.DB.DBColumn("xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
+		[System.Xml.Serialization.XmlAttribute("role", Namespace = "http://www.w3.org/1999/xlink")]
+		public string xlink_role { get; set; }
+
+		[DORRATRO.DB.DBColumn("xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
+		[System.Xml.Serialization.XmlAttribute("arcrole", Namespace = "http://www.w3.org/1999/xlink")]
+		public string xlink_arcrole { get; set; }
+
+		[DORRATRO.DB.DBColumn("xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
+		[System.Xml.Serialization.XmlAttribute("title", Namespace = "http://www.w3.org/1999/xlink")]
+		public string xlink_title { get; set; }
+
+		[DORRATRO.DB.DBColumn("xlink_SHOW", TcDescription = "http://www.w3.org/1999/xlink:show")]
+		[System.Xml.Serialization.XmlAttribute("show", Namespace = "http://www.w3.org/1999/xlink")]
+		public string xlink_show { get; set; }
+
+		[DORRATRO.DB.DBColumn("xlink_ACTUATE", TcDescription = "http://www.w3.org/1999/xlink:actuate")]
+		[System.Xml.Serialization.XmlAttribute("actuate", Namespace = "http://www.w3.org/1999/xlink")]
+		public string xlink_actuate { get; set; }
+
+		[DORRATRO.DB.DBColumn("gml_REMOTESCHEMA", TcDescription = "http://www.opengis.net/gml/3.2:remoteSchema")]
+		[System.Xml.Serialization.XmlAttribute("remoteSchema", Namespace = "http://www.opengis.net/gml/3.2")]
+		public string gml_remoteSchema { get; set; }
+
+
+	}
+
+
+
+	
+
+}

@@ -1,0 +1,20 @@
+#pragma warning disable 1591
+
+namespace DORRATRO.NAS.Auto.opengis.ows {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/ows")]
+    [System.Xml.Serialization.XmlRootAttribute("OutputFormat", Namespace="http://www.opengis.net/ows", IsNullable=false)]
+    public enum MimeType {
+        
+        /// <remarks/>
+        UndefinedDefault = 0,
+    }
+}
+
+#pragma warning restore 1591

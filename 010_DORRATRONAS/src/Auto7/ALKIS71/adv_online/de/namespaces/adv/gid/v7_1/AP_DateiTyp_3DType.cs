@@ -1,0 +1,43 @@
+#pragma warning disable 1591
+
+namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
+    public enum AP_DateiTyp_3DType {
+        
+        /// <remarks/>
+        UndefinedDefault = 0,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1000")]
+        code_1000,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2000")]
+        code_2000,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("3000")]
+        code_3000,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("4000")]
+        code_4000,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("5000")]
+        code_5000,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("9990")]
+        code_9990,
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,108 @@
+namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using DORRATRO.Core;
+    using DORRATRO.Core.Xsd.CodeGen;
+    using DORRATRO.Core.Types;
+    using DORRATRO.Core.Types.Marshaling;
+    using DORRATRO.DB;
+    using DORRATRO.GeoLib;
+    using DORRATRO.Config;
+    using AjaxPro;
+    using DORRATRO.Basics;
+    using DORRATRO.NAS.Auto7.opengis.gml._OLD;
+    using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid._OLD;
+    using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1._OLD;
+    using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
+    using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid;
+    using DORRATRO.NAS.Auto7.opengis.gml.v3_2.Extensions;
+
+
+
+    /// <summary>
+    /// Base for presentation objects whose position is a single curve (CurvePropertyType), unlike
+    /// the multi-curve line object base.
+    /// </summary>
+    [AjaxNoTypeUsage()]
+    public abstract class AU_KontinuierlichesLinienobjektType : AU_ObjektDalvitixUnabhaengigerGeometrieType
+    {
+        [AjaxNonSerializable()]
+        [DBColumn("POSITION", TcDescription = "Geometrie zu position")]
+        internal DORRATRO.GeoLib.Geometry _dbGeom_position {
+            get {
+                if (this.position == null) return null;
+                else return this.position.Geom;
+            }
+            // A non-null geometry creates the curve wrapper when needed; null removes the position
+            // along with its GmlId.
+            set {
+                if (value != null) {
+                    if (this.position == null)
+                        this.position = new DORRATRO.NAS.Auto7.opengis.gml.v3_2.CurvePropertyType();
+                    this.position.Geom = value;
+                }
+                else  {
+                    this.position = null;
+                }
+            }
+        }
+
+        [AjaxNonSerializable()]
+        [DBColumn("POSITION_GMLID")]
+        public string positionGmlId {
+            get {
+                if (this.position == null) return null;
+                else return this.position.GmlId;
+            }
+            set {
+                // A null GmlId clears the whole position, so a loader that sets a null id after
+                // the geometry loses that geometry.
+                if (value != null) {
+                    if (this.position == null)
+                        this.position = new DORRATRO.NAS.Auto7.opengis.gml.v3_2.CurvePropertyType();
+                    this.position.GmlId = value;
+                }
+                else  {
+                    this.position = null;
+                }
+            }
+        }
+
+        [XmlElement("position", Namespace = "http://www.adv-online.de/namespaces/adv/gid/7.1")]
+        public DORRATRO.NAS.Auto7.opengis.gml.v3_2.CurvePropertyType position { get; set; }
+        /// <summary>
+        /// Position is left out of the JSON because POSITION and POSITION_GMLID already store it.
+        /// </summary>
+        [AjaxNonSerializable()]
+        [DBColumn("JSON_PROPS", TcForceInternalJsonType = true, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1)]
+        public string OtherContentAsJson
+        {
+            get
+            {
+            JSONObject jo = new JSONObject();
+
+             if (lebenszeitintervall != null) jo.Add("lebenszeitintervall", lebenszeitintervall);
+             if (modellart != null) jo.Add("modellart", modellart);
+             if (anlass != null) jo.Add("anlass", anlass);
+             if (zeigtAufExternes != null) jo.Add("zeigtAufExternes", zeigtAufExternes);
+             if (istTeilVon != null) jo.Add("istTeilVon", istTeilVon);
+             if (inversZu_dientZurDarstellungVon_AP_Darstellung != null) jo.Add("inversZu_dientZurDarstellungVon_AP_Darstellung", inversZu_dientZurDarstellungVon_AP_Darstellung);
+             if (inversZu_dientZurDarstellungVon_AX_Gestaltung3D != null) jo.Add("inversZu_dientZurDarstellungVon_AX_Gestaltung3D", inversZu_dientZurDarstellungVon_AX_Gestaltung3D);
+             if (inversZu_dientZurDarstellungVon_AP_FPO != null) jo.Add("inversZu_dientZurDarstellungVon_AP_FPO", inversZu_dientZurDarstellungVon_AP_FPO);
+             if (inversZu_dientZurDarstellungVon_AP_KPO_3D != null) jo.Add("inversZu_dientZurDarstellungVon_AP_KPO_3D", inversZu_dientZurDarstellungVon_AP_KPO_3D);
+             if (inversZu_dientZurDarstellungVon_AP_LPO != null) jo.Add("inversZu_dientZurDarstellungVon_AP_LPO", inversZu_dientZurDarstellungVon_AP_LPO);
+             if (inversZu_dientZurDarstellungVon_AP_PTO != null) jo.Add("inversZu_dientZurDarstellungVon_AP_PTO", inversZu_dientZurDarstellungVon_AP_PTO);
+             if (inversZu_dientZurDarstellungVon_AP_LTO != null) jo.Add("inversZu_dientZurDarstellungVon_AP_LTO", inversZu_dientZurDarstellungVon_AP_LTO);
+             if (inversZu_dientZurDarstellungVon_AP_PPO != null) jo.Add("inversZu_dientZurDarstellungVon_AP_PPO", inversZu_dientZurDarstellungVon_AP_PPO);
+             if (traegtBeiZu != null) jo.Add("traegtBeiZu", traegtBeiZu);
+             if (istAbgeleitetAus != null) jo.Add("istAbgeleitetAus", istAbgeleitetAus);
+             if (inversZu_hatDirektUnten != null) jo.Add("inversZu_hatDirektUnten", inversZu_hatDirektUnten);
+             if (hatDirektUnten != null) jo.Add("hatDirektUnten", hatDirektUnten);
+                string json = JavaScriptSerializer.Serialize(jo);
+                return json;
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Xml.Serialization;
+
+namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
+{
+    
+    /// <summary>
+    /// BKG-EA1
+    /// </summary>
+    [XmlRoot("AX_LI_ProcessStep_DalvitixDatenerhebung_Description", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
+    public enum AX_LI_ProcessStep_DalvitixDatenerhebung_Description_Type
+    {
+        
+        /// <remarks/>
+        UndefinedDefault,
+
+        /// <remarks/>
+        [XmlEnum("Erhebung")]
+        Erhebung,
+    }
+}

@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
+{
+    
+    /// <remarks/>
+    [XmlRoot("AX_LI_ProcessStep_OhneDatenerhebung_Description", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
+    public enum AX_LI_ProcessStep_OhneDatenerhebung_Description_Type
+    {
+        
+        /// <remarks/>
+        UndefinedDefault,
+
+        /// <remarks/>
+        [XmlEnum("Erhebung")]
+        Erhebung,
+
+        /// <remarks/>
+        [XmlEnum("Übernahme")]
+        _bernahme,
+    }
+}

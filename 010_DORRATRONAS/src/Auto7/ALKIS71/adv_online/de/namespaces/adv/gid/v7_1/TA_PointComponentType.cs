@@ -1,0 +1,109 @@
+using System.CodeDom.Compiler;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
+using AjaxPro;
+using DORRATRO.DB;
+using DORRATRO.GeoLib;
+using DORRATRO.Core.Xsd.CodeGen;
+using System.Xml;
+
+namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
+{
+/// <summary>
+/// Base for point-shaped shared-geometry objects. Position maps to the POSITION and POSITION_GMLID
+/// columns, and the other inherited properties go to JSON.
+/// </summary>
+[AjaxNoTypeUsageAttribute]
+public abstract class TA_PointComponentType : AG_ObjektDalvitixGemeinsamerGeometrieType
+{
+	/// <summary>
+	/// Internal bridge from the POSITION column to position.Geom.
+	/// </summary>
+	[AjaxNonSerializable]
+	[DBColumn("POSITION", TcDescription = "Geometrie zu position")]
+	internal Geometry _dbGeom_position 
+	{ 
+		get 
+		{ 
+			return position == null ? null : position.Geom; 
+		} 
+		set 
+		{ 
+			// A non-null value reuses an existing PointPropertyType and keeps any GmlId already
+			// set.
+			if (value != null)
+			{
+				position = position ?? new PointPropertyType();
+				position.Geom = value;
+			}
+			else
+			{
+				// A null value removes position and its GmlId together.
+				position = null;
+			}
+		} 
+	}
+
+	[AjaxNonSerializable]
+	[DBColumn("POSITION_GMLID")]
+	public string positionGmlId
+	{
+		get { return position == null ? null : position.GmlId; }
+		set 
+		{ 
+			// Setting the id keeps any geometry already set.
+			if (value != null)
+			{
+				position = position ?? new PointPropertyType();
+				position.GmlId = value;
+			}
+			else
+			{
+				// A null id clears the geometry too, so the later of the two column writes wins.
+				position = null;
+			}
+		} 
+	}
+
+	[XmlElement("position", Namespace = "http://www.adv-online.de/namespaces/adv/gid/7.1")]
+	public PointPropertyType position {get;set;}
+	#region virtuelle/künstliche und verschachtelte Elemente
+
+	/// <summary>
+	/// Inherited members only. Position lives in its own columns.
+	/// </summary>
+	[AjaxNonSerializable]
+	[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+	public string OtherContentAsJson
+	{
+		get
+		{
+			JSONObject props = new JSONObject();
+			// falls eine Eigenschaft den Typ statt einer Liste hat, kann es sein, dass der nicht serialisierbar ist,
+			// daher wird für die wichtigeren virtuellen Elemente "OtherContentAsJson" verwendet
+
+			if (this.lebenszeitintervall != null) 							props.Add("lebenszeitintervall", this.lebenszeitintervall);
+			if (this.modellart != null) 									props.Add("modellart", this.modellart);
+			if (this.anlass != null) 										props.Add("anlass", this.anlass);
+			if (this.zeigtAufExternes != null) 								props.Add("zeigtAufExternes", this.zeigtAufExternes);
+			if (this.istTeilVon != null) 									props.Add("istTeilVon", this.istTeilVon);
+			if (this.inversZu_dientZurDarstellungVon_AP_Darstellung != null) props.Add("inversZu_dientZurDarstellungVon_AP_Darstellung", this.inversZu_dientZurDarstellungVon_AP_Darstellung);
+			if (this.inversZu_dientZurDarstellungVon_AX_Gestaltung3D != null) props.Add("inversZu_dientZurDarstellungVon_AX_Gestaltung3D", this.inversZu_dientZurDarstellungVon_AX_Gestaltung3D);
+			if (this.inversZu_dientZurDarstellungVon_AP_FPO != null) 		props.Add("inversZu_dientZurDarstellungVon_AP_FPO", this.inversZu_dientZurDarstellungVon_AP_FPO);
+			if (this.inversZu_dientZurDarstellungVon_AP_KPO_3D != null) 	props.Add("inversZu_dientZurDarstellungVon_AP_KPO_3D", this.inversZu_dientZurDarstellungVon_AP_KPO_3D);
+			if (this.inversZu_dientZurDarstellungVon_AP_LPO != null) 		props.Add("inversZu_dientZurDarstellungVon_AP_LPO", this.inversZu_dientZurDarstellungVon_AP_LPO);
+			if (this.inversZu_dientZurDarstellungVon_AP_PTO != null) 		props.Add("inversZu_dientZurDarstellungVon_AP_PTO", this.inversZu_dientZurDarstellungVon_AP_PTO);
+			if (this.inversZu_dientZurDarstellungVon_AP_LTO != null) 		props.Add("inversZu_dientZurDarstellungVon_AP_LTO", this.inversZu_dientZurDarstellungVon_AP_LTO);
+			if (this.inversZu_dientZurDarstellungVon_AP_PPO != null) 		props.Add("inversZu_dientZurDarstellungVon_AP_PPO", this.inversZu_dientZurDarstellungVon_AP_PPO);
+			if (this.traegtBeiZu != null) 									props.Add("traegtBeiZu", this.traegtBeiZu);
+			if (this.istAbgeleitetAus != null) 								props.Add("istAbgeleitetAus", this.istAbgeleitetAus);
+			if (this.inversZu_hatDirektUnten != null) 						props.Add("inversZu_hatDirektUnten", this.inversZu_hatDirektUnten);
+			if (this.hatDirektUnten != null) 								props.Add("hatDirektUnten", this.hatDirektUnten);
+			// When no member is set, the result is an empty JSON object.
+			return JavaScriptSerializer.Serialize(props);
+		}
+	}
+	#endregion
+}
+}

@@ -1,0 +1,12 @@
+using AjaxPro;
+namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Adds no members; distinguished only by its root element name.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("DQ_ThematicClassificationCorrectness", Namespace="http://www.isotc211.org/2005/gmd")]
+    [AjaxNoTypeUsage]
+    public class DQ_ThematicClassificationCorrectness_Type : AbstractDQ_ThematicAccuracy_Type {
+    }
+}

@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+using AjaxPro;
+
+namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
+    /// <summary>
+    /// Wrapper for one source, used by both the lineage and its process steps.
+    /// </summary>
+    [AjaxNoTypeUsage()]
+    public class LI_Source_PropertyType {
+        [System.Xml.Serialization.XmlElementAttribute("LI_Source", Namespace = "http://www.isotc211.org/2005/gmd")]
+        public LI_Source_Type gmd_LI_Source { get; set; }
+        /// <summary>
+        /// Enum-typed xlink attributes are written even when only the inline element is wanted.
+        /// </summary>
+        [XmlAttribute("type", Namespace = "http://www.w3.org/1999/xlink")]
+        public w3.org.v1999.xlink.typeType xlink_type { get; set; }
+        [XmlAttribute("href", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_href { get; set; }
+        [XmlAttribute("role", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_role { get; set; }
+        [XmlAttribute("arcrole", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_arcrole { get; set; }
+        [XmlAttribute("title", Namespace = "http://www.w3.org/1999/xlink")]
+        public string xlink_title { get; set; }
+        [XmlAttribute("show", Namespace = "http://www.w3.org/1999/xlink")]
+        public w3.org.v1999.xlink.showType xlink_show { get; set; }
+        [XmlAttribute("actuate", Namespace = "http://www.w3.org/1999/xlink")]
+        public w3.org.v1999.xlink.actuateType xlink_actuate { get; set; }
+        /// <summary>
+        /// Unqualified attribute outside the xlink namespace.
+        /// </summary>
+        [XmlAttribute("uuidref")]
+        public string uuidref { get; set; }
+    }
+}

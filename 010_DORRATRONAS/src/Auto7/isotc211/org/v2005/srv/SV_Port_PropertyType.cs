@@ -1,0 +1,178 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Data;
+using System.Xml.XPath;
+using DORRATRO.Core.Xsd.CodeGen;
+using AjaxPro;
+using DORRATRO.NAS;
+using DORRATRO.DB;
+using DORRATRO.Core;
+namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
+{
+/// <summary>
+/// Wrapper for an SV_Port, either inline or referenced through the xlink and uuidref attributes,
+/// which each get their own column.
+/// </summary>
+[AjaxNoTypeUsageAttribute()]
+[ DBTableAttribute(tcTableName :"SV_Port_PropertyType") ]
+ public class SV_Port_PropertyType
+{
+				private SV_Port_Type _ns85SV_Port;
+		
+		[System.Xml.Serialization.XmlElementAttribute("SV_Port", Namespace="http://www.isotc211.org/2005/srv")]
+		public SV_Port_Type ns85SV_Port
+		{
+			get
+			{
+				return this._ns85SV_Port ;
+			}
+			set {
+				this._ns85SV_Port   = value;
+			}
+		}
+				/// <summary>
+				/// Enum values are stored as strings of at most 255 characters.
+				/// </summary>
+				private DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType _xlink_type;
+		
+		[ DBColumnAttribute(tcColName :"xlink_TYPE", tDBType : DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE") ]
+		[System.Xml.Serialization.XmlAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
+		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type
+		{
+			get
+			{
+				return this._xlink_type ;
+			}
+			set {
+				this._xlink_type   = value;
+			}
+		}
+				private System.String _xlink_href;
+		///<summary>
+		///<para>http://www.w3.org/1999/xlink:href</para>
+		///</summary>
+		
+		[ DBColumnAttribute(tcColName :"xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href") ]
+		[System.Xml.Serialization.XmlAttribute("href", Namespace="http://www.w3.org/1999/xlink")]
+		public System.String xlink_href
+		{
+			get
+			{
+				return this._xlink_href ;
+			}
+			set {
+				this._xlink_href   = value;
+			}
+		}
+				private System.String _xlink_role;
+		///<summary>
+		///<para>http://www.w3.org/1999/xlink:role</para>
+		///</summary>
+		
+		[ DBColumnAttribute(tcColName :"xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role") ]
+		[System.Xml.Serialization.XmlAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
+		public System.String xlink_role
+		{
+			get
+			{
+				return this._xlink_role ;
+			}
+			set {
+				this._xlink_role   = value;
+			}
+		}
+				private System.String _xlink_arcrole;
+		///<summary>
+		///<para>http://www.w3.org/1999/xlink:arcrole</para>
+		///</summary>
+		
+		[ DBColumnAttribute(tcColName :"xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole") ]
+		[System.Xml.Serialization.XmlAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
+		public System.String xlink_arcrole
+		{
+			get
+			{
+				return this._xlink_arcrole ;
+			}
+			set {
+				this._xlink_arcrole   = value;
+			}
+		}
+				private System.String _xlink_title;
+		///<summary>
+		///<para>http://www.w3.org/1999/xlink:title</para>
+		///</summary>
+		
+		[ DBColumnAttribute(tcColName :"xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title") ]
+		[System.Xml.Serialization.XmlAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
+		public System.String xlink_title
+		{
+			get
+			{
+				return this._xlink_title ;
+			}
+			set {
+				this._xlink_title   = value;
+			}
+		}
+				private DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType _xlink_show;
+		
+		[ DBColumnAttribute(tcColName :"xlink_SHOW", tDBType : DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW") ]
+		[System.Xml.Serialization.XmlAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
+		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show
+		{
+			get
+			{
+				return this._xlink_show ;
+			}
+			set {
+				this._xlink_show   = value;
+			}
+		}
+				private DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType _xlink_actuate;
+		
+		[ DBColumnAttribute(tcColName :"xlink_ACTUATE", tDBType : DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE") ]
+		[System.Xml.Serialization.XmlAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
+		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate
+		{
+			get
+			{
+				return this._xlink_actuate ;
+			}
+			set {
+				this._xlink_actuate   = value;
+			}
+		}
+				private System.String _uuidref;
+		
+		[ DBColumnAttribute(tcColName :"UUIDREF", TcDescription = "uuidref") ]
+		[System.Xml.Serialization.XmlAttribute("uuidref", Namespace="")]
+		public System.String uuidref
+		{
+			get
+			{
+				return this._uuidref ;
+			}
+			set {
+				this._uuidref   = value;
+			}
+		}
+		/// <summary>
+		/// An absent inline port serializes as an empty object; the reference attributes never
+		/// appear here because they have their own columns.
+		/// </summary>
+		[ AjaxNonSerializable()]
+		[ DBColumnAttribute(tcColName :"JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
+		public			string OtherContentAsJson
+			{
+			get
+			{
+				JSONObject _oneJSON=new AjaxPro.JSONObject();
+				if (ns85SV_Port != null)
+					_oneJSON.Add("ns85SV_Port",ns85SV_Port);
+				return AjaxPro.JavaScriptSerializer.Serialize(_oneJSON);
+			}
+		}
+}
+}

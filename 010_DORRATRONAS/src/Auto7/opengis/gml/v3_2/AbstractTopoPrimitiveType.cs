@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
+{
+    /// <summary>
+    /// Komplexer Datentyp "http://www.opengis.net/gml/3.2:AbstractTopoPrimitiveType"
+    /// http://schemas.opengis.net/gml/3.2.1/topology.xsd:83
+    /// </summary>
+    [AjaxPro.AjaxNoTypeUsage]
+    public abstract class AbstractTopoPrimitiveType : AbstractTopologyType
+    {
+    }
+}

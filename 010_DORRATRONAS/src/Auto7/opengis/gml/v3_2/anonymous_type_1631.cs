@@ -1,0 +1,75 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Xml;
+using System.Xml.Serialization;
+using AjaxPro;
+using DORRATRO.DB;
+using DORRATRO.NAS;
+
+namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
+    /// <summary>
+    /// Row mapping for a GML property holding a gmd:EX_Extent element and xlink and
+    /// gml:remoteSchema attributes, each stored in its own column.
+    /// </summary>
+    [AjaxNoTypeUsage]
+    [DBTable("anonymous_type_1631")]
+    public class anonymous_type_1631 {
+        /// <summary>
+        /// Lacks DBColumn, so the extent is written to no column of this table.
+        /// </summary>
+        [XmlElement("EX_Extent", Namespace="http://www.isotc211.org/2005/gmd")]
+        public isotc211.org.v2005.gmd.EX_Extent_Type gmd_EX_Extent { get; set; }
+
+        /// <summary>
+        /// Stored as a string with a length hint of 255. A non-nullable enum, so a missing
+        /// attribute reads as its zero value.
+        /// </summary>
+        [DBColumn("xlink_TYPE", DbType.String, TcHintLength=255, TcDescription="xlink_TYPE")]
+        [XmlAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
+        public w3.org.v1999.xlink.typeType xlink_type { get; set; }
+
+        /// <summary>
+        /// The column name comes from DBColumn rather than the property name, so renaming the
+        /// property keeps the mapping.
+        /// </summary>
+        [DBColumn("xlink_HREF", TcDescription="http://www.w3.org/1999/xlink:href")]
+        [XmlAttribute("href", Namespace="http://www.w3.org/1999/xlink")]
+        public string xlink_href {
+            get; set;
+        }
+
+        [DBColumn("xlink_ROLE", TcDescription="http://www.w3.org/1999/xlink:role")]
+        [XmlAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
+        public string xlink_role {
+            get; set;
+        }
+
+        [DBColumn("xlink_ARCROLE", TcDescription="http://www.w3.org/1999/xlink:arcrole")]
+        [XmlAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
+        public string xlink_arcrole {
+            get; set;
+        }
+
+        [DBColumn("xlink_TITLE", TcDescription="http://www.w3.org/1999/xlink:title")]
+        [XmlAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
+        public string xlink_title {
+            get; set;
+        }
+
+        [DBColumn("xlink_SHOW", DbType.String, TcHintLength=255, TcDescription="xlink_SHOW")]
+        [XmlAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
+        public w3.org.v1999.xlink.showType xlink_show { get; set; }
+
+        [DBColumn("xlink_ACTUATE", DbType.String, TcHintLength=255, TcDescription="xlink_ACTUATE")]
+        [XmlAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
+        public w3.org.v1999.xlink.actuateType xlink_actuate { get; set; }
+
+        [DBColumn("gml_REMOTESCHEMA", TcDescription="http://www.opengis.net/gml/3.2:remoteSchema")]
+        [XmlAttribute("remoteSchema", Namespace="http://www.opengis.net/gml/3.2")]
+        public string gml_remoteSchema {
+            get; set;
+        }
+
+    } // anonymous_type_1631
+} // NAS.Auto7.opengis.gml.v3_2

@@ -1,0 +1,102 @@
+// ReSharper disable InconsistentNaming
+
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using DORRATRO.Core.Xsd.CodeGen;
+using AjaxPro;
+using System.Web;
+using System.Xml.Schema;
+using DORRATRO.Basics;
+using DORRATRO.Basics.ExtensionMethods;
+using DORRATRO.Basics.RamUsage;
+using DORRATRO.Core;
+using DORRATRO.Core.GCM;
+using DORRATRO.Core.Init;
+using DORRATRO.Core.Lang;
+using DORRATRO.Core.Scripting;
+using DORRATRO.Core.Scripting.ExtensionMethods;
+using DORRATRO.Core.Scripting.Workflow;
+using DORRATRO.Core.Scripting.Workflow.JsonApi;
+using DORRATRO.Core.Scripting.Workflow.WebAction;
+using DORRATRO.Core.SqlRepository;
+using DORRATRO.Core.Xdf;
+using DORRATRO.Core.Version;
+using DORRATRO.Core.WidSchema;
+using DORRATRO.Core.Xml;
+using DORRATRO.DB;
+using DORRATRO.DB.KeyVal;
+using DORRATRO.DB.KeyVal.DB;
+using DORRATRO.DB.KeyVal.DB.SqlgenStreamed;
+using DORRATRO.DB.Sql;
+using DORRATRO.GeoLib;
+using DORRATRO.GeoLib.ExtensionMethods;
+using DORRATRO.Wid;
+
+
+
+
+namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.tin
+{
+	/// <summary>
+	/// A TIN element feature. Its geometry is split across a geometry column and a gml id column,
+	/// both kept in step with the XML property.
+	/// </summary>
+	[XmlRoot("TINElement", Namespace="http://www.opengis.net/gml/3.3/tin")]
+	[AjaxNoTypeUsage]
+	[DBTable("TINElementType")]
+	public class TINElementType : global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractFeatureType, IObjectWithImportTagInterfaceTypeName
+	{
+		/// <summary>
+		/// Not mapped to XML, so this value exists only in the database row and is lost on an XML
+		/// round trip.
+		/// </summary>
+		[DBColumn( "IMPORT_TAG", TcDescription="Import_Tag" )]
+		public Int32? Import_Tag { get; set; }
+		[DBColumn("ns46ELEMENTID", TcDescription="http://www.opengis.net/gml/3.3/tin:elementID")]
+		[XmlElement("elementID", Namespace="http://www.opengis.net/gml/3.3/tin")]
+		public long? ns46elementID { get; set; }	//CodeXmlType=ns46elementID
+		[DBColumn("ns46ELEMENTTAG", TcDescription="http://www.opengis.net/gml/3.3/tin:elementTag")]
+		[XmlElement("elementTag", Namespace="http://www.opengis.net/gml/3.3/tin")]
+		public string ns46elementTag { get; set; }	//CodeXmlType=ns46elementTag
+		/// <summary>
+		/// Geometrie zu ns46elementGeometry
+		/// </summary>
+		[AjaxNonSerializable]
+		[DBColumn("ns46ELEMENTGEOMETRY", TcDescription="Geometrie zu ns46elementGeometry")]
+		internal global::DORRATRO.GeoLib.Geometry _dbGeom_ns46elementGeometry
+		{
+			get { return ns46elementGeometry == null ? null : ns46elementGeometry.Geom; }
+			set
+			{
+				// A non-null geometry creates the property if needed and keeps its existing gml
+				// id.
+				if( value != null ) {
+					ns46elementGeometry = ns46elementGeometry ?? new global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometryPropertyType();
+					ns46elementGeometry.Geom = value;
+				} else
+					ns46elementGeometry = null;
+			}
+		}	//CodeDBColumnType=ns46ELEMENTGEOMETRY
+		[AjaxNonSerializable]
+		[DBColumn( "ns46ELEMENTGEOMETRY_GMLID" )]
+		public string ns46elementGeometryGmlId
+		{
+			get { return ns46elementGeometry == null ? null : ns46elementGeometry.GmlId; }
+			set
+			{
+				// A null id nulls the whole property, which also clears a geometry set earlier.
+				// When one column is null and the other is not, the result depends on load order.
+				if( value != null ) {
+					ns46elementGeometry = ns46elementGeometry ?? new global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometryPropertyType();
+					ns46elementGeometry.GmlId = value;
+				} else
+					ns46elementGeometry = null;
+			}
+		}
+	//CodeDBColumnType=ns46ELEMENTGEOMETRY_GMLID
+		[XmlElement("elementGeometry", Namespace="http://www.opengis.net/gml/3.3/tin")]
+		public global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometryPropertyType ns46elementGeometry { get; set; }	//CodeXmlType=GeometryPropertyType
+	}
+}

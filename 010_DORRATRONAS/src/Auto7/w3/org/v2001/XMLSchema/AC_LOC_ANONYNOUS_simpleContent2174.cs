@@ -1,0 +1,83 @@
+using DORRATRO.DB;
+using AjaxPro;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
+    /// <summary>
+    /// Maps to table anonymous_type_2184. Its only child, annotation, is stored in JSON_PROPS.
+    /// </summary>
+    [DBTable("anonymous_type_2184")]
+    [AjaxNoTypeUsage]
+    public class anonymous_type_2184 {
+
+        [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+        [AjaxNonSerializable()]
+        public string OtherContentAsJson {
+            // If annotation is null, the column receives an empty JSON object, never a null value,
+            // because Serialize is always called.
+            get {
+                JSONObject LcJSON = new JSONObject();
+                if (ns115annotation != null) { LcJSON.Add("ns115annotation", ns115annotation); }
+                return JavaScriptSerializer.Serialize(LcJSON);
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("annotation", Namespace = "http://www.w3.org/2001/XMLSchema")]
+        public anonymous_type_2185 ns115annotation {
+            get; set;
+        }
+
+    }
+
+/// <summary>
+/// Holds appinfo and documentation for the annotation above. Neither child has a column, so both
+/// live in JSON_PROPS.
+/// </summary>
+[DBTable("anonymous_type_2185")]
+[AjaxNoTypeUsage]
+public class anonymous_type_2185
+{
+
+    [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+    [AjaxNonSerializable()]
+    public string OtherContentAsJson {
+        get {
+            JSONObject LcJSON = new JSONObject();
+            // The keys keep the ns115 prefix of the property names. Readers of the stored JSON
+            // must use the same keys.
+            if (ns115appinfo != null) { LcJSON.Add("ns115appinfo", ns115appinfo); }
+            if (ns115documentation != null) { LcJSON.Add("ns115documentation", ns115documentation); }
+            return JavaScriptSerializer.Serialize(LcJSON);
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute("appinfo", Namespace = "http://www.w3.org/2001/XMLSchema")]
+    public anonymous_type_2186 ns115appinfo { get; set; }
+
+    [System.Xml.Serialization.XmlElementAttribute("documentation", Namespace="http://www.w3.org/2001/XMLSchema")]
+    public anonymous_type_2187 ns115documentation { get; set; }
+
+}
+
+[DBTable("anonymous_type_2186")]
+[AjaxNoTypeUsage]
+public class anonymous_type_2186
+{
+    [DBColumn("SOURCE", TcDescription = "source")] [System.Xml.Serialization.XmlAttributeAttribute("source", Namespace = "")]
+    public string source { get; set; }
+}
+
+[DBTable("anonymous_type_2187")]
+[AjaxNoTypeUsage]
+public class anonymous_type_2187
+{
+    [DBColumn("SOURCE", TcDescription = "source")] [System.Xml.Serialization.XmlAttributeAttribute("source", Namespace = "")]
+    public string source { get; set; }
+    
+    /// <summary>
+    /// This is xml:lang on documentation, stored in column ns114LANG. The source attribute has no
+    /// namespace.
+    /// </summary>
+    [DBColumn("ns114LANG", TcDescription = "http://www.w3.org/XML/1998/namespace:lang")] [System.Xml.Serialization.XmlAttributeAttribute("lang", Namespace = "http://www.w3.org/XML/1998/namespace")]
+    public string ns114lang { get; set; }
+}
+}

@@ -1,0 +1,21 @@
+using AjaxPro;
+using DORRATRO.DB;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
+    /// <summary>
+    /// Row type for an appinfo child. Only the unprefixed source attribute is kept, in the SOURCE
+    /// column.
+    /// </summary>
+    [AjaxNoTypeUsage]
+    [DBTable("anonymous_type_2144")]
+    public class anonymous_type_2144 {
+        /// <summary>
+        /// Read only without a namespace prefix. A missing attribute leaves the value null.
+        /// </summary>
+        [DBColumn("SOURCE", TcDescription="source")]
+        [XmlAttribute("source", Namespace="")]
+        public string source { get; set; }                                                        
+    }
+}

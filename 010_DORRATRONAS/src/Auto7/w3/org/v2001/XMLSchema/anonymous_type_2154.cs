@@ -1,0 +1,37 @@
+using AjaxPro;
+using DORRATRO.DB;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
+    /// <summary>
+    /// Row type for an include element. Its only nested content is an optional annotation, stored
+    /// in JSON_PROPS.
+    /// </summary>
+    [AjaxNoTypeUsage]
+    [DBTable("anonymous_type_2154")]
+    public class anonymous_type_2154 {
+        /// <summary>
+        /// Read only when the element is in the XSD namespace. Otherwise the value stays null.
+        /// </summary>
+        [XmlElement("annotation", Namespace="http://www.w3.org/2001/XMLSchema")]
+        public anonymous_type_2155 ns115annotation { get; set; }
+    
+        /// <summary>
+        /// Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt
+        /// </summary>
+        [AjaxNonSerializable]
+        [DBColumn("JSON_PROPS", TcDescription="Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType=true)]
+        public string OtherContentAsJson { 
+            // Rebuilt on every read. A null annotation gives an object with no keys.
+            get {										
+                var result = new JSONObject();	
+                if (this.ns115annotation!=null) { 
+                    result.Add("ns115annotation", this.ns115annotation);
+                }										
+                // The key is the property name. Renaming the property changes the stored JSON.
+                return JavaScriptSerializer.Serialize(result);
+            } 
+        }	
+    }
+}

@@ -1,0 +1,43 @@
+using AjaxPro;
+using DORRATRO.DB;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
+    /// <summary>
+    /// Annotation row type for a redefine element, with an optional appinfo and an optional
+    /// documentation kept in JSON_PROPS.
+    /// </summary>
+    [AjaxNoTypeUsage]
+    [DBTable("anonymous_type_2163")]
+    public class anonymous_type_2163 {
+        /// <summary>
+        /// Element name and XSD namespace must both match for the child to be read.
+        /// </summary>
+        [XmlElement("appinfo", Namespace="http://www.w3.org/2001/XMLSchema")]
+        public anonymous_type_2164 ns115appinfo { get; set; }
+        [XmlElement("documentation", Namespace="http://www.w3.org/2001/XMLSchema")]
+        public anonymous_type_2165 ns115documentation { get; set; }
+    
+        /// <summary>
+        /// Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt
+        /// </summary>
+        [AjaxNonSerializable]
+        [DBColumn("JSON_PROPS", TcDescription="Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType=true)]
+        public string OtherContentAsJson { 
+            // Derived on every read, with no setter.
+            get {										
+                var result = new JSONObject();	
+                // Null children are omitted. With both null, the result is an object with no keys.
+                if (this.ns115appinfo!=null) { 
+                    result.Add("ns115appinfo", this.ns115appinfo);
+                }
+                if (this.ns115documentation!=null) { 
+                    result.Add("ns115documentation", this.ns115documentation);
+                }										
+                // Keys are the C# property names.
+                return JavaScriptSerializer.Serialize(result);
+            } 
+        }	
+    }
+}

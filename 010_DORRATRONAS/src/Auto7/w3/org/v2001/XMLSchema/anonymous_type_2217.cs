@@ -1,0 +1,38 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using DORRATRO.DB;
+using AjaxPro;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
+{
+	[DBTable(tcDBName: "anonymous_type_2217")]
+	[AjaxNoTypeUsage()]
+	public class anonymous_type_2217
+	{
+		[AjaxNonSerializable]
+		[DBColumn(tcDBName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		public string OtherContentAsJson
+		{
+			get
+			{
+				// The JSON key names repeat the property names; renaming a property without
+				// changing its key breaks readers of stored rows.
+				JSONObject o = new JSONObject();
+				if(ns115appinfo != null)
+				{
+					o.Add("ns115appinfo", ns115appinfo);
+				}
+				if(ns115documentation != null)
+				{
+					o.Add("ns115documentation", ns115documentation);
+				}
+				return JavaScriptSerializer.Serialize(o);
+			}
+		}
+		[XmlElement("appinfo", Namespace = "http://www.w3.org/2001/XMLSchema")]
+		public anonymous_type_2218 ns115appinfo { get; set; }
+		[XmlElement("documentation", Namespace = "http://www.w3.org/2001/XMLSchema")]
+		public anonymous_type_2219 ns115documentation { get; set; }
+	}
+}

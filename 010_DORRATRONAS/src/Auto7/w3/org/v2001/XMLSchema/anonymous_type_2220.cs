@@ -1,0 +1,31 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using DORRATRO.DB;
+using AjaxPro;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
+{
+	[DBTable(tcDBName: "anonymous_type_2220")]
+	[AjaxNoTypeUsage()]
+	public class anonymous_type_2220
+	{
+		[AjaxNonSerializable]
+		[DBColumn(tcDBName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		public string OtherContentAsJson
+		{
+			get
+			{
+				JSONObject o = new JSONObject();
+				// Null children are skipped, so absent and empty are stored the same way.
+				if(ns115annotation != null)
+				{
+					o.Add("ns115annotation", ns115annotation);
+				}
+				return JavaScriptSerializer.Serialize(o);
+			}
+		}
+		[XmlElement("annotation", Namespace = "http://www.w3.org/2001/XMLSchema")]
+		public anonymous_type_2221 ns115annotation { get; set; }
+	}
+}

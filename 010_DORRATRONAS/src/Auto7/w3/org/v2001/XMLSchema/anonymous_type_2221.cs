@@ -1,0 +1,38 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using DORRATRO.DB;
+using AjaxPro;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
+{
+	[DBTable(tcDBName: "anonymous_type_2221")]
+	[AjaxNoTypeUsage()]
+	public class anonymous_type_2221
+	{
+		[AjaxNonSerializable]
+		[DBColumn(tcDBName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		public string OtherContentAsJson
+		{
+			get
+			{
+				JSONObject o = new JSONObject();
+				// Appinfo is written before documentation; each key appears at most once because
+				// each property holds one element.
+				if(ns115appinfo != null)
+				{
+					o.Add("ns115appinfo", ns115appinfo);
+				}
+				if(ns115documentation != null)
+				{
+					o.Add("ns115documentation", ns115documentation);
+				}
+				return JavaScriptSerializer.Serialize(o);
+			}
+		}
+		[XmlElement("appinfo", Namespace = "http://www.w3.org/2001/XMLSchema")]
+		public anonymous_type_2222 ns115appinfo { get; set; }
+		[XmlElement("documentation", Namespace = "http://www.w3.org/2001/XMLSchema")]
+		public anonymous_type_2223 ns115documentation { get; set; }
+	}
+}

@@ -1,0 +1,20 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using DORRATRO.DB;
+using AjaxPro;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
+{
+	/// <summary>
+	/// Appinfo row with only the source attribute.
+	/// </summary>
+	[DBTable(tcDBName: "anonymous_type_2222")]
+	[AjaxNoTypeUsage()]
+	public class anonymous_type_2222
+	{
+		[DBColumn(tcDBName: "SOURCE", TcDescription = "source")]
+		[XmlAttribute("source", Namespace = "")]
+		public string source { get; set; }
+	}
+}

@@ -1,0 +1,40 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using DORRATRO.DB;
+using AjaxPro;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
+{
+	/// <summary>
+	/// Annotation of the restriction; both children are stored as JSON.
+	/// </summary>
+	[DBTable(tcDBName: "anonymous_type_2230")]
+	[AjaxNoTypeUsage()]
+	public class anonymous_type_2230
+	{
+		[AjaxNonSerializable]
+		[DBColumn(tcDBName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		public string OtherContentAsJson
+		{
+			get
+			{
+				JSONObject o = new JSONObject();
+				// Missing children are left out, not written as null.
+				if(ns115appinfo != null)
+				{
+					o.Add("ns115appinfo", ns115appinfo);
+				}
+				if(ns115documentation != null)
+				{
+					o.Add("ns115documentation", ns115documentation);
+				}
+				return JavaScriptSerializer.Serialize(o);
+			}
+		}
+		[XmlElement("appinfo", Namespace = "http://www.w3.org/2001/XMLSchema")]
+		public anonymous_type_2231 ns115appinfo { get; set; }
+		[XmlElement("documentation", Namespace = "http://www.w3.org/2001/XMLSchema")]
+		public anonymous_type_2232 ns115documentation { get; set; }
+	}
+}

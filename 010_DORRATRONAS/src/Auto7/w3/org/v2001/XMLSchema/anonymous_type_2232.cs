@@ -1,0 +1,23 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using DORRATRO.DB;
+using AjaxPro;
+
+namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
+{
+	[DBTable(tcDBName: "anonymous_type_2232")]
+	[AjaxNoTypeUsage()]
+	public class anonymous_type_2232
+	{
+		/// <summary>
+		/// Documentation row with source and xml:lang columns.
+		/// </summary>
+		[DBColumn(tcDBName: "SOURCE", TcDescription = "source")]
+		[XmlAttribute("source", Namespace = "")]
+		public string source { get; set; }
+		[DBColumn(tcDBName: "ns114LANG", TcDescription = "http://www.w3.org/XML/1998/namespace:lang")]
+		[XmlAttribute("lang", Namespace = "http://www.w3.org/XML/1998/namespace")]
+		public string ns114lang { get; set; }
+	}
+}

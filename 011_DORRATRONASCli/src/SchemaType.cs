@@ -1,0 +1,8 @@
+namespace DORRATRO.NAS.Cli
+{
+	enum SchemaType
+	{
+		Default,
+		History,
+	}
+}

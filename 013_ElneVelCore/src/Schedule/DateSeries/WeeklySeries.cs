@@ -1,0 +1,138 @@
+using System;
+using System.Linq;
+using DORRATRO.Core.Extensions;
+using Newtonsoft.Json;
+
+namespace ElneVel.Core.Schedule.DateSeries
+{
+    /// <summary>
+    /// Series that repeats on the given weekdays every Interval weeks, counted from the week of
+    /// StartDate.
+    /// </summary>
+    public sealed class WeeklySeries : DateSeriesWithIntervalBase
+    {
+        [JsonConstructor]
+        private WeeklySeries()
+        {
+        }
+
+        public WeeklySeries(DateTime startDate, ushort interval, params DayOfWeek[] days)
+            : base(startDate, interval)
+        {
+            // At least one weekday is required; duplicates are removed so Day.Length equals the
+            // number of distinct matches per week.
+            if (days.Length == 0)
+            {
+                throw new ArgumentException("Es muss mindestens ein Wochentag angegeben werden.");
+            }
+
+            Day = days.Distinct().ToArray();
+        }
+
+        public WeeklySeries(DateTime startDate, ushort interval, ushort endCount, params DayOfWeek[] days)
+            : base(startDate, interval, endCount)
+        {
+            if (days.Length == 0)
+            {
+                throw new ArgumentException("Es muss mindestens ein Wochentag angegeben werden.");
+            }
+
+            Day = days.Distinct().ToArray();
+        }
+
+        public WeeklySeries(DateTime startDate, ushort interval, DateTime endDate, params DayOfWeek[] days)
+            : base(startDate, interval, endDate)
+        {
+            if (days.Length == 0)
+            {
+                throw new ArgumentException("Es muss mindestens ein Wochentag angegeben werden.");
+            }
+
+            Day = days.Distinct().ToArray();
+        }
+
+        [JsonProperty("day", NullValueHandling = NullValueHandling.Include)]
+        public DayOfWeek[] Day { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public override SeriesType Type => SeriesType.Weekly;
+
+        protected override DateTime? GetFirstMatchingDate(DateTime date)
+        {
+            // A deserialized instance can carry a zero interval or no days; returning null here
+            // keeps the modulo and division by Day.Length below from failing.
+            if (Interval == 0 || Day is null || Day.Length == 0)
+            {
+                return null;
+            }
+
+            return base.GetFirstMatchingDate(date);
+        }
+
+        protected override DateTime ProvideFirstMatchingDate(DateTime date)
+        {
+            var matchingDow = Day.Select(dow => (int)dow).ToArray();
+            // Move forward to the nearest listed weekday; ends within seven days because Day is
+            // not empty.
+            while (!matchingDow.Contains((int)date.DayOfWeek))
+            {
+                date = date.AddDays(1);
+            }
+
+            // Whole weeks between the candidate and StartDate, floored so days before the start
+            // count as the previous week.
+            var weeksSinceStart = (int)Math.Floor((date - StartDate.Date).Days / 7.0);
+
+            // Pushes the candidate to the next week that is a multiple of Interval after the
+            // start, e.g. interval 2 and 3 weeks since start gives 7 * (-1 mod 2) = 7 days later.
+            return date.AddDays(7 * (Interval - weeksSinceStart).Modulo(Interval));
+        }
+
+        protected override DateTime AddInterval(DateTime firstMatchingDate, int counter)
+        {
+            // Every Day.Length matches a new interval block begins, so the first match is shifted
+            // by whole weeks; e.g. 2 days and counter 4 gives 14 days.
+            if (counter % Day.Length == 0)
+            {
+                // There are no matching days left in this week
+                //  -> Add interval-time and set to first matching day of next week
+                return firstMatchingDate.AddDays(counter / Day.Length * 7);
+            }
+            else
+            {
+                // there are more matching days in this week
+                //  -> look for next day...
+                var matchingDow = Day.Select(dow => (int)dow).ToArray();
+                while (!matchingDow.Contains((int)firstMatchingDate.DayOfWeek))
+                {
+                    firstMatchingDate = firstMatchingDate.AddDays(1);
+                }
+
+                return firstMatchingDate;
+            }
+        }
+
+        /// <summary>
+        /// Counts matches from StartDate up to date: full weeks times the number of listed days,
+        /// plus the listed weekdays in the remaining partial week.
+        /// </summary>
+        protected override int GetMatchedDateCountBefore(DateTime date)
+        {
+            var matchingDow = Day.Select(dow => (int)dow).ToArray();
+            var t = StartDate.Date;
+            var count = (int)Math.Floor((date - t).Days / 7.0) * matchingDow.Length;
+
+            while (t.DayOfWeek != date.DayOfWeek)
+            {
+                if (matchingDow.Contains((int)t.DayOfWeek))
+                {
+                    count++;
+                }
+
+                t = t.AddDays(1);
+            }
+
+            return count;
+        }
+    }
+}
