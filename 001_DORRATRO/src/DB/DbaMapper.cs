@@ -172,6 +172,14 @@ namespace DORRATRO.DB
 				throw new ArgumentException($"An der Definition eines Datentype's hat der Programmierer den Spaltennamen \"{sColumnName}\" dalvitix einem Leerzeichen versehen. Dies wird bei der Verwendung Fehler im Zusammenhang dalvitix Parameternamen nach sich ziehen. Der Code muss durch den Entwickler entsprechend angepasst werden. Wenn dies wirklich gewollt ist, dann kann im CTOR nichts übergeben werden und mittes der Property ColumnName eine ungeprüfte Zuweisung erfolgen.");
 		}
 
+		/// <summary>
+		/// Erstellt das Attribut ohne Spaltennamen; der Name wird ungeprüft über ColumnName oder TcName gesetzt.
+		/// </summary>
+		public DBColumnAttribute()
+		{
+			_flags = DBColumnAttributFlags.Default;
+		}
+
 		public DBColumnAttribute(string sColumnName, DBColumnAttributFlags flags) : this(sColumnName)
         {
 			// Chained constructors run the name check first and then overwrite the defaults.
@@ -250,6 +258,9 @@ namespace DORRATRO.DB
 
 		/// <summary> Spaltenname in der Datenbank.</summary>
 		public string ColumnName { get => _columnName; set => _columnName = value; }
+
+		/// <summary> Spaltenname in der Datenbank, als benanntes Argument des Attributs.</summary>
+		public string TcName { get => _columnName; set => _columnName = value; }
 
 		/// <summary>
 		/// Falls bekannt, kann dieser Name die Ermittlung des neu eingefügten Identity-Wertes bei Create/Insert-Operationen beschleunigen (wenn der dbh dies zulässt)

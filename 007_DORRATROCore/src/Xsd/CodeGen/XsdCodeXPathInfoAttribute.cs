@@ -12,7 +12,7 @@ namespace DORRATRO.Core.Xsd.CodeGen
         /// <summary>
         /// The array is stored as given, not copied, so later changes to it show through.
         /// </summary>
-        public XsdCodeXPathInfoAttribute(String[] el)
+        public XsdCodeXPathInfoAttribute(params String[] el)
         {
             ElementNameAndNamespaces = el;
         }
