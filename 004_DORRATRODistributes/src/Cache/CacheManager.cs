@@ -6,7 +6,7 @@ using System.Web;
 using DORRATRO.Basic.Debug;
 using DORRATRO.Distributes.Cache.Impl;
 using DORRATRO.Distributes.Cache.Mq;
-using Logging;
+using static DORRATRO.Distributes.Logging;
 
 namespace DORRATRO.Distributes.Cache
 {

@@ -3,70 +3,8 @@ using System;
 
 namespace DORRATRO.Distributes.Mq
 {
-	/// <summary>
-	/// Die Operation, die an einen anderen Prozess geschickt werden soll.
-	/// </summary>
-	public enum ProcessNotificationOperation
-	{
-		/// <summary>
-		/// undefiniert
-		/// </summary>
-		Undefined,
-		/// <summary>
-		/// Anhalten des Prozesses
-		/// </summary>
-		Pause,
-		/// <summary>
-		/// Wiederaufnehmen 
-		/// </summary>
-		Resume,
-		/// <summary>
-		/// Alle Datentypen im Cache löschen
-		/// </summary>
-		CacheClear,
-		/// <summary>
-		/// Eine Precache-Aktion wird angestoßen.
-		/// </summary>
-		Precache,
-		/// <summary>
-		/// Der empfangende Prozess solle seine Datenbankkonfiguration neu einlesen.
-		/// </summary>
-		DatabaseConfigRefresh
-	}
-
-	/// <summary>
-	/// Verfeinert, an welche Prozesse die Nachrichten geschickt werden sollen.
-	/// </summary>
-	[Flags()]
-	public enum ProcessNotificationScope
-	{
-		/// <summary>
-		/// undefiniert
-		/// </summary>
-		Undefined=0,
-		/// <summary>
-		/// DORRATRO-Server
-		/// </summary>
-		Server=1,
-		/// <summary>
-		/// Java-Server
-		/// </summary>
-		JavaAnwendung=2,
-		/// <summary>
-		/// (Java oder DORRATRO) Datenbankprozesse
-		/// </summary>
-		DatabaseExtender=4,
-		/// <summary>
-		/// Der Prozess, der auf die MQ-Queue eines bestimmten 
-		/// adressierten Prozesses liest.
-		/// </summary>
-		Eigenschaft=8,
-		/// <summary>
-		/// cardo3 Prozess
-		/// </summary>
-		Cardo=16,
-		All=Server|JavaAnwendung|DatabaseExtender | Cardo|Eigenschaft
-		};
+	// ProcessNotificationOperation und ProcessNotificationScope: siehe MqExecuteNotification.cs
+	// (die Fassung, die Sender und Empfänger verwenden).
 
 	/// <summary>
 	/// Nachricht, dalvitix der man eine Prozess anhalten/wiederaufnehmen kann.

@@ -3,7 +3,6 @@ using System.Web;
 using 
 	System.Messaging;		
 
-using Logging;
 using DORRATRO.Distributes.Cache.Mq;
 
 namespace DORRATRO.Distributes.Cache.Impl

@@ -1,5 +1,4 @@
 using System.Messaging;
-using Logging;
 using DORRATRO.Distributes.cardo;
 using DORRATRO.Distributes.Mq;
 

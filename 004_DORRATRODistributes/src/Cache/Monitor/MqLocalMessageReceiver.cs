@@ -1,6 +1,6 @@
 using System;
 using System.Messaging;
-using Logging;
+using static DORRATRO.Distributes.Logging;
 using DORRATRO.Distributes.Mq;
 
 namespace DORRATRO.Distributes.Cache.Monitor

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Messaging;
 using System.Threading;
-using Logging;
+using static DORRATRO.Distributes.Logging;
 using DORRATRO.Distributes.Cache.Mq;
 using DORRATRO.Distributes.Mq;
 
