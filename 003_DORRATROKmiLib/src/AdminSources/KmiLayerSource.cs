@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 using DORRATRO.Basic;
 using DORRATRO.DB;
-using DORRATRO.DB.Oracle9i;
 using DORRATRO.Exeptions;
 using DORRATRO.Xml;
 using DORRATRO.Xml.Auto;

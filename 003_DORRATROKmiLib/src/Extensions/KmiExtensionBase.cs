@@ -3,10 +3,8 @@ using DORRATRO.Basic;
 using DORRATRO.Distributes;
 using DORRATRO.KmiLib.AdminSources;
 using DORRATRO.KmiLib.Security;
-using DORRATRO.KmiLib.Serinfo;
 using DORRATRO.DB;
 using DORRATRO.MultiLang.External;
-using DORRATRO.Application;
 using DORRATRO.KmiLib.Ikx;
 
 namespace DORRATRO.KmiLib.Extensions

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DORRATRO.Reflection;
 using DORRATRO.Basic;
 using DORRATRO.DB;
 using DORRATRO.KmiLib.Extensions.Attributes;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Oracle.DataAccess.Client;
-using DORRATRO.KmiLib.Serialization;
 
 
 namespace DORRATRO.KmiLib.Ikx

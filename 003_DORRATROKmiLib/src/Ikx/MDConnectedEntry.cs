@@ -1,5 +1,4 @@
 using DORRATRO.Basic;
-using DORRATRO.Basic.Intern;
 using DORRATRO.DB;
 using System;
 using System.ComponentModel;

@@ -9,11 +9,9 @@ using System.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using DORRATRO.Basic;
-using DORRATRO.Security.Crypto;
 using DORRATRO.Serialization;
 
 using DORRATRO.KmiLib.Ikx.MD;
-using DORRATRO.KmiLib.Ikx.MD.Utils;
 using DORRATRO.KmiLib.Ikx.Security;
 using DORRATRO.KmiLib.Ikx.Extension;
 using DORRATRO.Web.UI;

@@ -7,7 +7,6 @@ using Wintellect.PowerCollections;
 using DORRATRO.Security;
 using DORRATRO.DB;
 using DORRATRO.Distributes.Cache;
-using DORRATRO.KmiLib.PropLogg;
 
 namespace DORRATRO.KmiLib.Security
 {

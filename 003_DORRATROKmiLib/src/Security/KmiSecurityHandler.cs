@@ -7,7 +7,6 @@ using DORRATRO.Basic;
 using DORRATRO.Basic.Structures;
 using DORRATRO.DB;
 using DORRATRO.Security;
-using DORRATRO.KmiLib.Serinfo.ClassificationTree;
 
 namespace DORRATRO.KmiLib.Security
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DORRATRO.DB;
 using DORRATRO.Exeptions;
 using DORRATRO.Security;
-using DORRATRO.KmiLib.Ikx.Res8;
 
 namespace DORRATRO.KmiLib.Security
 {

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using DORRATRO.Basic;
-using DORRATRO.Core.Messaging;
-using DORRATRO.KmiLib.Geo;
 using DORRATRO.KmiLib.Ikx.Security;
-using DORRATRO.KmiLib.Parameter;
-using DORRATRO.Web.Script;
 
 namespace DORRATRO.KmiLib.Ikx.Core
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DORRATRO.Basic;
-using DORRATRO.Core.Reflection;
-using DORRATRO.Reflection;
 using DORRATRO.KmiLib.Ikx.Core;
 
 namespace DORRATRO.KmiLib.Ikx.Extension

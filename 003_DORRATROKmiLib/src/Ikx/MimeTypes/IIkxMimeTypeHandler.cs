@@ -1,7 +1,7 @@
 namespace DORRATRO.KmiLib.Ikx.MimeTypes
 {
-  using Core.DataStructures;
-  using Core.DataStructures.DocumentBased.Model;
+  using DORRATRO.Core.DataStructures;
+  using DORRATRO.Core.DataStructures.DocumentBased.Model;
 
   public interface IMimeTypeExtensionExtJs4 : SubType.IIkxSubTypeExtensionExtJs4, SubType.IIkxSubTypeHandler, IDataModelEntityExtension
   {

@@ -1,5 +1,3 @@
-using DORRATRO.KmiLib.Util;
-using DORRATRO.Web.Script;
 
 namespace DORRATRO.KmiLib.Ikx.MimeTypes
 {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DORRATRO.Basic;
-using DORRATRO.Core.Reflection;
-using DORRATRO.KmiLib.Kmi.Basics;
-using DORRATRO.Reflection;
 
 namespace DORRATRO.KmiLib.Ikx.MimeTypes
 {

@@ -4,13 +4,11 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using AjaxPro;
-using DORRATRO.Distributes.Geo;
 using DORRATRO.GeoLib;
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.ASPNet.AjaxResult;
 using DORRATRO.ASPNet.HttpHandler.LoONoH;
 using DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider;
-using DORRATRO.EANV.Util;
 using System.Threading;
 using System.Xml.Xsl;
 

@@ -14,7 +14,6 @@ using DORRATRO.KmiLib.Ikx.MimeTypes;
 using DORRATRO.KmiLib.Ikx.Security;
 using DORRATRO.KmiLib.Ikx.WebControls.Common;
 using DORRATRO.Security;
-using DORRATRO.Security.ADModel;
 using DORRATRO.Security.HierarchicalSecurityModel;
 using DORRATRO.Web.UI.ML;
 using MultiLang;

@@ -7,9 +7,6 @@ using DORRATRO.Core.DataStructures;
 using DORRATRO.Core.DataStructures.PropertyModel;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.PropertyGrid;
-using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Script;
-using DORRATRO.Core.DataStructures.PropertyModel.Renderer;
-using DORRATRO.Core.Utilities;
 using DORRATRO.Core.Web.Res;
 
 using UpdateProposal=DORRATRO.Core.DataStructures.ExtJs4.UpdateProposal;

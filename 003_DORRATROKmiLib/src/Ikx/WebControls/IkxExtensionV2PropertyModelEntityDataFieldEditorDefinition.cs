@@ -6,7 +6,6 @@ using AjaxPro;
 using DORRATRO.Core.DataStructures;
 using DORRATRO.Core.DataStructures.PropertyModel;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4;
-using DORRATRO.Core.Utilities;
 using DORRATRO.KmiLib.Ikx.Extension.Editor;
 
 using IIkxDataFieldEditorExtensionHelper=DORRATRO.KmiLib.Ikx.Extension.Editor.IkxDataFieldEditorHelper;

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 
 using AjaxPro;
 
-using DORRATRO.Core.Data;
 using DORRATRO.Core.DataStructures;
 using DORRATRO.Core.DataStructures.PropertyModel;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.PropertyGrid;
-using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.View;
-using DORRATRO.Core.Utilities;
 using DORRATRO.Core.Web.Res;
 
 namespace DORRATRO.KmiLib.Ikx.WebControls

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DORRATRO.Basic;
-using DORRATRO.Core.Reflection;
-using DORRATRO.Reflection;
 using System.Xml.Serialization;
 using DORRATRO.Core.Xml;
 

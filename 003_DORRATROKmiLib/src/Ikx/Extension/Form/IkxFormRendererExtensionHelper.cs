@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DORRATRO.Basic;
-using DORRATRO.Core.Reflection;
-using DORRATRO.Reflection;
 
 namespace DORRATRO.KmiLib.Ikx.Extension.Form
 {

@@ -6,9 +6,6 @@ using System.IO;
 using System.Xml;
 using System.Linq;
 
-using DORRATRO.Web.AjaxPro;
-using DORRATRO.Search.Csw;
-using DORRATRO.Web.IkxSearch;
 using System.Text.RegularExpressions;
 
 namespace DORRATRO.KmiLib.Ikx.Search.Csw

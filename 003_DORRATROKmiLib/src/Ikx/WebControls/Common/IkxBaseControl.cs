@@ -1,15 +1,11 @@
 using AjaxPro;
-using DORRATRO.App.Ikx.Data.MetaData;
 using DORRATRO.ASPNet.BaseClasses;
-using DORRATRO.ASPNet.Controls.ExtJs;
 using DORRATRO.KmiLib.Ikx.Security;
 using DORRATRO.Security.HierarchicalSecurityModel;
 using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using DORRATRO.App.Ikx.Data.ObjectModel;
-using DORRATRO.Basic.Extensions;
 using DORRATRO.KmiLib.Ikx.WebControls.Common.BaseClasses;
 
 namespace DORRATRO.KmiLib.Ikx.WebControls.Common

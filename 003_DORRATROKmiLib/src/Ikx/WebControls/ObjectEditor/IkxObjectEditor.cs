@@ -12,7 +12,6 @@ using AjaxPro;
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.KmiLib.Ikx.Core;
 using System.Web.Configuration;
-using DORRATRO.KmiLib.Ikx.HttpHandling;
 using DORRATRO.Web;
 
 

@@ -1,8 +1,6 @@
 using AjaxPro;
-using DORRATRO.Core.Iwan7.Base;
 using DORRATRO.Core.Iwan7.JsonTypes;
 using DORRATRO.Core.Iwan7.LayerSourceDefinitions.Base;
-using DORRATRO.Core.Iwan7.StyleDefinitions;
 
 namespace DORRATRO.Core.Iwan7.LayerSourceDefinitions;
 

@@ -1,5 +1,4 @@
 using AjaxPro;
-using DORRATRO.Core.Iwan7.Base;
 using DORRATRO.Core.Iwan7.JsonTypes;
 using DORRATRO.Core.Iwan7.LayerSourceDefinitions.Base;
 

@@ -1,7 +1,5 @@
 using AjaxPro;
-using DORRATRO.Core.Iwan7.Base;
 using DORRATRO.Core.Iwan7.LayerSourceDefinitions.Base;
-using DORRATRO.Core.Iwan7.StyleDefinitions;
 
 namespace DORRATRO.Core.Iwan7.LayerSourceDefinitions;
 

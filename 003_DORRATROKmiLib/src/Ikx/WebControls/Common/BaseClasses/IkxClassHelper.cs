@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using DORRATRO.App.Ikx.Data;
-using DORRATRO.App.Ikx.Data.MetaData;
-using DORRATRO.App.Ikx.Data.ObjectModel;
 
 namespace DORRATRO.KmiLib.Ikx.WebControls.Common.BaseClasses
 {

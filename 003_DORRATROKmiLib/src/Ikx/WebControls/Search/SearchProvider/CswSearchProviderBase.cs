@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using DORRATRO.KmiLib.Ikx.GlobalDatabase;
 using System.Xml;
 using DORRATRO.KmiLib.Ikx.Search;
 using System.Net;
