@@ -6,6 +6,7 @@ using DORRATRO.Basic;
 using DORRATRO.Basic.Structures;
 using DORRATRO.DB;
 using DORRATRO.Security;
+using DORRATRO.Security.HierarchicalSecurityModel;
 using DORRATRO.Xml;
 using DORRATRO.KmiLib.Ikx;
 using DORRATRO.MultiLang;
@@ -365,8 +366,8 @@ namespace DORRATRO.KmiLib.AdminSources
         }
 
         /// <summary>
-        /// Undefined and None never match. AllMatchesWithEffective needs at least one shared flag,
-        /// while AllRightsMustMatch needs every requested flag. Any other compare type returns
+        /// Undefined and None never match. AtLeastOneMatch needs at least one shared flag,
+        /// while AllMatch needs every requested flag. Any other compare type returns
         /// true.
         /// </summary>
         public static bool SecuritySettingsMatchWith(SecurityFlags effectiveSecurity, SecurityFlags requestedSecurity, RightCompareType securityCompareType)
@@ -384,13 +385,13 @@ namespace DORRATRO.KmiLib.AdminSources
 
             switch (securityCompareType)
             {
-                case RightCompareType.AllMatchesWithEffective:
+                case RightCompareType.AtLeastOneMatch:
                     if ((requestedSecurity & effectiveSecurity) == 0)
                     {
                         return false;
                     }
                     break;
-                case RightCompareType.AllRightsMustMatch:
+                case RightCompareType.AllMatch:
                     return (requestedSecurity & effectiveSecurity) == requestedSecurity;
 
             }

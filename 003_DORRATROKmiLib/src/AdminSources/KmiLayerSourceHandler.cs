@@ -17,6 +17,7 @@ using Wintellect.PowerCollections;
 using DORRATRO.LayerSources;
 using DORRATRO.Distributes.Cache;
 using DORRATRO.Security;
+using DORRATRO.Security.HierarchicalSecurityModel;
 
 namespace DORRATRO.KmiLib.AdminSources
 {
@@ -981,7 +982,7 @@ namespace DORRATRO.KmiLib.AdminSources
 				{
                     // When no rights are given, every tagged layer is included. One tag can map to
                     // several source ids.
-                    if (!requiredRights.HasValue || node.SecuritySettingsMatchWith(requiredRights.Value, RightCompareType.EqualsOrGreaterThan))
+                    if (!requiredRights.HasValue || node.SecuritySettingsMatchWith(requiredRights.Value, RightCompareType.AllMatch))
                     {
                         layerTags.Add(node.LayerSource.LayerTag, node.SourceId.Value);
                     }

@@ -91,15 +91,15 @@ namespace DORRATRO.KmiLib.AdminSources
 			get
 			{
 				if (!this.Allow.HasValue)
-				{ return SecurityState.NoInformations; }
+				{ return SecurityState.Undefined; }
 				// Allow maps every stored value except BoolNumericFalse to true, so only null
 				// reaches NoInformations.
 				if(this.Allow == true)
 					return SecurityState.Allow;
 				if(this.Allow == false)
-					return SecurityState.Deny;
+					return SecurityState.Prevent;
 
-				return SecurityState.NoInformations;
+				return SecurityState.Undefined;
 			}
 			// This round-trips with the getter, except for enum values not listed here, which
 			// throw.
@@ -111,11 +111,11 @@ namespace DORRATRO.KmiLib.AdminSources
 						this.Allow = true;
 						break;
 
-					case SecurityState.Deny:
+					case SecurityState.Prevent:
 						this.Allow = false;
 						break;
 
-					case SecurityState.NoInformations:
+					case SecurityState.Undefined:
 						this.Allow = null;
 						break;
 

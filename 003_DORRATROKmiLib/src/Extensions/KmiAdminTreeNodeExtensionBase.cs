@@ -3,6 +3,7 @@ using DORRATRO.Basic;
 using DORRATRO.DB;
 using DORRATRO.Distributes;
 using DORRATRO.Security;
+using DORRATRO.Security.HierarchicalSecurityModel;
 
 namespace DORRATRO.KmiLib.Extensions
 {
@@ -53,7 +54,7 @@ namespace DORRATRO.KmiLib.Extensions
         /// </summary>
         public virtual RightCompareType CompareRequiredUserRightWith
         {
-            get { return RightCompareType.MatchAnyFlag; }
+            get { return RightCompareType.AtLeastOneMatch; }
         }
 
         /// <summary>

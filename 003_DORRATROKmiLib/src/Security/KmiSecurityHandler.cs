@@ -343,10 +343,10 @@ namespace DORRATRO.KmiLib.Security
                 {
                     SecurityState state = node.State;
                     // Unyet entries count neither as assign nor as deny.
-                    if (state != SecurityState.Unyet)
+                    if (state != SecurityState.Undefined)
                     {
                         __internalSec sec = default(__internalSec);
-                        Dictionary<int, __internalSec> destDict = (state == SecurityState.Assign) ? assignSec : denySec;
+                        Dictionary<int, __internalSec> destDict = (state == SecurityState.Allow) ? assignSec : denySec;
                         // Entries for the same right are merged, keeping the highest group
                         // priority among them.
                         int priority = AllKnownUsers[node.UserObjectId.Value].Priority;

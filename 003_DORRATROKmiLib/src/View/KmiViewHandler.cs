@@ -7,6 +7,7 @@ namespace DORRATRO.KmiLib.View
     using DORRATRO.KmiLib.AdminSources;
     using DORRATRO.MultiLang;
     using DORRATRO.Security;
+    using DORRATRO.Security.HierarchicalSecurityModel;
     using System;
     using System.Collections.Generic;
     using System.Web;

@@ -319,7 +319,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                             // Admin rights are present only if the effective flags contain the
                             // Admin flag (ContainsThis). Any lesser right, such as read only,
                             // still hides the entities.
-                            var res = n.Value.SecuritySettingsMatchWith(IkxRightFlags.Admin, RightCompareType.ContainsThis);
+                            var res = n.Value.SecuritySettingsMatchWith(IkxRightFlags.Admin, RightCompareType.AllMatch);
                             if (!res)
                             {
                                 clsDef.entities = new List<EntityDefinition>();
