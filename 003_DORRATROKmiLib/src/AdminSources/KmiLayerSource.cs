@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 
 using DORRATRO.Basic;
 using DORRATRO.DB;
+using DORRATRO.KmiLib.Ikx;
 using DORRATRO.Exeptions;
 using DORRATRO.Xml;
 using DORRATRO.Xml.Auto;

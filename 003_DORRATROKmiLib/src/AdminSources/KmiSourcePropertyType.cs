@@ -29,7 +29,7 @@ namespace DORRATRO.KmiLib.AdminSources
 
         #region properties
 
-        [DBColumnAttribute("ID", DBColumnAttributFlags.Key)]
+        [DBColumnAttribute("ID", DBColumnAttributFlags.IsPrimaryKey)]
         public int? DbId
         {
             get { return _dbId; }

@@ -17,14 +17,14 @@ namespace DORRATRO.KmiLib.Extensions
         public KmiAdminTreeNodeExtensionBase(IIKXContext existingContext)
             : base(existingContext) { }
 
-        [DBColumn("PTR2_ADMIN_TREE_ID", Flags = DBColumnAttributFlags.NotNull | DBColumnAttributFlags.PrimaryKey)]
+        [DBColumn("PTR2_ADMIN_TREE_ID", Flags = DBColumnAttributFlags.NotNull | DBColumnAttributFlags.IsPrimaryKey)]
         public int? AdminTreeId
         {
             get { return _referencedObjectId; }
             set { _referencedObjectId = value; }
         }
 
-        [DBColumn("ID", Flags = DBColumnAttributFlags.IsReadOnly | DBColumnAttributFlags.IsAutoIncrement)]
+        [DBColumn("ID", Flags = DBColumnAttributFlags.ReadOnly | DBColumnAttributFlags.SerialAutoValue)]
         [DORRATRO.MultiLang.External.MLReferenceId(IsUnique = true)]
         public int? DbId { get; set; }
 

@@ -43,7 +43,7 @@ namespace DORRATRO.KmiLib.Extensions
             set { SetSerializedData(value); ;}
         }
 
-        [DBColumn("TYPE_NAME", Flags = DBColumnAttributFlags.PrimaryKey | DBColumnAttributFlags.NotNull)]
+        [DBColumn("TYPE_NAME", Flags = DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.NotNull)]
         public string TypeName
         {
             // The full CLR type name forms part of the key, so renaming or moving a class orphans

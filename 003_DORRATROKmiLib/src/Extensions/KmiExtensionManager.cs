@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using DORRATRO.Basic;
 using DORRATRO.DB;
+using DORRATRO.KmiLib.Ikx;
 using DORRATRO.KmiLib.Extensions.Attributes;
 
 namespace DORRATRO.KmiLib.Extensions
@@ -243,14 +244,14 @@ namespace DORRATRO.KmiLib.Extensions
             : base(ctx)
         { }
         
-        [DBColumn("TYPE_NAME", Flags = DBColumnAttributFlags.PrimaryKey)]
+        [DBColumn("TYPE_NAME", Flags = DBColumnAttributFlags.IsPrimaryKey)]
         public string TypeName
         {
             get { return _typeName; }
             set { _typeName = value; }
         }
 
-        [DBColumn("REF_TABLE_NAME", Flags = DBColumnAttributFlags.PrimaryKey)]
+        [DBColumn("REF_TABLE_NAME", Flags = DBColumnAttributFlags.IsPrimaryKey)]
         public string ReferencedTableName
         {
             // Table names are kept upper-case on both read and write so comparisons with the

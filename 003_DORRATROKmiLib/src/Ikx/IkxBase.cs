@@ -53,7 +53,7 @@ namespace DORRATRO.KmiLib.Ikx
 			/// <summary>
 			/// Username des erstellenden Users
 			/// </summary>
-			[DBColumn("DS_CREATOR", DBColumnAttributFlags.Writable, DbType.String, "GetUsr", "GetUsr")]
+			[DBColumn("DS_CREATOR", DBColumnAttributFlags.Default, DbType.String, "GetUsr", "GetUsr")]
 			[ReadOnly(true)]
 			[Category("Hinweise zum Datensatz")]
 			[Description("Name des Benutzers, der den Datensatz erstellt hat")]
@@ -62,7 +62,7 @@ namespace DORRATRO.KmiLib.Ikx
 			/// <summary>
 			/// Datum der Erstellung
 			/// </summary>
-			[DBColumn("DS_CREATED", DBColumnAttributFlags.Writable, DbType.DateTime, "GetNow", "GetNow")]
+			[DBColumn("DS_CREATED", DBColumnAttributFlags.Default, DbType.DateTime, "GetNow", "GetNow")]
 			[ReadOnly(true)]
 			[Category("Hinweise zum Datensatz")]
 			[Description("Datum an dem der Datensatz erstellt wurde")]
@@ -71,7 +71,7 @@ namespace DORRATRO.KmiLib.Ikx
 			/// <summary>
 			/// Username des zuletzt ändernden Users
 			/// </summary>
-			[DBColumn("DS_MODIFIER", DBColumnAttributFlags.None, DbType.String, "GetUsr", "GetUsr")]
+			[DBColumn("DS_MODIFIER", DBColumnAttributFlags.Default, DbType.String, "GetUsr", "GetUsr")]
 			[ReadOnly(true)]
 			[Category("Hinweise zum Datensatz")]
 			[Description("Name des Benutzers für die letzte Änderung")]
@@ -80,7 +80,7 @@ namespace DORRATRO.KmiLib.Ikx
 			/// <summary>
 			/// Datum der letzten Änderung
 			/// </summary>
-			[DBColumn("DS_MODIFIED", DBColumnAttributFlags.None, DbType.DateTime, "GetNow", "GetNow")]
+			[DBColumn("DS_MODIFIED", DBColumnAttributFlags.Default, DbType.DateTime, "GetNow", "GetNow")]
 			[ReadOnly(true)]
 			[Category("Hinweise zum Datensatz")]
 			[Description("Datum an dem der Datensatz zuletzt geändert wurde")]
@@ -199,7 +199,7 @@ namespace DORRATRO.KmiLib.Ikx
 		[Browsable(true)]
 		public abstract class MDEntryBase :
 				DBRowWithCreator,
-				ObjectBrowser.Node.IObjectNode
+				IObjectNode
 		{
 			/// <summary>
 			/// Zähler zur Vergabe eindeutiger Identifikationsnummern
@@ -528,7 +528,7 @@ namespace DORRATRO.KmiLib.Ikx
 			/// <summary>
 			/// Erzeugung eines Objektes in Abhängigkeit von der Lage im MD-Baum. 
 			/// </summary>
-            public virtual ObjectBrowser.Node.IObjectNode CreateNewChild(string ChildEntityId, ObjectBrowser.Node.IObjectNode Nachfolger)
+            public virtual IObjectNode CreateNewChild(string ChildEntityId, IObjectNode Nachfolger)
 			{
 				return null;
 			}
@@ -538,7 +538,7 @@ namespace DORRATRO.KmiLib.Ikx
 			/// </summary>
 			/// <param name="Origchild">Kopiervorlage</param>
 			/// <returns></returns>
-			public virtual ObjectBrowser.Node.IObjectNode CloneChild(Ikx.MDEntryBase Origchild)
+			public virtual IObjectNode CloneChild(Ikx.MDEntryBase Origchild)
 			{
 				throw new NotImplementedException("Muss überschrieben werden!");
 			}

@@ -25,7 +25,7 @@ namespace DORRATRO.KmiLib.Ikx
         /// <summary>
         /// Der Name der dalvitix der Struktur verknüpften Tabelle (z.B. IKX_MT_CLASS_BASE)
         /// </summary>
-        [DBColumn("REF_TAB", DBColumnAttributFlags.PrimaryKey | DBColumnAttributFlags.NotNull)]
+        [DBColumn("REF_TAB", DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.NotNull)]
         public string RefTab
         {
             get { return _refTab; }
@@ -64,7 +64,7 @@ namespace DORRATRO.KmiLib.Ikx
         /// <summary>
         /// @property DbId in der Datenbank wird Oracle-SEQ benutzt.
         /// </summary>
-        [DBColumn("ID", DBColumnAttributFlags.PrimaryKey | DBColumnAttributFlags.IsKey | DBColumnAttributFlags.IsReadOnly | DBColumnAttributFlags.IsAutoIncrement | DBColumnAttributFlags.NotNull)]
+        [DBColumn("ID", DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.ReadOnly | DBColumnAttributFlags.SerialAutoValue | DBColumnAttributFlags.NotNull)]
         public int? DbId { get; set; }
 
         [DBColumn("CONNECT_ID", Flags = DBColumnAttributFlags.NotNull)]
@@ -91,7 +91,7 @@ namespace DORRATRO.KmiLib.Ikx
         /// Automatisch von der DB geholt.
         /// @property DbId in der Datenbank wird Oracle-SEQ benutzt.
         /// </summary>
-        [DBColumn("ID", DBColumnAttributFlags.IsReadOnly | DBColumnAttributFlags.IsAutoIncrement | DBColumnAttributFlags.IsKey | DBColumnAttributFlags.PrimaryKey)]
+        [DBColumn("ID", DBColumnAttributFlags.ReadOnly | DBColumnAttributFlags.SerialAutoValue | DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.IsPrimaryKey)]
         public int? DbId { get; set; }
 
         [DBColumn("PTR2_OBJECT_ID")]

@@ -23,7 +23,7 @@ namespace DORRATRO.KmiLib.Ikx
 		/// <summary>
 		/// PrimaryKey des DataSet
 		/// </summary>
-		[DBColumn("ID", Flags = DBColumnAttributFlags.PrimaryKey | DBColumnAttributFlags.Readable | DBColumnAttributFlags.Writable)]
+		[DBColumn("ID", Flags = DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.Default | DBColumnAttributFlags.Default)]
 		[DORRATRO.MultiLang.External.MLReferenceId(IsUnique = true)]
 		public int DbID
 		{
@@ -114,7 +114,7 @@ namespace DORRATRO.KmiLib.Ikx
 		/// <summary>
 		/// Label der Klasse
 		/// </summary>
-		[DBColumn("LABEL", DBColumnAttributFlags.None)]
+		[DBColumn("LABEL", DBColumnAttributFlags.Default)]
 		public DORRATRO.MultiLang.TranslatedString MLLabel
 		{
 			get;
@@ -141,7 +141,7 @@ namespace DORRATRO.KmiLib.Ikx
 		/// <summary>
 		/// Beschreibung der Klasse
 		/// </summary>
-		[DBColumn("DESCRIPTION", DBColumnAttributFlags.None)]
+		[DBColumn("DESCRIPTION", DBColumnAttributFlags.Default)]
 		public DORRATRO.MultiLang.TranslatedString MLDescription
 		{
 			get;

@@ -17,7 +17,7 @@ namespace DORRATRO.KmiLib.Ikx
 		/// Written only when the row is created; the getter-only override with ReadOnly keeps the
 		/// id fixed after construction.
 		/// </summary>
-		[DBColumn("CLASS_ENTITY_ID", DBColumnAttributFlags.WriteOnlyForCreate)]
+		[DBColumn("CLASS_ENTITY_ID", DBColumnAttributFlags.IgnoreOnUpdate)]
 		[ReadOnly(true)]
 		public override string ClassEntityId
 		{
@@ -28,7 +28,7 @@ namespace DORRATRO.KmiLib.Ikx
 		/// The owner class pointer is likewise set once at creation and cannot be changed through
 		/// this type.
 		/// </summary>
-		[DBColumn("PTR2_OWNER_CLASS_ID", DBColumnAttributFlags.WriteOnlyForCreate)]
+		[DBColumn("PTR2_OWNER_CLASS_ID", DBColumnAttributFlags.IgnoreOnUpdate)]
 		[ReadOnly(true)]
 		public string Ptr2OwnerClassId
 		{
@@ -47,7 +47,7 @@ namespace DORRATRO.KmiLib.Ikx
 		/// <summary>
 		/// The class id comes from the constructor and is written only on create.
 		/// </summary>
-		[DBColumn("CLASS_ID", DBColumnAttributFlags.WriteOnlyForCreate)]
+		[DBColumn("CLASS_ID", DBColumnAttributFlags.IgnoreOnUpdate)]
 		[ReadOnly(true)]
 		public override string ClassId
 		{

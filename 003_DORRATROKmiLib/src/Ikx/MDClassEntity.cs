@@ -19,7 +19,7 @@ namespace DORRATRO.KmiLib.Ikx
     /// Attribute einer Klasse
     /// </summary>
     [Serializable, Browsable(true)]
-    [DBTable("IKX_LU_CLASS_ENTITY",Behavior=DBTableBehavior.PK_AutoNumber|DBTableBehavior.AutoRWCopy|DBTableBehavior.AutoRWCreator)]
+    [DBTable("IKX_LU_CLASS_ENTITY",Behavior=DBTableBehavior.ReloadAfterInsert|DBTableBehavior.AutoRWCopy|DBTableBehavior.AutoRWCreator)]
     [Description("Attribute einer Klasse")]
     public class MDClassEntity : DBRowWithCreator, IMLTranslatedObject
     {
@@ -32,7 +32,7 @@ namespace DORRATRO.KmiLib.Ikx
         {
         }
 
-        [DBColumn("ID",Flags= DBColumnAttribut.PK_AutoNumber)]
+        [DBColumn("ID",Flags= DBColumnAttributFlags.IdentityPk)]
         [MLReferenceId(IsUnique=true)]
         public int DbID { get; set; }
 
@@ -84,7 +84,7 @@ namespace DORRATRO.KmiLib.Ikx
         /// </summary>
         [ReadOnly(false)]
         [Category("Verwaltungsdaten")]
-        [DBColumn("PTR2_OWNER_CLASS_ID",DBColumnAttribut.CCNoCaseWhenQuerying)]
+        [DBColumn("PTR2_OWNER_CLASS_ID",DBColumnAttributFlags.CCNoCaseWhenQuerying)]
         [Description("Zeiger auf die Klasse für diese Entität")]
         public string Ptr2OwnerClassId
         {
@@ -110,7 +110,7 @@ namespace DORRATRO.KmiLib.Ikx
         /// </summary>
         [ReadOnly(false)]
         [Category("Verwaltungsdaten")]
-        [DBColumn("CLASS_ENTITY_ID", DBColumnAttribut.CCNoCaseWhenQuerying)]
+        [DBColumn("CLASS_ENTITY_ID", DBColumnAttributFlags.CCNoCaseWhenQuerying)]
         [Description("Eindeutiger Name dieser Entität innerhalb der Übergeordneten Klasse")]
         public virtual string ClassEntityId
         {
@@ -427,7 +427,7 @@ namespace DORRATRO.KmiLib.Ikx
         /// Abfrage-Hinweise aus der Kontenbuchdatenbank
         /// </summary>
         [XmlIgnore] // Weil das As-Tag verwendet wird
-        [DBColumn("QUERYHINT_XML",Flags = DBColumnAttribut.ColumClobForced)]
+        [DBColumn("QUERYHINT_XML",Flags = DBColumnAttributFlags.ColumClobForced)]
         public string QueryHintXml
         {
             get
@@ -868,20 +868,20 @@ namespace DORRATRO.KmiLib.Ikx
         /// <summary>
         /// Eindeutiger GUID für IKT-Typen
         /// </summary>
-        [DBColumn("GLOBAL_TYPE_ID",MaxStringLength=255,Flags=DBColumnAttribut.ColumClobForced)]
+        [DBColumn("GLOBAL_TYPE_ID",MaxStringLength=255,Flags=DBColumnAttributFlags.ColumClobForced)]
         public string GlobalTypeId { get; set; }
 
 
         /// <summary>
         /// Validierungen
         /// </summary>
-        [DBColumn("VALIDATIONS_JSON", DbType.String, Flags = DBColumnAttribut.ColumClobForced, TcForceInternalJsonType=true)]
+        [DBColumn("VALIDATIONS_JSON", DbType.String, Flags = DBColumnAttributFlags.ColumClobForced, TcForceInternalJsonType=true)]
         public string ValidationsJson { get; set; }
 
         /// <summary>
         /// Extensions
         /// </summary>
-        [DBColumn("EXTENSION_JSON", DbType.String, Flags = DBColumnAttribut.ColumClobForced, TcForceInternalJsonType = true)]
+        [DBColumn("EXTENSION_JSON", DbType.String, Flags = DBColumnAttributFlags.ColumClobForced, TcForceInternalJsonType = true)]
         public string ExtensionJson { get; set; }
 
         /// <summary>

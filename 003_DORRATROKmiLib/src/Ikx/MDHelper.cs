@@ -1166,9 +1166,9 @@ namespace DORRATRO.KmiLib.Ikx {
 				return;
 			}
 			item.Each(it => {
-				// Only members still marked Inherit receive the given right. Explicit rights are
+				// Only members whose right is still Undefined (inherited) receive the given right. Explicit rights are
 				// kept.
-				if (it.EffectiveRights == IkxRightFlags.Inherit) {
+				if (it.EffectiveRights == IkxRightFlags.Undefined) {
 					it.EffectiveRights = right;
 				}
 			});
@@ -1187,9 +1187,9 @@ namespace DORRATRO.KmiLib.Ikx {
 				if ( rndSecurity == null ) {
 					throw new KmiClassDefinitionException( "Eine Klasse wurde nicht gefunden." );
 				} else {
-					// Inherit at this level is resolved to Prohibited, so an unresolved right
+					// Undefined (inherited) at this level is resolved to Prohibited, so an unresolved right
 					// never grants access.
-					if ( rndSecurity.Value.EffectiveSecurity == IkxRightFlags.Inherit ) {
+					if ( rndSecurity.Value.EffectiveSecurity == IkxRightFlags.Undefined ) {
 						item.EffectiveRights = IkxRightFlags.Prohibited;
 					} else {
 						item.EffectiveRights = rndSecurity.Value.EffectiveSecurity;
@@ -1200,7 +1200,7 @@ namespace DORRATRO.KmiLib.Ikx {
 					if ( rndSecurityMbr == null ) {
 						throw new KmiClassDefinitionException( "Eine Klasse \"" + ( item.TypeId + "/" + mbr.EntityID ) + "\" wurde nicht gefunden." );
 					} else {
-						if ( rndSecurityMbr.Value.EffectiveSecurity == IkxRightFlags.Inherit ) {
+						if ( rndSecurityMbr.Value.EffectiveSecurity == IkxRightFlags.Undefined ) {
 							mbr.EffectiveRights = IkxRightFlags.Prohibited;
 						} else {
 							mbr.EffectiveRights = rndSecurityMbr.Value.EffectiveSecurity;

@@ -17,7 +17,7 @@ namespace DORRATRO.KmiLib.Security
 		public KmiRightTypes(IIKXContext currentContext)
 			: base(currentContext) {}
 		
-		[DBColumnAttribute("ID", Flags = DBColumnAttributFlags.UpdateAndSelectOnly)]
+		[DBColumnAttribute("ID", Flags = DBColumnAttributFlags.IgnoreOnInsert)]
 		public int? DbId {
 			get {
 				return _dbId;

@@ -44,7 +44,7 @@ namespace DORRATRO.KmiLib.Security
 			}
 		}
 		
-		[DBColumnAttribute("ID", Flags = DBColumnAttributFlags.SelectOnly | DBColumnAttributFlags.AllowNull)]
+		[DBColumnAttribute("ID", Flags = DBColumnAttributFlags.ReadOnly | DBColumnAttributFlags.AllowNull)]
 		public int? DbId {
 			get {
 				return _dbId;

@@ -18,7 +18,7 @@ namespace DORRATRO.KmiLib.View
         {
         }
 
-        [DBColumn("ID", DBColumnAttributFlags.AutoIncrement | DBColumnAttributFlags.Key)]
+        [DBColumn("ID", DBColumnAttributFlags.SerialAutoValue | DBColumnAttributFlags.IsPrimaryKey)]
         public int? DbId
         {
             get { return _dbId; }

@@ -46,7 +46,7 @@ namespace DORRATRO.KmiLib.View
         /// <summary>
         /// Holt oder setzt die Datenbank-Id (nur bestehende Mount-Points können eine ID haben).
         /// </summary>
-        [DBColumn("ID", DBColumnAttributFlags.IsGeneratedAndNotWritable | DBColumnAttributFlags.PrimaryKeyColumn)]
+        [DBColumn("ID", DBColumnAttributFlags.SerialAutoValue | DBColumnAttributFlags.IgnoreOnUpdate | DBColumnAttributFlags.IsPrimaryKey)]
         public int? DbId { get { return _dbId; } set { _dbId = value; } }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace DORRATRO.KmiLib.View
         /// Holt oder setzt die Datenbank-Id (also die primäre Schlüssel-Id innerhalb des jeweiligen LayerViews in der Struktur).
         /// Nur bereits gespeicherte (in der Datenbank stehende) Viw-Knoten können eine ID haben).
         /// </summary>
-        [DBColumn("ID", DBColumnAttributFlags.IsGeneratedAndNotWritable | DBColumnAttributFlags.PrimaryKeyColumn)]
+        [DBColumn("ID", DBColumnAttributFlags.SerialAutoValue | DBColumnAttributFlags.IgnoreOnUpdate | DBColumnAttributFlags.IsPrimaryKey)]
         public int? DbId { get { return _dbId; } set { _dbId = value; } }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace DORRATRO.KmiLib.View
         /// <summary>
         /// Holt oder setzt die Id des Admin-Baum-Source-Knotens.
         /// </summary>
-        [DBColumn("PTR2_ADMIN_TREE_ID", DBColumnAttributFlags.PrimaryKeyColumn | DBColumnAttributFlags.AllProviders)]
+        [DBColumn("PTR2_ADMIN_TREE_ID", DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.AllProviders)]
         public int? AdminTreeNodeId { get { return _adminTreeNodeId; } set { _adminTreeNodeId = value; } }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace DORRATRO.KmiLib.View
         /// <summary>
         /// Holt oder setzt die Id des LayerView-Knotens.
         /// </summary>
-        [DBColumn("PTR2_LAYER_VIEW_STRUCTURE_ID", DBColumnAttributFlags.PrimaryKeyColumn)]
+        [DBColumn("PTR2_LAYER_VIEW_STRUCTURE_ID", DBColumnAttributFlags.IsPrimaryKey)]
         public int LayerViewNodeId { get { return _viewNodeId; } set { _viewNodeId = value; } }
 
         /// <summary>

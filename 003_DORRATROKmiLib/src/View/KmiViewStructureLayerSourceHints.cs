@@ -67,7 +67,7 @@ namespace DORRATRO.KmiLib.View
             set { _sortHint = value; }
         }
 
-        [DBColumn("PTR2_SOURCE_ID", Flags = DBColumnAttributFlags.PrimaryKey)]
+        [DBColumn("PTR2_SOURCE_ID", Flags = DBColumnAttributFlags.IsPrimaryKey)]
         public int Ptr2SourceId
         {
             get { return _ptr2SourceId; }
@@ -75,7 +75,7 @@ namespace DORRATRO.KmiLib.View
             set { _ptr2SourceId = value; }
         }
 
-        [DBColumn("PTR2_LAYER_VIEW_STRUCTURE_ID", Flags = DBColumnAttributFlags.PrimaryKey)]
+        [DBColumn("PTR2_LAYER_VIEW_STRUCTURE_ID", Flags = DBColumnAttributFlags.IsPrimaryKey)]
         public int Ptr2LayerViewStructureId
         {
             get { return _ptr2LayerViewStructureId; }

@@ -20,7 +20,7 @@ namespace DORRATRO.KmiLib.View
         private int? _viewId;
         public KmiVisibleLayers(IIKXContext ctx):base(ctx) {}
 
-        [DBColumn("ID", Flags = DBColumnAttributFlags.PrimaryKey| DBColumnAttributFlags.NotNull | DBColumnAttributFlags.AutoIncrement)]
+        [DBColumn("ID", Flags = DBColumnAttributFlags.IsPrimaryKey| DBColumnAttributFlags.NotNull | DBColumnAttributFlags.SerialAutoValue)]
         public int? DbId
         {
             get { return _dbId; }

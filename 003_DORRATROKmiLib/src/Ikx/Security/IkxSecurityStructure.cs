@@ -26,7 +26,7 @@ public class IkxRightType : DBRowWithCreator, IAnyRightType<IkxRightFlags>
     {
     }
 
-    [DBColumn("ID", Flags = DBColumnAttributFlags.NeverModify | DBColumnAttributFlags.PrimaryKey)]
+    [DBColumn("ID", Flags = DBColumnAttributFlags.IgnoreOnUpdate | DBColumnAttributFlags.IsPrimaryKey)]
     public int? DbId
     {
         get => _dbId;
@@ -200,7 +200,7 @@ public abstract class ClassDefSecClass : ClassDefSecBase
     {
     }
 
-    [DBColumn("class_id", Flags = DBColumnAttributFlags.PrimaryKey)]
+    [DBColumn("class_id", Flags = DBColumnAttributFlags.IsPrimaryKey)]
     public override NullableString? DbId
     {
         get => base.DbId;
@@ -236,7 +236,7 @@ public abstract class ClassDefSecEntity : ClassDefSecBase
     {
     }
 
-    [DBColumn("class_entity_id", Flags = DBColumnAttributFlags.PrimaryKey)]
+    [DBColumn("class_entity_id", Flags = DBColumnAttributFlags.IsPrimaryKey)]
     protected string? entityId
     {
         // The key column is kept as NullableString internally and converted to and from string for
@@ -262,7 +262,7 @@ public abstract class ClassDefSecEntity : ClassDefSecBase
     /// <summary>
     /// The owner class id is part of the primary key together with class_entity_id.
     /// </summary>
-    [DBColumn("ptr2_owner_class_id", Flags = DBColumnAttributFlags.PrimaryKey)]
+    [DBColumn("ptr2_owner_class_id", Flags = DBColumnAttributFlags.IsPrimaryKey)]
     public override NullableString? ParentId { get => base.ParentId; set => base.ParentId = value; }
 
     private string? _ptr2_sub_class_id = null;
@@ -310,7 +310,7 @@ public abstract class IkxNodeSecurityBase : DBRowWithCreator, IAnyNodeSecurity<I
     {
     }
 
-    [DBColumn("ID", Flags = DBColumnAttributFlags.NeverModify | DBColumnAttributFlags.PrimaryKey)]
+    [DBColumn("ID", Flags = DBColumnAttributFlags.IgnoreOnUpdate | DBColumnAttributFlags.IsPrimaryKey)]
     public int? DbId
     {
         get => _dbId;
