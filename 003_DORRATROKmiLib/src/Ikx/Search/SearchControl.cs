@@ -8,6 +8,8 @@ using DORRATRO.GeoLib;
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.ASPNet.AjaxResult;
 using DORRATRO.ASPNet.HttpHandler.LoONoH;
+using DORRATRO.Core.Web.LoONoH;
+using DORRATRO.KmiLib.Ikx.WebControls.Search;
 using DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider;
 using System.Threading;
 using System.Xml.Xsl;

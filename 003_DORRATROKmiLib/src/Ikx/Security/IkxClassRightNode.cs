@@ -14,7 +14,7 @@ namespace DORRATRO.KmiLib.Ikx.Security
 		private System.Collections.Generic.List<IkxRightNodeClassSecurity> _Security;
 		private IkxRightFlags _effectiveSecurity;
 
-		public IkxClassRightNode(DORRATRO.KmiLib.Ikx.Core.IIKXContext existingContext) : base(existingContext)
+		public IkxClassRightNode(DORRATRO.KmiLib.IIKXContext existingContext) : base(existingContext)
 		{
 		}
 		#endregion
