@@ -7,6 +7,7 @@ using DORRATRO.Basic;
 using DORRATRO.Basic.Structures;
 using DORRATRO.DB;
 using DORRATRO.Security;
+using HierarchicalSecurityModel = DORRATRO.Security.HierarchicalSecurityModel;
 
 namespace DORRATRO.KmiLib.Security
 {

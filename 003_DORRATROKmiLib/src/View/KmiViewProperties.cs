@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using DORRATRO.Basic;
+using DORRATRO.Core.DataStructures;
 using DORRATRO.cardo3.Services.OGC.WMTS;
 using DORRATRO.GeoLib;
 using DORRATRO.MultiLang;

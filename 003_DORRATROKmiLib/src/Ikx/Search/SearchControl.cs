@@ -8,7 +8,7 @@ using DORRATRO.GeoLib;
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.ASPNet.AjaxResult;
 using DORRATRO.ASPNet.HttpHandler.LoONoH;
-using DORRATRO.Core.Web.LoONoH;
+using OperationProgressState = DORRATRO.Core.Web.LoONoH.OperationProgressState;
 using DORRATRO.KmiLib.Ikx.WebControls.Search;
 using DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider;
 using System.Threading;
