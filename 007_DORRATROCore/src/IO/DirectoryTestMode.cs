@@ -1,6 +1,5 @@
 using System;
 
-using QKnowledge.cs;
 
 namespace DORRATRO.Core.IO
 {

@@ -4,7 +4,6 @@ using System.Linq;
 
 using DORRATRO.DB.SqlUpdate.Auto;
 
-using QKnowledge;
 
 namespace DORRATRO.Core.DataStructures.DateSeries
 {

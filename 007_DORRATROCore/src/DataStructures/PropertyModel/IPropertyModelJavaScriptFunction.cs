@@ -1,6 +1,5 @@
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;
 
-using QKnowledge.cs;
 
 namespace DORRATRO.Core.DataStructures.PropertyModel
 {

@@ -2,8 +2,6 @@ using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;
 
 using DORRATRO.DB.SqlUpdate.Auto;
 
-using QKnowledge;
-using QKnowledge.cs;
 
 namespace DORRATRO.Core.DataStructures.DocumentBased.Model
 {
