@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using DORRATRO.Core.Iwan;
-using DORRATRO.GeoLib.Iwan;
 using DORRATRO.DB.SqlUpdate.Auto;
 
 using Mvp.Xml.Common.Xsl;

@@ -1,5 +1,4 @@
 using DORRATRO.GeoLib;
-using DORRATRO.Xml.Cast.Ogc.Wfs.v2;
 
 namespace DORRATRO.Core.Ogc
 {

@@ -1,4 +1,3 @@
-using DORRATRO.Core.Tools;
 
 namespace DORRATRO.Core.SSORemote
 {

@@ -4,13 +4,10 @@ using System.Data;
 using System.Data.OleDb;
 using System.Linq;
 using DORRATRO.Core.Collections.Extensions;
-using DORRATRO.Core.Db._ObsoleteDbMetadataObjects;
 using DORRATRO.Core.Db.Exceptions;
 using DORRATRO.Core.Extensions;
 using DORRATRO.DB;
-using DORRATRO.DB.Schema.Tables;
 using DORRATRO.DB.SqlUpdate.Auto;
-using DORRATRO.DB.Sqlite;
 
 namespace DORRATRO.Core.Db.Conn
 {

@@ -1,6 +1,5 @@
 using DORRATRO.Core.Exceptions;
 using DORRATRO.Core.NamedObjects.Interfaces;
-using DORRATRO.Core.Util;
 
 namespace DORRATRO.Core.NamedObjects.Exceptions
 {

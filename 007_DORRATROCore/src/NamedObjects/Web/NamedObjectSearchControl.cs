@@ -4,8 +4,6 @@ using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Sencha;
 using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;
-using DORRATRO.Core.Web.Sencha.ExtJs4.Core;
-using DORRATRO.Core.Web.Sencha.ExtJs4.Res;
 using System;
 
 namespace DORRATRO.Core.NamedObjects.Web

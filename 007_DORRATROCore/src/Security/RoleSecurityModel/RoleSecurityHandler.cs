@@ -6,9 +6,7 @@ using System.Reflection;
 using DORRATRO.Basic.Structures;
 using DORRATRO.Core.Security.HierarchicalSecurityModel;
 using DORRATRO.DB;
-using DORRATRO.Reflection;
 using DORRATRO.Security;
-using DORRATRO.Security.HierarchicalSecurityModel;
 using Wintellect.PowerCollections;
 
 namespace DORRATRO.Core.Security.RoleSecurityModel

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using AjaxPro;
-using DORRATRO.Core.BaseClasses;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.BaseClasses;
 using DORRATRO.Core.Extensions;

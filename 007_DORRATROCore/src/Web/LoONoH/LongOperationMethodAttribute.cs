@@ -1,5 +1,4 @@
 using System;
-using DORRATRO.Core.Web.Utilities.Validation;
 
 namespace DORRATRO.Core.Web.LoONoH
 {

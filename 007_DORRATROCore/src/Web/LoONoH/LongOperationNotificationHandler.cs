@@ -14,9 +14,7 @@ using System.Collections.Concurrent;
 using DORRATRO.Core.Exceptions;
 using System.Text.RegularExpressions;
 using DORRATRO.Core.Collections.Extensions;
-using DORRATRO.Reflection;
 using System.Globalization;
-using DORRATRO.Core.Text;
 
 namespace DORRATRO.Core.Web.LoONoH
 {

@@ -1,6 +1,5 @@
 using System;
 using AjaxPro;
-using DORRATRO.Core.Text;
 
 namespace DORRATRO.Core.Web.LoONoH
 {

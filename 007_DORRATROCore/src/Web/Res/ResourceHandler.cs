@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web;
 using DORRATRO.Basic;
 using System.Diagnostics;
-using DORRATRO.Core.Utilities;
 using DORRATRO.Core.Web.Utilities;
 using DORRATRO.Core.Collections;
 using DORRATRO.Core.Collections.Extensions;

@@ -1,7 +1,5 @@
 using System.Security;
-using DORRATRO.Core.Utilities;
 using DORRATRO.Core.Collections;
-using DORRATRO.Core.Collections.Deserialization;
 
 namespace DORRATRO.Core.Web.Res
 {

@@ -3,7 +3,6 @@ namespace DORRATRO.Core.Ogc.Filter.V2
 	using GeoLib.Data;
 	using DORRATRO.Core.Ogc.Wfs;
 	using DORRATRO.Mg.iXRH;
-	using DORRATRO.Mg.XInRoads.Enums;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;

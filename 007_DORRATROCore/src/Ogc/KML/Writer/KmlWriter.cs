@@ -6,13 +6,9 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using DORRATRO.DB;
-using ElneVel.GeoLib.Core;
-using ElneVel.GeoLib.Core.Geometry.GeomDetails;
-using ElneVel.GeoLib.Core.Geometry.GeomDetails.Type;
 using ElneVel.GeoLib.DataSource;
 using ElneVel.GeoLib.Net;
 using ElneVel.GeoLib.Net.Data;
-using ElneVel.GeoLib.Net.Structures;
 
 namespace DORRATRO.Core.Ogc.KML.Writer
 {

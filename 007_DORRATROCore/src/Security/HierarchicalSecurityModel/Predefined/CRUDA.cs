@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using DORRATRO.Core.Tools.Attributes;
 
 namespace DORRATRO.Core.Security.HierarchicalSecurityModel.Predefined
 {

@@ -1,7 +1,6 @@
 using DORRATRO.Core.Collections.Extensions;
 using DORRATRO.Core.Web.ApplicationApi.Components;
 using DORRATRO.Core.Web.ApplicationApi.Components.AxTypes;
-using DORRATRO.Core.Web.ApplicationApi.Components.Controls;
 using DORRATRO.Core.Web.ApplicationApi.Environment.AxTypes;
 using DORRATRO.Core.Web.ApplicationApi.Features.Extensions;
 using DORRATRO.Core.Web.BaseClasses;

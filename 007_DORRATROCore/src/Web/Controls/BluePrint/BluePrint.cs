@@ -11,7 +11,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using DORRATRO.Core.Web.Controls.Common;
-using DORRATRO.Core.Web.Controls.InlineEdit;
 using DORRATRO.Core.Web.Controls.Map;
 
 namespace DORRATRO.Core.Web.Controls.BluePrint

@@ -8,7 +8,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using DORRATRO.ASPNet.BaseClasses;
-using DORRATRO.ASPNet.UserControlExtensions;
 using DORRATRO.Core.Serialization;
 using DORRATRO.Core.Web;
 using DORRATRO.Core.Web.BaseClasses;
@@ -20,7 +19,6 @@ using DORRATRO.Core.Web.Controls.Map.Connector;
 using DORRATRO.Core.Web.Controls.Map.Connector.Exceptions;
 using DORRATRO.Core.Web.Controls.Map.Exceptions;
 using DORRATRO.Core.Web.Controls.Map.Gui;
-using DORRATRO.Core.Web.Controls.Map.Gui.Elements;
 using DORRATRO.Core.Web.Controls.Map.Tiles;
 using DORRATRO.Core.Web.Controls.Overlays;
 using DORRATRO.Core.Web.Controls.Sketch;
@@ -36,10 +34,6 @@ using DORRATRO.GeoLib;
 using System.Reflection;
 using AjaxPro;
 using DORRATRO.Core.Iwan;
-using DORRATRO.Core.Web.Enums.Attributes;
-using DORRATRO.Core.Web.JQuery.Attributes;
-using DORRATRO.Core.Web.MultiLang.Attributes;
-using DORRATRO.Core.Web.Utilities.JsUtilities.Attributes;
 
 namespace DORRATRO.Core.Web.Controls.Map
 {

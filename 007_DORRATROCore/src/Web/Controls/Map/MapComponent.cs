@@ -5,7 +5,6 @@ namespace DORRATRO.Core.Web.Controls.Map
     using Controls.Map.AxTypes;
     using Extensions;
     using Web.Sencha.ExtJs4.BaseClasses;
-    using Web.Utilities.ExtJs;
     using System;
     using System.Collections.Generic;
     using System.Web;

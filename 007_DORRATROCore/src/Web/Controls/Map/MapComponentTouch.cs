@@ -1,7 +1,6 @@
 namespace DORRATRO.Core.Web.Controls.Map
 {
     using Web.Sencha.SenchaTouch2.BaseClasses;
-    using Web.Utilities.ExtJs;
     using System;
     using System.Web;
     using System.Web.UI;

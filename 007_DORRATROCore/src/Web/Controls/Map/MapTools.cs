@@ -1,4 +1,3 @@
-using DORRATRO.Core.Web.Controls.Map.Interaction;
 
 namespace DORRATRO.Core.Web.Controls.Map
 {

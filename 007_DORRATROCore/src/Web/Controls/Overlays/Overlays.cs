@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 
-using DORRATRO.Core.DataStructures.Properties;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Web.BaseClasses.SelectedForClientScriptRegistration;
 using DORRATRO.Core.Web.Controls.Common;
 using DORRATRO.Core.Web.GeoTypes;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Utilities.JsUtilities;
 using DORRATRO.Core.Web.JQuery;
-using DORRATRO.Core.Web.Controls.Custom;
 
 namespace DORRATRO.Core.Web.Controls.Overlays
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using DORRATRO.Basic.Structures;
 using DORRATRO.Core.Security;
 using DORRATRO.Core.Security.HierarchicalSecurityModel;
-using DORRATRO.Core.Security.USR_User.Interfaces;
 using DORRATRO.DB;
 
 namespace DORRATRO.Core.Web.Security.UserRightsEditor

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Utilities.Text;
 
 namespace DORRATRO.Core.Web.Utilities.EasyXDM
 {

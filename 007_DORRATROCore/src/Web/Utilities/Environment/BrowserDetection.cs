@@ -5,9 +5,6 @@ using System.Text.RegularExpressions;
 using System.Web;
 
 using DORRATRO.ASPNet.BaseClasses;
-using DORRATRO.ASPNet.BaseClasses.Utilities;
-using DORRATRO.Core.Utilities.Text;
-using DORRATRO.Core.Utilities.Settings;
 
 namespace DORRATRO.Core.Web.Utilities.Environment
 {

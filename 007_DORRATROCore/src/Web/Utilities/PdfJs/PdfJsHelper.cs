@@ -5,12 +5,6 @@ using System.Web.UI;
 using AjaxPro;
 
 using DORRATRO.Core;
-using DORRATRO.Core.Collections.Generic.Linq;
-using DORRATRO.Core.Configuration;
-using DORRATRO.Core.Utilities.Time;
-using DORRATRO.Core.Utilities.Text.Settings;
-using DORRATRO.Core.Web.Utilities.Localization;
-using DORRATRO.Core.Web.Utilities.Ajax;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.BaseClasses;
 using DORRATRO.Core.Web.BaseClasses.Features;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Web;
 using DORRATRO.Core.Web.Res;
-using DORRATRO.Core.Utilities.Text;
 using DORRATRO.Core.Web.BaseClasses;
 using DORRATRO.Core.Web.BaseClasses.Features;
 

@@ -8,7 +8,6 @@ using DORRATRO.Core.Extensions;
 using DORRATRO.Core.Web.ApplicationApi.Components;
 using DORRATRO.Core.Web.ApplicationApi.Components.AxTypes;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Web.Common.BaseClasses;
 using DORRATRO.Core.Web.Sencha.SenchaTouch2.BaseClasses;
 
 namespace DORRATRO.Core.DataStructures.DocumentBased.Controls.Mobile

@@ -3,7 +3,6 @@ using System;
 using AjaxPro;
 using DORRATRO.Basic;
 using DORRATRO.Core.Security.HierarchicalSecurityModel;
-using DORRATRO.Core.Security.HierarchicalSecurityModelReaderV30;
 
 namespace DORRATRO.Core.DataStructures.DocumentBased.Model.AxTypes
 {

@@ -1,7 +1,5 @@
 using AjaxPro;
 using DORRATRO.Core.Collections.Extensions;
-using DORRATRO.Core.Web.ApplicationApi.Components.AxTypes;
-using DORRATRO.Core.Web.ApplicationApi.Components.Controls;
 using DORRATRO.Core.Web.ApplicationApi.Features.Extensions;
 using DORRATRO.Core.Web.BaseClasses;
 using DORRATRO.Core.Web.Res;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DORRATRO.Core.Iwan;
 using DORRATRO.Core.Web.Controls.Map.AxTypes.Actions;
-using DORRATRO.Basic.Data;
 using DORRATRO.GeoLib;
 using DORRATRO.Core.Web.Controls.Map.AxTypes.Layer;
 using DORRATRO.Core.Web.Controls.Map;

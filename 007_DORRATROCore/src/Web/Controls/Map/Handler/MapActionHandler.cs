@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.SessionState;
-using DORRATRO.Basic.IFM;
 using DORRATRO.Core.Web.Controls.Map.Actions;
 using DORRATRO.Core.Web.Controls.Map.AxTypes.Actions;
 using DORRATRO.Core.Web.Controls.Map.Connector;

@@ -1,6 +1,5 @@
 using System;
 using DORRATRO.Core.DataStructures.PropertyModel;
-using DORRATRO.Core.DataStructures.TypedValues;
 
 namespace DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor
 {

@@ -1,18 +1,10 @@
-using DORRATRO.Core.Conversion;
 using MultiLang;
-using DORRATRO.Core.Operators;
 using DORRATRO.Core.Web.BaseClasses;
 using DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryBuilder;
-using DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor.HelperClasses;
 using DORRATRO.Core.Web.Enums.EnumHelper;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Sencha.BaseClasses;
-using DORRATRO.Core.Web.Sencha.GridAndToolbarTools.ToolBars;
-using DORRATRO.Core.Web.Sencha.Ext.Core;
-using DORRATRO.Core.Web.Sencha.Ext.Form;
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;
-using DORRATRO.Core.Web.Sencha.ExtJs4.Ext.Button;
-using DORRATRO.Core.Web.Sencha.ExtJs4.Ext.Form.Field;
 
 using AjaxPro;
 

@@ -4,17 +4,13 @@ using DORRATRO.Core.Iwan;
 using DORRATRO.Core.Serialization;
 using DORRATRO.Core.Web.BaseClasses;
 using DORRATRO.Core.Web.Controls.Map;
-using DORRATRO.Core.Web.Controls.Map.Events;
-using DORRATRO.Core.Web.Controls.Map.MapGeometry;
 using DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryBuilder;
 using DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor.AxTypes;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Utilities.JsUtilities;
 using DORRATRO.Core.Web.JQuery;
 using DORRATRO.Core.Web.Controls.Common;
-using DORRATRO.Core.Common.ComparisonStructures;
 using AjaxPro;
-using DORRATRO.Core.Web.Controls.Custom;
 
 namespace DORRATRO.Core.Web.Controls.SelectionTools.SelectionHelper
 {

@@ -1,14 +1,8 @@
 using AjaxPro;
 
-using DORRATRO.Core.Common.ComparisonStructures;
-using DORRATRO.Core.Conversion;
-using DORRATRO.Core.Customization.CustomElements;
 using DORRATRO.Core.DataStructures.PropertyModel;
 using DORRATRO.Core.DataStructures.PropertyModel.Validation;
 using DORRATRO.Core.Iwan;
-using DORRATRO.Core.MultiLang;
-using DORRATRO.Core.Operators;
-using DORRATRO.Core.PlugIns.SpecializedTools.WebToolProvider.Custom.Descriptions;
 using DORRATRO.Core.Serialization;
 using DORRATRO.Core.Web.BaseClasses;
 using DORRATRO.Core.Web.JQuery;

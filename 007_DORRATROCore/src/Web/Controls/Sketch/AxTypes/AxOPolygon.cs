@@ -1,19 +1,10 @@
 using AjaxPro;
 
-using DORRATRO.Core.Common.ComparisonStructures;
-using DORRATRO.Core.Conversion;
-using DORRATRO.Core.Customization.CustomElements;
 using DORRATRO.Core.DataStructures.PropertyModel;
 using DORRATRO.Core.DataStructures.PropertyModel.Validation;
 using DORRATRO.Core.Iwan;
-using DORRATRO.Core.MultiLang;
-using DORRATRO.Core.Operators;
-using DORRATRO.Core.PlugIns.SpecializedTools.WebToolProvider.Custom.Descriptions;
 using DORRATRO.Core.Serialization;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Web.Controls.Sketch.Listeners;
-using DORRATRO.Core.Web.Controls.Sketch.WebClasses;
-using DORRATRO.Core.Web.Controls.Sketch.WebClasses.Handler;
 using DORRATRO.Core.Web.JQuery;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Utilities.JsUtilities;

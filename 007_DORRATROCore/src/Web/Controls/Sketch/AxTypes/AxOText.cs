@@ -1,33 +1,19 @@
 using AjaxPro;
 
-using DORRATRO.Core.Common.ComparisonStructures;
-using DORRATRO.Core.Conversion;
-using DORRATRO.Core.Customization.CustomElements;
 using DORRATRO.Core.DataStructures;
 using DORRATRO.Core.DataStructures.PropertyModel;
 using DORRATRO.Core.DataStructures.PropertyModel.Editor;
 using DORRATRO.Core.DataStructures.PropertyModel.Validation;
 using DORRATRO.Core.Iwan;
-using DORRATRO.Core.MultiLang;
-using DORRATRO.Core.Operators;
-using DORRATRO.Core.PlugIns.SpecializedTools.WebToolProvider.Custom.Descriptions;
 using DORRATRO.Core.Serialization;
-using DORRATRO.Core.Utilities;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Web.Controls.Sketch.Listeners;
-using DORRATRO.Core.Web.Controls.Sketch.WebClasses;
-using DORRATRO.Core.Web.Controls.Sketch.WebClasses.Handler;
 using DORRATRO.Core.Web.Enums;
 using DORRATRO.Core.Web.Enums.EnumHelper;
-using DORRATRO.Core.Web.GeoTypes.WebTypes;
 using DORRATRO.Core.Web.JQuery;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.Common.ExtensionPacks;
-using DORRATRO.Core.Web.Sencha.Ext.Core;
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;
-using DORRATRO.Core.Web.Sencha.ExtJs4.ComponentConfigs;
-using DORRATRO.Core.Web.Sencha.ExtJs4.Ext.Data;
 using DORRATRO.Core.Web.Utilities.JsUtilities;
 using DORRATRO.Sketch.Primitives;
 

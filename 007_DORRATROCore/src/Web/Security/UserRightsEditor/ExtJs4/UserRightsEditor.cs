@@ -1,12 +1,9 @@
 using AjaxPro;
 using DORRATRO.Basic.Structures;
 using DORRATRO.Core.Exceptions;
-using DORRATRO.Core.Logging;
-using DORRATRO.Core.Resources;
 using DORRATRO.Core.Security;
 using DORRATRO.Core.Security.HierarchicalSecurityModel;
 using DORRATRO.Core.Web.Res;
-using DORRATRO.Core.Web.Res.ExtJs4;
 using DORRATRO.Core.Web.Security.UserRightsEditor.ExtJs4.AxTypes;
 using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;

@@ -4,12 +4,7 @@ using AjaxPro;
 using DORRATRO.Basic;
 using DORRATRO.Core.Collections;
 using DORRATRO.Core.DataStructures.DocumentBased.Controls.Desktop;
-using DORRATRO.Core.DataStructures.DocumentBased.Controls.Desktop.WebPortalEditor.Internal;
-using DORRATRO.Core.DataStructures.DocumentBased.Controls.Desktop.WebPortalEditor.Model;
-using DORRATRO.Core.DataStructures.DocumentBased.Controls.Desktop.WebPortalEditor.Validation;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Web.Common.AxTypes;
-using DORRATRO.Core.Web.Common.BaseClasses;
 using DORRATRO.Core.Web.Enums.EnumHelper;
 using DORRATRO.Core.Web.Sencha.Common.ExtensionPacks;
 

@@ -10,7 +10,6 @@ using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;
 using DORRATRO.Core.Extensions;
 using DORRATRO.Core.Web.Sencha.ExtJs4.ExtensionPacks;
-using DORRATRO.Core.Web.WebFormExtensions;
 using DORRATRO.Core.DataStructures.Desktop;
 
 namespace DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.PropertyModelControlBase

@@ -1,6 +1,5 @@
 using AjaxPro;
 using DORRATRO.Core.Web.ApplicationApi.Components.AxTypes;
-using DORRATRO.Core.Web.BaseClasses.AxTypes;
 using System;
 using System.Web;
 
