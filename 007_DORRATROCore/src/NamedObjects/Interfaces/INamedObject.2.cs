@@ -3,14 +3,12 @@ using System.Collections.Generic;
 namespace DORRATRO.Core.NamedObjects.Interfaces
 {
     /// <summary>
-    /// A titled object in a tree; the TryGet methods may return nothing.
+    /// The tree part of a named object (its title, id and content are in INamedObject.cs); the
+    /// TryGet methods may return nothing.
     /// </summary>
-    public interface INamedObject
+    public partial interface INamedObject
     {
-        string Title { get; }
-        string ObjectId { get; }
         INamedObject TryGetParent();
         IEnumerable<INamedObject> TryGetChildren();
-        IEnumerable<NamedObjectFieldContent> GetContent();
     }
 }

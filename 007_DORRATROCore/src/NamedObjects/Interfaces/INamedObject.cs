@@ -8,7 +8,7 @@ namespace DORRATRO.Core.NamedObjects.Interfaces
 	/// helpers read; ObjectId must not contain "@", since QNamedObjectId rejects such ids when
 	/// building a qualified id.
 	/// </summary>
-	public interface INamedObject
+	public partial interface INamedObject
 	{
 	 /// <summary>
 	 /// Eine eindeutige zum internen Umgang geeigne Zeichenkettenrepräsentation.
