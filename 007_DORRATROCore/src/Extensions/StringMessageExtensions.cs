@@ -1,6 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
-using DORRATRO.Basic.StringMessages;
+using static DORRATRO.Basic.StringMessages;
 using HtmlAgilityPack;
 using System.Text;
 

@@ -1,7 +1,7 @@
 using DORRATRO.Core.DataStructures.DateSeries.Auto;
 using DORRATRO.Core.DataStructures.PropertyModel.Renderer;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Web.Enums.EnumHelper;
+using static DORRATRO.Core.Web.Enums.EnumHelper;
 using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.Common.ExtensionPacks;
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;

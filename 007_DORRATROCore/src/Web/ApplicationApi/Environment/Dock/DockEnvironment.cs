@@ -10,7 +10,7 @@ using DORRATRO.Core.Web.ApplicationApi.Components.Header;
 using DORRATRO.Core.Web.ApplicationApi.Components.Header.Ribbon;
 using DORRATRO.Core.Web.ApplicationApi.Environment.Dock.AxTypes;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Web.Enums.EnumHelper;
+using static DORRATRO.Core.Web.Enums.EnumHelper;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.Common.ExtensionPacks;

@@ -1,7 +1,7 @@
 using MultiLang;
 using DORRATRO.Core.Web.BaseClasses;
 using DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryBuilder;
-using DORRATRO.Core.Web.Enums.EnumHelper;
+using static DORRATRO.Core.Web.Enums.EnumHelper;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;

@@ -6,7 +6,7 @@ using DORRATRO.Core.DataStructures.PropertyModel.Validation;
 using DORRATRO.Core.Iwan;
 using DORRATRO.Core.Serialization;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Web.Enums.EnumHelper;
+using static DORRATRO.Core.Web.Enums.EnumHelper;
 using DORRATRO.Core.Web.JQuery;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Sencha.BaseClasses;

@@ -5,7 +5,7 @@ using DORRATRO.Basic;
 using DORRATRO.Core.Collections;
 using DORRATRO.Core.DataStructures.DocumentBased.Controls.Desktop;
 using DORRATRO.Core.Web.BaseClasses;
-using DORRATRO.Core.Web.Enums.EnumHelper;
+using static DORRATRO.Core.Web.Enums.EnumHelper;
 using DORRATRO.Core.Web.Sencha.Common.ExtensionPacks;
 
 namespace DORRATRO.Core.DataStructures.DocumentBased.Controls.Desktop.WebPortalEditor
