@@ -4,7 +4,7 @@ namespace DORRATRO.Core.Security
 {
     public abstract class SecurityFlagsUserDbRecordBase : ISecurityFlagsUserDbRecordBase
     {
-        [DBColumn("ID", Flags = DBColumnAttributFlags.AI | DBColumnAttributFlags.NotNull)]
+        [DBColumn("ID", Flags = DBColumnAttributFlags.SerialAutoValue | DBColumnAttributFlags.NotNull)]
         public int? DbId { get; set; }
 
         [DBColumn("PTR2_USER_OBJECT_ID", Flags = DBColumnAttributFlags.Index)]

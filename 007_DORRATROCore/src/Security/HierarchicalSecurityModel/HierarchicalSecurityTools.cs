@@ -497,7 +497,7 @@ namespace DORRATRO.Core.Security.HierarchicalSecurityModel
 
     public abstract class SecurityFlagDbRecordBase : SecurityFlagsUserDbRecordBase, ISecurityFlagDbRecordBase
     {
-        [DBColumn("PTR2_OBJECT_ID", Flags = DBColumnAttributFlags.PrimaryKey)]
+        [DBColumn("PTR2_OBJECT_ID", Flags = DBColumnAttributFlags.IsPrimaryKey)]
         public int OwnerObjectId { get; set; }
     }
 }

@@ -32,7 +32,7 @@ namespace DORRATRO.Core.Ogc.Ows.V2
 	/// Keywords block. A new instance already contains one keyword, so it is not empty unless
 	/// Keyword is replaced.
 	/// </summary>
-	public sealed class KeywordsType : Common.IXmlRenderable
+	public sealed class KeywordsType : IXmlRenderable
     {
 		public KeywordsType()
 		{

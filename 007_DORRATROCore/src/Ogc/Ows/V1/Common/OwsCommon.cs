@@ -9,7 +9,7 @@ namespace DORRATRO.Core.Ogc.Ows.V1.Common
     /// Renders an OWS online resource as an element carrying only xlink attributes. When the Uri is
     /// missing, nothing is written at all, not even an empty element.
     /// </summary>
-    public class OnlineResourceType : V1.Common.IXmlRenderable
+    public class OnlineResourceType : IXmlRenderable
     {
         public OnlineResourceType() { }
 
@@ -29,7 +29,7 @@ namespace DORRATRO.Core.Ogc.Ows.V1.Common
 
         public string Title { get; set; }
 
-        #region V1.Common.IXmlRenderable Member
+        #region IXmlRenderable Member
 
         public bool IsEmpty
         {
@@ -67,7 +67,7 @@ namespace DORRATRO.Core.Ogc.Ows.V1.Common
     /// One operation entry: its name, the HTTP endpoints where it can be called, and its
     /// operation-specific parameters.
     /// </summary>
-    public class Operation : V1.Common.IXmlRenderable
+    public class Operation : IXmlRenderable
     {
         public Operation(string operationName, Uri getUri, Uri postUri)
         {
@@ -121,7 +121,7 @@ namespace DORRATRO.Core.Ogc.Ows.V1.Common
     /// <summary>
     /// OWS OperationsMetadata. Abstract because WFS and WMS need special elements
     /// </summary>
-    public abstract class OperationsMetadata : V1.Common.IXmlRenderable
+    public abstract class OperationsMetadata : IXmlRenderable
     {
         public OperationsMetadata()
         {
@@ -136,7 +136,7 @@ namespace DORRATRO.Core.Ogc.Ows.V1.Common
 
         public XmlNode ExtendedCapabilities { get; set; }
 
-        #region V1.Common.IXmlRenderable Member
+        #region IXmlRenderable Member
 
         public bool IsEmpty => false;
 
@@ -175,7 +175,7 @@ namespace DORRATRO.Core.Ogc.Ows.V1.Common
     /// The ServiceContact block. Empty strings count as absent and their elements are skipped, but
     /// the Phone, Address and ContactInfo wrappers are always emitted, even when they end up empty.
     /// </summary>
-    public class OwsSimpleContact : V1.Common.IXmlRenderable
+    public class OwsSimpleContact : IXmlRenderable
     {
         #region simple properties
 
@@ -349,7 +349,7 @@ namespace DORRATRO.Core.Ogc.Ows.V1.Common
     }
 
 
-    public class ServiceProvider : V1.Common.IXmlRenderable
+    public class ServiceProvider : IXmlRenderable
     {
         public string ProviderName { get; set; }
 
