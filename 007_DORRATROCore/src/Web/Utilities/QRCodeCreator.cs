@@ -31,8 +31,8 @@ namespace DORRATRO.Core.Web.Utilities
 
         private static Bitmap CreateRaw(string content, int pixelSize)
         {
-            var x = new com.google.zxing.qrcode.QRCodeWriter();
-            var bitMatrix = x.encode(content, com.google.zxing.BarcodeFormat.QR_CODE, pixelSize, pixelSize);
+            var x = new ZXing.QrCode.QRCodeWriter();
+            var bitMatrix = x.encode(content, ZXing.BarcodeFormat.QR_CODE, pixelSize, pixelSize);
 
             // The bitmap has the requested size, and the loop fills it pixel by pixel with no
             // extra scaling.
@@ -42,8 +42,8 @@ namespace DORRATRO.Core.Web.Utilities
             {
                 for (int col = 0; col < bitMatrix.Width; ++col)
                 {
-                    // A cell value of -1 becomes white and any other value becomes black.
-                    if (bitMatrix.get_Renamed(col, row) == -1)
+                    // An unset cell becomes white and a set cell becomes black.
+                    if (!bitMatrix[col, row])
                     {
                         img.SetPixel(col, row, Color.White);
                     }
