@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DORRATRO.Core.Iwan;
 using DORRATRO.DB.SqlUpdate.Auto;
 
-using Mvp.Xml.Common.Xsl;
 using System.Data.Common;
 using System.Linq;
 

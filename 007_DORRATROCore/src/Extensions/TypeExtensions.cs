@@ -67,10 +67,10 @@ namespace DORRATRO.Core.Extensions {
 				;
 		}
 
-		public static FileVersionInfo GetAsmFileVersion(this Type optionalType) {
+		public static System.Diagnostics.FileVersionInfo GetAsmFileVersion(this Type optionalType) {
 			// Without a type, the version is read from the assembly that called this method.
 			var asm=optionalType!=null ? Assembly.GetAssembly(optionalType) : Assembly.GetCallingAssembly();
-			return new FileVersionInfo(asm.Location);
+			return System.Diagnostics.FileVersionInfo.GetVersionInfo(asm.Location);
 		}
 	}
 }

@@ -5,7 +5,6 @@ using DORRATRO.Geo.WebMap;
 using DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes;
 using DORRATRO.Xml.Auto;
 using DORRATRO.Mg.iXRH;
-using Mvp.Xml.Common.XPath;
 
 namespace DORRATRO.Core.Iwan
 {

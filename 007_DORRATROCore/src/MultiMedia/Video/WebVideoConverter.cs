@@ -318,13 +318,13 @@ namespace DORRATRO.Core.MultiMedia.Video
 				}
 			}
 
-			public Size? Size
+			public System.Drawing.Size? Size
 			{
 				get
 				{
 					var stream = VideoStream;
 					if (stream != null)
-						return new Size(stream.width.GetValueOrDefault(), stream.height.GetValueOrDefault());
+						return new System.Drawing.Size(stream.width.GetValueOrDefault(), stream.height.GetValueOrDefault());
 					return null;
 				}
 			}

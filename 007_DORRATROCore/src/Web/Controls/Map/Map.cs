@@ -1,4 +1,3 @@
-using Mvp.Xml.XInclude;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -18,7 +18,7 @@ namespace DORRATRO.Core.Web.Utilities.PdfJs
 			None = 0,
 
 
-			[FeatureResourceFilename(FeatureResourceFilenameAttribute.PositionRank.BaseFile, "pdf.js")]
+			[FeatureResourceFilename(0, "pdf.js")]
 			PdfCore = 1 << 0
 		}
 

@@ -1,7 +1,7 @@
 namespace DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryBuilder
 {
     using BaseClasses;
-    using Web.Enums.EnumHelper;
+    using static DORRATRO.Core.Web.Enums.EnumHelper;
     using DORRATRO.Mg.iXRH;
     using Res;
     using Utilities.JsUtilities;

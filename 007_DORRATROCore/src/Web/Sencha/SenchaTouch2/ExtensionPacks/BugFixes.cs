@@ -1,5 +1,3 @@
-using
-	DORRATRO.Core.Collections.Generic.Linq;
 using DORRATRO.Core.Web.Sencha;
 using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.SenchaTouch2.BaseClasses;
