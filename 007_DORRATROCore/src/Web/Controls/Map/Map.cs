@@ -37,7 +37,7 @@ using DORRATRO.Core.Iwan;
 namespace DORRATRO.Core.Web.Controls.Map
 {
     [ToolboxData("<{0}:Map runat=server></{0}:Map>")]
-    public class Map : BasicUserControl
+    public class Map : Web.BaseClasses.BasicUserControl
     {
 
 
