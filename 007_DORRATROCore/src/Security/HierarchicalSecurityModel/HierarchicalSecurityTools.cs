@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using DORRATRO.Basic.Structures;
 using DORRATRO.DB;
+using Wintellect.PowerCollections;
 
 namespace DORRATRO.Core.Security.HierarchicalSecurityModel
 {
