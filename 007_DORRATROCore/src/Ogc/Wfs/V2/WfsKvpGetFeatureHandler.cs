@@ -4,14 +4,10 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 
-using gml = GeoLib.NET.GML321;
 
-using DORRATRO.Configuration;
 using DORRATRO.Core.Ogc.Wfs.V2.Filter;
 
 using DORRATRO.Basic;
-using DORRATRO.Database.Providers;
-using DORRATRO.Geo.WebMap.Auto.Columns;
 
 using ZendeLia;
 using System.Web.Security;
