@@ -3,7 +3,6 @@ using DORRATRO.Core.Collections.Extensions;
 using DORRATRO.Core.Extensions;
 using DORRATRO.Core.Web.ApplicationApi.Components;
 using DORRATRO.Core.Web.ApplicationApi.Components.AxTypes;
-using DORRATRO.Core.Web.ApplicationApi.Components.Controls;
 using DORRATRO.Core.Web.ApplicationApi.Components.Footer;
 using DORRATRO.Core.Web.ApplicationApi.Components.Footer.Toolbar;
 using DORRATRO.Core.Web.ApplicationApi.Components.Header;
