@@ -22,7 +22,6 @@ using DocumentFormat.OpenXml.Wordprocessing;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Validation;
 
-using OpenXmlCidGenerator;
 
 using DORRATRO.Basic;
 
