@@ -4,6 +4,7 @@ using System.Linq;
 using System.Web;
 using DORRATRO.Core.Web.Res.Base;
 using DORRATRO.Core.Web.Res.Cache;
+using DORRATRO.Basic;
 
 namespace DORRATRO.Core.Web.Res.Css
 {
