@@ -20,7 +20,7 @@ namespace AjaxPro
 	}
 
 	/// <summary>No "__type" member is written for instances of the class.</summary>
-	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface | AttributeTargets.Enum)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface | AttributeTargets.Enum | AttributeTargets.Property)]
 	public class AjaxNoTypeUsageAttribute : Attribute { }
 
 	/// <summary>A "__type" member is written for instances of the class.</summary>

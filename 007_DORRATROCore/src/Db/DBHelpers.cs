@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 
 using DORRATRO.Core.Iwan;
-using DORRATRO.GeoLib.Iwan;
 using DORRATRO.DB.SqlUpdate.Auto;
 
-using Mvp.Xml.Common.Xsl;
 using System.Data.Common;
 using System.Linq;
 

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using DORRATRO.Basic.Structures;
 using DORRATRO.DB;
+using Wintellect.PowerCollections;
 
 namespace DORRATRO.Core.Security.HierarchicalSecurityModel
 {
@@ -497,7 +498,7 @@ namespace DORRATRO.Core.Security.HierarchicalSecurityModel
 
     public abstract class SecurityFlagDbRecordBase : SecurityFlagsUserDbRecordBase, ISecurityFlagDbRecordBase
     {
-        [DBColumn("PTR2_OBJECT_ID", Flags = DBColumnAttributFlags.PrimaryKey)]
+        [DBColumn("PTR2_OBJECT_ID", Flags = DBColumnAttributFlags.IsPrimaryKey)]
         public int OwnerObjectId { get; set; }
     }
 }
