@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Microsoft.JScript;
 
 // ReSharper disable once CheckNamespace
 namespace DORRATRO.Basic

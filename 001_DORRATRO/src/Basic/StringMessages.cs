@@ -363,43 +363,43 @@ namespace DORRATRO.Basic
         public static void DumpRecordToConsole(MessageRecord r)
         {
             if (r == null) return;
-            ConsoleColor current = Console.ForegroundColor;
-            ConsoleColor currentBack = Console.BackgroundColor;
+            ConsoleColor current = System.Console.ForegroundColor;
+            ConsoleColor currentBack = System.Console.BackgroundColor;
             try
             {
                 // Widens the buffer to 255 columns so long lines are not wrapped. Setting the
                 // buffer width can throw when no console window is attached, and the colours are
                 // still restored.
-                if (Console.BufferWidth < 255) Console.BufferWidth = 255;
+                if (System.Console.BufferWidth < 255) System.Console.BufferWidth = 255;
 
                 switch (r.Severity)
                 {
                     case MessageType.Error:
-                        Console.ForegroundColor = ConsoleColor.Red;
+                        System.Console.ForegroundColor = ConsoleColor.Red;
                         break;
                     case MessageType.Detail:
-                        Console.ForegroundColor = ConsoleColor.Gray;
+                        System.Console.ForegroundColor = ConsoleColor.Gray;
                         break;
                     case MessageType.Fatal:
-                        Console.ForegroundColor = ConsoleColor.DarkRed;
+                        System.Console.ForegroundColor = ConsoleColor.DarkRed;
                         break;
                     case MessageType.Warning:
-                        Console.ForegroundColor = ConsoleColor.Magenta;
+                        System.Console.ForegroundColor = ConsoleColor.Magenta;
                         break;
                     case MessageType.Success:
-                        Console.ForegroundColor = ConsoleColor.Green;
+                        System.Console.ForegroundColor = ConsoleColor.Green;
                         break;
                     case MessageType.Info:
-                        Console.ForegroundColor = ConsoleColor.Cyan;
+                        System.Console.ForegroundColor = ConsoleColor.Cyan;
                         break;
                 }
 
-                Console.WriteLine("{0} {1} {2}", r.Creation, r.Severity, r.Message);
+                System.Console.WriteLine("{0} {1} {2}", r.Creation, r.Severity, r.Message);
             }
             finally
             {
-                Console.ForegroundColor = current;
-                Console.BackgroundColor = currentBack;
+                System.Console.ForegroundColor = current;
+                System.Console.BackgroundColor = currentBack;
             }
 
             

@@ -123,6 +123,23 @@ namespace DORRATRO.Basic.Console {
   }
 
   /// <summary>
+  /// A value that is none of a fixed list (the names of an enum, say); the message lists them.
+  /// </summary>
+  public sealed class ArgTypeConvertListEx:ArgTypeConvertEx {
+    public readonly System.Collections.Generic.List<string> PossibleValues = new System.Collections.Generic.List<string>();
+
+    public ArgTypeConvertListEx(string name, string value, System.Type t, System.Collections.Generic.IEnumerable<string> possibleValues)
+      : base(name, value, t) {
+      if (possibleValues != null)
+        PossibleValues.AddRange(possibleValues);
+    }
+
+    public override string Message {
+      get { return base.Message + "\r\nMögliche Werte sind:\r\n - " + System.String.Join("\r\n - ", PossibleValues); }
+    }
+  }
+
+  /// <summary>
   /// Exception used to print usage instruction of batch files.
   /// </summary>
   public sealed class CliArgBatchPreparFailedException:ArgEx {
