@@ -38,7 +38,24 @@ namespace DORRATRO.Basic.Structures
         /// <summary>
         /// Indicates visiting shall be stopped immediately
         /// </summary>
-        StopVisit
+        StopVisit,
+        /// <summary>
+        /// Indicates the children of this node shall not be visited; visiting goes on with the
+        /// next node
+        /// </summary>
+        VisitParentOnly,
+        /// <summary>
+        /// Same as <see cref="VisitNext"/>
+        /// </summary>
+        Continue = VisitNext,
+        /// <summary>
+        /// Same as <see cref="VisitNext"/>
+        /// </summary>
+        VisitAll = VisitNext,
+        /// <summary>
+        /// Same as <see cref="VisitNext"/>
+        /// </summary>
+        None = VisitNext
     }
 
     /// <summary>
@@ -60,7 +77,23 @@ namespace DORRATRO.Basic.Structures
         /// This is not supported by all implementors
         /// </para>
         /// </summary>
-        VisitParents
+        VisitParents,
+        /// <summary>
+        /// Specifies lookup of this and its children level by level
+        /// </summary>
+        BreadthFirstSearch,
+        /// <summary>
+        /// Same as <see cref="VisitChildren"/>: this, then depth first each parent before its children
+        /// </summary>
+        Default = VisitChildren,
+        /// <summary>
+        /// Same as <see cref="VisitChildren"/>
+        /// </summary>
+        DepthFirst = VisitChildren,
+        /// <summary>
+        /// Same as <see cref="VisitChildren"/>
+        /// </summary>
+        VisitParentFirst = VisitChildren
     }
 
     /// <summary>
@@ -102,6 +135,10 @@ namespace DORRATRO.Basic.Structures
         /// </para>
         /// </summary>
         RemoveNodeKeepChildren,
+        /// <summary>
+        /// Indicates a node must be removed together with all its children
+        /// </summary>
+        RemoveEverything,
     }
 
 
