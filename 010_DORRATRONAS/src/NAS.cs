@@ -1,15 +1,10 @@
 using DORRATRO.DB;
-using DORRATRO.DB.AutoCode;
 using DORRATRO.DB.QueryBuilder;
 using DORRATRO.DB.SqlUpdate.Auto;
 using DORRATRO.GeoLib;
 using DORRATRO.NAS.Auto;
-using DORRATRO.NAS.Auto.opengis.citygml.cityobjectgroup._2_0;
-using DORRATRO.NAS.Auto.opengis.citygml.transportation._2_0;
-using DORRATRO.NAS.Auto.opengis.citygml.water._2_0;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 using DORRATRO.NAS.Auto7;
-using DORRATRO.NAS.Auto7.opengis.airport;
 using ZendeLia;
 using System;
 using System.Collections.Generic;

@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using Wintellect.PowerCollections;
 using DORRATRO.Basic;
 using DORRATRO.Core.Xml.Extensions;
-using DORRATRO.Core.Xml.XmlIncludeUtil;
 using DORRATRO.GeoLib;
 
 namespace DORRATRO.NAS

@@ -1,6 +1,5 @@
 using System;
 using DORRATRO.DB;
-using DORRATRO.Helper;
 
 
 namespace DORRATRO.NAS.AppSpecific;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DORRATRO.NAS.Properties;
 using DORRATRO.DB;
 using DORRATRO.DB.SqlUpdate.Updater;
 

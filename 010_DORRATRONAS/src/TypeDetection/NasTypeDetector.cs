@@ -1,13 +1,9 @@
 using DORRATRO.Basic;
-using DORRATRO.Basic.Reflections.Sx;
-using DORRATRO.Core.FlexiData;
 using DORRATRO.Core.Serialization;
 using DORRATRO.DB;
 using DORRATRO.DB.QueryBuilder;
 using DORRATRO.NAS.ALKIS;
-using DORRATRO.NAS.Auto.wfs;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-using DORRATRO.NAS.Auto.xlink;
 using DORRATRO.NAS.TypeDetection;
 using DORRATRO.NAS.Auto.XPlan410;
 using DORRATRO.NAS.Auto.XPlan402;
@@ -15,7 +11,6 @@ using System;
 using System.IO;
 using System.Xml;
 using DORRATRO.NAS.XPlanung;
-using DORRATRO.Core.Json;
 
 namespace DORRATRO.NAS.TypeDetection
 {

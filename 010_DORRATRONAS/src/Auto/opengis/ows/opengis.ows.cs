@@ -10,11 +10,8 @@ using DORRATRO.Core;
 using ZendeLia;
 using DORRATRO.Core.IO;
 using DORRATRO.Core.Collections;
-using DORRATRO.Core.Resources;
-using DORRATRO.Core.Geospatial;
 using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Gml;
 using DORRATRO.NAS.Auto.opengis.ows;
 
 namespace DORRATRO.NAS.Auto.opengis.ows

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using DORRATRO.DB;
-using DORRATRO.NAS.Core;
 using AjaxPro;
 using System.Xml;
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {

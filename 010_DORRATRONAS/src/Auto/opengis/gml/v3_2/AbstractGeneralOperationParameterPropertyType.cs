@@ -5,25 +5,14 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using AjaxPro;
-using GeoAPI.IO;
 using DORRATRO;
 using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.Messaging;
-using DORRATRO.Skripting;
-using DORRATRO.Skripting.Extensions;
-using DORRATRO.Skripting.Skripter;
 using ZendeLia;
-using IDUT;
 using Ionic.Zip;
-using IGDIOS.ExtClasses;
-using DORRATRO.Zahlung.ePayBL;
-using DORRATRO.NAS.NAS.CodeGen;
 using BB = DORRATRO.NAS.Auto.opengis.gml.v3_2.AbstractGeneralOperationParameterType;
 using TT = DORRATRO.NAS.Auto.opengis.gml.v3_2.AbstractGeneralOperationParameterPropertyType;
-using GeoAPI.Geometries;
-using DORRATRO.NAS.Transformers;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

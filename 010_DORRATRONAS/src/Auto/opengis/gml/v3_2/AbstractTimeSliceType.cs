@@ -9,8 +9,6 @@ using DORRATRO.DB;
 using AjaxPro;
 using DORRATRO.Core.Extensions;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Iso;
-using DORRATRO.Basics.Extensions;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using DORRATRO.DB;
-using DORRATRO.Basics;
 using AjaxPro;
 using DORRATRO;
 

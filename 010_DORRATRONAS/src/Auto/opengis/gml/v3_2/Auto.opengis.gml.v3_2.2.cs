@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using DORRATRO.DB;
-using DORRATRO.Basics;
 using AjaxPro;
 using DORRATRO;
 

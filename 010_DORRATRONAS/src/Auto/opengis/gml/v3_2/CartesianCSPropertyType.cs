@@ -2,8 +2,6 @@
 using System.Web.UI;
 using System.Xml.Serialization;
 
-using DORRATRO.Core.Xsd.RuntimeBinding;
-using DORRATRO.Web.AJAX.Types.Interfaces;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

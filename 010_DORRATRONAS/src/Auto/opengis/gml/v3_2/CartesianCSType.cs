@@ -4,8 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using GeoLib;
 
-using DORRATRO.Core.System;
-using DORRATRO.Core.Xsd.RuntimeBinding;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 
 {

@@ -1,7 +1,4 @@
 using AjaxPro;
-using DORRATRO.Core.Conv;
-using DORRATRO.Core.Conv.CnvExec;
-using DORRATRO.Core.Logging;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using DORRATRO.DB.SQLite;

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using AjaxPro; // für [AjaxNonSerializable] und [AjaxNoTypeUsage]
 using Ionic.Zip; // für ZIP-Datei-Funktionen
 using DORRATRO.DB; // für Datenbank-Attribute
-using DORRATRO.Core.Common;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

@@ -7,13 +7,10 @@ using Ionic.Zip;
 using DORRATRO;
 using DORRATRO.Core;
 using DORRATRO.DB;
-using DORRATRO.DB.Executor;
-using DORRATRO.DB.Util;
 using AjaxPro;
 
 
 using DORRATRO.Core.Xsd.CodeGen;
-using GeoLib.NET.Geometry;
 
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {

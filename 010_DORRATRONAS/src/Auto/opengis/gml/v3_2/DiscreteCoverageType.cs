@@ -1,7 +1,6 @@
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
 	using System.Xml.Serialization;
 	using DORRATRO.Core.Xml;
-	using DORRATRO.Basics;
 	using System;
 	using DORRATRO.Core.Xsd.CodeGen;
 	using DORRATRO.DB;

@@ -6,7 +6,6 @@ using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xml;
 using Ionic.Zip;
 using AjaxPro;
-using GeoLib.Spatial.Projection;
 using DORRATRO.Core.Xsd.CodeGen;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2

@@ -7,12 +7,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 	using System.Timers;
 	using System.Xml.Serialization;
 	using AjaxPro;
-	using GeoLib.Geographic;
 	using GeoLib;
 	using Ionic.Zip;
-	using DORRATRO.Basics.Basics;
-	using DORRATRO.Basics.Basics.Generic;
-	using DORRATRO.Basics;
 	using DORRATRO.Core.Xsd.CodeGen;
 	using DORRATRO.Core.Xsd;
 	using DORRATRO.Core;

@@ -3,7 +3,6 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 	using System.Xml;
 	using System.Xml.Serialization;
 	using System.Web;
-	using DORRATRO.Utils;
 	using DORRATRO.Security;
 	using DORRATRO.DB;
 	

@@ -3,10 +3,6 @@ using System.Data;
 using AjaxPro;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.NAS.Auto.Xsd_TopologyStylePropertyType;
-using DORRATRO.NAS.Conversion;
-using DORRATRO.NAS.NodeGen.Custom;
-using DORRATRO.NAS.NodeGen.Custom.ConfigAttributes;
 using System.Data.Common;
 using System.Xml.Serialization;
 

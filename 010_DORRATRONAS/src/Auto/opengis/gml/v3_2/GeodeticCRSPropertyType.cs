@@ -1,12 +1,9 @@
 using System;
 using DORRATRO.DB;
-using DORRATRO.DB.Legacy;
-using DORRATRO.Basics;
 using System.Xml.Serialization;
 using DORRATRO.NAS;
 using System.Xml;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.NAS.Objekte;
 using AjaxPro;
 using System.Data.SqlClient;
 using System.Data.OleDb;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using AjaxPro;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.Core.Function.Tools;
 using System.Xml.XPath;
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

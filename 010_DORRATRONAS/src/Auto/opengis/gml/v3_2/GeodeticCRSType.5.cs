@@ -7,7 +7,6 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
     using DORRATRO.DB;
     using AjaxPro;
     using DORRATRO.Core;
-    using DORRATRO.Core.Attributes;
     using DORRATRO.Core.Xsd.CodeGen;
 
 

@@ -5,9 +5,6 @@ using DORRATRO;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.Munic;
-using DORRATRO.Session;
-using DORRATRO.Util;
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
 	public partial class GeographicCRSPropertyType {
 		// 'Replacer' Property for: http://www.opengis.net/gml/3.2:GeographicCRS/http://www.opengis.net/gml/3.2:usesGeodeticDatum/gml:GeodeticDatum/http://www.opengis.net/gml/3.2:description/http://www.w3.org/1999/xlink:role

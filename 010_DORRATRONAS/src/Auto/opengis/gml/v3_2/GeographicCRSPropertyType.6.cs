@@ -1,12 +1,9 @@
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
     using System.Xml.Serialization;
 
-    using DORRATRO.Core.Xml.Serialization;
     using xlinkNamespace = DORRATRO.NAS.Auto.w3.Item1999.xlink;
     using static DORRATRO.NAS.Auto.w3.Item2001.XMLSchema;
     using AjaxPro;
-    using DORRATRO.Core.Xml.Serialization.Attributes;
-    using DORRATRO.Core.Json;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.DB;
     using DORRATRO.Core;

@@ -1,5 +1,4 @@
 using AjaxPro;
-using GeoLib.DorratroNet;
 using DORRATRO.DB;
 using System;
 using System.Data;

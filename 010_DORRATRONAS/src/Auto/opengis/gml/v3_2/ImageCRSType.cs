@@ -7,7 +7,6 @@ using AjaxPro;
 
 using DORRATRO.Core.Xsd.CodeGen;
 
-using DORRATRO.Core.Xsd.Types;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

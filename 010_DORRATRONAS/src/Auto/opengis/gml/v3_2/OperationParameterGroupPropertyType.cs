@@ -1,5 +1,4 @@
 using DORRATRO.Core.Xsd.CodeGen;
-using INTF_OGD.Basic;
 using DORRATRO.DB;
 using AjaxPro;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DORRATRO.Core.Xsd.CodeGen;
-using INTF_OGD.Basic;
 using DORRATRO.DB;
 using AjaxPro;
 using System.Xml.Serialization;

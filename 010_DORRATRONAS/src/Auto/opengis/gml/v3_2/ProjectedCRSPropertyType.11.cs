@@ -3,11 +3,8 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using DORRATRO.DB;
 using DORRATRO.Core;
-using DORRATRO.Core.Xml.Serialization;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Basics;
 using GeoLib;
-using DORRATRO.NAS.Service;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
     public partial class ProjectedCRSPropertyType {

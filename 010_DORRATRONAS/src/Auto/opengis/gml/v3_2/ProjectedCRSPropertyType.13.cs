@@ -2,14 +2,10 @@ using System.Xml.Serialization;
 using AjaxPro;
 using System.Data.Common;
 using DORRATRO;
-using DORRATRO.Config;
-using DORRATRO.Utility;
 using DORRATRO.Web;
-using DORRATRO.Localisation;
 using DORRATRO.Core.Xsd;
 using DORRATRO.DB;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Common;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.Serialization;
 using System.Xml.Schema;
 
     public partial class ProjectedCRSPropertyType

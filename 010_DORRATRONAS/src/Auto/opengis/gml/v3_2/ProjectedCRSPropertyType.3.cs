@@ -3,13 +3,8 @@ using System.Xml.Serialization;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using DORRATRO.Core;
-using MAP.IO;
-using DORRATRO.Core.Gis;
 using System.Web;
 using AjaxPro;
-using DORRATRO.Core.Xsd.Map;
-using DORRATRO.Core.Xsd.Bind;
-using DORRATRO.Core.Xsd.CodeGen.Utils;
 using DORRATRO.Core.Xsd;
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

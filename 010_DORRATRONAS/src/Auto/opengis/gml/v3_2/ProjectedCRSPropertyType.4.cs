@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using DORRATRO.Auto.opengis.gml;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.Core.Xml;
 using AjaxPro;

@@ -5,10 +5,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
     using AjaxPro;
     using DORRATRO.Core;
     using DORRATRO.Core.Xsd.CodeGen;
-    using DORRATRO.Core.VectorData;
     using DORRATRO.DB;
     using GeoLib;
-    using GeoLib.Geodesy;
 
     public partial class ProjectedCRSPropertyType
     {

@@ -2,19 +2,13 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 
 using DORRATRO;
-using DORRATRO.Basics;
-using DORRATRO.Basics.Projects;
 
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.DBEngine;
-using DORRATRO.DBEngine.Runtime;
 
 using DORRATRO.NAS;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-using DORRATRO.NAS.Auto.opengis.gml.v3_2.DEU.AlKis_ATKIS.Basisschema;
-using DORRATRO.NAS.Auto.de.xoev.xtrasse.V2_3_2;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
     public partial class ProjectedCRSPropertyType {

@@ -2,15 +2,8 @@ using System.CodeDom.Compiler;
 using System.Data.OleDb;
 using System.Xml.Serialization;
 using AjaxPro;
-using DORRATRO.Core.DateTimeEx;
-using DORRATRO.Core.StringEx;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using ZendeLia.Xsd;
-using GeoLib.Utility;
-using GeoLib.GeometryAndFeature;
-using DORRATRO.NAS.Generic;
-using DORRATRO.NAS.Meta;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

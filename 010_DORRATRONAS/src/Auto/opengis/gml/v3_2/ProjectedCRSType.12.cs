@@ -4,18 +4,8 @@ using System.Web;
 using System.Xml.Serialization;
 using DORRATRO;
 using DORRATRO.DB;
-using DORRATRO.DB.Generic;
-using DORRATRO.Basics;
 using DORRATRO.Web;
 using DORRATRO.NAS;
-using DORRATRO.StandardXPlanung30.Bereich;
-using DORRATRO.StandardXPlanung30.Schnittstelle;
-using DORRATRO.StandardXPlanung30.Uml;
-using DORRATRO.StandardXPlanung30.UML.Datentypen;
-using DORRATRO.StandardXPlanung30.UML.Praesentationsobjekte;
-using DORRATRO.StandardXPlanung30.UML.SpezielleDatentypen;
-using DORRATRO.StandardXPlanung30.UML.Textabschnitte;
-using DORRATRO.XPlanung20;
 using AjaxPro;
 using System.Security.Cryptography.X509Certificates;
 

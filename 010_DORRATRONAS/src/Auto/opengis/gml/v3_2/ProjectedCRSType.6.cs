@@ -6,9 +6,6 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
     using DORRATRO.Core;
     using DORRATRO.Core.Xsd;
     using DORRATRO.Core.Xsd.CodeGen;
-    using DORRATRO.Core.Xsd.Type;
-    using DORRATRO.Core.Xsd.Elem;
-    using DORRATRO.Core.Generator.Cs;
     using DORRATRO.Core.Xml;
     using DORRATRO.DB;
     

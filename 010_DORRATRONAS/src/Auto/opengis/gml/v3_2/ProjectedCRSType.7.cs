@@ -1,6 +1,5 @@
 using AjaxPro;
 using DORRATRO.Core;
-using DORRATRO.Core.Util;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using System.Xml.Serialization;

@@ -5,12 +5,7 @@ using System.Collections.Generic;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.DB.Enums;
-using DORRATRO.Misc;
-using DORRATRO.Shape;
 using DORRATRO.NAS;
-using DORRATRO.NAS.NAS_GML;
-using DORRATRO.NAS.NAS_BASIS;
 
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {

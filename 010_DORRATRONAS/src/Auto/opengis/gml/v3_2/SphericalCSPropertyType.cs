@@ -6,13 +6,8 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml;
 using System.Xml.Serialization;
-using DORRATRO.Core.Xsd.NasXml;
 using DORRATRO.DB;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-using DORRATRO.NAS.Auto.de.bund.bkg.nas._3_2;
-using DORRATRO.NAS.Auto.aaa.rev.nas._3_2;
-using DORRATRO.NAS.Auto.aaa.rev;
-using DORRATRO.NAS.Auto.dallaRel.aaa.nas._3_2;
 using AjaxPro;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2

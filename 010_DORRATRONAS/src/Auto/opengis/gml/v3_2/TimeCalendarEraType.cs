@@ -7,7 +7,6 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 	using System.Web.Services;
 	using DORRATRO;
 	using DORRATRO.DB;
-	using DORRATRO.DB.Query;
 	using DORRATRO.Core.Xsd;
 	using DORRATRO.Core.Xsd.CodeGen;
 	

@@ -4,7 +4,6 @@ using DORRATRO.DB;
 using DORRATRO.Core.Xsd.CodeGen;
 using System.Xml.XPath;
 using System.Xml;
-using DORRATRO.Auxi.Tools;
 using AjaxPro;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2

@@ -9,7 +9,6 @@ using System.Xml;
 
 using DORRATRO.DB;
 using AjaxPro;
-using DORRATRO.Auxi.Tools;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

@@ -3,8 +3,6 @@ using System;
 using System.Xml.Serialization;
 using DORRATRO.DB;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.BaseTypes;
-using DORRATRO.NAS.Auto.www_aaa_de.AAA_Modellkatalog;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {

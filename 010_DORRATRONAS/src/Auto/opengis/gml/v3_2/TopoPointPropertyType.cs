@@ -12,9 +12,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
     using System.Data;
     using System.Xml;
     using DORRATRO.Core;
-    using DORRATRO.Core.Tools;
     using DORRATRO.DB;
-    using DORRATRO.DB.Tools;
 
     /// <summary>
     /// Aufbau der XML Elemente zur Beschreibung eines Topologie-Punkt-Typen TopoPoint.

@@ -3,12 +3,7 @@ using System.Xml.Serialization;
 
 using DORRATRO.Core;
 using DORRATRO.DB;
-using DORRATRO.DB.Enums;
-using DORRATRO.Misc;
-using DORRATRO.Shape;
 using DORRATRO.NAS;
-using DORRATRO.NAS.NAS_GML;
-using DORRATRO.NAS.NAS_BASIS;
 
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {

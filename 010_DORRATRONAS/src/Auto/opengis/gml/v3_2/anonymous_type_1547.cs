@@ -1,16 +1,6 @@
 using AjaxPro;
 using DORRATRO;
 using DORRATRO.DB;
-using DORRATRO.Utils.Compression;
-using DORRATRO.Utils.DB;
-using DORRATRO.Utils.IO;
-using DORRATRO.Utils.Images;
-using DORRATRO.Utils.Strings;
-using DORRATRO.Utils.Windows;
-using DORRATRO.Utils.Xml;
-using DORRATRO.Utils.Zip;
-using DORRATRO.Web.JsTree;
-using DORRATRO.Web.WFS.GE;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

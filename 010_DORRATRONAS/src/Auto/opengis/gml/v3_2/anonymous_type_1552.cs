@@ -5,7 +5,6 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using DORRATRO.DB;
-	using DORRATRO.DB.Model;
 
     /// <summary>
     /// Same layout as anonymous_type_1551, but the wrapped element is an

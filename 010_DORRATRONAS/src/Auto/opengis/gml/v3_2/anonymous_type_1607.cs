@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using DORRATRO.DB;
-using DORRATRO.NAS.Core;
 using AjaxPro;
 using System.Xml;
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {

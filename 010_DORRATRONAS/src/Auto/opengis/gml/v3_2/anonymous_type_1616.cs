@@ -3,9 +3,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
     using System.Xml.Schema;
     using DORRATRO.Core.Xsd.CodeGen;
     using System.Xml.XPath;
-    using DORRATRO.Core.Base;
     using DORRATRO.Core.Xml;
-    using DORRATRO.Core.Xml.Serialization;
     using DORRATRO.DB;
     
     

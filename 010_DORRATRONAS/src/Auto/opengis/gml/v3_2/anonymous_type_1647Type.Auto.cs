@@ -7,7 +7,6 @@ using AjaxPro;
 
 using DORRATRO;
 using DORRATRO.DB;
-using DORRATRO.Utils;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;

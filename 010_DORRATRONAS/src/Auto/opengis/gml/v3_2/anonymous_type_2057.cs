@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DORRATRO.Basics.Algo.RangedValues;
 using DORRATRO.DB;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2

@@ -4,7 +4,6 @@ using AjaxPro;
 using DORRATRO.Core;
 using DORRATRO.Core.Xml;
 using DORRATRO.DB;
-using DORRATRO.Web.JSTree;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {

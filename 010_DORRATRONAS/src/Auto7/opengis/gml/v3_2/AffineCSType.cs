@@ -1,13 +1,10 @@
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using DORRATRO.Drawing;
 
 using AjaxPro;
 using DORRATRO;
 using DORRATRO.DB;
-using DORRATRO.FME;
-using DORRATRO.XSD;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GeoLib;
-using GeoLib.Geometry;
-using DORRATRO.Core.Xsd.Types;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using System.Data.SqlClient;

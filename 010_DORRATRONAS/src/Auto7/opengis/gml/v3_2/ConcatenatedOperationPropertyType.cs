@@ -1,18 +1,11 @@
 using System;
 using System.Data;
 using DORRATRO.Core;
-using DORRATRO.Core.Template;
 using System.Xml;
 using System.Xml.Serialization;
-using DORRATRO.Basics;
 using DORRATRO.DB;
-using DORRATRO.Core.DbXmlCompatible;
-using DORRATRO.Core.GPCounter;
-using DORRATRO.Core.Shape;
 using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;
-using GeoAPI.Geometries;
-using GeoAPI;
 using NetTopologySuite;
 using AjaxPro;
 

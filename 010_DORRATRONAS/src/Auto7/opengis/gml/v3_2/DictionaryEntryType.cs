@@ -6,8 +6,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using DORRATRO.DB;
-    using DORRATRO.DB.Attribute;
-    using DORRATRO.DB.Reflection;
     using DORRATRO.Core.Xsd.CodeGen;
     using AjaxPro;
 

@@ -5,11 +5,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     using System;
     using System.Data;
     using System.Web;
-    using DORRATRO.Interface.Geometry;
-    using DORRATRO.Interface.Temporal;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.DB;
-    using DORRATRO.DB.Query.GenericDAO;
     
     
     public partial class EngineeringCRSPropertyType {

@@ -6,10 +6,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
   using System;
   
   using DORRATRO.Core.Xsd;
-  using DORRATRO.Core.Xsd.Enums;
   using DORRATRO.Core.Xsd.CodeGen;
   using DORRATRO.DB;
-  using GeoLib.MathLib;
 
 
 public partial class EngineeringCRSPropertyType {  

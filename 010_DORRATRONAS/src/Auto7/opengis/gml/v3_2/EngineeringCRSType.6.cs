@@ -1,14 +1,9 @@
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {
     using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
-    using DORRATRO.NAS.Auto7.de.xoev.codelisten;
-    using DORRATRO.NAS.Auto7.de.xoev.datentypen;
     using gml=DORRATRO.NAS.Auto7.opengis.gml.v3_2;
     using AjaxPro;
     using DORRATRO.Core.Xml;
-    using DORRATRO.Core.Xml.XmlRpcCustomProtocol;
-    using DORRATRO.Core.AjaxPro;
-    using DORRATRO.Core.AjaxPro.Extensions;
     using DORRATRO.DB;
 
 

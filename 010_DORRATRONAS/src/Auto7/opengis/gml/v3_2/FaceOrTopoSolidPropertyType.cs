@@ -1,7 +1,6 @@
 using AjaxPro;
 using DORRATRO.DB;
 using DORRATRO.GeoLib;
-using ZendeLia.Security;
 using System;
 using System.Data;
 using System.Xml.Serialization;

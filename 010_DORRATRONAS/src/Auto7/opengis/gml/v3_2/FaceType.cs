@@ -1,7 +1,6 @@
 using AjaxPro;
 using DORRATRO.DB;
 using DORRATRO.GeoLib;
-using ZendeLia.Security;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -4,12 +4,7 @@ using System.Xml.Serialization;
 using System.Data;
 using AjaxPro;
 using DORRATRO;
-using DORRATRO.Administration;
-using DORRATRO.Caching;
 using DORRATRO.DB;
-using DORRATRO.DataTypes.Geometry;
-using DORRATRO.DataTypes.RelativeDateTime;
-using DORRATRO.i18n.Texts;
 using DORRATRO.Web;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2

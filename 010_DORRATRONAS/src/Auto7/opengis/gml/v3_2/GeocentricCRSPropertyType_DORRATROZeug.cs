@@ -4,7 +4,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     using System.Data;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.DB;
-    using DORRATRO.Basics;
     using DORRATRO;
 
     public partial class GeocentricCRSPropertyType {

@@ -1,10 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
-using GeoLib.Location;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.NAS.Auto7.interfaces;
 using System.Data;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2

@@ -2,16 +2,12 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     using DORRATRO.DB;
     using System.Xml.Serialization;
     using DORRATRO.Core;
-    using DORRATRO.Backup;
     using System;
     using AjaxPro;
-    using IDB;
-    using IBD;
     using DORRATRO;
     using System.Data;
     using System.Data.Common;
     using System.Web.Security;
-    using DORRATRO.Config;
     using DORRATRO.Core.Xsd.CodeGen;
     
     

@@ -1,8 +1,6 @@
 using AjaxPro;
-using DORRATRO.Core.BasicsCore;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.NAS.Auto7.opengis.gml.v3_0;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
 using System;
 using System.Data;

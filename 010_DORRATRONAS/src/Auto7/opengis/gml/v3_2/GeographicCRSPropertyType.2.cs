@@ -34,33 +34,23 @@ using DORRATRO;
 
 using DORRATRO.Core;
 
-using DORRATRO.Core.Xml.Xsl;
 
-using DORRATRO.Core.Xml.Schema;
 
-using DORRATRO.Core.Xml.Serialization;
 
-using DORRATRO.Core.Xml.Serialization.OverrideAttributes;
 
 using DORRATRO.Core.Xsd;
 
 using DORRATRO.Core.Xsd.CodeGen;
 
-using DORRATRO.Core.Data;
 
 using DORRATRO.Core.Xml;
 
-using DORRATRO.Core.Xml.CodeGen;
 
-using DORRATRO.Core.Xsl;
 
-using DORRATRO.Core.Resources;
 
-using DORRATRO.Core.GeoObjects;
 
 using DORRATRO.Core;
 
-using DORRATRO.DORRATROTools;
 
 using DORRATRO.DB;
 

@@ -13,7 +13,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     
     using DORRATRO;
     using DORRATRO.DB;
-    using DORRATRO.Config;
     using DORRATRO.Core;
     using DORRATRO.Core.Xsd;
     using DORRATRO.Core.Xsd.CodeGen;

@@ -4,8 +4,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     using AjaxPro;
     using DORRATRO;
     using DORRATRO.DB;
-    using DORRATRO.CommonLib;
-    using DORRATRO.CommonLib.SpatialDatabase;
     using DORRATRO.GeoLib;
     
     

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Xml.Serialization;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.MemberDesc;
 using DORRATRO.DB;
 using AjaxPro;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using DORRATRO.Core.Basics;
 using DORRATRO.DB;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2

@@ -10,7 +10,6 @@ using DORRATRO.DB;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
-using GeoAPI.Geometries;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 	/// <summary>опис на параметри <para>Namespace: http://www.opengis.net/gml/3.2</para><para>Type: ParameterValueGroupType</para></summary>

@@ -4,7 +4,6 @@ using DORRATRO;
 using DORRATRO.DB;
 using DORRATRO.NAS;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
-using DORRATRO.NAS.PropTypeConverters;
 using DORRATRO.Core.Xsd.CodeGen;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2

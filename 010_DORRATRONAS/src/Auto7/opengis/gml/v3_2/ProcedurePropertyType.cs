@@ -5,7 +5,6 @@ using System.Data;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.DB.Enums;
 
 using AjaxPro;
 

@@ -6,13 +6,8 @@ using System.Data.SqlTypes;
 using AjaxPro;
 using Ionic.Zip;
 using DORRATRO.DB;
-using DORRATRO.Core.Base;
 using DORRATRO.Core.Xml;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.DB.Interface;
-using GeoLib.Geometry;
-using GeoLib.Mathematics;
-using GeoLib.SRID.ProjNetExtension;
 
 #nullable enable
 

@@ -7,8 +7,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
     using System.Data;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.Core;
-    using DORRATRO.Core.Types;
-    using DORRATRO.Core.Types.Primitives;
 using DORRATRO.DB;
     #endregion
 

@@ -8,9 +8,6 @@ using DORRATRO.DB;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.lib;
-using DORRATRO.Core.Xsd.lib.xml;
-using DORRATRO.NAS.Auto7.w3.org.X2004.XMLSchema;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 using AjaxPro;
-using GeoLib.Drawing;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;

@@ -3,7 +3,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
     using System;
     using System.Xml.Serialization;
     using DORRATRO.Core.Xsd.CodeGen;
-    using DORRATRO.NAS.Auto7.w3.org.TR._WD_xmlschema_1;
     using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
 
     /// <summary>

@@ -1,13 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using GeoAPI.Geometries;
 using Ionic.Zip;
 using DORRATRO.Core;
-using DORRATRO.Core.Xsd.TypeFactory;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.ObjectModel;
-using DORRATRO.Core.Xsd.Validation;
-using DORRATRO.Core.Xsd.Schema;
 using AjaxPro;
 using DORRATRO.DB;
 using DbType = System.Data.DbType;

@@ -8,8 +8,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 
 	using AjaxPro;
 using DORRATRO.DB;
-using DORRATRO.DB.OleDB.Fields;
-using DORRATRO.DB.OleDB.Tables;
 
 [AjaxNoTypeUsage()]
 [System.Xml.Serialization.XmlRootAttribute("solidMember", Namespace="http://www.opengis.net/gml/3.2")]

@@ -1,5 +1,4 @@
 using AjaxPro;
-using DORRATRO.Base.WFS20;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using System;

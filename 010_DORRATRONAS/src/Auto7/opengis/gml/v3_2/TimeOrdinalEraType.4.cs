@@ -1,6 +1,5 @@
 using AjaxPro;
 using DORRATRO;
-using DORRATRO.Core.Xlink;
 using DORRATRO.Core.Xml;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;

@@ -2,12 +2,9 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
-using DORRATRO.NAS.DORRATRODynamicContent;
 using DORRATRO.Core;
 using DORRATRO.DB;
 using AjaxPro;
-using ZendeLia.XML;
-using DORRATRO.NAS.NAS;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {	

@@ -5,16 +5,10 @@ using System.Data;
 using System.Xml;
 using AjaxPro;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
-using DORRATRO.Core.Xsd.Attrs;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.Core;
 using DORRATRO.DB;
-using DORRATRO.DB.Native;
-using DORRATRO.NAS.NasCommon;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
-using DORRATRO.NAS.Auto7.schemas.opengis.net.gml.v_3_2_2;
-using GeoLib.Geometry;
-using DORRATRO.NAS.NasDB_334adbdf_32ce_4d98_a497_1eb6e80c9062_2018_06_06;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {

@@ -4,8 +4,6 @@ using DORRATRO;
 using DORRATRO.DB;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.Odp;
-using DORRATRO.Core.Xsd.ZendeLia;
 
 
 

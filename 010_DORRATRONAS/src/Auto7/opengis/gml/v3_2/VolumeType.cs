@@ -2,8 +2,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {
 	using System.Xml.Serialization;
 using DORRATRO.DB;
-using DORRATRO.DB.OleDB.Fields;
-using DORRATRO.DB.OleDB.Tables;
 
 	using AjaxPro;
 /// <summary>

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Xml;
 using DORRATRO.DB;
-using DORRATRO.Config;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {

@@ -6,8 +6,6 @@ using DORRATRO;
 using DORRATRO.DB;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.Odp;
-using DORRATRO.Core.Xsd.ZendeLia;
 
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
 

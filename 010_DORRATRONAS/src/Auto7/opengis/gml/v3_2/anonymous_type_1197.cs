@@ -4,7 +4,6 @@ using System.Data;
 using System.Xml.Serialization;
 using AjaxPro;
 using DORRATRO.Core;
-using DORRATRO.Core.Caches;
 using DORRATRO.Core.Collections;
 using DORRATRO.DB;
 using DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd;

@@ -5,7 +5,6 @@ using AjaxPro;
 using DORRATRO.Core;
 using DORRATRO.DB;
 using System.Data;
-using DORRATRO.Basics;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {

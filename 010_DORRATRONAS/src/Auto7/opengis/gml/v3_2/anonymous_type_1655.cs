@@ -6,8 +6,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     using AjaxPro;
     using DORRATRO;
     using DORRATRO.DB;
-    using DORRATRO.CommonLib;
-    using DORRATRO.CommonLib.SpatialDatabase;
     using DORRATRO.GeoLib;
     using DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd;
     using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;

@@ -2,13 +2,11 @@ using System;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 
-using DORRATRO.Basics;
 using DORRATRO.Core;
 
 using AjaxPro;
 
 using DORRATRO.DB;
-using DORRATRO.DB.Query;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
 

@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Xml.Serialization;
 using DORRATRO.DB;
-using DORRATRO.DB.GIS_Utils;
 using AjaxPro;
 
 namespace DORRATRO.NAS.Auto7.opengis.gmlcov.v1_0

@@ -7,31 +7,10 @@ using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
 using System.Web;
 using System.Xml.Schema;
-using DORRATRO.Basics;
-using DORRATRO.Basics.ExtensionMethods;
-using DORRATRO.Basics.RamUsage;
 using DORRATRO.Core;
-using DORRATRO.Core.GCM;
-using DORRATRO.Core.Init;
-using DORRATRO.Core.Lang;
-using DORRATRO.Core.Scripting;
-using DORRATRO.Core.Scripting.ExtensionMethods;
-using DORRATRO.Core.Scripting.Workflow;
-using DORRATRO.Core.Scripting.Workflow.JsonApi;
-using DORRATRO.Core.Scripting.Workflow.WebAction;
-using DORRATRO.Core.SqlRepository;
-using DORRATRO.Core.Xdf;
-using DORRATRO.Core.Version;
-using DORRATRO.Core.WidSchema;
 using DORRATRO.Core.Xml;
 using DORRATRO.DB;
-using DORRATRO.DB.KeyVal;
-using DORRATRO.DB.KeyVal.DB;
-using DORRATRO.DB.KeyVal.DB.SqlgenStreamed;
-using DORRATRO.DB.Sql;
 using DORRATRO.GeoLib;
-using DORRATRO.GeoLib.ExtensionMethods;
-using DORRATRO.Wid;
 
 
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Xml;
 using System.Xml.Serialization;
 using DORRATRO.DB;
-using DORRATRO.DB.GIS_Utils;
 using AjaxPro;
 
 namespace DORRATRO.NAS.Auto7.opengis.wfs_kvp.v2_0

@@ -1,14 +1,8 @@
 using System;
-using DORRATRO.NAS.Attributes;
-using DORRATRO.NAS.Enums;
 using System.Xml.Serialization;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
 using DORRATRO.Core;
-using DORRATRO.Core.Auto;
-using DORRATRO.ZendeLia;
-using DORRATRO.Basics;
-using DORRATRO.Json;
 using DORRATRO.Core.Xsd;
 
 namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gco

@@ -10,7 +10,6 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmd
     using DORRATRO.NAS.Auto.isotc211.org.v2005.gco;
     using DORRATRO.NAS.Auto.isotc211.org.v2005.gmd;
     using DORRATRO.NAS.Auto.isotc211.org.v2005.gmx;
-    using DORRATRO.NAS.Auto.isotc211.org.v2005.exs;
 
 
     /// <summary>

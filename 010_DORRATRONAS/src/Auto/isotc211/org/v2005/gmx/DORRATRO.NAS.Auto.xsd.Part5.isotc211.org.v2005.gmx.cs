@@ -4,7 +4,6 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmx {
     using DORRATRO.NAS.Auto.isotc211.org.v2005.gco;
     using DORRATRO.NAS.Auto.isotc211.org.v2005.gmd;
     using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-    using DORRATRO.NAS.Auto.opengis.gml.v3_3;
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;

@@ -8,7 +8,6 @@ using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using System.Collections.Generic;
 
-using GeoLib.NET;
 
 namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmx
 {

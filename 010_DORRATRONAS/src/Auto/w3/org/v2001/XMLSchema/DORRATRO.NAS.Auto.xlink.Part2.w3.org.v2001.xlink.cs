@@ -1,7 +1,6 @@
 namespace DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema {
     using AjaxPro;
     using DORRATRO.DB;
-    using DORRATRO.NAS.Auto.w3.org.v2001.xlink;
     using System.Xml.Serialization;
     
     

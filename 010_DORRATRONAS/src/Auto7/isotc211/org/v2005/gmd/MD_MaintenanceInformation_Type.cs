@@ -5,7 +5,6 @@ using System.Web.Services;
 using System.Xml;
 using System.Xml.Serialization;
 using DORRATRO.NAS.Auto7.isotc211.org.v2005.gco;
-using DORRATRO.NAS.Auto7.isotc211.org.v2005.gts;
 namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
 {
     /// <summary>

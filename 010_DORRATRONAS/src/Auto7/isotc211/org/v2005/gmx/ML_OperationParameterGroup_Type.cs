@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using AjaxPro;
 using DORRATRO.DB;
-using DORRATRO.NAS.Auto7.domainofvalidity.org.isotc211.gmx;
-using DORRATRO.NAS.Auto7.domainofvalidity.org.opengis.gml.gml;
 using DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx;
 using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
-using DORRATRO.NAS.Auto7.org.opengis.gml.gml;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
 
 namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx {

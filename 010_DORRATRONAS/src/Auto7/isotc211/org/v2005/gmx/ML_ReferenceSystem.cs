@@ -6,7 +6,6 @@ using AjaxPro;
 using System.Data;
 	
 using DORRATRO.DB;
-using DORRATRO.Basics;
 using DORRATRO.Core.Xsd.CodeGen;
 	
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;

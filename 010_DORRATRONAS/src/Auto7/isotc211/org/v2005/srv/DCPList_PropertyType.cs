@@ -4,9 +4,6 @@ using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.NAS.Auto7.isotc211.org.v2005.srv;
 using DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd;
 using DORRATRO.NAS.Auto7.isotc211.org.v2005.gss;
-using DORRATRO.NAS.Auto7.isotc211.org.v2005.gsr;
-using DORRATRO.NAS.Auto7.isotc211.org.v2005.gts;
-using DORRATRO.NAS.Auto7.www_opengis_net.gml;
 
 namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 {

@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using DORRATRO.Core.Xml;
-using DORRATRO.DB.Xml;
 using DORRATRO.Core;
-using DORRATRO.Core.Obj;
 using DORRATRO.Core.Xsd;
 using DORRATRO.NAS.Auto7.isotc211.org.v2005.gco;
 namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv

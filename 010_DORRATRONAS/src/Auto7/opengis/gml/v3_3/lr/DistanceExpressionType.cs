@@ -1,19 +1,14 @@
 using System;
 using System.Xml.Serialization;
 using AjaxPro;
-using DORRATRO.Basics;
 using DORRATRO.Core;
-using DORRATRO.Core.RssBuilder;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using DORRATRO.GeoLib;
-using DORRATRO.GeoLib.Algorithm;
 using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
 using DORRATRO.NAS.Auto7.opengis.gml.v3_3;
-using DORRATRO.NAS.Auto7.opengis.gml.v3_3.gss;
 using DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr;
 using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
-using DORRATRO.NAS.Auto7.www.adv_online.de.StdNames;
 using System.Data;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr {

@@ -7,9 +7,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr
     using DORRATRO.Core.Xsd.CodeGen;
 
     using AjaxPro;
-    using DORRATRO.DB.Meta;
     using System;
-    using DORRATRO.Basics;
 
 
     /// <summary>

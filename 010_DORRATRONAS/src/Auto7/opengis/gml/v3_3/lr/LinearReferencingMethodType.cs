@@ -7,8 +7,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr
     using DORRATRO.Core.Xsd.CodeGen;
 
     using AjaxPro;
-    using DORRATRO.DB.Meta;
-    using DORRATRO.Basics;
     
     
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Xml.Serialization;
-using DORRATRO.Basics;
 using DORRATRO.DB;
 using System.Linq.Expressions;
 using DORRATRO.Core.Xsd.CodeGen;

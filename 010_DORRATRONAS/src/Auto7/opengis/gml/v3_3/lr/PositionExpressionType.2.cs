@@ -2,10 +2,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr
 {
 	using System;
 	using DORRATRO.Core.Xsd.CodeGen;
-	using DORRATRO.Core.Xsd.Serialization;
 	using System.Xml.Serialization;
 	using AjaxPro;
-	using DORRATRO.IO.DorratroXsds;
 	using System.ComponentModel.Design.Serialization;
 	using DORRATRO.DB;
 	using System.Data;

@@ -3,12 +3,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr
     using System;
     using System.Web;
     using AjaxPro;
-    using DORRATRO.Applications;
-    using DORRATRO.Interface.Enums;
     using DORRATRO.DB;
     using System.Data;
     using System.Xml.Serialization;
-    using DORRATRO.NAS.Base;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.GeoLib;
     using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Data;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.Schema;
-using DORRATRO.Schema.Xsd.XPath;
 using System.Xml.XPath;
 using AjaxPro;
 using DORRATRO.DB;

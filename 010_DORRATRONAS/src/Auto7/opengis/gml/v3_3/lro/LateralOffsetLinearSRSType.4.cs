@@ -6,11 +6,8 @@ using System.Data.SqlClient;
 using System.Linq.Expressions;
 using DORRATRO;
 using DORRATRO.DB;
-using DORRATRO.Auto;
-using DORRATRO.Basics;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
-using GeoLib.Geometry;
 
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lro

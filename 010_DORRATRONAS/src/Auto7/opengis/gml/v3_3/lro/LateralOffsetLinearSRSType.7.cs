@@ -4,8 +4,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lro {
 	using System.Xml.Serialization;
 	using System;
 	using System.Xml.XPath;
-	using DORRATRO.Core.Xsd.Serialization.Converters;
-	using DORRATRO.Core.Xsd.Serialization;
 	using DORRATRO.DB;
 	using System.Data;
 	

@@ -6,10 +6,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lrov {
     using AjaxPro;
     using DORRATRO.DB;
     using System.Data;
-    using DORRATRO.DB.Builder;
-    using DORRATRO.Interface.Feature;
-    using DORRATRO.Interface.Sys;
-    using DORRATRO.Interface.Projekt;
     
     
     public partial class VectorOffsetLinearSRSType : opengis.gml.v3_3.lr.LinearSRSType {

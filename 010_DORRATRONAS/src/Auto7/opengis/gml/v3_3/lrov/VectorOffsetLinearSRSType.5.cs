@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Xml.Schema;
 using AjaxPro;
-using DORRATRO.NAS.Auto7.common;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.Core.Xsd;
 using DORRATRO.DB;

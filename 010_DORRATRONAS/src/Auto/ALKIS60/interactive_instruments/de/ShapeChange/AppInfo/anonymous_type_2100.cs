@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using AjaxPro;
-using DORRATRO.Basics;
 using System.Xml.XPath;
 namespace DORRATRO.NAS.Auto.ALKIS60.interactive_instruments.de.ShapeChange.AppInfo
 {

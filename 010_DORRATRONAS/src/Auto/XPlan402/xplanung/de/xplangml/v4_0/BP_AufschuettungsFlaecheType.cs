@@ -10,9 +10,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
   using System;
   using System.Xml.Serialization;
   using System.Collections.Generic;
-  using Auto.net.opengis.gml;
   using Auto.w3.org.v2001.XMLSchema;
-  using Auto.x_urban.de.schema.Basisschema._1_0_0;
   using System.Diagnostics.CodeAnalysis;
   using DORRATRO.DB;
 

@@ -11,9 +11,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
   using System.Xml.Serialization;
   using System.Data;
   using System.Collections.Generic;
-  using Auto.net.opengis.gml;
   using Auto.w3.org.v2001.XMLSchema;
-  using Auto.x_urban.de.schema.Basisschema._1_0_0;
   using System.Diagnostics.CodeAnalysis;
   using DORRATRO.DB;
 

@@ -4,11 +4,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
     using System.Data;
     using System;
     using System.Collections.Generic;
-    using DORRATRO.DB.WhereExpression;
     using DORRATRO;
     using DORRATRO.DB;
-    using DORRATRO.Auth.User;
-    using DORRATRO.Factory;
 using DORRATRO.NAS.Auto.XPlan402;
 using DORRATRO.NAS.Auto;
 

@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data;
 using DORRATRO;
-using DORRATRO.Schema;
 using DORRATRO.DB;
-using DORRATRO.Export;
-using DORRATRO.ImportExport;
 using DORRATRO.GeoLib;
-using DORRATRO.Graph;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 using DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema;
-using DORRATRO.NAS.Auto.ogc.filter.v2_0;
 
 namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
 {

@@ -1,7 +1,6 @@
 namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
     using DORRATRO.DB;
     using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-    using DORRATRO.NAS.Auto.w3.org.v2001.xlink;
     using DORRATRO.NAS.Auto.w3.org.v2001.XMLSchema;
     using System;
     using System.Collections.Generic;

@@ -2,7 +2,6 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
 {
     using System.Collections.Generic;
 
-    using DORRATRO.NAS.Properties;
     using System.Xml.Serialization;
     using DORRATRO.DB;
 

@@ -3,7 +3,6 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
     using System;
     using System.Collections.Generic;
 
-    using DORRATRO.NAS.Properties;
     using System.Xml.Serialization;
     using DORRATRO.DB;
     using System.Data;

@@ -4,8 +4,6 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
         using System.Data;
         using System.Xml.Serialization;
         using DORRATRO.DB;
-        using DORRATRO.DB.SQLSyntax;
-        using DORRATRO.DB.SQLSyntax.QueryParameters;
         using DORRATRO.GeoLib;
         using DORRATRO.Core;
         using DORRATRO.Core.Xml;

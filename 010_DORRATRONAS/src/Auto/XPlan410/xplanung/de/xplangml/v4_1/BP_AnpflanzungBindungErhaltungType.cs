@@ -5,7 +5,6 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     using System.Collections.Generic;
     using AjaxPro;
     using DORRATRO.DB;
-    using DORRATRO.Core.Utils;
 	using DORRATRO.Core.Xsd.CodeGen;
 	using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 

@@ -8,7 +8,6 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     using DORRATRO.Core.Xml;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.DB;
-    using DORRATRO.DB.Query;
     using DORRATRO.NAS.Auto;
     using DORRATRO.NAS.Auto.XPlan410;
     using DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1;

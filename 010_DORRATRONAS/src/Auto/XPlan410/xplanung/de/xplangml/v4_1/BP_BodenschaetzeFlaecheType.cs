@@ -6,12 +6,6 @@ using System.Web.Script.Serialization;
 using System.Xml.Serialization;
 using DORRATRO.DB;
 
-using DORRATRO.Cls;
-using DORRATRO.Cls.Database;
-using DORRATRO.Cls.Database.Xml;
-using DORRATRO.Config;
-using DORRATRO.Interface.Geometry;
-using DORRATRO.Interface.Sys;
 
 
 using AjaxPro;

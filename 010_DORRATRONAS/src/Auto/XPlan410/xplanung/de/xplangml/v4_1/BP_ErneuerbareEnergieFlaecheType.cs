@@ -3,11 +3,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using AjaxPro;
 using DORRATRO.DB;
-using DORRATRO.DB.Legacy;
-using DORRATRO.Interface.Geometry;
-using DORRATRO.Interface.Sys;
-using DORRATRO.Interface.XPlanung;
-using DORRATRO.XPlanung50.Codelists;
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {
 /// <summary>

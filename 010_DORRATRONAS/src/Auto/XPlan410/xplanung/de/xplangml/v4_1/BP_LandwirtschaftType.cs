@@ -7,7 +7,6 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
 	using System.Collections.Generic;
 	using DORRATRO.Core;
 	using DORRATRO.DB;
-	using DORRATRO.Basics.General;
 	using DORRATRO.Core.Xsd.CodeGen;
 	using AjaxPro;
 

@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using DORRATRO.Manager;
-using DORRATRO.Basics.XSD;
 using DORRATRO.DB;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Basics.Older;
-using DORRATRO.DB.BL;
 using AjaxPro;
-using DORRATRO.Basics.IjaxUtil;
 
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {

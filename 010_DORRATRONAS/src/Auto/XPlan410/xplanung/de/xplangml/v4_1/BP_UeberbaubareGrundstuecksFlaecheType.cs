@@ -5,7 +5,6 @@ using System;
 using DORRATRO.Core.Xsd.CodeGen;
 using System.Collections.Generic;
 using DORRATRO.DB;
-using DORRATRO.DB.Converter;
     using DORRATRO.NAS.Auto.opengis.gml.v3_2;
     [System.Xml.Serialization.XmlRootAttribute("BP_UeberbaubareGrundstuecksFlaeche", Namespace="http://www.xplanung.de/xplangml/4/1")]
     [AjaxNoTypeUsageAttribute()]

@@ -5,12 +5,7 @@ using System.Xml;
 using AjaxPro;
 using System.Data;
 using DORRATRO.DB;
-using DORRATRO.DB.Legacy;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Interface.Geometry;
-using DORRATRO.Interface.Sys;
-using DORRATRO.Interface.XPlanung;
-using DORRATRO.XPlanung50.Codelists;
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {
 /// <summary>

@@ -2,10 +2,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
 	using System.Collections.Generic;
 	using System.Web.Security;
 	using AjaxPro;
-	using DORRATRO.Configuration;
-	using DORRATRO.Basics;
 	using DORRATRO.IO;
-	using DORRATRO.Expressions;
 	using DORRATRO.DB;
 
 	/// <summary>

@@ -1,7 +1,4 @@
 using AjaxPro;
-using GeoAPI.Geometries;
-using DORRATRO.API.infrastructure;
-using DORRATRO.Core.Sync;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using System;

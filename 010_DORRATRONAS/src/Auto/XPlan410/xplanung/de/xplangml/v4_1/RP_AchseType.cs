@@ -1,5 +1,4 @@
 using AjaxPro;
-using DORRATRO.Basics;
 using DORRATRO.DB;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using DORRATRO.DB;
 using DORRATRO.GeoLib;
-using DORRATRO.GeoLib.AjaxPro;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 using DORRATRO.Core.Xsd.CodeGen;
 using System.Collections.Generic;

@@ -6,14 +6,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     using System.Data;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using DORRATRO.Core.Tools;
-    using DORRATRO.Core.Tools.IOTools;
     using DORRATRO.Core.Xml;
-    using DORRATRO.Core.Xml.Fingerprint;
     using DORRATRO.DB;
-    using DORRATRO.DB.Tools;
-    using DORRATRO.DBTools.DBExt;
-    using DORRATRO.Core.Tools.LogTools;
     using DORRATRO.GeoLib;
     using DORRATRO.GeoLib.Tools;
 

@@ -4,19 +4,10 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     using System.Xml;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using DORRATRO.Core.Tools;
-    using DORRATRO.Core.Tools.IOTools;
     using DORRATRO.Core.Xml;
-    using DORRATRO.Core.Xml.Fingerprint;
     using DORRATRO.DB;
-    using DORRATRO.DB.Tools;
-    using DORRATRO.DBTools.DBExt;
-    using DORRATRO.Core.Tools.LogTools;
     using DORRATRO.GeoLib;
     using DORRATRO.GeoLib.Tools;
-    using DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1.Linestrings;
-    using DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1.Points;
-    using DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1.Polygons;
 
     /// <summary>
     /// Concrete table for line objects. There is no flaechenschluss column, because only area and

@@ -5,12 +5,8 @@ using AjaxPro;
 using System.Runtime.CompilerServices;
 using DORRATRO;
 using DORRATRO.DB;
-using DORRATRO.Core.JSON;
-using DORRATRO.Core.Helper;
-using DORRATRO.Core.Xml.Schema.Serialization;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.GeoLib;
-using DORRATRO.Core.Security.Crypt;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 
 

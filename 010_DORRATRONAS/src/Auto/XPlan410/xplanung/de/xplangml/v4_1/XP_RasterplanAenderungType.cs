@@ -11,7 +11,6 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     using AjaxPro;
     using DORRATRO.Core;
     using DORRATRO.GeoLib;
-    using DORRATRO.Log;
     using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 
     /// <summary>

@@ -6,7 +6,6 @@ using AjaxPro;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using DORRATRO.GeoLib;
-using DORRATRO.NAS.WFD;
 
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {

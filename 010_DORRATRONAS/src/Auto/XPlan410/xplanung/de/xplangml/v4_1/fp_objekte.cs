@@ -11,9 +11,6 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 	using DORRATRO.DB;
 	using DORRATRO.NAS;
 	using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-	using DORRATRO.NAS.Auto.opengis.filter.v1_1;
-	using DORRATRO.NAS.Auto.opengis.se.v1_1;
-	using DORRATRO.NAS.Auto.un.unece.uncefact.data.standard._100.v9_4;
 	using DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1;
 	using DORRATRO.Core.Xsd.CodeGen;
 

@@ -1,20 +1,8 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using DORRATRO;
-using DORRATRO.Object;
-using DORRATRO.File;
-using DORRATRO.Data;
-using DORRATRO.Net;
-using DORRATRO.Net.API;
-using DORRATRO.Client;
-using DORRATRO.Client.Core;
-using DORRATRO.Client.Info;
-using DORRATRO.Cloud;
 using DORRATRO.DB;
-using DORRATRO.Workflow;
-using DORRATRO.Automation;
 using DORRATRO.Core.Xml;
-using DORRATRO.Core.Xml.MetaXml;
 using DORRATRO.Core.Xsd.CodeGen;
 
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.ogc

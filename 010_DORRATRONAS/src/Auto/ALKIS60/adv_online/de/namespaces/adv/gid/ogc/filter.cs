@@ -8,7 +8,6 @@ using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
 using ns2 = DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.ogc;
 using DORRATRO.DB;
-using DORRATRO.Basics;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.ogc
 {
     /// <summary>

@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics.CodeAnalysis;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
-using DORRATRO.Basics;
 using DORRATRO.DB;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.ogc
 {

@@ -1,8 +1,5 @@
-using DORRATRO.Core.ExceptionHandling;
 using System.Xml.Serialization;
 using System.Xml;
-using DORRATRO.Core.Geometry;
-using DORRATRO.Core.Geometry.NetTopologySuite;
 using DORRATRO.Core.Serialization;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     /// <summary>

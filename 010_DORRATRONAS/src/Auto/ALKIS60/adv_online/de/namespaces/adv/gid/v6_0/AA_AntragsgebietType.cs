@@ -4,11 +4,7 @@ using AjaxPro;
 using System.Xml;
 
 using DORRATRO.DB;
-using DORRATRO.Basics;
-using DORRATRO.Core.Xsd.Reflect;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.Serializer;
-using DORRATRO.Core.DORRATROException;
 
 using DORRATRO.NAS;
 

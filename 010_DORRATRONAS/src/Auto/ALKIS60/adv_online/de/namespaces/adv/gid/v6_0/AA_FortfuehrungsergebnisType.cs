@@ -2,11 +2,7 @@ using System.Xml.Serialization;
 using AjaxPro;
 
 using DORRATRO.DB;
-using DORRATRO.Basics;
-using DORRATRO.Core.Xsd.Reflect;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.Serializer;
-using DORRATRO.Core.DORRATROException;
 
 using DORRATRO.NAS;
 

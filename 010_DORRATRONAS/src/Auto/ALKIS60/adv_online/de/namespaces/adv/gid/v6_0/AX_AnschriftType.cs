@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using DORRATRO.Core.Xsd.CodeGen;
-using GeoLib.Geometry;
 
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
 	/// <summary>

@@ -6,7 +6,6 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     using AjaxPro;
     using System.Collections.Generic;
     using DORRATRO.DB;
-    using DORRATRO.DB.Utils;
     using DORRATRO.Core.Xml;
     using DORRATRO.Core.Xsd.CodeGen;
     

@@ -3,7 +3,6 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     using System.Xml.Schema;
     using AjaxPro;
     using DORRATRO.DB;
-    using DORRATRO.DB.Utils;
     using DORRATRO.Core.Xml;
     
     

@@ -3,7 +3,6 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     using System.Xml.Serialization;
     using DORRATRO.DB;
     using System.Collections.Generic;
-    using DORRATRO.NAS.Auto.opengis.net;
     using DORRATRO.NAS.Auto.opengis.gml.v3_2;
     using DORRATRO.Core.Xsd.CodeGen;
     using AjaxPro;

@@ -6,11 +6,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     using System.Collections.Generic;
     using DORRATRO.DB;
     using System.Data;
-    using DORRATRO.Basics;
     using DORRATRO.NAS;
     using DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0;
     using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-    using DORRATRO.NAS.Auto.opengis.net;
     using AjaxPro;
     using GeoLib;
     using DORRATRO.Core.Xsd.CodeGen;

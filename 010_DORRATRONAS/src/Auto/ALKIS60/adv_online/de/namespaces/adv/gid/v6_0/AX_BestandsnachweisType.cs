@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using AjaxPro;
 using DORRATRO.DB;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.NAS.Utility;
-using DORRATRO.NAS.Xsd;
 
  
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0

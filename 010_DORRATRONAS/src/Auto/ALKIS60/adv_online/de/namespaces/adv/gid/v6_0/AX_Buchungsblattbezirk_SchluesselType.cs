@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DORRATRO.Core.Io.Exchange;
 
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     /// <summary>

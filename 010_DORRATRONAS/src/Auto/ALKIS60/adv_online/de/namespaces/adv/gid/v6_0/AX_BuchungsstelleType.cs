@@ -1,12 +1,8 @@
 using AjaxPro;
 using DORRATRO;
-using DORRATRO.Auto;
-using DORRATRO.Basics;
 using DORRATRO.Core.Xml;
 using DORRATRO.DB;
 using DORRATRO.NAS;
-using DORRATRO.NAS.DB;
-using DORRATRO.NAS.IO;
 using System;
 using System.Collections.Generic;
 using System.Data;

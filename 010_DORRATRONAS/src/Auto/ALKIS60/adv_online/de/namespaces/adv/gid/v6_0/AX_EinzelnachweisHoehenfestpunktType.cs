@@ -7,8 +7,6 @@ using DORRATRO.DB;
 using AjaxPro;
 using DORRATRO;
 using DORRATRO.NAS;
-using IUP.NA;
-using IUP.NA.Creator;
 
 #pragma warning disable SA1649 // File name must match first type name
 #pragma warning disable CA1707 // Identifiers should not contain underscores

@@ -7,7 +7,6 @@ using Ionic.Zip;
 using GeoLib;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
-using Legacy;
 using AjaxPro;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 {

@@ -2,12 +2,10 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 {
     using System;
     using DORRATRO.Core;
-    using DORRATRO.Core.Commands;
     using DORRATRO.DB;
     using DORRATRO.Core.Xsd;
     using DORRATRO.Core.Xsd.CodeGen;
     using System.Xml.Serialization;
-    using DORRATRO.NAS.Auto.ALKIS60.www_w3_org._2001.XMLSchema;
     using AjaxPro;
 
 

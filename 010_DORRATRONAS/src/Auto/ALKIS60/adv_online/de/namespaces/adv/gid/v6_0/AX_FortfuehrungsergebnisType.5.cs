@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using AjaxPro;
 using DORRATRO.DB;
 using DORRATRO.Core;
-using DORRATRO.Core.Framework.Library;
 
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 {

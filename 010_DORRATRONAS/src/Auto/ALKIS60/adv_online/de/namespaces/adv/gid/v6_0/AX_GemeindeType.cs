@@ -3,7 +3,6 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
     using DORRATRO.Core;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.DB;
-    using DORRATRO.DB.DBS;
     using DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0;
     using System.Collections.Generic;
     using System.Xml.Serialization;

@@ -1,8 +1,6 @@
 using AjaxPro;
 using DORRATRO.DB;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.NAS.Utility;
-using DORRATRO.NAS.Xsd;
 
  
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0

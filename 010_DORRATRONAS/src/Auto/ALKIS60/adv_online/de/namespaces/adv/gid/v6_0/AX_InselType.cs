@@ -4,11 +4,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     using System;
     using System.Xml.Serialization;
     using DORRATRO.DB;
-    using DORRATRO.Basics;
     using DORRATRO.NAS;
     using DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0;
     using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-    using DORRATRO.NAS.Auto.opengis.net;
     using AjaxPro;
     using GeoLib;
     using DORRATRO.Core.Xsd.CodeGen;

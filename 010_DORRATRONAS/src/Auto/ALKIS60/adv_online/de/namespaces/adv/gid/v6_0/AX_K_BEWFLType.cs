@@ -8,8 +8,6 @@ using AjaxPro;
 using System.Data;
 using DORRATRO;
 using DORRATRO.NAS;
-using IUP.NA;
-using IUP.NA.Creator;
 
 #pragma warning disable SA1649 // File name must match first type name
 #pragma warning disable CA1707 // Identifiers should not contain underscores

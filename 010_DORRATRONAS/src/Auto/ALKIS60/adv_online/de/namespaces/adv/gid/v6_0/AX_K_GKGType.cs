@@ -4,7 +4,6 @@ using DORRATRO.DB;
 using Ionic.Zip;
 using GeoLib;
 using DORRATRO.Core;
-using Legacy;
 using AjaxPro;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using DORRATRO.DB;
-using DORRATRO.Utils;
 using AjaxPro;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 {

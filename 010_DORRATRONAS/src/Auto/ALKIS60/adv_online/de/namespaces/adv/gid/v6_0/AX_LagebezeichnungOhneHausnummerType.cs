@@ -1,12 +1,7 @@
 using AjaxPro;
-using DORRATRO.Assets.WebStuff.AJAXWrapper;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.Utils;
 using DORRATRO.DB;
-using DORRATRO.DB.Test;
-using DORRATRO.DB.Utils;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-using DORRATRO.NAS.Auto.uuid.v1;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Web.Services;

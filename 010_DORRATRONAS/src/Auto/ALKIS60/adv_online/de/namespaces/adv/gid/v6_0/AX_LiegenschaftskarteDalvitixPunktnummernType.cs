@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DORRATRO.Core.Geo;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
 using DORRATRO.DB;

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using DORRATRO.Core.Geo;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
 using System.Data;

@@ -2,10 +2,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     using System.Xml;
     using System.Xml.Serialization;
     using DORRATRO.DB;
-    using DORRATRO.DB.Manager;
     using DORRATRO.Core.Xsd.CodeGen;
-    using GeoLib.NET;
-    using GeoLib.NET.Geometries;
     
     
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using DORRATRO.Core.Geo;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
 using DORRATRO.DB;

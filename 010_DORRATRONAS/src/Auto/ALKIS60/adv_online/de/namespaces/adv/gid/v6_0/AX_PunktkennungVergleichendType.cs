@@ -5,7 +5,6 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     using System.Data;
     using AjaxPro;
     using DORRATRO.DB;
-    using DORRATRO.DB.Utils;
     using DORRATRO.Core.Xml;
     
     

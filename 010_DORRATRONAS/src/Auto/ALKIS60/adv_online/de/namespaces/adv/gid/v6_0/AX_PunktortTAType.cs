@@ -5,7 +5,6 @@ using System.Data;
 using AjaxPro;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.Basics;
 using DORRATRO.Core.Xsd;
 
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using AjaxPro;
 using DORRATRO.DB;
 using System.Xml;
-using DORRATRO.NAS.Auto.adv_online.de.namespaces.adv.gid.v6_0;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 using DORRATRO.Core.Xsd.CodeGen;
 

@@ -1,10 +1,6 @@
 using AjaxPro;
-using DORRATRO.Assets.WebStuff.AJAXWrapper;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.Utils;
 using DORRATRO.DB;
-using DORRATRO.DB.Test;
-using DORRATRO.DB.Utils;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 using System;
 using System.CodeDom.Compiler;

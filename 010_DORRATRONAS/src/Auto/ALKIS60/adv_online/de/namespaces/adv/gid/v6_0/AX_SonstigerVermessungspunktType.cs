@@ -1,10 +1,7 @@
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
 	using DORRATRO;
 	using DORRATRO.Core.Xsd.CodeGen;
-	using DORRATRO.GIS;
 	using DORRATRO.Geo;
-	using DORRATRO.Geo.JALVOTRA.Depr;
-	using DORRATRO.GIS.XML;
 	using DORRATRO.DB;
 	using DORRATRO.Web;
 	using System;

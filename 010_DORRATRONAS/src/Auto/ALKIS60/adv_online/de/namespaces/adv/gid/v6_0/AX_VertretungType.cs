@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 
 using DORRATRO;
 using DORRATRO.DB;
-using DORRATRO.Tools;
-using DORRATRO.DB.Tools;
 using DORRATRO.NAS;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 
@@ -14,7 +12,6 @@ using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 using AjaxPro;
 using Ionic.Zip;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Tools.Scales;
 using ZendeLia;
 using GeoLib;
 using System.Security.Cryptography.X509Certificates;

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Data;
 using DORRATRO.Core;
-using DORRATRO.Core.Xml.Serialization;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;

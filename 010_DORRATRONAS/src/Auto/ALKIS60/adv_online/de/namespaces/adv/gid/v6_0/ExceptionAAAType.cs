@@ -5,8 +5,6 @@ using DORRATRO.DB;
 using AjaxPro;
 using DORRATRO;
 using DORRATRO.NAS;
-using IUP.NA;
-using IUP.NA.Creator;
 using DORRATRO.NAS.Auto.opengis.ows;
 
 #pragma warning disable SA1649 // File name must match first type name

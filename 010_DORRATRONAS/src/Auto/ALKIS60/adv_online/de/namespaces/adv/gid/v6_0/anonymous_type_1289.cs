@@ -1,6 +1,5 @@
 using System.Xml;
 using System.Xml.Serialization;
-using DORRATRO.Core.Geo;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
 using DORRATRO.DB;

@@ -2,7 +2,6 @@ using DORRATRO;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.DB.Extensions;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using AjaxPro;
 using DORRATRO.DB;
-using DORRATRO.DB.Enums;
 using Attr = DORRATRO.DB.Attributes;
 using XmlAttr = System.Xml.Serialization;
 

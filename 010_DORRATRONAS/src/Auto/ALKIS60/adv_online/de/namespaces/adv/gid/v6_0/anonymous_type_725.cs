@@ -1,9 +1,6 @@
 using AjaxPro;
 using DORRATRO;
-using DORRATRO.Args;
 using DORRATRO.Core;
-using DORRATRO.Core.GeoJson;
-using DORRATRO.Core.Util;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using AjaxPro;
 using DORRATRO.DB;
 using System.Xml;
-using DORRATRO.NAS.Auto.adv_online.de.namespaces.adv.gid.v6_0;
 
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 {

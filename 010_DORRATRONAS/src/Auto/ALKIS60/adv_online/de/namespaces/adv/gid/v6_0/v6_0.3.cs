@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using AjaxPro;
-using DORRATRO.BasicTypes;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;

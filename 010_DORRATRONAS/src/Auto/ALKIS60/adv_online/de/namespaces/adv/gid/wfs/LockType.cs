@@ -1,5 +1,4 @@
 using AjaxPro;
-using DORRATRO.Core.Classes;
 using DORRATRO.Core.Xsd.CodeGen;
 using System.Data;
 using System.Data.SqlClient;

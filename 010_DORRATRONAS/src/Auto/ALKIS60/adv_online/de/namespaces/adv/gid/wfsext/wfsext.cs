@@ -7,7 +7,6 @@ using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
 using ns5 = DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfs;
 using DORRATRO.DB;
-using DORRATRO.Basics;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfsext
 {
     /// <summary>

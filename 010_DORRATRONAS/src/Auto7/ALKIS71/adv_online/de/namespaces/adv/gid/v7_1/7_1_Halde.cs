@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using DORRATRO.DB;
-using DORRATRO.DB.Helpers;
-using DORRATRO.Interfaces;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
-using DORRATRO.NAS.Helpers;
 using System.Data;
 using AjaxPro;
 

@@ -1,6 +1,5 @@
 using DORRATRO.GeoLib;
 using System;
-using DORRATRO.GeoLib.System;
 using System.Reflection;
 using System.Collections.Concurrent;
 

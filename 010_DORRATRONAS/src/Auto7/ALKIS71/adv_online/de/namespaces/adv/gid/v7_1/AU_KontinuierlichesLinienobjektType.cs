@@ -5,19 +5,11 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
     using System.Xml.Serialization;
     using DORRATRO.Core;
     using DORRATRO.Core.Xsd.CodeGen;
-    using DORRATRO.Core.Types;
-    using DORRATRO.Core.Types.Marshaling;
     using DORRATRO.DB;
     using DORRATRO.GeoLib;
-    using DORRATRO.Config;
     using AjaxPro;
-    using DORRATRO.Basics;
-    using DORRATRO.NAS.Auto7.opengis.gml._OLD;
-    using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid._OLD;
-    using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1._OLD;
     using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
     using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid;
-    using DORRATRO.NAS.Auto7.opengis.gml.v3_2.Extensions;
 
 
 

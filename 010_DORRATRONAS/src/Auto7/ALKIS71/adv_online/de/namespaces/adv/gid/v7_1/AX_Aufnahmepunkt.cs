@@ -5,9 +5,6 @@ using DORRATRO.Core;
 using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.DB.IMPORTEXPORT;
-using OpenGIS.gml;
-using OpenGIS.xlink;
 using System.Xml.Serialization;
 using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
 

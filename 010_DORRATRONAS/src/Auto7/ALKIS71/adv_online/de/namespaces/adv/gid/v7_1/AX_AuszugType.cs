@@ -5,9 +5,6 @@ using DORRATRO.Core;
 using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
-using DORRATRO.DB.IMPORTEXPORT;
-using OpenGIS.gml;
-using OpenGIS.xlink;
 using System.Xml.Serialization;
 
 namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1

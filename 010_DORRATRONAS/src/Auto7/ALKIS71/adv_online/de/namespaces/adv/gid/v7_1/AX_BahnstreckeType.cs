@@ -8,8 +8,6 @@ using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
-using OpenGIS.gml;
-using OpenGIS.xlink;
 using System.Xml.Serialization;
 
 namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1

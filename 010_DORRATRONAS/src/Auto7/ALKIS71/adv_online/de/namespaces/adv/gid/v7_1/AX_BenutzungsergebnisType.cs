@@ -1,15 +1,7 @@
 using DORRATRO.Core;
-using DORRATRO.Core.Version;
 using DORRATRO.Core.Xsd.CodeGen;
-using DORRATRO.Core.Xsd.Types;
 using DORRATRO.DB;
 using ZendeLia;
-using ZendeLia.Cli;
-using ZendeLia.Data;
-using ZendeLia.Language;
-using ZendeLia.Parameter;
-using ZendeLia.Sql;
-using ZendeLia.Util;
 using System;
 using System.Data;
 using System.Xml.Serialization;

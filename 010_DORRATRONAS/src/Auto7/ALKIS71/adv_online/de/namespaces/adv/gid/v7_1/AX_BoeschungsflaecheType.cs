@@ -6,7 +6,6 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
     using DORRATRO.Core;
     using AjaxPro;
     using DORRATRO.DB;
-    using GeoLib.WktEwkbConvert;
     
     
     /// <summary>

@@ -1,13 +1,10 @@
 namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 {
     using AjaxPro;
-    using DORRATRO.Basics;
-    using DORRATRO.Basics.Desc;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.DB;
     using DORRATRO.GeoLib;
     using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
-    using DORRATRO.NAS.Auto7.w3.org._1999.xlink;
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;

@@ -2,8 +2,6 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
 	using System.Xml.Serialization;
 	
 	using DORRATRO.Core.Xsd.CodeGen;
-	using DORRATRO.Basics;
-	using DORRATRO.Basics.Xsd;
 	using DB=DORRATRO.DB;
 	using AjaxPro;
 	

@@ -3,8 +3,6 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
 	using System.Collections.Generic;
 	
 	using DORRATRO.Core.Xsd.CodeGen;
-	using DORRATRO.Basics;
-	using DORRATRO.Basics.Xsd;
 	using DB=DORRATRO.DB;
 	using AjaxPro;
 	

@@ -3,13 +3,10 @@ using System;
 using System.Xml.Serialization;
 using AjaxPro;
 using DORRATRO.DB;
-using DORRATRO.Diagnostics;
 using DORRATRO.Core.Xsd;
 using DORRATRO.Core.Xsd.CodeGen;
 using System.Data;
 
-using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.GeoInfoDok._6_0;
-using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.wfs.v2_0;
 namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
     /// <summary>
     /// Maps the AX_Material3D element to the AX_Material3DType table. Inherited members that have

@@ -8,7 +8,6 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 	using DORRATRO;
 	using DORRATRO.NAS;
 	using DORRATRO.Geo;
-	using DORRATRO.NAS.Auto7.ALKIS71.CommonTypes;
 
 	/// <summary>
 	/// Themen: ohne Thema (adv_online.de/namespaces/adv/gid/v7_1, adv_online.de/namespaces/adv/gid/v7_1.AX_Reservierungsauftrag.v7_1.AX_OrdnungsnummerPropertyType.cs)

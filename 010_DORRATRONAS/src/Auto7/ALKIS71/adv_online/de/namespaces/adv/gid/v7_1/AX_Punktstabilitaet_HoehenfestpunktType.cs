@@ -3,15 +3,10 @@ using System.Linq.Expressions;
 using ZendeLia;
 using DORRATRO.Core;
 using DORRATRO.DB;
-using DORRATRO.DB.Extensions;
-using DORRATRO.DB.Interface;
-using DORRATRO.ZendeLia.Interfaces;
-using DORRATRO.Unsorted;
 using System.Xml;
 using System.Xml.Serialization;
 using AjaxPro;
 using GeoLib;
-using DORRATRO.NAS.Def;
 using Ionic.Zip;
 
 namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
@@ -21,8 +16,6 @@ using System.Xml.Serialization;
 using ZendeLia;
 using DORRATRO.Core;
 using DORRATRO.DB;
-using DORRATRO.DB.Extensions;
-using DORRATRO.DB.Interface;
 using System.Data.SqlTypes;
 using AjaxPro;
 using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1;

@@ -5,10 +5,7 @@ using DORRATRO.Core;
 using System.Web;
 using System.Data;
 using System.Data.Odbc;
-using DORRATRO.Basics.Db;
 using System.Collections.Generic;
-using DORRATRO.Basics.Log;
-using DORRATRO.DBMGMT;
 using System.Xml.Serialization;
 
 namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1

@@ -2,10 +2,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
     using System.Xml.Serialization;
     using System.Xml;
     using DORRATRO.Core.Xsd.CodeGen;
-    using DORRATRO.Factory.Functors;
-    using DORRATRO.DB.Schema.ADOX;
     using DORRATRO.DB;
-    using DORRATRO.DB.Functors;
     using AjaxPro;
     
     /// <summary>

@@ -10,16 +10,11 @@ using Ionic.Zlib;
 using DORRATRO.Core;
 using DORRATRO.Geo;
 using DORRATRO.Core.Xml;
-using ZendeLia.BasicUtils;
 
 using DORRATRO.DB;
-using DORRATRO.Core.Xml.Serialization.Bxf;
-using DORRATRO.Geo.Wkb;
-using DORRATRO.Geo.Gml;
 using DORRATRO.GeoLib;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
-using DORRATRO.NAS.Auto7.xlink;
 using GeomJoin = DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometricComplexType;
 using gmlCoord = DORRATRO.NAS.Auto7.opengis.gml.v3_2.CoordType;
 

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using DORRATRO.Core.Data.Xsd;
 using DORRATRO.DB;
-using DORRATRO.Core.Monitoring.Log;
 
 namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 {

@@ -3,14 +3,11 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using DORRATRO.Basics.IOHelper;
-    using DORRATRO.Basics.NaSLoggerModul;
     using System.Data.SqlClient;
     using System.Xml.Schema;
     using Ionic.Zip;
     using DORRATRO.DB;
     using DORRATRO.Core;
-    using DORRATRO.Core.DBHelper;
     using GeoLib;
 
 

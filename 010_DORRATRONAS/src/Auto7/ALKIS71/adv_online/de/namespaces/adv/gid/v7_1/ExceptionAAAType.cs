@@ -8,7 +8,6 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 	using DORRATRO;
 	using DORRATRO.NAS;
 	using DORRATRO.Geo;
-	using DORRATRO.NAS.Auto7.ALKIS71.CommonTypes;
 
 	/// <summary>
 	/// AAA-Exception (adv_online.de/namespaces/adv/gid/v7_1, adv_online.de/namespaces/adv/gid/v7_1.GetCapabilities.v7_1.ExceptionAAAType.cs)

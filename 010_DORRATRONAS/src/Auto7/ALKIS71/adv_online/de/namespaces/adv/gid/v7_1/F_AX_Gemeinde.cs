@@ -9,10 +9,8 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
     using System.Xml.Serialization;
     using DORRATRO.Core;
     using DORRATRO.Core.Xsd;
-    using DORRATRO.Core.Xsd.Schemas;
     using AjaxPro;
     using DORRATRO.DB;
-	using DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1.qi.v7_1;
 
 
 

@@ -5,14 +5,8 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
     using System.Data;
     using System.Xml.Serialization;
     using DORRATRO;
-    using DORRATRO.Core.Common;
-    using DORRATRO.Core.Geo;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.DB;
-    using DORRATRO.DB.Util;
-    using DORRATRO.DB.DCP;
-    using DORRATRO.DB.Util.Data;
-    using DORRATRO.DB.Sql;
     using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
     using DORRATRO.Geo;
     using AjaxPro;

@@ -3,12 +3,10 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1{
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using GeoLib.Graph;
     using GeoLib;
     using AjaxPro;
     using DORRATRO.DB; // wg. DBCOLUMN etc.
     using DORRATRO.Core.Xsd.CodeGen; // HintForDBTypes, DBColumnTypeSet
-    using DORRATRO.Config;
 //
 // Dieser Quellcode wurde automatisch generiert von xsd, Version=8.0.50727.814.
 //
