@@ -72,6 +72,9 @@ namespace DORRATRO.DB
 
 		}
 
+		/// <summary>Erstellt das Attribut ohne Tabellennamen; der Name wird über TableName oder TcName gesetzt.</summary>
+		public DBTableAttribute() { }
+
 		/// <summary>
 		/// Der Name der Tabelle in der Datenbank.
 		/// </summary>
@@ -80,6 +83,9 @@ namespace DORRATRO.DB
 			get { return _tableName; }
 			set { _tableName = value; }
 		}
+
+		/// <summary> Der Name der Tabelle, als benanntes Argument des Attributs.</summary>
+		public string TcName { get => _tableName; set => _tableName = value; }
 
 		public string TcDescription { get; set; }
 		public string TcShortName { get; set; }
@@ -280,6 +286,9 @@ namespace DORRATRO.DB
 		/// Ein Wert, der die Datenbankspalte genauer beschreibt
 		/// </summary>
 		public System.Nullable<DbType> DBType { get => _dbType; set => _dbType = value; }
+
+		/// <summary> Siehe <see cref="DBType"/>, als benanntes Argument des Attributs.</summary>
+		public DbType DbType { get => _dbType.GetValueOrDefault(); set => _dbType = value; }
 
         /// <summary> Wenn <b>true</b>: es wird ein nicht fester Spaltenname verwendet.</summary>
 		public bool HasGenericName { get => this._NonFixedName; set => this._NonFixedName = value; }

@@ -29,7 +29,10 @@ namespace DORRATRO.Core.Xsd.CodeGen
             QName = qName;
             Value = value;
         }
+        public XsdCodeGenAppInfoAttribute() { }
         public string QName { get; private set; }
         public string Value { get; private set; }
+        public string PropertyName { get => QName; set => QName = value; }
+        public string PropertyValue { get => Value; set => Value = value; }
     }
 }

@@ -17,5 +17,6 @@ namespace DORRATRO.Core.Xsd.CodeGen
             ElementNameAndNamespaces = el;
         }
         public string[] ElementNameAndNamespaces { get; private set; }
+        public string[] XPath { get => ElementNameAndNamespaces; set => ElementNameAndNamespaces = value; }
     }
 }

@@ -7,7 +7,6 @@ namespace DORRATRO.NAS.Auto.opengis.ows {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
     [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/ows")]
     public enum PositionType2D {
         

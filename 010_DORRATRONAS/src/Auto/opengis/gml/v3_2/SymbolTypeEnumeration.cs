@@ -10,7 +10,6 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
     [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml/3.2")]
     public enum SymbolTypeEnumeration {
         

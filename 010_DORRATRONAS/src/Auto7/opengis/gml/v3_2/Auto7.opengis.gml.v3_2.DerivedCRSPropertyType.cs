@@ -15,7 +15,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Major Bug", "S2365:Properties should not make collection or array copies", Justification = "Diese Art von Code wird generiert")]
 	[XmlRoot("derivedCRSRef", Namespace = NasNsOpenGisGmlv3_2.gml32)]
 	[AjaxNoTypeUsage]
-	[DBTable(tableName: nameof(DerivedCRSPropertyType))]
+	[DBTable(nameof(DerivedCRSPropertyType))]
 	public class DerivedCRSPropertyType {
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// and DerivedCRS -&gt; description -&gt; href gives DERI_DESC_HREF.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "identifier")]
-    [DBColumn(tcName: "DERI_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
+    [DBColumn("DERI_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
     public string gml_DerivedCRS_gml_identifier { // de 0..1
 			get 
 	        {
@@ -130,7 +130,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "remarks")]
-    [DBColumn(tcName: "DERI_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
+    [DBColumn("DERI_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
     public string gml_DerivedCRS_gml_remarks { // --0..1
 			get 
 	        {
@@ -148,7 +148,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// absent, so the column must accept null.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "derivedCRSType")]
-    [DBColumn(tcName: "DERI_DERIVEDCRSTYPE", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
+    [DBColumn("DERI_DERIVEDCRSTYPE", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
     public string gml_DerivedCRS_gml_derivedCRSType { // de 1..1
 			get 
 	        {
@@ -166,7 +166,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// are three pairs: DerivedCRS, description and the xlink type attribute.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_description_xlink_type { // co 0..1
 			get 
 	        {
@@ -182,7 +182,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_xlink_href { // co 0..1
 			get 
 	        {
@@ -196,7 +196,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_xlink_role { // co 0..1
 			get 
 	        {
@@ -208,7 +208,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -220,7 +220,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_xlink_title { // co 0..1
 			get 
 	        {
@@ -232,7 +232,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_description_xlink_show { // co 0..1
 			get 
 	        {
@@ -245,7 +245,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_description_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -262,7 +262,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// the last pair of the path shows.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -279,7 +279,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// attribute of description.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "", "StringOrRefTypeValue")]
-    [DBColumn(tcName: "DERI_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_StringOrRefTypeValue { // fu 0..1
 			get 
 	        {
@@ -296,7 +296,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// eight columns of the two groups pair up by name.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "", "owns")]
-    [DBColumn(tcName: "DERI_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public bool gml_DerivedCRS_gml_descriptionReference_owns { // fa 0..1
 			get 
 	        {
@@ -315,7 +315,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// Dropping that suffix would map two properties onto one column name.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_descriptionReference_xlink_type { // dg 0..1
 			get 
 	        {
@@ -333,7 +333,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_DESC_HREF.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_xlink_href { // dg 0..1
 			get 
 	        {
@@ -345,7 +345,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_xlink_role { // dg 0..1
 			get 
 	        {
@@ -357,7 +357,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_xlink_arcrole { // dg 0..1
 			get 
 	        {
@@ -369,7 +369,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_xlink_title { // dg 0..1
 			get 
 	        {
@@ -381,7 +381,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_descriptionReference_xlink_show { // dg 0..1
 			get 
 	        {
@@ -393,7 +393,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_descriptionReference_xlink_actuate { // dg 0..1
 			get 
 	        {
@@ -408,7 +408,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// The trailing 1 separates this column from DERI_DESC_REMOTESCHEMA of the description group.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_gml_remoteSchema { // dg 0..1
 			get 
 	        {
@@ -424,7 +424,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// null in the string columns. An incomplete record is stored rather than causing a throw.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_CONV_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_conversion_xlink_type { // ci 1..1
 			get 
 	        {
@@ -442,7 +442,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// CONV is the first four letters of conversion; the leaf HREF is kept in full.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_CONV_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_xlink_href { // ci 1..1
 			get 
 	        {
@@ -454,7 +454,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_CONV_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_xlink_role { // ci 1..1
 			get 
 	        {
@@ -466,7 +466,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_CONV_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_xlink_arcrole { // ci 1..1
 			get 
 	        {
@@ -478,7 +478,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_CONV_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_xlink_title { // ci 1..1
 			get 
 	        {
@@ -490,7 +490,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_CONV_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_conversion_xlink_show { // ci 1..1
 			get 
 	        {
@@ -502,7 +502,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_CONV_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_conversion_xlink_actuate { // ci 1..1
 			get 
 	        {
@@ -517,7 +517,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// conversion's remoteSchema is in the gml namespace, like the root one.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_CONV_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_remoteSchema { // ci 1..1
 			get 
 	        {
@@ -534,7 +534,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// what keeps the column names unique.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "identifier")]
-    [DBColumn(tcName: "DERI_CONV_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> ")]
+    [DBColumn("DERI_CONV_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_identifier { // de 0..1
 			get 
 	        {
@@ -550,7 +550,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "remarks")]
-    [DBColumn(tcName: "DERI_CONV_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> ")]
+    [DBColumn("DERI_CONV_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_remarks { // --0..1
 			get 
 	        {
@@ -568,7 +568,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// the xlink type. Four letters per step give DERI_CONV_ABST_DESC_TYPE.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_type { // co 0..1
 			get 
 	        {
@@ -582,7 +582,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_href { // co 0..1
 			get 
 	        {
@@ -594,7 +594,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_role { // co 0..1
 			get 
 	        {
@@ -606,7 +606,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -618,7 +618,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_title { // co 0..1
 			get 
 	        {
@@ -630,7 +630,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_show { // co 0..1
 			get 
 	        {
@@ -642,7 +642,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -654,7 +654,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -671,7 +671,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// length limit of the target database hits these first.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "", "StringOrRefTypeValue")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_StringOrRefTypeValue { // fu 0..1
 			get 
 	        {
@@ -687,7 +687,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// no owns column to clash with.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "", "owns")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public bool gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_owns { // fa 0..1
 			get 
 	        {
@@ -703,7 +703,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// The 1 separates descriptionReference from description, since both shorten to DESC.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_type { // dg 0..1
 			get 
 	        {
@@ -715,7 +715,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_href { // dg 0..1
 			get 
 	        {
@@ -727,7 +727,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_role { // dg 0..1
 			get 
 	        {
@@ -739,7 +739,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_arcrole { // dg 0..1
 			get 
 	        {
@@ -751,7 +751,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_title { // dg 0..1
 			get 
 	        {
@@ -763,7 +763,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_show { // dg 0..1
 			get 
 	        {
@@ -775,7 +775,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_actuate { // dg 0..1
 			get 
 	        {
@@ -787,7 +787,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_gml_remoteSchema { // dg 0..1
 			get 
 	        {
@@ -803,7 +803,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// nested EX_Extent description value below is taken from it.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_type { // co 0..1
 			get 
 	        {
@@ -816,7 +816,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_href { // co 0..1
 			get 
 	        {
@@ -828,7 +828,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_role { // co 0..1
 			get 
 	        {
@@ -840,7 +840,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -852,7 +852,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_title { // co 0..1
 			get 
 	        {
@@ -864,7 +864,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_show { // co 0..1
 			get 
 	        {
@@ -876,7 +876,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -888,7 +888,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -906,7 +906,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_CONV_ABST_DOMA_EX_E_DESC_VALUE.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.isotc211.org/2005/gmd", "EX_Extent", "http://www.isotc211.org/2005/gmd", "description", "", "Value")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_EX_E_DESC_VALUE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> EX_Extent -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_EX_E_DESC_VALUE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> EX_Extent -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_gmd_EX_Extent_gmd_description_Value { // fu 0..1
 			get 
 	        {
@@ -925,7 +925,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// it is stored with default values.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_BASE_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_baseCRS_xlink_type { // ci 1..1
 			get 
 	        {
@@ -938,7 +938,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_BASE_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_xlink_href { // ci 1..1
 			get 
 	        {
@@ -952,7 +952,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_BASE_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_xlink_role { // ci 1..1
 			get 
 	        {
@@ -964,7 +964,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_BASE_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_xlink_arcrole { // ci 1..1
 			get 
 	        {
@@ -976,7 +976,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_BASE_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_xlink_title { // ci 1..1
 			get 
 	        {
@@ -988,7 +988,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_BASE_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_baseCRS_xlink_show { // ci 1..1
 			get 
 	        {
@@ -1000,7 +1000,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_BASE_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_baseCRS_xlink_actuate { // ci 1..1
 			get 
 	        {
@@ -1012,7 +1012,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_BASE_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_remoteSchema { // ci 1..1
 			get 
 	        {
@@ -1027,7 +1027,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// This reads AbstractSingleCRS under baseCRS and yields DERI_BASE_ABST_IDENTIFIER.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "identifier")]
-    [DBColumn(tcName: "DERI_BASE_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> ")]
+    [DBColumn("DERI_BASE_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_identifier { // de 0..1
 			get 
 	        {
@@ -1041,7 +1041,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "remarks")]
-    [DBColumn(tcName: "DERI_BASE_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> ")]
+    [DBColumn("DERI_BASE_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_remarks { // --0..1
 			get 
 	        {
@@ -1058,7 +1058,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// default when any of the four links is missing.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_type { // co 0..1
 			get 
 	        {
@@ -1071,7 +1071,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_href { // co 0..1
 			get 
 	        {
@@ -1083,7 +1083,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_role { // co 0..1
 			get 
 	        {
@@ -1095,7 +1095,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -1107,7 +1107,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_title { // co 0..1
 			get 
 	        {
@@ -1119,7 +1119,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_show { // co 0..1
 			get 
 	        {
@@ -1131,7 +1131,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -1143,7 +1143,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -1159,7 +1159,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// COOR counterparts.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "", "StringOrRefTypeValue")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_StringOrRefTypeValue { // fu 0..1
 			get 
 	        {
@@ -1174,7 +1174,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_BASE_ABST_DESC_OWNS has no 1 suffix, because only descriptionReference has owns.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "", "owns")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public bool gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_owns { // fa 0..1
 			get 
 	        {
@@ -1192,7 +1192,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// shorten to DESC.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_type { // dg 0..1
 			get 
 	        {
@@ -1205,7 +1205,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_href { // dg 0..1
 			get 
 	        {
@@ -1217,7 +1217,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_role { // dg 0..1
 			get 
 	        {
@@ -1229,7 +1229,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_arcrole { // dg 0..1
 			get 
 	        {
@@ -1241,7 +1241,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_title { // dg 0..1
 			get 
 	        {
@@ -1253,7 +1253,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_show { // dg 0..1
 			get 
 	        {
@@ -1265,7 +1265,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_actuate { // dg 0..1
 			get 
 	        {
@@ -1277,7 +1277,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_gml_remoteSchema { // dg 0..1
 			get 
 	        {
@@ -1293,7 +1293,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// is still null-checked like the others.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_COOR_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_coordinateSystem_xlink_type { // ci 1..1
 			get 
 	        {
@@ -1306,7 +1306,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_COOR_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_xlink_href { // ci 1..1
 			get 
 	        {
@@ -1320,7 +1320,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_COOR_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_xlink_role { // ci 1..1
 			get 
 	        {
@@ -1332,7 +1332,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_COOR_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_xlink_arcrole { // ci 1..1
 			get 
 	        {
@@ -1344,7 +1344,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_COOR_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_xlink_title { // ci 1..1
 			get 
 	        {
@@ -1356,7 +1356,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_COOR_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_coordinateSystem_xlink_show { // ci 1..1
 			get 
 	        {
@@ -1368,7 +1368,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_COOR_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_coordinateSystem_xlink_actuate { // ci 1..1
 			get 
 	        {
@@ -1380,7 +1380,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_COOR_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_remoteSchema { // ci 1..1
 			get 
 	        {
@@ -1396,7 +1396,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_COOR_ABST_IDENTIFIER.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "identifier")]
-    [DBColumn(tcName: "DERI_COOR_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_identifier { // de 0..1
 			get 
 	        {
@@ -1410,7 +1410,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "remarks")]
-    [DBColumn(tcName: "DERI_COOR_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_remarks { // --0..1
 			get 
 	        {
@@ -1427,7 +1427,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// plus the leaf.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_type { // co 0..1
 			get 
 	        {
@@ -1440,7 +1440,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_href { // co 0..1
 			get 
 	        {
@@ -1452,7 +1452,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_role { // co 0..1
 			get 
 	        {
@@ -1464,7 +1464,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -1476,7 +1476,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_title { // co 0..1
 			get 
 	        {
@@ -1488,7 +1488,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_show { // co 0..1
 			get 
 	        {
@@ -1500,7 +1500,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -1512,7 +1512,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -1527,7 +1527,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// At 40 characters this is one of the longest column names in the table.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "", "StringOrRefTypeValue")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_StringOrRefTypeValue { // fu 0..1
 			get 
 	        {
@@ -1542,7 +1542,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_COOR_ABST_DESC_OWNS has no 1 suffix, because only descriptionReference has owns.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "", "owns")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public bool gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_owns { // fa 0..1
 			get 
 	        {
@@ -1560,7 +1560,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// shorten to DESC.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_type { // dg 0..1
 			get 
 	        {
@@ -1573,7 +1573,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_href { // dg 0..1
 			get 
 	        {
@@ -1585,7 +1585,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_role { // dg 0..1
 			get 
 	        {
@@ -1597,7 +1597,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_arcrole { // dg 0..1
 			get 
 	        {
@@ -1609,7 +1609,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_title { // dg 0..1
 			get 
 	        {
@@ -1621,7 +1621,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_show { // dg 0..1
 			get 
 	        {
@@ -1633,7 +1633,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_actuate { // dg 0..1
 			get 
 	        {
@@ -1645,7 +1645,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_gml_remoteSchema { // dg 0..1
 			get 
 	        {

@@ -26,7 +26,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> descriptionReference -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> descriptionReference -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_descriptionReference_gml_remoteSchema
 			{
 			get
@@ -57,7 +57,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfoAttribute("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "type")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DOMA_TYPE", DBColumnType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DOMA_TYPE", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_domainOfValidity_xlink_type
 			{
 			get
@@ -86,7 +86,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "href")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DOMA_HREF", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DOMA_HREF", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_domainOfValidity_xlink_href
 			{
 			get
@@ -115,7 +115,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "role")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DOMA_ROLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DOMA_ROLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_domainOfValidity_xlink_role
 			{
 			get
@@ -144,7 +144,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "arcrole")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DOMA_ARCROLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DOMA_ARCROLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_domainOfValidity_xlink_arcrole
 			{
 			get
@@ -173,7 +173,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "title")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DOMA_TITLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DOMA_TITLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_domainOfValidity_xlink_title
 			{
 			get
@@ -204,7 +204,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfoAttribute("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "show")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DOMA_SHOW", DBColumnType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DOMA_SHOW", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_domainOfValidity_xlink_show
 			{
 			get
@@ -235,7 +235,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfoAttribute("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "actuate")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DOMA_ACTUATE", DBColumnType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DOMA_ACTUATE", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_domainOfValidity_xlink_actuate
 			{
 			get
@@ -264,7 +264,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DOMA_REMOTESCHEMA", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DOMA_REMOTESCHEMA", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_domainOfValidity_gml_remoteSchema
 			{
 			get
@@ -295,7 +295,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.isotc211.org/2005/gmd", "EX_Extent", "http://www.isotc211.org/2005/gmd", "description", "", "Value")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_DOMA_EX_E_DESC_VALUE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> EX_Extent -> description -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_DOMA_EX_E_DESC_VALUE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> domainOfValidity -> EX_Extent -> description -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_domainOfValidity_gmd_EX_Extent_gmd_description_Value
 			{
 			get
@@ -326,7 +326,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfoAttribute("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.w3.org/1999/xlink", "type")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_TYPE", DBColumnType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_TYPE", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_xlink_type
 			{
 			get
@@ -355,7 +355,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.w3.org/1999/xlink", "href")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_HREF", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_HREF", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_xlink_href
 			{
 			get
@@ -384,7 +384,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.w3.org/1999/xlink", "role")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_ROLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_ROLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_xlink_role
 			{
 			get
@@ -413,7 +413,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.w3.org/1999/xlink", "arcrole")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_ARCROLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_ARCROLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_xlink_arcrole
 			{
 			get
@@ -442,7 +442,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.w3.org/1999/xlink", "title")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_TITLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_TITLE", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_xlink_title
 			{
 			get
@@ -473,7 +473,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfoAttribute("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.w3.org/1999/xlink", "show")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_SHOW", DBColumnType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_SHOW", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_xlink_show
 			{
 			get
@@ -504,7 +504,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfoAttribute("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.w3.org/1999/xlink", "actuate")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_ACTUATE", DBColumnType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_ACTUATE", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_xlink_actuate
 			{
 			get
@@ -533,7 +533,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_REMOTESCHEMA", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_REMOTESCHEMA", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_gml_remoteSchema
 			{
 			get
@@ -564,7 +564,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.opengis.net/gml/3.2", "AbstractCRS", "http://www.opengis.net/gml/3.2", "identifier")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> " + "AbstractCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> " + "AbstractCRS -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_gml_AbstractCRS_gml_identifier
 			{
 			get
@@ -594,7 +594,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.opengis.net/gml/3.2", "AbstractCRS", "http://www.opengis.net/gml/3.2", "remarks")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_ABST_REMARKS", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> " + "AbstractCRS -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_ABST_REMARKS", TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> " + "AbstractCRS -> ")]
 		public string gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_gml_AbstractCRS_gml_remarks
 			{
 			get
@@ -627,7 +627,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// </remarks>
 		///  
 		[XsdCodeXPathInfoAttribute("http://www.opengis.net/gml/3.2", "PassThroughOperation", "http://www.opengis.net/gml/3.2", "coordOperation", "http://www.opengis.net/gml/3.2", "AbstractCoordinateOperation", "http://www.opengis.net/gml/3.2", "sourceCRS", "http://www.opengis.net/gml/3.2", "AbstractCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "type")]
-		[DBColumn(DBColumnName = "PASS_COOR_ABST_SOUR_ABST_DESC_TYPE", DBColumnType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> " + "AbstractCRS -> description -> ")]
+		[DBColumn(TcName = "PASS_COOR_ABST_SOUR_ABST_DESC_TYPE", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus " + "PassThroughOperation -> coordOperation -> AbstractCoordinateOperation -> sourceCRS -> " + "AbstractCRS -> description -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_PassThroughOperation_gml_coordOperation_gml_AbstractCoordinateOperation_gml_sourceCRS_gml_AbstractCRS_gml_description_xlink_type
 			{
 			get

@@ -86,7 +86,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		/// alternate namespace and local name, and an empty namespace marks an unqualified
 		/// attribute.
 		/// </summary>
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "", "owns"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "", "owns"})]
 		[DORRATRO.DB.DBColumn("DATA_RANG_OWNS", TcDescription = "Unterobjekt aus DataBlock -> rangeParameters -> ")]
 		public bool gml_DataBlock_gml_rangeParameters_owns
 		{
@@ -96,7 +96,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_rangeParameters != null)) ?  gml_DataBlock.gml_rangeParameters.owns : default(bool); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "type"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "type"})]
 		[DORRATRO.DB.DBColumn("DATA_RANG_TYPE", global::System.Data.DbType.String, TcHintLength=255, TcDescription = "Unterobjekt aus DataBlock -> rangeParameters -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DataBlock_gml_rangeParameters_xlink_type
 		{
@@ -106,35 +106,35 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_rangeParameters != null)) ? gml_DataBlock.gml_rangeParameters.xlink_type : DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType.UndefinedDefault; }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "href"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "href"})]
 		[DORRATRO.DB.DBColumn("DATA_RANG_HREF", TcDescription = "Unterobjekt aus DataBlock -> rangeParameters -> ")]
 		public string gml_DataBlock_gml_rangeParameters_xlink_href
 		{
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_rangeParameters != null)) ? gml_DataBlock.gml_rangeParameters.xlink_href : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "role"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "role"})]
 		[DORRATRO.DB.DBColumn("DATA_RANG_ROLE", TcDescription = "Unterobjekt aus DataBlock -> rangeParameters -> ")]
 		public string gml_DataBlock_gml_rangeParameters_xlink_role
 		{
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_rangeParameters != null)) ? gml_DataBlock.gml_rangeParameters.xlink_role : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "arcrole"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "arcrole"})]
 		[DORRATRO.DB.DBColumn("DATA_RANG_ARCROLE", TcDescription = "Unterobjekt aus DataBlock -> rangeParameters -> ")]
 		public string gml_DataBlock_gml_rangeParameters_xlink_arcrole
 		{
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_rangeParameters != null)) ? gml_DataBlock.gml_rangeParameters.xlink_arcrole : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "title"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "title"})]
 		[DORRATRO.DB.DBColumn("DATA_RANG_TITLE", TcDescription = "Unterobjekt aus DataBlock -> rangeParameters -> ")]
 		public string gml_DataBlock_gml_rangeParameters_xlink_title
 		{
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_rangeParameters != null)) ? gml_DataBlock.gml_rangeParameters.xlink_title : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "show"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "show"})]
 		[DORRATRO.DB.DBColumn("DATA_RANG_SHOW", global::System.Data.DbType.String, TcHintLength=255, TcDescription = "Unterobjekt aus DataBlock -> rangeParameters -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DataBlock_gml_rangeParameters_xlink_show
 		{
@@ -143,7 +143,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_rangeParameters != null)) ? gml_DataBlock.gml_rangeParameters.xlink_show : DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType.UndefinedDefault; }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "actuate"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "actuate"})]
 		[DORRATRO.DB.DBColumn("DATA_RANG_ACTUATE", global::System.Data.DbType.String, TcHintLength=255, TcDescription = "Unterobjekt aus DataBlock -> rangeParameters -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DataBlock_gml_rangeParameters_xlink_actuate
 		{
@@ -151,7 +151,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_rangeParameters != null)) ? gml_DataBlock.gml_rangeParameters.xlink_actuate : DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType.UndefinedDefault; }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.opengis.net/gml/3.2", "remoteSchema"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.opengis.net/gml/3.2", "remoteSchema"})]
 		[DORRATRO.DB.DBColumn("DATA_RANG_REMOTESCHEMA", TcDescription = "Unterobjekt aus DataBlock -> rangeParameters -> ")]
 		public string gml_DataBlock_gml_rangeParameters_gml_remoteSchema
 		{
@@ -160,7 +160,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		#endregion
 
         #region Alle non-optionalen Kindobjekte & Attribute aus DataBlock -> tupleList
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "tupleList", "", "decimal"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "tupleList", "", "decimal"})]
 		[DORRATRO.DB.DBColumn("DATA_TUPL_DECIMAL", TcDescription = "Unterobjekt aus DataBlock -> tupleList -> ")]
 		public string gml_DataBlock_gml_tupleList_decimal_
 		{
@@ -168,21 +168,21 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_tupleList != null)) ?  gml_DataBlock.gml_tupleList.decimal_ : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "tupleList", "", "cs"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "tupleList", "", "cs"})]
 		[DORRATRO.DB.DBColumn("DATA_TUPL_CS", TcDescription = "Unterobjekt aus DataBlock -> tupleList -> ")]
 		public string gml_DataBlock_gml_tupleList_cs
 		{
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_tupleList != null)) ?  gml_DataBlock.gml_tupleList.cs : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "tupleList", "", "ts"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "tupleList", "", "ts"})]
 		[DORRATRO.DB.DBColumn("DATA_TUPL_TS", TcDescription = "Unterobjekt aus DataBlock -> tupleList -> ")]
 		public string gml_DataBlock_gml_tupleList_ts
 		{
 			get { return ((gml_DataBlock != null) && (gml_DataBlock.gml_tupleList != null)) ?  gml_DataBlock.gml_tupleList.ts : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "tupleList", "", "CoordinatesTypeValue"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "DataBlock", "http://www.opengis.net/gml/3.2", "tupleList", "", "CoordinatesTypeValue"})]
 		[DORRATRO.DB.DBColumn("DATA_TUPL_COORDINATESTYPEVALUE", TcDescription = "Unterobjekt aus DataBlock -> tupleList -> ")]
 		public string gml_DataBlock_gml_tupleList_CoordinatesTypeValue
 		{
@@ -191,7 +191,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		#endregion
 
         #region Alle non-optionalen Kindobjekte & Attribute aus File
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "mimeType"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "mimeType"})]
 		[DORRATRO.DB.DBColumn("FILE_MIMETYPE", TcDescription = "Unterobjekt aus File -> ")]
 		public string gml_File_gml_mimeType
 		{
@@ -200,7 +200,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { return (gml_File != null) ?  gml_File.gml_mimeType : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "compression"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "compression"})]
 		[DORRATRO.DB.DBColumn("FILE_COMPRESSION", TcDescription = "Unterobjekt aus File -> ")]
 		public string gml_File_gml_compression
 		{
@@ -209,7 +209,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		#endregion
 
         #region Alle non-optionalen Kindobjekte & Attribute aus File -> rangeParameters
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "", "owns"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "", "owns"})]
 		[DORRATRO.DB.DBColumn("FILE_RANG_OWNS", TcDescription = "Unterobjekt aus File -> rangeParameters -> ")]
 		public bool gml_File_gml_rangeParameters_owns
 		{
@@ -217,7 +217,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { return ((gml_File != null) && (gml_File.gml_rangeParameters != null)) ?  gml_File.gml_rangeParameters.owns : default(bool); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "type"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "type"})]
 		[DORRATRO.DB.DBColumn("FILE_RANG_TYPE", global::System.Data.DbType.String, TcHintLength=255, TcDescription = "Unterobjekt aus File -> rangeParameters -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_File_gml_rangeParameters_xlink_type
 		{
@@ -226,49 +226,49 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { return ((gml_File != null) && (gml_File.gml_rangeParameters != null)) ? gml_File.gml_rangeParameters.xlink_type : DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType.UndefinedDefault; }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "href"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "href"})]
 		[DORRATRO.DB.DBColumn("FILE_RANG_HREF", TcDescription = "Unterobjekt aus File -> rangeParameters -> ")]
 		public string gml_File_gml_rangeParameters_xlink_href
 		{
 			get { return ((gml_File != null) && (gml_File.gml_rangeParameters != null)) ? gml_File.gml_rangeParameters.xlink_href : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "role"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "role"})]
 		[DORRATRO.DB.DBColumn("FILE_RANG_ROLE", TcDescription = "Unterobjekt aus File -> rangeParameters -> ")]
 		public string gml_File_gml_rangeParameters_xlink_role
 		{
 			get { return ((gml_File != null) && (gml_File.gml_rangeParameters != null)) ? gml_File.gml_rangeParameters.xlink_role : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "arcrole"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "arcrole"})]
 		[DORRATRO.DB.DBColumn("FILE_RANG_ARCROLE", TcDescription = "Unterobjekt aus File -> rangeParameters -> ")]
 		public string gml_File_gml_rangeParameters_xlink_arcrole
 		{
 			get { return ((gml_File != null) && (gml_File.gml_rangeParameters != null)) ? gml_File.gml_rangeParameters.xlink_arcrole : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "title"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "title"})]
 		[DORRATRO.DB.DBColumn("FILE_RANG_TITLE", TcDescription = "Unterobjekt aus File -> rangeParameters -> ")]
 		public string gml_File_gml_rangeParameters_xlink_title
 		{
 			get { return ((gml_File != null) && (gml_File.gml_rangeParameters != null)) ? gml_File.gml_rangeParameters.xlink_title : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "show"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "show"})]
 		[DORRATRO.DB.DBColumn("FILE_RANG_SHOW", global::System.Data.DbType.String, TcHintLength=255, TcDescription = "Unterobjekt aus File -> rangeParameters -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_File_gml_rangeParameters_xlink_show
 		{
 			get { return ((gml_File != null) && (gml_File.gml_rangeParameters != null)) ? gml_File.gml_rangeParameters.xlink_show : DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType.UndefinedDefault; }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "actuate"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.w3.org/1999/xlink", "actuate"})]
 		[DORRATRO.DB.DBColumn("FILE_RANG_ACTUATE", global::System.Data.DbType.String, TcHintLength=255, TcDescription = "Unterobjekt aus File -> rangeParameters -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_File_gml_rangeParameters_xlink_actuate
 		{
 			get { return ((gml_File != null) && (gml_File.gml_rangeParameters != null)) ? gml_File.gml_rangeParameters.xlink_actuate : DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType.UndefinedDefault; }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.opengis.net/gml/3.2", "remoteSchema"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "rangeParameters", "http://www.opengis.net/gml/3.2", "remoteSchema"})]
 		[DORRATRO.DB.DBColumn("FILE_RANG_REMOTESCHEMA", TcDescription = "Unterobjekt aus File -> rangeParameters -> ")]
 		public string gml_File_gml_rangeParameters_gml_remoteSchema
 		{
@@ -277,14 +277,14 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		#endregion
 
         #region Alle non-optionalen Kindobjekte & Attribute aus File
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "fileName"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "fileName"})]
 		[DORRATRO.DB.DBColumn("FILE_FILENAME", TcDescription = "Unterobjekt aus File -> ")]
 		public string gml_File_gml_fileName
 		{
 			get { return (gml_File != null) ?  gml_File.gml_fileName : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "fileReference"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "fileReference"})]
 		[DORRATRO.DB.DBColumn("FILE_FILEREFERENCE", TcDescription = "Unterobjekt aus File -> ")]
 		public string gml_File_gml_fileReference
 		{
@@ -293,7 +293,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		#endregion
 
         #region Alle non-optionalen Kindobjekte & Attribute aus File -> fileStructure
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "fileStructure", "", "codeSpace"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "fileStructure", "", "codeSpace"})]
 		[DORRATRO.DB.DBColumn("FILE_FILE_CODESPACE", TcDescription = "Unterobjekt aus File -> fileStructure -> ")]
 		public string gml_File_gml_fileStructure_codeSpace
 		{
@@ -302,7 +302,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { return ((gml_File != null) && (gml_File.gml_fileStructure != null)) ?  gml_File.gml_fileStructure.codeSpace : default(string); }
 		}
 
-		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(nameSpaces: new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "fileStructure", "", "CodeTypeValue"})]
+		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo(new string[] { "http://www.opengis.net/gml/3.2", "File", "http://www.opengis.net/gml/3.2", "fileStructure", "", "CodeTypeValue"})]
 		[DORRATRO.DB.DBColumn("FILE_FILE_CODETYPEVALUE", TcDescription = "Unterobjekt aus File -> fileStructure -> ")]
 		public string gml_File_gml_fileStructure_CodeTypeValue
 		{

@@ -10,7 +10,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
 /// column.
 /// </summary>
 [AjaxNoTypeUsage()]
-[DBTable(tcName: "CT_Codelist_PropertyType")]
+[DBTable("CT_Codelist_PropertyType")]
 public class CT_Codelist_PropertyType {
     
     private CodeListDictionary_Type ns76CodeListDictionaryField;
@@ -50,7 +50,7 @@ public class CT_Codelist_PropertyType {
     /// writes the attribute even when the source XML left it out, and the database column always
     /// receives a value.
     /// </summary>
-    [DBColumn(tcName: "xlink_TYPE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
+    [DBColumn("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
     [System.Xml.Serialization.XmlAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type {
         get {
@@ -64,7 +64,7 @@ public class CT_Codelist_PropertyType {
     /// The href and the other string attributes stay null when the attribute is missing, so
     /// XmlSerializer writes nothing for them and the column gets no value.
     /// </summary>
-    [DBColumn(tcName: "xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
+    [DBColumn("xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
     [System.Xml.Serialization.XmlAttributeAttribute("href", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_href {
         get {
@@ -75,7 +75,7 @@ public class CT_Codelist_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
+    [DBColumn("xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
     [System.Xml.Serialization.XmlAttributeAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_role {
         get {
@@ -86,7 +86,7 @@ public class CT_Codelist_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
+    [DBColumn("xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
     [System.Xml.Serialization.XmlAttributeAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_arcrole {
         get {
@@ -97,7 +97,7 @@ public class CT_Codelist_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
+    [DBColumn("xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
     [System.Xml.Serialization.XmlAttributeAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_title {
         get {
@@ -108,7 +108,7 @@ public class CT_Codelist_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_SHOW", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
+    [DBColumn("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
     [System.Xml.Serialization.XmlAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show {
         get {
@@ -119,7 +119,7 @@ public class CT_Codelist_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ACTUATE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
+    [DBColumn("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
     [System.Xml.Serialization.XmlAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate {
         get {
@@ -134,7 +134,7 @@ public class CT_Codelist_PropertyType {
     /// An empty Namespace makes uuidref an unqualified attribute, unlike the XLink attributes
     /// above, which must carry the XLink namespace to be matched.
     /// </summary>
-    [DBColumn(tcName: "UUIDREF", TcDescription = "uuidref")]
+    [DBColumn("UUIDREF", TcDescription = "uuidref")]
     [System.Xml.Serialization.XmlAttribute("uuidref", Namespace="")]
     public string uuidref {
         get {
@@ -149,7 +149,7 @@ public class CT_Codelist_PropertyType {
     /// Hier werden alle Properties serialisiert, außer denen der DB-Spalten
     /// </remarks>
     [AjaxNonSerializable]
-    [DBColumn(tcName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+    [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
     public string OtherContentAsJson
     {
         get
@@ -181,7 +181,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx {
 /// </summary>
 [System.Xml.Serialization.XmlRootAttribute("CodeListDictionary", Namespace="http://www.isotc211.org/2005/gmx")]
 [AjaxNoTypeUsage()]
-[DBTable(tcName: "CodeListDictionary_Type")]
+[DBTable("CodeListDictionary_Type")]
 public class CodeListDictionary_Type : DORRATRO.NAS.Auto7.opengis.gml.v3_2.DictionaryType {
     
     /// <summary>
@@ -203,7 +203,7 @@ public class CodeListDictionary_Type : DORRATRO.NAS.Auto7.opengis.gml.v3_2.Dicti
     /// Hier werden alle Properties serialisiert, außer denen der DB-Spalten
     /// </remarks>
     [AjaxNonSerializable]
-    [DBColumn(tcName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+    [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
     public string OtherContentAsJson
     {
         // gml_dictionaryEntry and gml_indirectEntry come from the DictionaryType base class. They
@@ -233,7 +233,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
 /// used per codeEntry of a CodeListDictionary.
 /// </summary>
 [AjaxNoTypeUsage()]
-[DBTable(tcName: "CodeDefinition_PropertyType")]
+[DBTable("CodeDefinition_PropertyType")]
 public class CodeDefinition_PropertyType {
     
     private CodeDefinition_Type ns76CodeDefinitionField;
@@ -270,7 +270,7 @@ public class CodeDefinition_PropertyType {
     /// It is stored as a string column of up to 255 characters even though the property is an enum,
     /// so enum member names must fit that length.
     /// </summary>
-    [DBColumn(tcName: "xlink_TYPE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
+    [DBColumn("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
     [System.Xml.Serialization.XmlAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type {
         get {
@@ -281,7 +281,7 @@ public class CodeDefinition_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
+    [DBColumn("xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
     [System.Xml.Serialization.XmlAttributeAttribute("href", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_href {
         get {
@@ -292,7 +292,7 @@ public class CodeDefinition_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
+    [DBColumn("xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
     [System.Xml.Serialization.XmlAttributeAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_role {
         get {
@@ -303,7 +303,7 @@ public class CodeDefinition_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
+    [DBColumn("xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
     [System.Xml.Serialization.XmlAttributeAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_arcrole {
         get {
@@ -314,7 +314,7 @@ public class CodeDefinition_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
+    [DBColumn("xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
     [System.Xml.Serialization.XmlAttributeAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_title {
         get {
@@ -325,7 +325,7 @@ public class CodeDefinition_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_SHOW", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
+    [DBColumn("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
     [System.Xml.Serialization.XmlAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show {
         get {
@@ -336,7 +336,7 @@ public class CodeDefinition_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ACTUATE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
+    [DBColumn("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
     [System.Xml.Serialization.XmlAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate {
         get {
@@ -347,7 +347,7 @@ public class CodeDefinition_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "UUIDREF", TcDescription = "uuidref")]
+    [DBColumn("UUIDREF", TcDescription = "uuidref")]
     [System.Xml.Serialization.XmlAttribute("uuidref", Namespace="")]
     public string uuidref {
         get {
@@ -362,7 +362,7 @@ public class CodeDefinition_PropertyType {
     /// Hier werden alle Properties serialisiert, außer denen der DB-Spalten
     /// </remarks>
     [AjaxNonSerializable]
-    [DBColumn(tcName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+    [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
     public string OtherContentAsJson
     {
         get
@@ -388,7 +388,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx {
 /// </summary>
 [System.Xml.Serialization.XmlRootAttribute("CodeDefinition", Namespace="http://www.isotc211.org/2005/gmx")]
 [AjaxNoTypeUsage()]
-[DBTable(tcName: "CodeDefinition_Type")]
+[DBTable("CodeDefinition_Type")]
 public class CodeDefinition_Type : DORRATRO.NAS.Auto7.opengis.gml.v3_2.DefinitionType {
 }
 }
@@ -406,7 +406,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
 /// </summary>
 [System.Xml.Serialization.XmlRootAttribute("CT_CrsCatalogue", Namespace="http://www.isotc211.org/2005/gmx")]
 [AjaxNoTypeUsage()]
-[DBTable(tcName: "CT_CrsCatalogue_Type")]
+[DBTable("CT_CrsCatalogue_Type")]
 public class CT_CrsCatalogue_Type : AbstractCT_Catalogue_Type {
     
     /// <summary>
@@ -520,7 +520,7 @@ public class CT_CrsCatalogue_Type : AbstractCT_Catalogue_Type {
     /// Hier werden alle Properties serialisiert, außer denen der DB-Spalten
     /// </remarks>
     [AjaxNonSerializable]
-    [DBColumn(tcName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+    [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
     public string OtherContentAsJson
     {
         get
@@ -567,7 +567,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
 /// embedded CRS goes to JSON, and the link attributes go to columns.
 /// </summary>
 [AjaxNoTypeUsage()]
-[DBTable(tcName: "CT_CRS_PropertyType")]
+[DBTable("CT_CRS_PropertyType")]
 public class CT_CRS_PropertyType {
     
     private DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractCRSType gml_AbstractCRSField;
@@ -602,7 +602,7 @@ public class CT_CRS_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TYPE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
+    [DBColumn("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
     [System.Xml.Serialization.XmlAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type {
         get {
@@ -613,7 +613,7 @@ public class CT_CRS_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
+    [DBColumn("xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
     [System.Xml.Serialization.XmlAttributeAttribute("href", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_href {
         get {
@@ -624,7 +624,7 @@ public class CT_CRS_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
+    [DBColumn("xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
     [System.Xml.Serialization.XmlAttributeAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_role {
         get {
@@ -635,7 +635,7 @@ public class CT_CRS_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
+    [DBColumn("xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
     [System.Xml.Serialization.XmlAttributeAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_arcrole {
         get {
@@ -646,7 +646,7 @@ public class CT_CRS_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
+    [DBColumn("xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
     [System.Xml.Serialization.XmlAttributeAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_title {
         get {
@@ -657,7 +657,7 @@ public class CT_CRS_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_SHOW", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
+    [DBColumn("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
     [System.Xml.Serialization.XmlAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show {
         get {
@@ -668,7 +668,7 @@ public class CT_CRS_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ACTUATE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
+    [DBColumn("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
     [System.Xml.Serialization.XmlAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate {
         get {
@@ -679,7 +679,7 @@ public class CT_CRS_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "UUIDREF", TcDescription = "uuidref")]
+    [DBColumn("UUIDREF", TcDescription = "uuidref")]
     [System.Xml.Serialization.XmlAttribute("uuidref", Namespace="")]
     public string uuidref {
         get {
@@ -694,7 +694,7 @@ public class CT_CRS_PropertyType {
     /// Hier werden alle Properties serialisiert, außer denen der DB-Spalten
     /// </remarks>
     [AjaxNonSerializable]
-    [DBColumn(tcName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+    [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
     public string OtherContentAsJson
     {
         get
@@ -718,7 +718,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
 /// Same wrapper pattern as CT_CRS_PropertyType, here for a GML coordinate system.
 /// </summary>
 [AjaxNoTypeUsage()]
-[DBTable(tcName: "CT_CoordinateSystem_PropertyType")]
+[DBTable("CT_CoordinateSystem_PropertyType")]
 public class CT_CoordinateSystem_PropertyType {
     
     private DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractCoordinateSystemType gml_AbstractCoordinateSystemField;
@@ -749,7 +749,7 @@ public class CT_CoordinateSystem_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TYPE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
+    [DBColumn("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
     [System.Xml.Serialization.XmlAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type {
         get {
@@ -760,7 +760,7 @@ public class CT_CoordinateSystem_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
+    [DBColumn("xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
     [System.Xml.Serialization.XmlAttributeAttribute("href", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_href {
         get {
@@ -771,7 +771,7 @@ public class CT_CoordinateSystem_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
+    [DBColumn("xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
     [System.Xml.Serialization.XmlAttributeAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_role {
         get {
@@ -782,7 +782,7 @@ public class CT_CoordinateSystem_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
+    [DBColumn("xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
     [System.Xml.Serialization.XmlAttributeAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_arcrole {
         get {
@@ -793,7 +793,7 @@ public class CT_CoordinateSystem_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
+    [DBColumn("xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
     [System.Xml.Serialization.XmlAttributeAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_title {
         get {
@@ -804,7 +804,7 @@ public class CT_CoordinateSystem_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_SHOW", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
+    [DBColumn("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
     [System.Xml.Serialization.XmlAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show {
         get {
@@ -815,7 +815,7 @@ public class CT_CoordinateSystem_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ACTUATE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
+    [DBColumn("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
     [System.Xml.Serialization.XmlAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate {
         get {
@@ -826,7 +826,7 @@ public class CT_CoordinateSystem_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "UUIDREF", TcDescription = "uuidref")]
+    [DBColumn("UUIDREF", TcDescription = "uuidref")]
     [System.Xml.Serialization.XmlAttribute("uuidref", Namespace="")]
     public string uuidref {
         get {
@@ -841,7 +841,7 @@ public class CT_CoordinateSystem_PropertyType {
     /// Hier werden alle Properties serialisiert, außer denen der DB-Spalten
     /// </remarks>
     [AjaxNonSerializable]
-    [DBColumn(tcName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+    [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
     public string OtherContentAsJson
     {
         get
@@ -865,7 +865,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
 /// Same wrapper pattern, here for a single coordinate system axis.
 /// </summary>
 [AjaxNoTypeUsage()]
-[DBTable(tcName: "CT_CoordinateSystemAxis_PropertyType")]
+[DBTable("CT_CoordinateSystemAxis_PropertyType")]
 public class CT_CoordinateSystemAxis_PropertyType {
     
     private DORRATRO.NAS.Auto7.opengis.gml.v3_2.CoordinateSystemAxisType gml_CoordinateSystemAxisField;
@@ -896,7 +896,7 @@ public class CT_CoordinateSystemAxis_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TYPE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
+    [DBColumn("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
     [System.Xml.Serialization.XmlAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type {
         get {
@@ -907,7 +907,7 @@ public class CT_CoordinateSystemAxis_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
+    [DBColumn("xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
     [System.Xml.Serialization.XmlAttributeAttribute("href", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_href {
         get {
@@ -918,7 +918,7 @@ public class CT_CoordinateSystemAxis_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
+    [DBColumn("xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
     [System.Xml.Serialization.XmlAttributeAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_role {
         get {
@@ -929,7 +929,7 @@ public class CT_CoordinateSystemAxis_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
+    [DBColumn("xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
     [System.Xml.Serialization.XmlAttributeAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_arcrole {
         get {
@@ -940,7 +940,7 @@ public class CT_CoordinateSystemAxis_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
+    [DBColumn("xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
     [System.Xml.Serialization.XmlAttributeAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_title {
         get {
@@ -951,7 +951,7 @@ public class CT_CoordinateSystemAxis_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_SHOW", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
+    [DBColumn("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
     [System.Xml.Serialization.XmlAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show {
         get {
@@ -962,7 +962,7 @@ public class CT_CoordinateSystemAxis_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ACTUATE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
+    [DBColumn("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
     [System.Xml.Serialization.XmlAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate {
         get {
@@ -973,7 +973,7 @@ public class CT_CoordinateSystemAxis_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "UUIDREF", TcDescription = "uuidref")]
+    [DBColumn("UUIDREF", TcDescription = "uuidref")]
     [System.Xml.Serialization.XmlAttribute("uuidref", Namespace="")]
     public string uuidref {
         get {
@@ -988,7 +988,7 @@ public class CT_CoordinateSystemAxis_PropertyType {
     /// Hier werden alle Properties serialisiert, außer denen der DB-Spalten
     /// </remarks>
     [AjaxNonSerializable]
-    [DBColumn(tcName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+    [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
     public string OtherContentAsJson
     {
         get
@@ -1012,7 +1012,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
 /// Same wrapper pattern, here for a GML datum.
 /// </summary>
 [AjaxNoTypeUsage()]
-[DBTable(tcName: "CT_Datum_PropertyType")]
+[DBTable("CT_Datum_PropertyType")]
 public class CT_Datum_PropertyType {
     
     private DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractDatumType gml_AbstractDatumField;
@@ -1046,7 +1046,7 @@ public class CT_Datum_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TYPE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
+    [DBColumn("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
     [System.Xml.Serialization.XmlAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type {
         get {
@@ -1057,7 +1057,7 @@ public class CT_Datum_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
+    [DBColumn("xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href")]
     [System.Xml.Serialization.XmlAttributeAttribute("href", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_href {
         get {
@@ -1068,7 +1068,7 @@ public class CT_Datum_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
+    [DBColumn("xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role")]
     [System.Xml.Serialization.XmlAttributeAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_role {
         get {
@@ -1079,7 +1079,7 @@ public class CT_Datum_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
+    [DBColumn("xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole")]
     [System.Xml.Serialization.XmlAttributeAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_arcrole {
         get {
@@ -1090,7 +1090,7 @@ public class CT_Datum_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
+    [DBColumn("xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title")]
     [System.Xml.Serialization.XmlAttributeAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
     public string xlink_title {
         get {
@@ -1101,7 +1101,7 @@ public class CT_Datum_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_SHOW", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
+    [DBColumn("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
     [System.Xml.Serialization.XmlAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show {
         get {
@@ -1112,7 +1112,7 @@ public class CT_Datum_PropertyType {
         }
     }
     
-    [DBColumn(tcName: "xlink_ACTUATE", tcDbType: DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
+    [DBColumn("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
     [System.Xml.Serialization.XmlAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate {
         get {
@@ -1123,7 +1123,7 @@ public class CT_Datum_PropertyType {
         }
     }
 
-    [DBColumn(tcName: "UUIDREF", TcDescription = "uuidref")]
+    [DBColumn("UUIDREF", TcDescription = "uuidref")]
     [System.Xml.Serialization.XmlAttribute("uuidref", Namespace="")]
     public string uuidref {
         get {
@@ -1138,7 +1138,7 @@ public class CT_Datum_PropertyType {
     /// Hier werden alle Properties serialisiert, außer denen der DB-Spalten
     /// </remarks>
     [AjaxNonSerializable]
-    [DBColumn(tcName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+    [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
     public string OtherContentAsJson
     {
         get

@@ -60,7 +60,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		/// the base class must also be added here or it is lost from storage.
 		/// </summary>
 		[ AjaxNonSerializable()]
-		[ DBColumnAttribute(tcColName :"JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
+		[ DBColumnAttribute("JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
 		public			string OtherContentAsJson
 			{
 			get
@@ -83,7 +83,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 	/// The service type code is flattened into four columns; any missing level makes all four null.
 	/// </summary>
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "serviceType" ,"http://www.isotc211.org/2005/srv","SV_ServiceType","" ,"codeList"})]
-	[DBColumn(tcColName:"SERV_SV_S_CODELIST",TcDescription = "Unterobjekt aus serviceType -> SV_ServiceType -> ")]
+	[DBColumn("SERV_SV_S_CODELIST",TcDescription = "Unterobjekt aus serviceType -> SV_ServiceType -> ")]
 		public System.String ns85serviceType_ns85SV_ServiceType_codeList
 		{
 			get 
@@ -94,7 +94,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "serviceType" ,"http://www.isotc211.org/2005/srv","SV_ServiceType","" ,"codeListValue"})]
-	[DBColumn(tcColName:"SERV_SV_S_CODELISTVALUE",TcDescription = "Unterobjekt aus serviceType -> SV_ServiceType -> ")]
+	[DBColumn("SERV_SV_S_CODELISTVALUE",TcDescription = "Unterobjekt aus serviceType -> SV_ServiceType -> ")]
 		public System.String ns85serviceType_ns85SV_ServiceType_codeListValue
 		{
 			get 
@@ -105,7 +105,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "serviceType" ,"http://www.isotc211.org/2005/srv","SV_ServiceType","" ,"codeSpace"})]
-	[DBColumn(tcColName:"SERV_SV_S_CODESPACE",TcDescription = "Unterobjekt aus serviceType -> SV_ServiceType -> ")]
+	[DBColumn("SERV_SV_S_CODESPACE",TcDescription = "Unterobjekt aus serviceType -> SV_ServiceType -> ")]
 		public System.String ns85serviceType_ns85SV_ServiceType_codeSpace
 		{
 			get 
@@ -116,7 +116,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "serviceType" ,"http://www.isotc211.org/2005/srv","SV_ServiceType","" ,"CodeListValue_TypeValue"})]
-	[DBColumn(tcColName:"SERV_SV_S_CODELISTVALUE_TYPEVALUE",TcDescription = "Unterobjekt aus serviceType -> SV_ServiceType -> ")]
+	[DBColumn("SERV_SV_S_CODELISTVALUE_TYPEVALUE",TcDescription = "Unterobjekt aus serviceType -> SV_ServiceType -> ")]
 		public System.String ns85serviceType_ns85SV_ServiceType_CodeListValue_TypeValue
 		{
 			get 

@@ -38,7 +38,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 				/// </summary>
 				private DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType _xlink_type;
 		
-		[ DBColumnAttribute(tcColName :"xlink_TYPE", tDBType : DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE") ]
+		[ DBColumnAttribute("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE") ]
 		[System.Xml.Serialization.XmlAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type
 		{
@@ -55,7 +55,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		///<para>http://www.w3.org/1999/xlink:href</para>
 		///</summary>
 		
-		[ DBColumnAttribute(tcColName :"xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href") ]
+		[ DBColumnAttribute("xlink_HREF", TcDescription = "http://www.w3.org/1999/xlink:href") ]
 		[System.Xml.Serialization.XmlAttribute("href", Namespace="http://www.w3.org/1999/xlink")]
 		public System.String xlink_href
 		{
@@ -72,7 +72,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		///<para>http://www.w3.org/1999/xlink:role</para>
 		///</summary>
 		
-		[ DBColumnAttribute(tcColName :"xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role") ]
+		[ DBColumnAttribute("xlink_ROLE", TcDescription = "http://www.w3.org/1999/xlink:role") ]
 		[System.Xml.Serialization.XmlAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
 		public System.String xlink_role
 		{
@@ -89,7 +89,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		///<para>http://www.w3.org/1999/xlink:arcrole</para>
 		///</summary>
 		
-		[ DBColumnAttribute(tcColName :"xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole") ]
+		[ DBColumnAttribute("xlink_ARCROLE", TcDescription = "http://www.w3.org/1999/xlink:arcrole") ]
 		[System.Xml.Serialization.XmlAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
 		public System.String xlink_arcrole
 		{
@@ -106,7 +106,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		///<para>http://www.w3.org/1999/xlink:title</para>
 		///</summary>
 		
-		[ DBColumnAttribute(tcColName :"xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title") ]
+		[ DBColumnAttribute("xlink_TITLE", TcDescription = "http://www.w3.org/1999/xlink:title") ]
 		[System.Xml.Serialization.XmlAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
 		public System.String xlink_title
 		{
@@ -120,7 +120,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		}
 				private DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType _xlink_show;
 		
-		[ DBColumnAttribute(tcColName :"xlink_SHOW", tDBType : DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW") ]
+		[ DBColumnAttribute("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW") ]
 		[System.Xml.Serialization.XmlAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show
 		{
@@ -134,7 +134,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		}
 				private DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType _xlink_actuate;
 		
-		[ DBColumnAttribute(tcColName :"xlink_ACTUATE", tDBType : DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE") ]
+		[ DBColumnAttribute("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE") ]
 		[System.Xml.Serialization.XmlAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate
 		{
@@ -152,7 +152,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 				/// </summary>
 				private System.String _uuidref;
 		
-		[ DBColumnAttribute(tcColName :"UUIDREF", TcDescription = "uuidref") ]
+		[ DBColumnAttribute("UUIDREF", TcDescription = "uuidref") ]
 		[System.Xml.Serialization.XmlAttribute("uuidref", Namespace="")]
 		public System.String uuidref
 		{
@@ -169,7 +169,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		/// JSON object, not null.
 		/// </summary>
 		[ AjaxNonSerializable()]
-		[ DBColumnAttribute(tcColName :"JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
+		[ DBColumnAttribute("JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
 		public			string OtherContentAsJson
 			{
 			get

@@ -69,7 +69,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		/// flattened columns, so those values are stored twice.
 		/// </summary>
 		[ AjaxNonSerializable()]
-		[ DBColumnAttribute(tcColName :"JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
+		[ DBColumnAttribute("JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
 		public			string OtherContentAsJson
 			{
 			get
@@ -89,7 +89,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 	/// is written to the table but never read back from it.
 	/// </summary>
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "binding" ,"http://www.isotc211.org/2005/srv","DCPList","" ,"codeList"})]
-	[DBColumn(tcColName:"BIND_DCPL_CODELIST",TcDescription = "Unterobjekt aus binding -> DCPList -> ")]
+	[DBColumn("BIND_DCPL_CODELIST",TcDescription = "Unterobjekt aus binding -> DCPList -> ")]
 		public System.String ns85binding_ns85DCPList_codeList
 		{
 			get 
@@ -101,7 +101,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "binding" ,"http://www.isotc211.org/2005/srv","DCPList","" ,"codeListValue"})]
-	[DBColumn(tcColName:"BIND_DCPL_CODELISTVALUE",TcDescription = "Unterobjekt aus binding -> DCPList -> ")]
+	[DBColumn("BIND_DCPL_CODELISTVALUE",TcDescription = "Unterobjekt aus binding -> DCPList -> ")]
 		public System.String ns85binding_ns85DCPList_codeListValue
 		{
 			get 
@@ -112,7 +112,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "binding" ,"http://www.isotc211.org/2005/srv","DCPList","" ,"codeSpace"})]
-	[DBColumn(tcColName:"BIND_DCPL_CODESPACE",TcDescription = "Unterobjekt aus binding -> DCPList -> ")]
+	[DBColumn("BIND_DCPL_CODESPACE",TcDescription = "Unterobjekt aus binding -> DCPList -> ")]
 		public System.String ns85binding_ns85DCPList_codeSpace
 		{
 			get 
@@ -123,7 +123,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "binding" ,"http://www.isotc211.org/2005/srv","DCPList","" ,"CodeListValue_TypeValue"})]
-	[DBColumn(tcColName:"BIND_DCPL_CODELISTVALUE_TYPEVALUE",TcDescription = "Unterobjekt aus binding -> DCPList -> ")]
+	[DBColumn("BIND_DCPL_CODELISTVALUE_TYPEVALUE",TcDescription = "Unterobjekt aus binding -> DCPList -> ")]
 		public System.String ns85binding_ns85DCPList_CodeListValue_TypeValue
 		{
 			get 
@@ -138,7 +138,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 	/// wrapper is null-checked.
 	/// </summary>
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "address" ,"http://www.isotc211.org/2005/gmd","URL"})]
-	[DBColumn(tcColName:"ADDR_URL",TcDescription = "Unterobjekt aus address -> ")]
+	[DBColumn("ADDR_URL",TcDescription = "Unterobjekt aus address -> ")]
 		public System.String ns85address_gmd_URL
 		{
 			get 
@@ -149,7 +149,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{"http://www.isotc211.org/2005/srv", "theSV_Port" ,"http://www.w3.org/1999/xlink","type"})]
-	[DBColumn(tcColName:"THES_TYPE", tDBType : DbType.String,TcHintLength = 255,TcDescription = "Unterobjekt aus theSV_Port -> ")]
+	[DBColumn("THES_TYPE", DbType.String,TcHintLength = 255,TcDescription = "Unterobjekt aus theSV_Port -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType ns85theSV_Port_xlink_type
 		{
 			// Enum columns cannot be null, so a missing port gives UndefinedDefault; readers must
@@ -162,7 +162,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{"http://www.isotc211.org/2005/srv", "theSV_Port" ,"http://www.w3.org/1999/xlink","href"})]
-	[DBColumn(tcColName:"THES_HREF",TcDescription = "Unterobjekt aus theSV_Port -> ")]
+	[DBColumn("THES_HREF",TcDescription = "Unterobjekt aus theSV_Port -> ")]
 		public System.String ns85theSV_Port_xlink_href
 		{
 			get 
@@ -173,7 +173,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{"http://www.isotc211.org/2005/srv", "theSV_Port" ,"http://www.w3.org/1999/xlink","role"})]
-	[DBColumn(tcColName:"THES_ROLE",TcDescription = "Unterobjekt aus theSV_Port -> ")]
+	[DBColumn("THES_ROLE",TcDescription = "Unterobjekt aus theSV_Port -> ")]
 		public System.String ns85theSV_Port_xlink_role
 		{
 			get 
@@ -184,7 +184,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{"http://www.isotc211.org/2005/srv", "theSV_Port" ,"http://www.w3.org/1999/xlink","arcrole"})]
-	[DBColumn(tcColName:"THES_ARCROLE",TcDescription = "Unterobjekt aus theSV_Port -> ")]
+	[DBColumn("THES_ARCROLE",TcDescription = "Unterobjekt aus theSV_Port -> ")]
 		public System.String ns85theSV_Port_xlink_arcrole
 		{
 			get 
@@ -195,7 +195,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{"http://www.isotc211.org/2005/srv", "theSV_Port" ,"http://www.w3.org/1999/xlink","title"})]
-	[DBColumn(tcColName:"THES_TITLE",TcDescription = "Unterobjekt aus theSV_Port -> ")]
+	[DBColumn("THES_TITLE",TcDescription = "Unterobjekt aus theSV_Port -> ")]
 		public System.String ns85theSV_Port_xlink_title
 		{
 			get 
@@ -206,7 +206,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{"http://www.isotc211.org/2005/srv", "theSV_Port" ,"http://www.w3.org/1999/xlink","show"})]
-	[DBColumn(tcColName:"THES_SHOW", tDBType : DbType.String,TcHintLength = 255,TcDescription = "Unterobjekt aus theSV_Port -> ")]
+	[DBColumn("THES_SHOW", DbType.String,TcHintLength = 255,TcDescription = "Unterobjekt aus theSV_Port -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType ns85theSV_Port_xlink_show
 		{
 			get 
@@ -217,7 +217,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{"http://www.isotc211.org/2005/srv", "theSV_Port" ,"http://www.w3.org/1999/xlink","actuate"})]
-	[DBColumn(tcColName:"THES_ACTUATE", tDBType : DbType.String,TcHintLength = 255,TcDescription = "Unterobjekt aus theSV_Port -> ")]
+	[DBColumn("THES_ACTUATE", DbType.String,TcHintLength = 255,TcDescription = "Unterobjekt aus theSV_Port -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType ns85theSV_Port_xlink_actuate
 		{
 			get 
@@ -228,7 +228,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{"http://www.isotc211.org/2005/srv", "theSV_Port" ,"","uuidref"})]
-	[DBColumn(tcColName:"THES_UUIDREF",TcDescription = "Unterobjekt aus theSV_Port -> ")]
+	[DBColumn("THES_UUIDREF",TcDescription = "Unterobjekt aus theSV_Port -> ")]
 		public System.String ns85theSV_Port_uuidref
 		{
 			get 
@@ -243,7 +243,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 	/// and the uuid column are null.
 	/// </summary>
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "theSV_Port" ,"http://www.isotc211.org/2005/srv","SV_Port","" ,"id"})]
-	[DBColumn(tcColName:"THES_SV_P_ID",TcDescription = "Unterobjekt aus theSV_Port -> SV_Port -> ")]
+	[DBColumn("THES_SV_P_ID",TcDescription = "Unterobjekt aus theSV_Port -> SV_Port -> ")]
 		public System.String ns85theSV_Port_ns85SV_Port_id
 		{
 			get 
@@ -254,7 +254,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
             }
 		}
 	[ XsdCodeXPathInfo(new[]{							  "http://www.isotc211.org/2005/srv", "theSV_Port" ,"http://www.isotc211.org/2005/srv","SV_Port","" ,"uuid"})]
-	[DBColumn(tcColName:"THES_SV_P_UUID",TcDescription = "Unterobjekt aus theSV_Port -> SV_Port -> ")]
+	[DBColumn("THES_SV_P_UUID",TcDescription = "Unterobjekt aus theSV_Port -> SV_Port -> ")]
 		public System.String ns85theSV_Port_ns85SV_Port_uuid
 		{
 			get 

@@ -33,7 +33,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		/// Gives an empty object when the code is absent.
 		/// </summary>
 		[ AjaxNonSerializable()]
-		[ DBColumnAttribute(tcColName :"JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
+		[ DBColumnAttribute("JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
 		public			string OtherContentAsJson
 			{
 			get

@@ -10,11 +10,11 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 	/// Table row for an element carrying only a source attribute; the attribute is unqualified, so
 	/// XmlSerializer reads it only without a namespace prefix.
 	/// </summary>
-	[DBTable(tcDBName: "anonymous_type_2210")]
+	[DBTable("anonymous_type_2210")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2210
 	{
-		[DBColumn(tcDBName: "SOURCE", TcDescription = "source")]
+		[DBColumn("SOURCE", TcDescription = "source")]
 		[XmlAttribute("source", Namespace = "")]
 		public string source { get; set; }
 	}

@@ -6,7 +6,7 @@ using AjaxPro;
 
 namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 {
-	[DBTable(tcDBName: "anonymous_type_2212")]
+	[DBTable("anonymous_type_2212")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2212
 	{
@@ -15,7 +15,7 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 		/// rebuilt on every read.
 		/// </summary>
 		[AjaxNonSerializable]
-		[DBColumn(tcDBName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
 		public string OtherContentAsJson
 		{
 			get

@@ -10,12 +10,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 	/// Holds the appinfo and documentation children of an annotation; both go into the JSON_PROPS
 	/// column.
 	/// </summary>
-	[DBTable(tcDBName: "anonymous_type_2213")]
+	[DBTable("anonymous_type_2213")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2213
 	{
 		[AjaxNonSerializable]
-		[DBColumn(tcDBName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
 		public string OtherContentAsJson
 		{
 			get

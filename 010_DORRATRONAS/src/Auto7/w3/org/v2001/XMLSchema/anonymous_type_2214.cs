@@ -9,11 +9,11 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 	/// <summary>
 	/// Appinfo row: only the unqualified source attribute maps to a column.
 	/// </summary>
-	[DBTable(tcDBName: "anonymous_type_2214")]
+	[DBTable("anonymous_type_2214")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2214
 	{
-		[DBColumn(tcDBName: "SOURCE", TcDescription = "source")]
+		[DBColumn("SOURCE", TcDescription = "source")]
 		[XmlAttribute("source", Namespace = "")]
 		public string source { get; set; }
 	}

@@ -6,17 +6,17 @@ using AjaxPro;
 
 namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 {
-	[DBTable(tcDBName: "anonymous_type_2225")]
+	[DBTable("anonymous_type_2225")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2225
 	{
 		/// <summary>
 		/// Documentation row; xml:lang is kept in the ns114LANG column next to source.
 		/// </summary>
-		[DBColumn(tcDBName: "SOURCE", TcDescription = "source")]
+		[DBColumn("SOURCE", TcDescription = "source")]
 		[XmlAttribute("source", Namespace = "")]
 		public string source { get; set; }
-		[DBColumn(tcDBName: "ns114LANG", TcDescription = "http://www.w3.org/XML/1998/namespace:lang")]
+		[DBColumn("ns114LANG", TcDescription = "http://www.w3.org/XML/1998/namespace:lang")]
 		[XmlAttribute("lang", Namespace = "http://www.w3.org/XML/1998/namespace")]
 		public string ns114lang { get; set; }
 	}

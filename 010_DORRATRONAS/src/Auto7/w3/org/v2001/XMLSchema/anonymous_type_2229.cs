@@ -6,7 +6,7 @@ using AjaxPro;
 
 namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 {
-	[DBTable(tcDBName: "anonymous_type_2229")]
+	[DBTable("anonymous_type_2229")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2229
 	{
@@ -15,7 +15,7 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 		/// into one JSON column, since none has a column of its own.
 		/// </summary>
 		[AjaxNonSerializable]
-		[DBColumn(tcDBName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
 		public string OtherContentAsJson
 		{
 			get

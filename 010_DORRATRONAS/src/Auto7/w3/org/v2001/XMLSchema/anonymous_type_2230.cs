@@ -9,12 +9,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 	/// <summary>
 	/// Annotation of the restriction; both children are stored as JSON.
 	/// </summary>
-	[DBTable(tcDBName: "anonymous_type_2230")]
+	[DBTable("anonymous_type_2230")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2230
 	{
 		[AjaxNonSerializable]
-		[DBColumn(tcDBName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
 		public string OtherContentAsJson
 		{
 			get

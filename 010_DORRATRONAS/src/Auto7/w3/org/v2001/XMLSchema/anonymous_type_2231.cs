@@ -6,14 +6,14 @@ using AjaxPro;
 
 namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 {
-	[DBTable(tcDBName: "anonymous_type_2231")]
+	[DBTable("anonymous_type_2231")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2231
 	{
 		/// <summary>
 		/// Appinfo row with only the source attribute.
 		/// </summary>
-		[DBColumn(tcDBName: "SOURCE", TcDescription = "source")]
+		[DBColumn("SOURCE", TcDescription = "source")]
 		[XmlAttribute("source", Namespace = "")]
 		public string source { get; set; }
 	}

@@ -6,7 +6,7 @@ using AjaxPro;
 
 namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 {
-	[DBTable(tcDBName: "anonymous_type_2237")]
+	[DBTable("anonymous_type_2237")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2237
 	{
@@ -14,7 +14,7 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 		/// Holds only an optional annotation, stored as JSON; "{}" when absent.
 		/// </summary>
 		[AjaxNonSerializable]
-		[DBColumn(tcDBName: "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
 		public string OtherContentAsJson
 		{
 			get

@@ -9,11 +9,11 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 	/// <summary>
 	/// Appinfo row with only the source attribute.
 	/// </summary>
-	[DBTable(tcDBName: "anonymous_type_2239")]
+	[DBTable("anonymous_type_2239")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2239
 	{
-		[DBColumn(tcDBName: "SOURCE", TcDescription = "source")]
+		[DBColumn("SOURCE", TcDescription = "source")]
 		[XmlAttribute("source", Namespace = "")]
 		public string source { get; set; }
 	}

@@ -9,14 +9,14 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema
 	/// <summary>
 	/// Documentation row with source and xml:lang columns.
 	/// </summary>
-	[DBTable(tcDBName: "anonymous_type_2240")]
+	[DBTable("anonymous_type_2240")]
 	[AjaxNoTypeUsage()]
 	public class anonymous_type_2240
 	{
-		[DBColumn(tcDBName: "SOURCE", TcDescription = "source")]
+		[DBColumn("SOURCE", TcDescription = "source")]
 		[XmlAttribute("source", Namespace = "")]
 		public string source { get; set; }
-		[DBColumn(tcDBName: "ns114LANG", TcDescription = "http://www.w3.org/XML/1998/namespace:lang")]
+		[DBColumn("ns114LANG", TcDescription = "http://www.w3.org/XML/1998/namespace:lang")]
 		[XmlAttribute("lang", Namespace = "http://www.w3.org/XML/1998/namespace")]
 		public string ns114lang { get; set; }
 	}

@@ -37,9 +37,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// The appinfo attributes record the schema's link target and reverse property name; the
         /// setter does not check that a reference really points to an AA_Vorgang.
         /// </summary>
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:targetElement", TcValue="adv:AA_Vorgang")]
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:reversePropertyName", TcValue="adv:enthaelt")]
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.interactive-instruments.de/ShapeChange/AppInfo:taggedValue", TcValue="true")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:targetElement", PropertyValue="adv:AA_Vorgang")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:reversePropertyName", PropertyValue="adv:enthaelt")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.interactive-instruments.de/ShapeChange/AppInfo:taggedValue", PropertyValue="true")]
         [System.Xml.Serialization.XmlElementAttribute("inversZu_enthaelt", Namespace="http://www.adv-online.de/namespaces/adv/gid/6.0")]
         public System.Collections.Generic.List<DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType> inversZu_enthaelt {
             get {
@@ -56,8 +56,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// </summary>
         private DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType _status = default(DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType);
 
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:reversePropertyName", TcValue="adv:vonAktivitaet")]
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:targetElement", TcValue="adv:AA_Meilenstein")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:reversePropertyName", PropertyValue="adv:vonAktivitaet")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:targetElement", PropertyValue="adv:AA_Meilenstein")]
         [System.Xml.Serialization.XmlElementAttribute("status", Namespace="http://www.adv-online.de/namespaces/adv/gid/6.0")]
         public DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType status {
             get {
@@ -133,7 +133,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// A read-only column that flattens status/xlink:href. It is null when status is missing,
         /// and there is no setter, so this column is never read back into the object.
         /// </summary>
-        [Core.Xsd.CodeGen.XsdCodeXPathInfo(TcNameParts = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"status",
+        [Core.Xsd.CodeGen.XsdCodeXPathInfo(XPath = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"status",
 		@"http://www.w3.org/1999/xlink", @"href" })]
         [DB.DBColumn(TcName = "STAT_HREF", TcDescription = "Unterobjekt aus status -> ")]
         public string status_xlink_href {
@@ -145,7 +145,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// <summary>
         /// Only the codeSpace of art; the code value itself goes to ART_CODETYPEVALUE.
         /// </summary>
-        [Core.Xsd.CodeGen.XsdCodeXPathInfo(TcNameParts = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"art",
+        [Core.Xsd.CodeGen.XsdCodeXPathInfo(XPath = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"art",
 		@"", @"codeSpace" })]
         [DB.DBColumn(TcName = "ART_CODESPACE", TcDescription = "Unterobjekt aus art -> ")]
         public string art_codeSpace {
@@ -158,7 +158,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// Together with ART_CODESPACE this lets the database filter on art without parsing
         /// JSON_PROPS.
         /// </summary>
-        [Core.Xsd.CodeGen.XsdCodeXPathInfo(TcNameParts = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"art",
+        [Core.Xsd.CodeGen.XsdCodeXPathInfo(XPath = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"art",
 		@"", @"CodeTypeValue" })]
         [DB.DBColumn(TcName = "ART_CODETYPEVALUE", TcDescription = "Unterobjekt aus art -> ")]
         public string art_CodeTypeValue {

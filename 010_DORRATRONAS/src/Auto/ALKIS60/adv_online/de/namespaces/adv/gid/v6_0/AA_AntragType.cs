@@ -66,8 +66,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// Records the schema's link target and reverse name; it is not enforced when the value is
         /// set.
         /// </summary>
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:targetElement", TcValue="adv:AA_Projektsteuerung")]
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:reversePropertyName", TcValue="adv:inversZu_verweistAuf")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:targetElement", PropertyValue="adv:AA_Projektsteuerung")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:reversePropertyName", PropertyValue="adv:inversZu_verweistAuf")]
         [System.Xml.Serialization.XmlElementAttribute("verweistAuf", Namespace="http://www.adv-online.de/namespaces/adv/gid/6.0")]
         public System.Collections.Generic.List<DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType> verweistAuf {
             get {
@@ -84,8 +84,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// </summary>
         private DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType _bearbeitungsstatus = default(DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType);
 
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:reversePropertyName", TcValue="adv:vonAntrag")]
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:targetElement", TcValue="adv:AA_Meilenstein")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:reversePropertyName", PropertyValue="adv:vonAntrag")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:targetElement", PropertyValue="adv:AA_Meilenstein")]
         [System.Xml.Serialization.XmlElementAttribute("bearbeitungsstatus", Namespace="http://www.adv-online.de/namespaces/adv/gid/6.0")]
         public DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType bearbeitungsstatus {
             get {
@@ -101,8 +101,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// </summary>
         private DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType _gebiet = default(DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType);
 
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:reversePropertyName", TcValue="adv:inversZu_gebiet")]
-        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(TcName="http://www.opengis.net/gml/3.2:targetElement", TcValue="adv:AA_Antragsgebiet")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:reversePropertyName", PropertyValue="adv:inversZu_gebiet")]
+        [Core.Xsd.CodeGen.XsdCodeGenAppInfo(PropertyName="http://www.opengis.net/gml/3.2:targetElement", PropertyValue="adv:AA_Antragsgebiet")]
         [System.Xml.Serialization.XmlElementAttribute("gebiet", Namespace="http://www.adv-online.de/namespaces/adv/gid/6.0")]
         public DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType gebiet {
             get {
@@ -177,7 +177,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// A getter-only flattening, null when bearbeitungsstatus is missing; loading from the
         /// database cannot set it.
         /// </summary>
-        [Core.Xsd.CodeGen.XsdCodeXPathInfo(TcNameParts = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"bearbeitungsstatus",
+        [Core.Xsd.CodeGen.XsdCodeXPathInfo(XPath = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"bearbeitungsstatus",
 		@"http://www.w3.org/1999/xlink", @"href" })]
         [DB.DBColumn(TcName = "BEAR_HREF", TcDescription = "Unterobjekt aus bearbeitungsstatus -> ")]
         public string bearbeitungsstatus_xlink_href {
@@ -189,7 +189,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// <summary>
         /// Null both when gebiet is missing and when it has no href.
         /// </summary>
-        [Core.Xsd.CodeGen.XsdCodeXPathInfo(TcNameParts = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"gebiet",
+        [Core.Xsd.CodeGen.XsdCodeXPathInfo(XPath = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"gebiet",
 		@"http://www.w3.org/1999/xlink", @"href" })]
         [DB.DBColumn(TcName = "GEBI_HREF", TcDescription = "Unterobjekt aus gebiet -> ")]
         public string gebiet_xlink_href {
@@ -201,7 +201,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         /// <summary>
         /// Only the code space; with ART_CODETYPEVALUE it splits art into two columns.
         /// </summary>
-        [Core.Xsd.CodeGen.XsdCodeXPathInfo(TcNameParts = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"art",
+        [Core.Xsd.CodeGen.XsdCodeXPathInfo(XPath = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"art",
 		@"", @"codeSpace" })]
         [DB.DBColumn(TcName = "ART_CODESPACE", TcDescription = "Unterobjekt aus art -> ")]
         public string art_codeSpace {
@@ -210,7 +210,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                 return this.art.codeSpace;
             }
         }
-        [Core.Xsd.CodeGen.XsdCodeXPathInfo(TcNameParts = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"art",
+        [Core.Xsd.CodeGen.XsdCodeXPathInfo(XPath = new string[] { @"http://www.adv-online.de/namespaces/adv/gid/6.0", @"art",
 		@"", @"CodeTypeValue" })]
         [DB.DBColumn(TcName = "ART_CODETYPEVALUE", TcDescription = "Unterobjekt aus art -> ")]
         public string art_CodeTypeValue {

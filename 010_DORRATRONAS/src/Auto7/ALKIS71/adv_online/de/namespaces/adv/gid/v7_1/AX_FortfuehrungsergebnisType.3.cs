@@ -10,7 +10,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		/// getter and with the DBColumn name below, because all three describe the same location.
 		/// </summary>
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "distributionInfo",  "http://www.w3.org/1999/xlink", "href")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_HREF", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_HREF", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
 		public string objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_distributionInfo_xlink_href
 		{
 			get
@@ -30,7 +30,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		}
         
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "distributionInfo",  "http://www.w3.org/1999/xlink", "role")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_ROLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_ROLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
 		public string objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_distributionInfo_xlink_role
 		{
 			get
@@ -46,7 +46,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		}
         
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "distributionInfo",  "http://www.w3.org/1999/xlink", "arcrole")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_ARCROLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_ARCROLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
 		public string objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_distributionInfo_xlink_arcrole
 		{
 			get
@@ -59,7 +59,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		}
         
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "distributionInfo",  "http://www.w3.org/1999/xlink", "title")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_TITLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_TITLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
 		public string objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_distributionInfo_xlink_title
 		{
 			get
@@ -76,7 +76,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		/// string properties leave DbType unset and rely on the column's default mapping.
 		/// </summary>
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "distributionInfo",  "http://www.w3.org/1999/xlink", "show")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_SHOW", DbType=System.Data.DbType.String, TcHintLength=255, TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_SHOW", DbType=System.Data.DbType.String, TcHintLength=255, TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_distributionInfo_xlink_show
 		{
 			get
@@ -92,7 +92,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		}
         
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "distributionInfo",  "http://www.w3.org/1999/xlink", "actuate")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_ACTUATE", DbType=System.Data.DbType.String, TcHintLength=255, TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_ACTUATE", DbType=System.Data.DbType.String, TcHintLength=255, TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_distributionInfo_xlink_actuate
 		{
 			get
@@ -113,7 +113,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		/// will look for a namespaced attribute that the element does not carry.
 		/// </summary>
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "distributionInfo",  "", "uuidref")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_UUIDREF", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_DIST_UUIDREF", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> distributionInfo -> ")]
 		public string objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_distributionInfo_uuidref
 		{
 			get
@@ -132,7 +132,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		/// type column here, but it does have show and actuate.
 		/// </summary>
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "metadataMaintenance",  "http://www.w3.org/1999/xlink", "type")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_META_TYPE", DbType=System.Data.DbType.String, TcHintLength=255, TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_META_TYPE", DbType=System.Data.DbType.String, TcHintLength=255, TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> ")]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_metadataMaintenance_xlink_type
 		{
 			// When the path is incomplete, this returns typeType.UndefinedDefault rather than
@@ -150,7 +150,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		}
         
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "metadataMaintenance",  "http://www.w3.org/1999/xlink", "href")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_META_HREF", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_META_HREF", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> ")]
 		public string objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_metadataMaintenance_xlink_href
 		{
 			get
@@ -169,7 +169,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		/// differs.
 		/// </summary>
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "metadataMaintenance", "http://www.w3.org/1999/xlink", "role")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_META_ROLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_META_ROLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> ")]
 		public string objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_metadataMaintenance_xlink_role
 		{
 			get
@@ -182,7 +182,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		}
         
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/7.1", "objekteImFortfuehrungsgebiet",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Bestandsdatenauszug",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "metadaten",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "AX_Metadaten_Benutzungsergebnis",  "http://www.adv-online.de/namespaces/adv/gid/7.1", "statischeMetadaten",  "http://www.isotc211.org/2005/gmd", "MD_Metadata",  "http://www.isotc211.org/2005/gmd", "metadataMaintenance",  "http://www.w3.org/1999/xlink", "arcrole")]
-		[DORRATRO.DB.DBColumn(Name="OBJE_AX_B_META_AX_M_STAT_MD_M_META_ARCROLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> ")]
+		[DORRATRO.DB.DBColumn(TcName="OBJE_AX_B_META_AX_M_STAT_MD_M_META_ARCROLE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> ")]
 		public string objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_metadataMaintenance_xlink_arcrole
 		{
 			get
