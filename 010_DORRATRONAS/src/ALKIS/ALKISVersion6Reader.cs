@@ -14,7 +14,6 @@ using System.Threading;
 using static System.Collections.Specialized.BitVector32;
 using DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfs;
 using DORRATRO.Win32;
-using static DORRATRO.NAS.GmlDefinitionsHelper;
 using System.Data;
 using DORRATRO.DB;
 

@@ -2,7 +2,6 @@
 using System.Web.UI;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using GeoLib;
 
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 

@@ -1,8 +1,6 @@
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
     using System.Xml.Serialization;
 
-    using xlinkNamespace = DORRATRO.NAS.Auto.w3.Item1999.xlink;
-    using static DORRATRO.NAS.Auto.w3.Item2001.XMLSchema;
     using AjaxPro;
     using DORRATRO.Core.Xsd.CodeGen;
     using DORRATRO.DB;

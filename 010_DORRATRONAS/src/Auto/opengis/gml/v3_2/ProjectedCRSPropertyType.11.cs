@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using DORRATRO.DB;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
-using GeoLib;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
     public partial class ProjectedCRSPropertyType {

@@ -3,15 +3,11 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using Admin = DORRATRO.Admin;
 using DORRATRO.DB;
-using WorkFlow = DORRATRO.WorkFlow.BaseObjects;
-using static DORRATRO.WorkFlow.BaseObjects.BpExpressionText;
 using DORRATRO.Core;
 using DORRATRO.Core.Exceptions;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;
-using static DorratroModuleDef.Constants.DorratroModuleConstants;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
 	/// <summary>

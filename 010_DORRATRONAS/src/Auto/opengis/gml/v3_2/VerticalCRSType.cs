@@ -3,7 +3,6 @@ using Ionic.Zip;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using GeoLib;
 using DORRATRO;
 using DORRATRO.DB;
 using DORRATRO.Core;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GeoLib;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
 using System.Data.SqlClient;

@@ -3,7 +3,6 @@ using System.Web.Services;
 using AjaxPro;
 using DORRATRO.DB;
 using DORRATRO.Core;
-using Auto7.opengis.gml.v3_2;
 using DORRATRO.Core.Xsd.CodeGen;
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {

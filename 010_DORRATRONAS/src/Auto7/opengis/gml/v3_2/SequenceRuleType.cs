@@ -5,7 +5,6 @@ using AjaxPro;
 using DORRATRO.DB;
 using DORRATRO.Core;
 using System.Data;
-using Auto7.opengis.gml.v3_2;
 using DORRATRO.Core.Xsd.CodeGen;
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {

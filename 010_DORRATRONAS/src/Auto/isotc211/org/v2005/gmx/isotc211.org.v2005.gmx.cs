@@ -3,7 +3,6 @@ using System.CodeDom;
 using System.Xml.Serialization;
 
 using DORRATRO.DB;
-using OU = DORRATRO.Basics.ObjectUtilities;
 
 namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmx
 {

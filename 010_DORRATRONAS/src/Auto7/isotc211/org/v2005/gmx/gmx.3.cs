@@ -1,7 +1,6 @@
 using DBIS = DORRATRO.DB;
 using CoreXsdCg = DORRATRO.Core.Xsd.CodeGen;
 using GeoLib = DORRATRO.GeoLib;
-using AjaxPro = AjaxPro;
 using System.Data;
 using System.Collections.Generic;
 using System;

@@ -15,7 +15,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 /// xlink and uuidref attributes.
 /// </summary>
 [AjaxNoTypeUsageAttribute()]
-[ DBTableAttribute(tcTableName :"SV_PlatformNeutralServiceSpecification_PropertyType") ]
+[ DBTableAttribute("SV_PlatformNeutralServiceSpecification_PropertyType") ]
  public class SV_PlatformNeutralServiceSpecification_PropertyType
 {
 				private SV_PlatformNeutralServiceSpecification_Type _ns85SV_PlatformNeutralServiceSpecification;

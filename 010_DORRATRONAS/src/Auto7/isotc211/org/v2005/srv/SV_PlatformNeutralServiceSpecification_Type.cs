@@ -16,7 +16,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 /// </summary>
 [System.Xml.Serialization.XmlRootAttribute("SV_PlatformNeutralServiceSpecification", Namespace = "http://www.isotc211.org/2005/srv")]
 [AjaxNoTypeUsageAttribute()]
-[ DBTableAttribute(tcTableName :"SV_PlatformNeutralServiceSpecification_Type") ]
+[ DBTableAttribute("SV_PlatformNeutralServiceSpecification_Type") ]
  public class SV_PlatformNeutralServiceSpecification_Type : AbstractSV_AbstractServiceSpecification_Type
 {
 				private SV_ServiceType_PropertyType _ns85serviceType;

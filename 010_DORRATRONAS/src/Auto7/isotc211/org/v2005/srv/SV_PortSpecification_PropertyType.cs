@@ -16,7 +16,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 /// not.
 /// </summary>
 [AjaxNoTypeUsageAttribute()]
-[ DBTableAttribute(tcTableName :"SV_PortSpecification_PropertyType") ]
+[ DBTableAttribute("SV_PortSpecification_PropertyType") ]
  public class SV_PortSpecification_PropertyType
 {
 				private SV_PortSpecification_Type _ns85SV_PortSpecification;

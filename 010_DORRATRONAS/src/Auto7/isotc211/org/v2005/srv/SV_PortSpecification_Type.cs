@@ -16,7 +16,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 /// </summary>
 [System.Xml.Serialization.XmlRootAttribute("SV_PortSpecification", Namespace = "http://www.isotc211.org/2005/srv")]
 [AjaxNoTypeUsageAttribute()]
-[ DBTableAttribute(tcTableName :"SV_PortSpecification_Type") ]
+[ DBTableAttribute("SV_PortSpecification_Type") ]
  public class SV_PortSpecification_Type : DORRATRO.NAS.Auto7.isotc211.org.v2005.gco.AbstractObject_Type
 {
 				private DCPList_PropertyType _ns85binding;

@@ -15,7 +15,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 /// which each get their own column.
 /// </summary>
 [AjaxNoTypeUsageAttribute()]
-[ DBTableAttribute(tcTableName :"SV_Port_PropertyType") ]
+[ DBTableAttribute("SV_Port_PropertyType") ]
  public class SV_Port_PropertyType
 {
 				private SV_Port_Type _ns85SV_Port;

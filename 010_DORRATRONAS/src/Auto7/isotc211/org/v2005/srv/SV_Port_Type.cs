@@ -13,7 +13,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 /// </summary>
 [System.Xml.Serialization.XmlRootAttribute("SV_Port", Namespace = "http://www.isotc211.org/2005/srv")]
 [AjaxNoTypeUsageAttribute()]
-[ DBTableAttribute(tcTableName :"SV_Port_Type") ]
+[ DBTableAttribute("SV_Port_Type") ]
  public class SV_Port_Type : DORRATRO.NAS.Auto7.isotc211.org.v2005.gco.AbstractObject_Type
 {
 }

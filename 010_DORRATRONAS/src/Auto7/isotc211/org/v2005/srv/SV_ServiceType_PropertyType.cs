@@ -13,7 +13,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 /// specification, not by this class.
 /// </summary>
 [AjaxNoTypeUsageAttribute()]
-[ DBTableAttribute(tcTableName :"SV_ServiceType_PropertyType") ]
+[ DBTableAttribute("SV_ServiceType_PropertyType") ]
  public class SV_ServiceType_PropertyType
 {
 				private DORRATRO.NAS.Auto7.isotc211.org.v2005.gco.CodeListValue_Type _ns85SV_ServiceType;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using GeomBase = DORRATRO.GeoLib.Geometry;
 using NamespaceIdentifierSet = System.Collections.Generic.HashSet<string>;
-using XsdRefElementsLookup = System.Collections.Generic.Dictionary<string, DORRATRO.Core.Xsd.CodeGen.XsdRefElementInfo>;
 
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
-using static DORRATRO.Basics.Serialize;
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {
     /// <summary>
@@ -12,7 +11,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     /// own column.
     /// </summary>
     [XmlRoot( "RP_Achse", Namespace = "http://www.xplanung.de/xplangml/4/1" )]
-    [Ajax.AjaxNoTypeUsage]
+    [AjaxPro.AjaxNoTypeUsage]
     [DBTable( "RP_AchseType" )]
     public class RP_AchseType : RP_LinienobjektType
     {
@@ -31,7 +30,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         /// <summary>
         /// Not part of the Ajax output, so the JSON text is not nested inside itself.
         /// </summary>
-        [Ajax.AjaxNonSerializable]
+        [AjaxPro.AjaxNonSerializable]
         [DBColumn( "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true )]
         public new string OtherContentAsJson {
             get {

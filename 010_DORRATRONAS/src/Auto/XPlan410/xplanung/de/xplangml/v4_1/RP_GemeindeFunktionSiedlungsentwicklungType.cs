@@ -2,7 +2,6 @@ using AjaxPro;
 using DORRATRO.DB;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using static DORRATRO.Basics.Serialize;
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {
     /// <summary>
@@ -10,7 +9,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     /// has no DB column of its own, so all its own fields go only into JSON_PROPS.
     /// </summary>
     [XmlRoot( "RP_GemeindeFunktionSiedlungsentwicklung", Namespace = "http://www.xplanung.de/xplangml/4/1" )]
-    [Ajax.AjaxNoTypeUsage]
+    [AjaxPro.AjaxNoTypeUsage]
     [DBTable( "RP_GemeindeFunktionSiedlungsentwicklungType" )]
     public class RP_GemeindeFunktionSiedlungsentwicklungType : RP_GeometrieobjektType
     {
@@ -31,7 +30,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         /// Excluded from Ajax serialization so the stored JSON text is not sent along a second
         /// time.
         /// </summary>
-        [Ajax.AjaxNonSerializable]
+        [AjaxPro.AjaxNonSerializable]
         [DBColumn( "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true )]
         public new string OtherContentAsJson {
             get {

@@ -2,7 +2,6 @@ using AjaxPro;
 using DORRATRO.DB;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using static DORRATRO.Basics.Serialize;
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {
     /// <summary>
@@ -10,7 +9,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     /// property without a DB column ends up in the JSON_PROPS text.
     /// </summary>
     [XmlRoot( "RP_SonstigeInfrastruktur", Namespace = "http://www.xplanung.de/xplangml/4/1" )]
-    [Ajax.AjaxNoTypeUsage]
+    [AjaxPro.AjaxNoTypeUsage]
     [DBTable( "RP_SonstigeInfrastrukturType" )]
     public class RP_SonstigeInfrastrukturType : RP_GeometrieobjektType
     {
@@ -28,7 +27,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         /// Kept out of the Ajax output so the JSON text is not nested inside itself when the object
         /// is sent to the client; it is also not marked for XML.
         /// </summary>
-        [Ajax.AjaxNonSerializable]
+        [AjaxPro.AjaxNonSerializable]
         [DBColumn( "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true )]
         public new string OtherContentAsJson {
             get {

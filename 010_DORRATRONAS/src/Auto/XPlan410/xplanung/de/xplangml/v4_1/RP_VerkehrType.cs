@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
-using static DORRATRO.Basics.Serialize;
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {
     /// <summary>
@@ -12,7 +11,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     /// else goes into the JSON text.
     /// </summary>
     [XmlRoot( "RP_Verkehr", Namespace = "http://www.xplanung.de/xplangml/4/1" )]
-    [Ajax.AjaxNoTypeUsage]
+    [AjaxPro.AjaxNoTypeUsage]
     [DBTable( "RP_VerkehrType" )]
     public class RP_VerkehrType : RP_GeometrieobjektType
     {
@@ -33,7 +32,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         /// <summary>
         /// Not sent through Ajax, so the JSON text does not also appear in the client object.
         /// </summary>
-        [Ajax.AjaxNonSerializable]
+        [AjaxPro.AjaxNonSerializable]
         [DBColumn( "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true )]
         public new string OtherContentAsJson {
             get {

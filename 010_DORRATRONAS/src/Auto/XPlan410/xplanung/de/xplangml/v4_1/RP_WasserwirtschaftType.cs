@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
-using static DORRATRO.Basics.Serialize;
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {
     /// <summary>
@@ -12,7 +11,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     /// remaining properties are the JSON text.
     /// </summary>
     [XmlRoot( "RP_Wasserwirtschaft", Namespace = "http://www.xplanung.de/xplangml/4/1" )]
-    [Ajax.AjaxNoTypeUsage]
+    [AjaxPro.AjaxNoTypeUsage]
     [DBTable( "RP_WasserwirtschaftType" )]
     public class RP_WasserwirtschaftType : RP_GeometrieobjektType
     {
@@ -34,7 +33,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         /// Excluded from Ajax serialization so the stored JSON text is not sent along a second
         /// time.
         /// </summary>
-        [Ajax.AjaxNonSerializable]
+        [AjaxPro.AjaxNonSerializable]
         [DBColumn( "JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true )]
         public new string OtherContentAsJson {
             get {

@@ -8,11 +8,6 @@ using AjaxPro;
 using DORRATRO.DB;
 using xlink=DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink;
 using gml=DORRATRO.NAS.Auto.opengis.gml.v3_2;
-using swe=DORRATRO.NAS.Auto.opengis.sweCommon.v2_0;
-using se=DORRATRO.NAS.Auto.opengis.se.v2_0;
-using wfs=DORRATRO.NAS.Auto.opengis.wfs.v2;
-using ogc=DORRATRO.NAS.Auto.opengis.ogc.v2_0;
-using geometry=GeoLib.Geometry;
 
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
     /// <summary>

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using DORRATRO.DB;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-using GeoLib;
 using DORRATRO.NAS;
 
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1

@@ -21,7 +21,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 			/// Bridges the POSITION geometry column to position.Geom; on write it creates the
 			/// property object when needed.
 			/// </summary>
-			[AjaxProAttribute.AjaxNonSerializable()]
+			[AjaxPro.AjaxNonSerializable()]
 			[DBColumn("POSITION", TcDescription = "Geometrie zu position")]
 			internal DORRATRO.GeoLib.Geometry _dbGeom_position
 			{
@@ -47,7 +47,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 				}
 			}
 
-			[AjaxProAttribute.AjaxNonSerializable()]
+			[AjaxPro.AjaxNonSerializable()]
 			[DBColumn("POSITION_GMLID")]
 			public string positionGmlId
 			{
@@ -85,7 +85,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 		/// members are null are left out.
 		/// </summary>
 		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
-	    [AjaxProAttribute.AjaxNonSerializable()]
+	    [AjaxPro.AjaxNonSerializable()]
 	    public string OtherContentAsJson
 	    {
 	        get {

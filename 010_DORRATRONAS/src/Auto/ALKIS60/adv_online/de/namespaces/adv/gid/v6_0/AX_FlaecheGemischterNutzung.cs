@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using AjaxPro;
 using System.Data;
 using DORRATRO.DB;
-using GeoLib;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 {

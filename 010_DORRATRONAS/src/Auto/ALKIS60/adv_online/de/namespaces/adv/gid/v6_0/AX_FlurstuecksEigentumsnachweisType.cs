@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using DORRATRO.DB;
 using Ionic.Zip;
-using GeoLib;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
 using AjaxPro;

@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using DORRATRO.DB;
 using Ionic.Zip;
-using GeoLib;
 using DORRATRO.Core;
 using AjaxPro;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0

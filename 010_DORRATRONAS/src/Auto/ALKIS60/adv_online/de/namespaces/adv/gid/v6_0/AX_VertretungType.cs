@@ -13,7 +13,6 @@ using AjaxPro;
 using Ionic.Zip;
 using DORRATRO.Core.Xsd.CodeGen;
 using ZendeLia;
-using GeoLib;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 

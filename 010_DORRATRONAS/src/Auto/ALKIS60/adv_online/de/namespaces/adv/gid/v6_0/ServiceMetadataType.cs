@@ -378,7 +378,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 		/// non-null, so absent members leave no key at all rather than a null entry.
 		/// </summary>
 		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
-	    [AjaxProAttribute.AjaxNonSerializable()]
+	    [AjaxPro.AjaxNonSerializable()]
 	    public string OtherContentAsJson
 	    {
 	        get {

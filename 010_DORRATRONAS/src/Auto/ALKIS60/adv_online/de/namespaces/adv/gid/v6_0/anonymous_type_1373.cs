@@ -8,7 +8,6 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     using AjaxPro;
     using DBTableAttribute=DORRATRO.DB.DBTableAttribute;
     using DBColumnAttribute=DORRATRO.DB.DBColumnAttribute;
-    using DBColumnBits=DORRATRO.DB.DBColumnBits;
     using DbType = System.Data.DbType;
     using DORRATRO.DB;
     using DORRATRO.Core.Xml;

@@ -32,7 +32,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 		/// not added.
 		/// </summary>
 		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
-	    [AjaxProAttribute.AjaxNonSerializable()]
+	    [AjaxPro.AjaxNonSerializable()]
 	    public string OtherContentAsJson
 	    {
 	        get {

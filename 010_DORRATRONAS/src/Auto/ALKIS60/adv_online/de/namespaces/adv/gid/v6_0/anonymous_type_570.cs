@@ -1,6 +1,5 @@
 using AjaxPro;
 using DORRATRO.DB;
-using Attr = DORRATRO.DB.Attributes;
 using XmlAttr = System.Xml.Serialization;
 
 

@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfs {
 	using DBColumnAttribute = DORRATRO.DB.DBColumnAttribute;
 	using DBTableAttribute = DORRATRO.DB.DBTableAttribute;
-	using Functions = DORRATRO.Core.Classes.Functions;
 	using DbType = System.Data.DbType;
 
 	/// <summary>

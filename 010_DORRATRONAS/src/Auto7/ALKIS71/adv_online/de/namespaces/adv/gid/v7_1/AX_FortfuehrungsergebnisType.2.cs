@@ -7,9 +7,6 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
     using System.Data;
     using AjaxPro;
     using DORRATRO.DB;
-    using DBAttr = DORRATRO.DB.DBAttribute;
-    using IAdv = DORRATRO.NAS.Interfaces.IAdv;
-    using IDUCTypes = DORRATRO.DB.CTypes;
     
     
     public partial class AX_FortfuehrungsergebnisType : AA_FortfuehrungsergebnisType

@@ -6,7 +6,6 @@ using DORRATRO.DB;
 using System.Xml;
 using System.Xml.Serialization;
 using AjaxPro;
-using GeoLib;
 using Ionic.Zip;
 
 namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1

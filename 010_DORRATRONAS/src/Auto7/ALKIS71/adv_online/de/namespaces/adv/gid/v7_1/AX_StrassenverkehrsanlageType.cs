@@ -15,8 +15,6 @@ using DORRATRO.DB;
 using DORRATRO.GeoLib;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.NAS.Auto7.opengis.gml.v3_2;
-using GeomJoin = DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometricComplexType;
-using gmlCoord = DORRATRO.NAS.Auto7.opengis.gml.v3_2.CoordType;
 
 namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 {
