@@ -49,7 +49,7 @@ namespace DORRATRO.NAS
             this.ImportStart = DateTime.Now;
         }
 
-        [DBColumn("ID", Flags = DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.IsIdentityKey, TcIndex = DBAttributeTableCreator.TcIndexType.SimpleDbColumn)]
+        [DBColumn("ID", Flags = DBColumnAttributFlags.IdentityPk, TcIndex = DBAttributeTableCreator.TcIndexType.Default)]
         public int DbId { get; set; }
 
         [DBColumn("KEY", Flags = DBColumnAttributFlags.IsNonEmptyString, TcHintLength = 255)]
@@ -93,7 +93,7 @@ namespace DORRATRO.NAS
         /// Id is nullable so an unsaved tag can have no value until the identity column assigns
         /// one.
         /// </summary>
-        [DBColumn("ID", Flags = DBColumnAttributFlags.IsNonEmptyString | DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.IsIdentityKey, TcIndex = DBAttributeTableCreator.TcIndexType.SimpleDbColumn)]
+        [DBColumn("ID", Flags = DBColumnAttributFlags.IsNonEmptyString | DBColumnAttributFlags.IdentityPk, TcIndex = DBAttributeTableCreator.TcIndexType.Default)]
         public int? Id { get; set; }
 
         [DBColumn("SRC_FILE_NAME", DBColumnAttributFlags.IsNonEmptyString, MaxStringLength = 300)]

@@ -8,9 +8,6 @@ using DORRATRO.DB;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 {
-	[DBTable("GeocentricCRSPropertyType")]
-	[System.Xml.Serialization.XmlRootAttribute("geocentricCRSRef", Namespace="http://www.opengis.net/gml/3.2")]
-	[AjaxNoTypeUsage()]
 	public partial class GeocentricCRSPropertyType
 	{
 	

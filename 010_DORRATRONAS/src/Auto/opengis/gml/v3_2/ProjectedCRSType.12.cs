@@ -8,6 +8,7 @@ using DORRATRO.Web;
 using DORRATRO.NAS;
 using AjaxPro;
 using System.Security.Cryptography.X509Certificates;
+using Namespaces = DORRATRO.Core.Ogc.OgcV2XmlNamespaces;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
 	#region ProjectedCRSType

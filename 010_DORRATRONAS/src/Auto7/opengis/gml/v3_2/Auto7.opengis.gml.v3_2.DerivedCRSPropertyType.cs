@@ -5,6 +5,7 @@ using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
 using System;
 using System.Data;
 using System.Xml.Serialization;
+using Namespaces = DORRATRO.Core.Ogc.OgcV2XmlNamespaces;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 
@@ -13,7 +14,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 	/// </summary>
 	// ReSharper disable once UnusedType.Global -  Klasse wird teils per Reflection verwendet oder ist Bestandteil eines Interfaces
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Major Bug", "S2365:Properties should not make collection or array copies", Justification = "Diese Art von Code wird generiert")]
-	[XmlRoot("derivedCRSRef", Namespace = NasNsOpenGisGmlv3_2.gml32)]
+	[XmlRoot("derivedCRSRef", Namespace = Namespaces.gml)]
 	[AjaxNoTypeUsage]
 	[DBTable(nameof(DerivedCRSPropertyType))]
 	public class DerivedCRSPropertyType {
@@ -24,7 +25,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		/// through a getter. XmlSerializer skips get-only properties, so those columns never appear
 		/// in the XML and exist for the database only.
 		/// </summary>
-		[XmlElement("DerivedCRS", Namespace = NasNsOpenGisGmlv3_2.gml32)]
+		[XmlElement("DerivedCRS", Namespace = Namespaces.gml)]
 		public DerivedCRSType gml_DerivedCRS { get; set; }
 
 		/// <summary>
@@ -33,50 +34,50 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		/// Their TcDescription is a plain literal rather than namespace plus attribute name.
 		/// </summary>
 		[DBColumn("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
-		[XmlAttribute("type", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[XmlAttribute("type", Namespace = Namespaces.xlink)]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type { get;  set; }
 	
 		/// <summary>
 		/// TcDescription joins the namespace constant and ":href". Attribute arguments must be
-		/// compile-time constants, so this compiles only while NasNsW3_Org_v1999_xlink.xlink stays
+		/// compile-time constants, so this compiles only while Namespaces.xlink stays
 		/// a const string.
 		/// </summary>
-		[DBColumn("xlink_HREF", TcDescription = NasNsW3_Org_v1999_xlink.xlink+":href")]
-		[XmlAttribute("href", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[DBColumn("xlink_HREF", TcDescription = Namespaces.xlink+":href")]
+		[XmlAttribute("href", Namespace = Namespaces.xlink)]
 		public string xlink_href { get;  set; }
 	
-		[DBColumn("xlink_ROLE", TcDescription = NasNsW3_Org_v1999_xlink.xlink+":role")]
-		[XmlAttribute("role", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[DBColumn("xlink_ROLE", TcDescription = Namespaces.xlink+":role")]
+		[XmlAttribute("role", Namespace = Namespaces.xlink)]
 		public string xlink_role { get;  set; }
 	
-		[DBColumn("xlink_ARCROLE", TcDescription = NasNsW3_Org_v1999_xlink.xlink+":arcrole")]
-		[XmlAttribute("arcrole", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[DBColumn("xlink_ARCROLE", TcDescription = Namespaces.xlink+":arcrole")]
+		[XmlAttribute("arcrole", Namespace = Namespaces.xlink)]
 		public string xlink_arcrole { get;  set; }
 	
-		[DBColumn("xlink_TITLE", TcDescription = NasNsW3_Org_v1999_xlink.xlink+":title")]
-		[XmlAttribute("title", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[DBColumn("xlink_TITLE", TcDescription = Namespaces.xlink+":title")]
+		[XmlAttribute("title", Namespace = Namespaces.xlink)]
 		public string xlink_title { get;  set; }
 	
 		/// <summary>
 		/// show is typed and sized the same way as xlink_TYPE.
 		/// </summary>
 		[DBColumn("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
-		[XmlAttribute("show", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[XmlAttribute("show", Namespace = Namespaces.xlink)]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show { get;  set; }
 	
 		/// <summary>
 		/// actuate is typed and sized the same way as xlink_TYPE.
 		/// </summary>
 		[DBColumn("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
-		[XmlAttribute("actuate", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[XmlAttribute("actuate", Namespace = Namespaces.xlink)]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate { get;  set; }	
 	
 		/// <summary>
 		/// remoteSchema lives in the gml namespace, not the xlink one, so its description is built
 		/// from the gml32 constant.
 		/// </summary>
-		[DBColumn("gml_REMOTESCHEMA", TcDescription = NasNsOpenGisGmlv3_2.gml32+":remoteSchema")]
-		[XmlAttribute("remoteSchema", Namespace = NasNsOpenGisGmlv3_2.gml32)]
+		[DBColumn("gml_REMOTESCHEMA", TcDescription = Namespaces.gml+":remoteSchema")]
+		[XmlAttribute("remoteSchema", Namespace = Namespaces.gml)]
 		public string gml_remoteSchema { get;  set; }
 
         /* if you get an error here, after code generation

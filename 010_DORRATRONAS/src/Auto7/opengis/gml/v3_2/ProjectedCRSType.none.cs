@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using DORRATRO.Core.Xsd.CodeGen;
 using DORRATRO.DB;
+using Namespaces = DORRATRO.Core.Ogc.OgcV2XmlNamespaces;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 {
@@ -13,7 +14,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_PRIM_PRIM_DESC_REMOTESCHEMA1, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> primeMeridian -> PrimeMeridian -> descriptionReference -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "primeMeridian", xsdNSs.gml320NS, "PrimeMeridian", xsdNSs.gml320NS, "descriptionReference", xsdNSs.gml320NS, "remoteSchema" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "primeMeridian", Namespaces.gml, "PrimeMeridian", Namespaces.gml, "descriptionReference", Namespaces.gml, "remoteSchema" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_PRIM_PRIM_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> primeMeridian -> PrimeMeridian -> descriptionReference -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_primeMeridian_gml_PrimeMeridian_gml_descriptionReference_gml_remoteSchema
         {
@@ -43,7 +44,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_PRIM_PRIM_GREE_MEASURETYPEVALUE, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> primeMeridian -> PrimeMeridian -> greenwichLongitude -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "primeMeridian", xsdNSs.gml320NS, "PrimeMeridian", xsdNSs.gml320NS, "greenwichLongitude", "", "MeasureTypeValue" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "primeMeridian", Namespaces.gml, "PrimeMeridian", Namespaces.gml, "greenwichLongitude", "", "MeasureTypeValue" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_PRIM_PRIM_GREE_MEASURETYPEVALUE", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> primeMeridian -> PrimeMeridian -> greenwichLongitude -> ")]
         public Double gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_primeMeridian_gml_PrimeMeridian_gml_greenwichLongitude_MeasureTypeValue
         {
@@ -75,7 +76,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_TYPE, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.xlinkNS, "type" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.xlink, "type" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> ")]
         public w3.org.v1999.xlink.typeType gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_xlink_type
         {
@@ -109,7 +110,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_HREF, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.xlinkNS, "href" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.xlink, "href" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_HREF", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_xlink_href
         {
@@ -135,7 +136,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_ROLE, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.xlinkNS, "role" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.xlink, "role" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_ROLE", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_xlink_role
         {
@@ -158,7 +159,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_ARCROLE, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.xlinkNS, "arcrole" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.xlink, "arcrole" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_ARCROLE", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_xlink_arcrole
         {
@@ -179,7 +180,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_TITLE, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.xlinkNS, "title" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.xlink, "title" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_TITLE", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_xlink_title
         {
@@ -200,7 +201,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_SHOW, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.xlinkNS, "show" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.xlink, "show" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> ")]
         public w3.org.v1999.xlink.showType gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_xlink_show
         {
@@ -226,7 +227,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_ACTUATE, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.xlinkNS, "actuate" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.xlink, "actuate" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> ")]
         public w3.org.v1999.xlink.actuateType gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_xlink_actuate
         {
@@ -249,7 +250,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_REMOTESCHEMA, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.gml320NS, "remoteSchema" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.gml, "remoteSchema" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_REMOTESCHEMA", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_gml_remoteSchema
         {
@@ -273,7 +274,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_ELLI_IDENTIFIER, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.gml320NS, "Ellipsoid", xsdNSs.gml320NS, "identifier" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.gml, "Ellipsoid", Namespaces.gml, "identifier" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_ELLI_IDENTIFIER", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_gml_Ellipsoid_gml_identifier
         {
@@ -304,7 +305,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_ELLI_REMARKS, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.gml320NS, "Ellipsoid", xsdNSs.gml320NS, "remarks" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.gml, "Ellipsoid", Namespaces.gml, "remarks" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_ELLI_REMARKS", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_gml_Ellipsoid_gml_remarks
         {
@@ -328,7 +329,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_ELLI_DESC_TYPE, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> description -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.gml320NS, "Ellipsoid", xsdNSs.gml320NS, "description", xsdNSs.xlinkNS, "type" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.gml, "Ellipsoid", Namespaces.gml, "description", Namespaces.xlink, "type" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_ELLI_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> description -> ")]
         public w3.org.v1999.xlink.typeType gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_gml_Ellipsoid_gml_description_xlink_type
         {
@@ -356,7 +357,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_ELLI_DESC_HREF, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> description -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.gml320NS, "Ellipsoid", xsdNSs.gml320NS, "description", xsdNSs.xlinkNS, "href" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.gml, "Ellipsoid", Namespaces.gml, "description", Namespaces.xlink, "href" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_ELLI_DESC_HREF", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> description -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_gml_Ellipsoid_gml_description_xlink_href
         {
@@ -384,7 +385,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         /// <summary>
         /// Property Sub Object Accessors - TupleName: BASE_GEOD_GEOD_GEOD_ELLI_ELLI_DESC_ROLE, TcDescription: Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> description -> 
         /// </summary>
-        [XsdCodeXPathInfo(new[] { xsdNSs.gml320NS, "baseGeodeticCRS", xsdNSs.gml320NS, "GeodeticCRS", xsdNSs.gml320NS, "geodeticDatum", xsdNSs.gml320NS, "GeodeticDatum", xsdNSs.gml320NS, "ellipsoid", xsdNSs.gml320NS, "Ellipsoid", xsdNSs.gml320NS, "description", xsdNSs.xlinkNS, "role" })]
+        [XsdCodeXPathInfo(new[] { Namespaces.gml, "baseGeodeticCRS", Namespaces.gml, "GeodeticCRS", Namespaces.gml, "geodeticDatum", Namespaces.gml, "GeodeticDatum", Namespaces.gml, "ellipsoid", Namespaces.gml, "Ellipsoid", Namespaces.gml, "description", Namespaces.xlink, "role" })]
         [DBColumn("BASE_GEOD_GEOD_GEOD_ELLI_ELLI_DESC_ROLE", TcDescription = "Unterobjekt aus baseGeodeticCRS -> GeodeticCRS -> geodeticDatum -> GeodeticDatum -> ellipsoid -> Ellipsoid -> description -> ")]
         public String gml_baseGeodeticCRS_gml_GeodeticCRS_gml_geodeticDatum_gml_GeodeticDatum_gml_ellipsoid_gml_Ellipsoid_gml_description_xlink_role
         {

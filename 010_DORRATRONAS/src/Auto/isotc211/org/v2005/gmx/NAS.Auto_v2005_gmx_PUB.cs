@@ -827,13 +827,10 @@ public DORRATRO.NAS.Auto.isotc211.org.v2005.gmx.PrimeMeridianAlt_Type	ns63PrimeM
 /// </summary>
 
 
-[System.Xml.Serialization.XmlRootAttribute("PrimeMeridianAlt", Namespace="http://www.isotc211.org/2005/gmx")]
 
 
-[AjaxPro.AjaxNoTypeUsageAttribute()]
 
 
-[DORRATRO.DB.DBTableAttribute("PrimeMeridianAlt_Type")]
 
 
 public partial class  PrimeMeridianAlt_Type : DORRATRO.NAS.Auto.opengis.gml.v3_2.IdentifiedObjectType {
@@ -842,18 +839,6 @@ public partial class  PrimeMeridianAlt_Type : DORRATRO.NAS.Auto.opengis.gml.v3_2
 
 
 
-/// <summary>
-/// 
-/// Denotes language used in data sections. Values should be input in the form of a valid ISO639-2/B three letter code. The Library of Congress KeyWord Index should be consulted to determine
-/// the correct three letter code. Examples: "eng"  "fre"  "ger"
-/// </summary>
-[System.Xml.Serialization.XmlElement("locale", Namespace="http://www.isotc211.org/2005/gmx")]
-public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.PT_Locale_PropertyType	ns63locale {
-    get
-    ;
-    set
-    ;
-}
 
 
 

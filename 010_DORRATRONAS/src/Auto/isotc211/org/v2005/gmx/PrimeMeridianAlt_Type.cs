@@ -20,7 +20,7 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmx
 	[AjaxNoTypeUsage]
 	[DBTable("PrimeMeridianAlt_Type")]
 	[XmlRoot("PrimeMeridianAlt", Namespace = "http://www.isotc211.org/2005/gmx")]
-	public class PrimeMeridianAlt_Type : DORRATRO.NAS.Auto.opengis.gml.v3_2.IdentifiedObjectType
+	public partial class PrimeMeridianAlt_Type : DORRATRO.NAS.Auto.opengis.gml.v3_2.IdentifiedObjectType
 	{
 		/// <summary>
 		/// Both the flattened columns below and the JSON column derive from this single property,

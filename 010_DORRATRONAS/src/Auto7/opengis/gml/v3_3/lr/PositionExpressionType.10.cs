@@ -11,16 +11,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr
   /// Maps a gml lr PositionExpression element to the PositionExpressionType table, adding flattened
   /// columns for the xlink attributes of one deeply nested description reference.
   /// </summary>
-  [XmlRoot("PositionExpression", Namespace = "http://www.opengis.net/gml/3.3/lr")]
-  [AjaxNoTypeUsage]
-  [DBTable("PositionExpressionType")]
-  public class PositionExpressionType : DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGMLType
+  public partial class PositionExpressionType : DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGMLType
   {
-    /// <summary>
-    /// Root of every flattened path below; when it is null, each derived column yields its fallback
-    /// value instead of throwing.
-    /// </summary>
-    public DistanceExpressionPropertyType ns41distanceExpression { get; set; }
 
     /// <summary>
     /// The XPath pairs list namespace and local name for each step, in the same order as the null

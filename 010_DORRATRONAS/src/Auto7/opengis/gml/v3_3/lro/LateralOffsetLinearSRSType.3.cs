@@ -11,9 +11,6 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lro {
 	using DORRATRO.NAS;
 	using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
 	
-	[ AjaxNoTypeUsage() ]
-	[ DBTable("LateralOffsetLinearSRSType") ]
-	[ System.Xml.Serialization.XmlRootAttribute("LateralOffsetLinearSRS", Namespace="http://www.opengis.net/gml/3.3/lro")]
 	public partial class LateralOffsetLinearSRSType : DORRATRO.NAS.Auto7.opengis.gml.v3_2.IdentifiedObjectType {
 		
 #region attribute Wrapper in ns42linearElement->LinearElement->edge->href

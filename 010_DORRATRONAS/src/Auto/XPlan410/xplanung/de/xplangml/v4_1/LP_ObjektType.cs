@@ -21,6 +21,9 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 	[AjaxNoTypeUsage]
 	public abstract class LP_ObjektType : XP_ObjektType
 	{
+		/// <summary>Der XML-Namensraum von XPlanGML 4.1.</summary>
+		public const string C_TheNamespace = "http://www.xplanung.de/xplangml/4/1";
+
 		/// <summary>
 		/// Gibt den Grad der inhaltlichen Konkretisierung des Bereichs an.
 		/// </summary>

@@ -22,6 +22,9 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 	[DBTable("LP_RasterplanAenderungType")]
 	public class LP_RasterplanAenderungType : XP_RasterplanAenderungType
 	{
+		/// <summary>Der XML-Namensraum von XPlanGML 4.1.</summary>
+		public const string C_TheNamespace = "http://www.xplanung.de/xplangml/4/1";
+
 		/// <summary>
 		/// Datum des Aufstellungsbeschlusses
 		/// </summary>

@@ -7,7 +7,6 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     using DORRATRO.Core.Xml;
     using DORRATRO.DB;
     using DORRATRO.GeoLib;
-    using DORRATRO.GeoLib.Tools;
 
     /// <summary>
     /// Abstract base for area objects. It has no table attribute, so its columns are written

@@ -8,7 +8,6 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     using DORRATRO.Core.Xml;
     using DORRATRO.DB;
     using DORRATRO.GeoLib;
-    using DORRATRO.GeoLib.Tools;
 
     /// <summary>
     /// Abstract base for objects whose geometry may be a point, line or area. The using directives

@@ -7,7 +7,6 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     using DORRATRO.Core.Xml;
     using DORRATRO.DB;
     using DORRATRO.GeoLib;
-    using DORRATRO.GeoLib.Tools;
 
     /// <summary>
     /// Concrete table for line objects. There is no flaechenschluss column, because only area and

@@ -9,7 +9,6 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
     using DORRATRO.Core.Xml;
     using DORRATRO.DB;
     using DORRATRO.GeoLib;
-    using DORRATRO.GeoLib.Tools;
 
     
     /// <summary>
