@@ -4,8 +4,6 @@ using DORRATRO;
 using DORRATRO.DB;
 using DORRATRO.Core.Xsd.CodeGen;
 using System.Data;
-using InvOperation = System.Func<DORRATRO.DB.IDataBaseConnection, System.Xml.XmlParserContext, System.Xml.XmlReader, string, DORRATRO.DB.TcIdentifierCom, object[], DORRATRO.DB.QueryResult>;
-using MigOperation = System.Func<DORRATRO.DB.IDataBaseConnection, System.Xml.XmlParserContext, System.Xml.XmlReader, DORRATRO.DB.TcIdentifierCom, object[], DORRATRO.DB.QueryResult>;
 
 namespace DORRATRO.NAS.Auto7
 {

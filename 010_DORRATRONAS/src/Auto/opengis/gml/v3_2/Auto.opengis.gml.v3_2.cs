@@ -11,7 +11,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
     // START: AbstractFeatureCollection (opengis/gml/3.2)
     // -------------------------------------------
     [AjaxPro.AjaxNoTypeUsageAttribute()]
-    public abstract class AbstractFeatureCollectionType : AbstractFeatureType, DORRATRO.IObjectWithImportTagInterfaceTypeName
+    public abstract class AbstractFeatureCollectionType : AbstractFeatureType, DORRATRO.NAS.IObjectWithImportTagInterfaceTypeName
     {
         /// <summary>
         /// Abstract: concrete feature collections derive from this class and inherit both the

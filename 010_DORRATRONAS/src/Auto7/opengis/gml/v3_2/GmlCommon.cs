@@ -7,7 +7,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 	/// columns below; featureMember entries reach the database only through the JSON column.
 	/// </summary>
 	[AjaxPro.AjaxNoTypeUsageAttribute()]
-	public abstract class AbstractFeatureCollectionType : AbstractFeatureType, DORRATRO.NAS.Model.opengis.xplanung_4_1_2.IObjectWithImportTagInterfaceTypeName {
+	public abstract class AbstractFeatureCollectionType : AbstractFeatureType, DORRATRO.NAS.IObjectWithImportTagInterfaceTypeName {
 
 
 

@@ -54,7 +54,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
             /// <value>The other Content as json.</value>
             [AjaxPro.AjaxNonSerializable]
             [DBColumnAttribute("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType = true)]
-            public override string OtherContentAsJson
+            public new string OtherContentAsJson
             {
                 // Rebuilt on every read, so the JSON always matches the current property values.
                 // No cached copy needs to be kept in sync.
@@ -277,7 +277,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
             /// <value>The other Content as json.</value>
             [AjaxPro.AjaxNonSerializable]
             [DBColumnAttribute("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType = true)]
-            public override string OtherContentAsJson
+            public string OtherContentAsJson
             {
                 get
                 {
@@ -326,7 +326,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
             /// <value>The other Content as json.</value>
             [AjaxPro.AjaxNonSerializable]
             [DBColumnAttribute("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType = true)]
-            public override string OtherContentAsJson
+            public new string OtherContentAsJson
             {
                 get
                 {
@@ -482,7 +482,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
             /// <value>The other Content as json.</value>
             [AjaxPro.AjaxNonSerializable]
             [DBColumnAttribute("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType = true)]
-            public override string OtherContentAsJson
+            public new string OtherContentAsJson
             {
                 get
                 {
@@ -534,7 +534,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
             /// <value>The other Content as json.</value>
             [AjaxPro.AjaxNonSerializable]
             [DBColumnAttribute("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType = true)]
-            public override string OtherContentAsJson
+            public string OtherContentAsJson
             {
                 get
                 {

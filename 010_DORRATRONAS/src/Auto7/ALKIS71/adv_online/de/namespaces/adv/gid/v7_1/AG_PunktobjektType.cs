@@ -116,7 +116,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
         /// </summary>
         [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
         [AjaxNonSerializable]
-        public override string OtherContentAsJson
+        public new string OtherContentAsJson
         {
             // Builds the JSON_PROPS column from every inherited property that has no column of its
             // own. A property is written only when it is not null, so an absent key means null and
@@ -221,7 +221,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
         /// </summary>
         [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
         [AjaxNonSerializable]
-        public override string OtherContentAsJson
+        public new string OtherContentAsJson
         {
             // Same rule as in the base types: only non-null properties that have no column of
             // their own are written. dientZurDarstellungVon is included because a list of
@@ -318,7 +318,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
         /// </summary>
         [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
         [AjaxNonSerializable]
-        public override string OtherContentAsJson
+        public new string OtherContentAsJson
         {
             // Unlike AP_DarstellungType, this list also carries traegtBeiZu, istAbgeleitetAus,
             // hatDirektUnten and inversZu_hatDirektUnten, which this type inherits through
@@ -659,7 +659,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
         /// </summary>
         [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
         [AjaxNonSerializable]
-        public override string OtherContentAsJson
+        public new string OtherContentAsJson
         {
             // Holds the same keys as in AG_PunktobjektType. This type has no
             // dientZurDarstellungVon, so the key is never written here. Subclasses such as

@@ -97,7 +97,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		/// <summary>
 		/// XPath: ./position
 		/// </summary>
-		[global::DORRATRO.DB.DBColumnAttribute(TcName = @"POSI_TYPE", DbDataType = System.Data.DbType.String, TcHintLength = 255, TcDescription = @"Unterobjekt aus position -> ")]
+		[global::DORRATRO.DB.DBColumnAttribute(TcName = @"POSI_TYPE", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = @"Unterobjekt aus position -> ")]
 		[global::DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfoAttribute(new string[] {@"http://www.adv-online.de/namespaces/adv/gid/7.1", "position",
 			@"http://www.w3.org/1999/xlink", "type"})]
 		public global::DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType position_xlink_type
@@ -186,7 +186,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		/// <summary>
 		/// XPath: ./position
 		/// </summary>
-		[global::DORRATRO.DB.DBColumnAttribute(TcName = @"POSI_SHOW", DbDataType = System.Data.DbType.String, TcHintLength = 255, TcDescription = @"Unterobjekt aus position -> ")]
+		[global::DORRATRO.DB.DBColumnAttribute(TcName = @"POSI_SHOW", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = @"Unterobjekt aus position -> ")]
 		[global::DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfoAttribute(new string[] {@"http://www.adv-online.de/namespaces/adv/gid/7.1", "position",
 			@"http://www.w3.org/1999/xlink", "show"})]
 		public global::DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType position_xlink_show
@@ -205,7 +205,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		/// <summary>
 		/// XPath: ./position
 		/// </summary>
-		[global::DORRATRO.DB.DBColumnAttribute(TcName = @"POSI_ACTUATE", DbDataType = System.Data.DbType.String, TcHintLength = 255, TcDescription = @"Unterobjekt aus position -> ")]
+		[global::DORRATRO.DB.DBColumnAttribute(TcName = @"POSI_ACTUATE", DbType = System.Data.DbType.String, TcHintLength = 255, TcDescription = @"Unterobjekt aus position -> ")]
 		[global::DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfoAttribute(new string[] {@"http://www.adv-online.de/namespaces/adv/gid/7.1", "position",
 			@"http://www.w3.org/1999/xlink", "actuate"})]
 		public global::DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType position_xlink_actuate
