@@ -441,7 +441,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
         /// </summary>
         [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
         [AjaxNonSerializable]
-        public override string OtherContentAsJson
+        public new string OtherContentAsJson
         {
             // In addition to the inherited properties, this also carries dientZurDarstellungVon
             // and transformationsMatrix. Neither has a DBColumn, so leaving either out here would
