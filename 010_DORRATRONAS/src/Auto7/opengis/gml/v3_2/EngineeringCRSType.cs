@@ -58,7 +58,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		/// column.
 		/// </summary>
 		[System.Xml.Serialization.XmlElement("userDefinedCS", Namespace="http://www.opengis.net/gml/3.2")]
-		public DORRATRO.NAS.Auto.opengis.gml.v3_2.UserDefinedCSPropertyType gml_userDefinedCS { get; set; }
+		public UserDefinedCSPropertyType gml_userDefinedCS { get; set; }
 		/// <summary>
 		/// Held alongside the specific coordinate-system kinds as its own member, so an input may
 		/// fill this one, a specific one, or several; nothing in this class picks one over the

@@ -16,7 +16,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         [System.Xml.Serialization.XmlElementAttribute("nameOfMeasure", Namespace = "http://www.isotc211.org/2005/gmd")]
         public System.Collections.Generic.List<gco.CharacterString_PropertyType> gmd_nameOfMeasure { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("measureIdentification", Namespace = "http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.MD_Identifier_PropertyType gmd_measureIdentification { get; set; }
+        public MD_Identifier_PropertyType gmd_measureIdentification { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("measureDescription", Namespace = "http://www.isotc211.org/2005/gmd")]
         public gco.CharacterString_PropertyType gmd_measureDescription { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("evaluationMethodType", Namespace = "http://www.isotc211.org/2005/gmd")]
@@ -24,7 +24,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         [System.Xml.Serialization.XmlElementAttribute("evaluationMethodDescription", Namespace = "http://www.isotc211.org/2005/gmd")]
         public gco.CharacterString_PropertyType gmd_evaluationMethodDescription { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("evaluationProcedure", Namespace = "http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_evaluationProcedure { get; set; }
+        public CI_Citation_PropertyType gmd_evaluationProcedure { get; set; }
         /// <summary>
         /// Repeats as plain elements too. Element order in the output follows declaration order, so
         /// moving properties changes the XML.

@@ -13,7 +13,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         /// Element: citation (in isotc211.org/2005/gmd)
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("citation", Namespace="http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_citation { get; set; }
+        public CI_Citation_PropertyType gmd_citation { get; set; }
 
         /// <summary>
         /// Maps to (1)AbstractMD_Identification.gmd_abstract: gco:CharacterString_PropertyType

@@ -9,7 +9,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
     [AjaxNoTypeUsage]
     public class DQ_ConformanceResult_Type : AbstractDQ_Result_Type {
         
-        private DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType specificationField;
+        private CI_Citation_PropertyType specificationField;
         
         private isotc211.org.v2005.gco.CharacterString_PropertyType explanationField;
         
@@ -19,7 +19,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         private isotc211.org.v2005.gco.Boolean_PropertyType passField;
         
         [System.Xml.Serialization.XmlElementAttribute("specification", Namespace="http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_specification {
+        public CI_Citation_PropertyType gmd_specification {
             get {
                 return this.specificationField;
             }

@@ -7,7 +7,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("EX_BoundingPolygon", Namespace="http://www.isotc211.org/2005/gmd")]
     [AjaxNoTypeUsage]
-    public class EX_BoundingPolygon_Type : DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.AbstractEX_GeographicExtent_Type {
+    public class EX_BoundingPolygon_Type : AbstractEX_GeographicExtent_Type {
         
         private System.Collections.Generic.List<isotc211.org.v2005.gss.GM_Object_PropertyType> polygonField;
         

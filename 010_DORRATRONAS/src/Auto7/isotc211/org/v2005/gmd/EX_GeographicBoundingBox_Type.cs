@@ -7,7 +7,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("EX_GeographicBoundingBox", Namespace="http://www.isotc211.org/2005/gmd")]
     [AjaxNoTypeUsage]
-    public class EX_GeographicBoundingBox_Type : DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.AbstractEX_GeographicExtent_Type {
+    public class EX_GeographicBoundingBox_Type : AbstractEX_GeographicExtent_Type {
         
         /// <summary>
         /// Decimal wrappers keep the exact digits given; no range or ordering check is made, and

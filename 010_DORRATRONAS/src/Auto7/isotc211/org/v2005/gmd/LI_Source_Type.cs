@@ -20,7 +20,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         [System.Xml.Serialization.XmlElementAttribute("sourceReferenceSystem", Namespace = "http://www.isotc211.org/2005/gmd")]
         public MD_ReferenceSystem_PropertyType gmd_sourceReferenceSystem { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("sourceCitation", Namespace = "http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_sourceCitation { get; set; }
+        public CI_Citation_PropertyType gmd_sourceCitation { get; set; }
         /// <summary>
         /// Several extents repeat as sibling sourceExtent elements.
         /// </summary>

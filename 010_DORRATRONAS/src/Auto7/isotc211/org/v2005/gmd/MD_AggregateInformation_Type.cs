@@ -10,9 +10,9 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
     [AjaxPro.AjaxNoTypeUsageAttribute()]
     public class MD_AggregateInformation_Type : DORRATRO.NAS.Auto7.isotc211.org.v2005.gco.AbstractObject_Type {
         
-        private DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_aggregateDataSetNameField;
+        private CI_Citation_PropertyType gmd_aggregateDataSetNameField;
 
-        private DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.MD_Identifier_PropertyType gmd_aggregateDataSetIdentifierField;
+        private MD_Identifier_PropertyType gmd_aggregateDataSetIdentifierField;
 
         private DS_AssociationTypeCode_PropertyType gmd_associationTypeField;
 
@@ -23,7 +23,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
         /// either one to be set.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("aggregateDataSetName", Namespace="http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_aggregateDataSetName {
+        public CI_Citation_PropertyType gmd_aggregateDataSetName {
             get {
                 return this.gmd_aggregateDataSetNameField;
             }
@@ -33,7 +33,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
         }
 
         [System.Xml.Serialization.XmlElementAttribute("aggregateDataSetIdentifier", Namespace="http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.MD_Identifier_PropertyType gmd_aggregateDataSetIdentifier {
+        public MD_Identifier_PropertyType gmd_aggregateDataSetIdentifier {
             get {
                 return this.gmd_aggregateDataSetIdentifierField;
             }

@@ -10,7 +10,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
     [AjaxPro.AjaxNoTypeUsageAttribute()]
     public class MD_ApplicationSchemaInformation_Type : DORRATRO.NAS.Auto7.isotc211.org.v2005.gco.AbstractObject_Type {
         
-        private DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_nameField;
+        private CI_Citation_PropertyType gmd_nameField;
 
         private DORRATRO.NAS.Auto7.isotc211.org.v2005.gco.CharacterString_PropertyType gmd_schemaLanguageField;
 
@@ -28,7 +28,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
         /// A null value leaves the name element out, as with every other child here.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("name", Namespace="http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_name {
+        public CI_Citation_PropertyType gmd_name {
             get {
                 return this.gmd_nameField;
             }

@@ -22,7 +22,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         
         private System.Collections.Generic.List<isotc211.org.v2005.gco.GenericName_PropertyType> featureTypesField;
 
-        private System.Collections.Generic.List<DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType> featureCatalogueCitationField;
+        private System.Collections.Generic.List<CI_Citation_PropertyType> featureCatalogueCitationField;
 
         [System.Xml.Serialization.XmlElementAttribute("complianceCode", Namespace="http://www.isotc211.org/2005/gmd")]
         public isotc211.org.v2005.gco.Boolean_PropertyType gmd_complianceCode {
@@ -75,7 +75,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         /// Repeated featureCatalogueCitation elements, one per citation, in list order.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("featureCatalogueCitation", Namespace="http://www.isotc211.org/2005/gmd")]
-        public System.Collections.Generic.List<DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType> gmd_featureCatalogueCitation {
+        public System.Collections.Generic.List<CI_Citation_PropertyType> gmd_featureCatalogueCitation {
             get {
                 return this.featureCatalogueCitationField;
             }

@@ -20,11 +20,11 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         
         private MD_ImagingConditionCode_PropertyType imagingConditionField;
         
-        private DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.MD_Identifier_PropertyType imageQualityCodeField;
+        private MD_Identifier_PropertyType imageQualityCodeField;
         
         private isotc211.org.v2005.gco.Real_PropertyType cloudCoverPercentageField;
         
-        private DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.MD_Identifier_PropertyType processingLevelCodeField;
+        private MD_Identifier_PropertyType processingLevelCodeField;
         
         private isotc211.org.v2005.gco.Integer_PropertyType compressionGenerationQuantityField;
         
@@ -79,7 +79,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         /// Quality and processing level are identifiers, not numbers or codes.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("imageQualityCode", Namespace="http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.MD_Identifier_PropertyType gmd_imageQualityCode {
+        public MD_Identifier_PropertyType gmd_imageQualityCode {
             get {
                 return this.imageQualityCodeField;
             }
@@ -102,7 +102,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("processingLevelCode", Namespace="http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.MD_Identifier_PropertyType gmd_processingLevelCode {
+        public MD_Identifier_PropertyType gmd_processingLevelCode {
             get {
                 return this.processingLevelCodeField;
             }

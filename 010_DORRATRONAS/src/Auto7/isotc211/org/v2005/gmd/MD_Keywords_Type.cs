@@ -27,6 +27,6 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
         [System.Xml.Serialization.XmlElementAttribute("type", Namespace = "http://www.isotc211.org/2005/gmd")]
         public DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd.MD_KeywordTypeCode_PropertyType gmd_type { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("thesaurusName", Namespace = "http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_thesaurusName { get; set; }
+        public DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd.CI_Citation_PropertyType gmd_thesaurusName { get; set; }
     }
 }

@@ -24,7 +24,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
         [System.Xml.Serialization.XmlElementAttribute("dateOfNextUpdate", Namespace = "http://www.isotc211.org/2005/gmd")]
         public DORRATRO.NAS.Auto7.isotc211.org.v2005.gco.Date_PropertyType gmd_dateOfNextUpdate { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("userDefinedMaintenanceFrequency", Namespace = "http://www.isotc211.org/2005/gmd")]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gts.TM_PeriodDuration_PropertyType gmd_userDefinedMaintenanceFrequency { get; set; }
+        public DORRATRO.NAS.Auto7.isotc211.org.v2005.gts.TM_PeriodDuration_PropertyType gmd_userDefinedMaintenanceFrequency { get; set; }
         /// <summary>
         /// Each list item becomes its own repeated updateScope element with no enclosing list
         /// element, because XmlElement rather than XmlArray is used. A null or empty list writes

@@ -8,7 +8,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
     /// </summary>
     [XmlRoot("RS_Identifier", Namespace = "http://www.isotc211.org/2005/gmd")]
     [AjaxNoTypeUsage()]
-    public class RS_Identifier_Type : DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.MD_Identifier_Type {
+    public class RS_Identifier_Type : MD_Identifier_Type {
         [System.Xml.Serialization.XmlElementAttribute("codeSpace", Namespace = "http://www.isotc211.org/2005/gmd")]
         public gco.CharacterString_PropertyType gmd_codeSpace { get; set; }
         [System.Xml.Serialization.XmlElementAttribute("version", Namespace = "http://www.isotc211.org/2005/gmd")]

@@ -11,7 +11,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
     /// </summary>
     [XmlRootAttribute("EX_SpatialTemporalExtent", Namespace = "http://www.isotc211.org/2005/gmd")]
     [AjaxNoTypeUsage()]
-    public class EX_SpatialTemporalExtent_Type : DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.EX_TemporalExtent_Type
+    public class EX_SpatialTemporalExtent_Type : EX_TemporalExtent_Type
     {
         /// <summary>
         /// With IsNullable = false a null entry is left out rather than written as nil. The spatial
@@ -19,7 +19,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
         /// base-class elements come first.
         /// </summary>
         [XmlElementAttribute("spatialExtent", Namespace = "http://www.isotc211.org/2005/gmd", IsNullable = false)]
-        public List<DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.EX_GeographicExtent_PropertyType> gmd_spatialExtent { get; set; }
+        public List<EX_GeographicExtent_PropertyType> gmd_spatialExtent { get; set; }
     }
 }
 namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
@@ -29,10 +29,10 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
     /// </summary>
     [XmlRootAttribute("EX_GeographicDescription", Namespace = "http://www.isotc211.org/2005/gmd")]
     [AjaxNoTypeUsage()]
-    public class EX_GeographicDescription_Type : DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.AbstractEX_GeographicExtent_Type
+    public class EX_GeographicDescription_Type : AbstractEX_GeographicExtent_Type
     {
         [XmlElementAttribute("geographicIdentifier", Namespace = "http://www.isotc211.org/2005/gmd", IsNullable = false)]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.MD_Identifier_PropertyType gmd_geographicIdentifier { get; set; }
+        public MD_Identifier_PropertyType gmd_geographicIdentifier { get; set; }
     }
 }
 namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
@@ -447,7 +447,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
         [XmlElementAttribute("georeferencedParameters", Namespace = "http://www.isotc211.org/2005/gmd", IsNullable = false)]
         public DORRATRO.NAS.Auto7.isotc211.org.v2005.gco.Record_PropertyType gmd_georeferencedParameters { get; set; }
         [XmlElementAttribute("parameterCitation", Namespace = "http://www.isotc211.org/2005/gmd", IsNullable = false)]
-        public List<DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.CI_Citation_PropertyType> gmd_parameterCitation { get; set; }
+        public List<CI_Citation_PropertyType> gmd_parameterCitation { get; set; }
     }
     /// <summary>
     /// A georectified grid keeps all grid members, with its own members written after them.
@@ -464,9 +464,9 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd
         /// Corner points form a plain repeated list. Their count and order are not checked here.
         /// </summary>
         [XmlElementAttribute("cornerPoints", Namespace = "http://www.isotc211.org/2005/gmd", IsNullable = false)]
-        public List<DORRATRO.NAS.Auto.isotc211.org.v2005.gss.GM_Point_PropertyType> gmd_cornerPoints { get; set; }
+        public List<DORRATRO.NAS.Auto7.isotc211.org.v2005.gss.GM_Point_PropertyType> gmd_cornerPoints { get; set; }
         [XmlElementAttribute("centerPoint", Namespace = "http://www.isotc211.org/2005/gmd", IsNullable = false)]
-        public DORRATRO.NAS.Auto.isotc211.org.v2005.gss.GM_Point_PropertyType gmd_centerPoint { get; set; }
+        public DORRATRO.NAS.Auto7.isotc211.org.v2005.gss.GM_Point_PropertyType gmd_centerPoint { get; set; }
         [XmlElementAttribute("pointInPixel", Namespace = "http://www.isotc211.org/2005/gmd", IsNullable = false)]
         public MD_PixelOrientationCode_PropertyType gmd_pointInPixel { get; set; }
         [XmlElementAttribute("transformationDimensionDescription", Namespace = "http://www.isotc211.org/2005/gmd", IsNullable = false)]

@@ -13,7 +13,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
 	[AjaxPro.AjaxNoTypeUsageAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("ML_UserDefinedCS", Namespace="http://www.isotc211.org/2005/gmx")]
 	[DBTable("ML_UserDefinedCS_Type")]
-	public class ML_UserDefinedCS_Type : DORRATRO.NAS.Auto.opengis.gml.v3_2.UserDefinedCSType {
+	public class ML_UserDefinedCS_Type : opengis.gml.v3_2.UserDefinedCSType {
 		[System.Xml.Serialization.XmlElementAttribute("alternativeExpression", Namespace="http://www.isotc211.org/2005/gmx")]
 		public System.Collections.Generic.List<CoordinateSystemAlt_PropertyType> ns76alternativeExpression {get;set;}
 
