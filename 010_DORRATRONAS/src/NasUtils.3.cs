@@ -361,7 +361,7 @@ namespace DORRATRO.NAS
 			codeCreator.Namespacemanager.AddNamespace("gco_", "http://www.isotc211.org/2005/gco");
 
 			// Globale Typen-Sammlung aufbauen
-			foreach (var se in schemaSet.GlobalElements.Values)
+			foreach (System.Xml.Schema.XmlSchemaElement se in schemaSet.GlobalElements.Values)
 			{
 				// Every global element has to be registered before GetCode runs, so that
 				// cross-references between types can be resolved.
@@ -404,7 +404,7 @@ namespace DORRATRO.NAS
 			codeCreator.Namespacemanager.AddNamespace("gco_", "http://www.isotc211.org/2005/gco");
 
 			// Globale Typen-Sammlung aufbauen
-			foreach (var se in schemaSet.GlobalElements.Values)
+			foreach (System.Xml.Schema.XmlSchemaElement se in schemaSet.GlobalElements.Values)
 			{
 				codeCreator.AddSchemaType(se.ElementSchemaType, se);
 			}
@@ -444,7 +444,7 @@ namespace DORRATRO.NAS
 			codeCreator.Namespacemanager.AddNamespace("gco_", "http://www.isotc211.org/2005/gco");
 
 			// Globale Typen-Sammlung aufbauen
-			foreach (var se in schemaSet.GlobalElements.Values)
+			foreach (System.Xml.Schema.XmlSchemaElement se in schemaSet.GlobalElements.Values)
 			{
 				codeCreator.AddSchemaType(se.ElementSchemaType, se);
 			}
@@ -484,7 +484,7 @@ namespace DORRATRO.NAS
 			codeCreator.Namespacemanager.AddNamespace("gco_", "http://www.isotc211.org/2005/gco");
 
 			// Globale Typen-Sammlung aufbauen
-			foreach (var se in schemaSet.GlobalElements.Values)
+			foreach (System.Xml.Schema.XmlSchemaElement se in schemaSet.GlobalElements.Values)
 			{
 				codeCreator.AddSchemaType(se.ElementSchemaType, se);
 			}
@@ -695,14 +695,14 @@ WHERE
 						string geomTypes = string.Empty;
 						switch (db.WellKnownDatabaseType)
 						{
-							case WellKnownDatabaseEngines.PostgreSQLWithPostGis:
+							case WellKnownDatabaseEngines.PostgreSqlServer:
 								// Both engines reduce the geometry type to a bare upper-case name
 								// by removing "ST_" and "Multi". For example, ST_MultiPolygon
 								// becomes POLYGON, which matches the IN lists used by the filters
 								// below.
 								geomTypes = $"UPPER(REPLACE(REPLACE(ST_GeometryType({attr.ColumnName}),'ST_',''),'Multi',''))";
 								break;
-							case WellKnownDatabaseEngines.MSSqlServer:
+							case WellKnownDatabaseEngines.MsSqlServer:
 								geomTypes = $"UPPER(REPLACE(REPLACE({attr.ColumnName}.STGeometryType(),'ST_',''),'Multi',''))";
 								break;
 							// With other engines geomTypes stays empty, and the column expression

@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using Wintellect.PowerCollections;
 using DORRATRO.Basic;
 using DORRATRO.Core.Xml.Extensions;
+using DORRATRO.Core.Xml.XmlIncludeUtil;
 using DORRATRO.GeoLib;
 
 namespace DORRATRO.NAS
@@ -272,7 +273,7 @@ namespace DORRATRO.NAS
             MultiDictionary<string, SymbolFilter> results = new MultiDictionary<string, SymbolFilter>(true, StringComparer.OrdinalIgnoreCase);
             foreach (XmlNode planz in xmlDoc.SelectNodes("PlanzListe/Planz"))
             {
-                string gmlClass = planz.GetAttributeStringValue("gmlClass");
+                string gmlClass = planz.GetAttributeOptionalStringValue("gmlClass");
                 if (!string.IsNullOrEmpty(gmlClass))
                 {
                     // Only non-empty attribute names become columns, so a Planz node without
@@ -281,7 +282,7 @@ namespace DORRATRO.NAS
                     List<string> columns = null;
                     HashSet<string> size = new HashSet<string>();
                     string[] attrNames = new string[] { "selectAttribut1", "selectAttribut2", "symbolAttribut" };
-                    string[] fieldnames = new string[] { planz.GetAttributeStringValue(attrNames[0]), planz.GetAttributeStringValue(attrNames[1]), planz.GetAttributeStringValue(attrNames[2]) };
+                    string[] fieldnames = new string[] { planz.GetAttributeOptionalStringValue(attrNames[0]), planz.GetAttributeOptionalStringValue(attrNames[1]), planz.GetAttributeOptionalStringValue(attrNames[2]) };
                     if (columns == null)
                     {
                         columns = new List<string>(fieldnames.Where(filterValue));

@@ -218,7 +218,7 @@ namespace DORRATRO.NAS.ALKIS
                         // transaction loop below.
                         if (reader.LocalName == "AX_Bestandsdatenauszug")
                         {
-                            Msg?.Add(MessageType.Debug, "Lese Element AX_Bestandsdatenauszug");
+                            Msg?.Add(MessageType.Detail, "Lese Element AX_Bestandsdatenauszug");
                             if (!reader.ReadToFollowing("enthaelt", this.NamespaceName))
                                 throw new Exception("Element enthaelt vermisst");
                             if (!reader.ReadToFollowing("FeatureCollection", this.Namespaces.WfsNamespaceName))
@@ -232,7 +232,7 @@ namespace DORRATRO.NAS.ALKIS
                         }
                         else if (reader.LocalName == "AX_Einrichtungsauftrag")
                         {
-                            Msg?.Add(MessageType.Debug, "Lese Element AX_Einrichtungsauftrag");
+                            Msg?.Add(MessageType.Detail, "Lese Element AX_Einrichtungsauftrag");
                             if (!reader.ReadToFollowing("neueObjekte", this.NamespaceName))
                                 throw new Exception("Element neueObjekte vermisst");
                             if (!reader.ReadToFollowing("Transaction", this.Namespaces.WfsNamespaceName))
@@ -240,7 +240,7 @@ namespace DORRATRO.NAS.ALKIS
                         }
                         else if (reader.LocalName == "AX_NutzerbezogeneBestandsdatenaktualisierung_NBA")
                         {
-                            Msg?.Add(MessageType.Debug, "Lese Element AX_NutzerbezogeneBestandsdatenaktualisierung_NBA");
+                            Msg?.Add(MessageType.Detail, "Lese Element AX_NutzerbezogeneBestandsdatenaktualisierung_NBA");
                             if (!reader.ReadToFollowing("geaenderteObjekte", this.NamespaceName))
                                 throw new Exception("Element geaenderteObjekte vermisst");
                             if (!reader.ReadToFollowing("Transaction", this.Namespaces.WfsNamespaceName))

@@ -238,7 +238,7 @@ namespace DORRATRO.NAS.ALKIS
 
                         if (reader.LocalName == DORRATRO.NAS.TypeDetection.NasTypeDetector.AX_Bestandsdatenauszug)
                         {
-                            if (Msg != null) Msg.Add(MessageType.Information, "Lese Element " + DORRATRO.NAS.TypeDetection.NasTypeDetector.AX_Bestandsdatenauszug);
+                            if (Msg != null) Msg.Add(MessageType.Info, "Lese Element " + DORRATRO.NAS.TypeDetection.NasTypeDetector.AX_Bestandsdatenauszug);
                             if (!reader.ReadToFollowing("enthaelt", NamespaceName))
                             {
                                 throw new Exception("Element enthaelt vermisst");
@@ -258,7 +258,7 @@ namespace DORRATRO.NAS.ALKIS
                         }
                         else if (reader.LocalName == DORRATRO.NAS.TypeDetection.NasTypeDetector.AX_Einrichtungsauftrag)
                         {
-                            if (Msg != null) Msg.Add(MessageType.Information, "Lese Element " + DORRATRO.NAS.TypeDetection.NasTypeDetector.AX_Einrichtungsauftrag);
+                            if (Msg != null) Msg.Add(MessageType.Info, "Lese Element " + DORRATRO.NAS.TypeDetection.NasTypeDetector.AX_Einrichtungsauftrag);
                             if (!reader.ReadToFollowing("neueObjekte", NamespaceName))
                             {
                                 throw new Exception("Element neueObjekte vermisst");
@@ -268,7 +268,7 @@ namespace DORRATRO.NAS.ALKIS
                         }
                         else if (reader.LocalName == DORRATRO.NAS.TypeDetection.NasTypeDetector.AX_NutzerbezogeneBestandsdatenaktualisierung_NBA)
                         {
-                            if (Msg != null) Msg.Add(MessageType.Information, "Lese Element " + DORRATRO.NAS.TypeDetection.NasTypeDetector.AX_NutzerbezogeneBestandsdatenaktualisierung_NBA);
+                            if (Msg != null) Msg.Add(MessageType.Info, "Lese Element " + DORRATRO.NAS.TypeDetection.NasTypeDetector.AX_NutzerbezogeneBestandsdatenaktualisierung_NBA);
                             if (!reader.ReadToFollowing("geaenderteObjekte", NamespaceName))
                             {
                                 throw new Exception("Element geaenderteObjekte vermisst");

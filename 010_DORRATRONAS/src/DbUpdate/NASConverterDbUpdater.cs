@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 
+using DORRATRO.NAS.Properties;
 using DORRATRO.DB;
 using DORRATRO.DB.SqlUpdate.Updater;
 
@@ -28,37 +29,37 @@ namespace DORRATRO.NAS.DbUpdate
 
             if (types.HasFlag(SqlUpdateTypes.Common))
             {
-                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Common.ToString(), true), dryRun, Resources.CommonSqlUpdateXml));
+                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Common.ToString(), true), dryRun, Resources.CommonSqlUpdateXml, null, null));
             }
 
             if (types.HasFlag(SqlUpdateTypes.Alkis))
             {
-                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Alkis.ToString(), true), dryRun, Resources.AlkisSqlUpdateXml));
+                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Alkis.ToString(), true), dryRun, Resources.AlkisSqlUpdateXml, null, null));
             }
 
             if (types.HasFlag(SqlUpdateTypes.Alkis7))
             {
-                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Alkis7.ToString(), true), dryRun, Resources.Alkis7SqlUpdateXml));
+                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Alkis7.ToString(), true), dryRun, Resources.Alkis7SqlUpdateXml, null, null));
             }
 
             if (types.HasFlag(SqlUpdateTypes.Atkis))
             {
-                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Atkis.ToString(), true), dryRun, Resources.AtkisSqlUpdateXml));
+                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Atkis.ToString(), true), dryRun, Resources.AtkisSqlUpdateXml, null, null));
             }
 
             if (types.HasFlag(SqlUpdateTypes.Atkis7))
             {
-                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Atkis7.ToString(), true), dryRun, Resources.Atkis7SqlUpdateXml));
+                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Atkis7.ToString(), true), dryRun, Resources.Atkis7SqlUpdateXml, null, null));
             }
 
             if (types.HasFlag(SqlUpdateTypes.XPlan))
             {
-                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.XPlan.ToString(), true), dryRun, Resources.Xplan40SqlUpdateXml));
+                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.XPlan.ToString(), true), dryRun, Resources.Xplan40SqlUpdateXml, null, null));
             }
 
             if (types.HasFlag(SqlUpdateTypes.XPlan41))
             {
-                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.XPlan.ToString(), true), dryRun, Resources.Xplan41SqlUpdateXml));
+                errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.XPlan.ToString(), true), dryRun, Resources.Xplan41SqlUpdateXml, null, null));
             }
 
             if (types.HasFlag(SqlUpdateTypes.AlkisHistory))
@@ -69,7 +70,7 @@ namespace DORRATRO.NAS.DbUpdate
                 beforeHistoryDbUpdate();
                 try
                 {
-                    errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.AlkisHistory.ToString(), true), dryRun, Resources.AlkisHistorySqlUpdateXml));
+                    errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.AlkisHistory.ToString(), true), dryRun, Resources.AlkisHistorySqlUpdateXml, null, null));
                 }
                 finally
                 {
@@ -82,7 +83,7 @@ namespace DORRATRO.NAS.DbUpdate
                 beforeHistoryDbUpdate();
                 try
                 {
-                    errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Alkis7History.ToString(), true), dryRun, Resources.Alkis7HistorySqlUpdateXml));
+                    errors.AddRange(_Run(GetCurrentVersion(SqlUpdateTypes.Alkis7History.ToString(), true), dryRun, Resources.Alkis7HistorySqlUpdateXml, null, null));
                 }
                 finally
                 {
@@ -99,7 +100,7 @@ namespace DORRATRO.NAS.DbUpdate
         /// </summary>
         public List<string> RunXml(string componentName, string xmlCode, bool dryRun)
         {
-            return _Run(GetCurrentVersion(componentName, true), dryRun, xmlCode);
+            return _Run(GetCurrentVersion(componentName, true), dryRun, xmlCode, null, null);
         }
 
         /// <summary>

@@ -28,6 +28,10 @@ namespace DORRATRO.NAS.TypeDetection
         public const string NasVersion71NamespaceName = "http://www.adv-online.de/namespaces/adv/gid/7.1";
         public const string XPlan40NamespaceName = "http://www.xplanung.de/xplangml/4/0";
         public const string XPlan41NamespaceName = "http://www.xplanung.de/xplangml/4/1";
+        /// <summary>Local names of the NAS root elements (Bestandsdatenauszug, Einrichtungsauftrag, NBA).</summary>
+        public const string AX_Bestandsdatenauszug = "AX_Bestandsdatenauszug";
+        public const string AX_Einrichtungsauftrag = "AX_Einrichtungsauftrag";
+        public const string AX_NutzerbezogeneBestandsdatenaktualisierung_NBA = "AX_NutzerbezogeneBestandsdatenaktualisierung_NBA";
 
         private class Ns : INasOgcNamespaceNames
         {
@@ -97,11 +101,11 @@ namespace DORRATRO.NAS.TypeDetection
             {
                 case NasVersion60NamespaceName:
                     {
-                        return new ALKISVersion6Reader(forceAtkisMode == true ? NasMode.AtkisMode : NasMode.Default);
+                        return new ALKISVersion6Reader(forceAtkisMode == true ? NasMode.Atkis : NasMode.Alkis);
                     }
                 case NasVersion71NamespaceName:
                     {
-                        return new ALKISVersion7Reader(forceAtkisMode == true ? NasMode.AtkisMode : NasMode.Default);
+                        return new ALKISVersion7Reader(forceAtkisMode == true ? NasMode.Atkis : NasMode.Alkis);
                     }
                 case XPlan40NamespaceName:
                     {

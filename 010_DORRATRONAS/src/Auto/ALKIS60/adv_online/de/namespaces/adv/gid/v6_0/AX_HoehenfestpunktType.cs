@@ -88,20 +88,20 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                 // For the reference and array types below, default(...) is null, so each check
                 // only skips absent values. An empty list still passes and is written as an empty
                 // JSON array.
-                if (this.modellart != default(AX_Modellart_Type)) {
+                if (this.modellart != null) {
                     // Keys use the XML element names, not the column names, so any reader of
                     // JSON_PROPS must look values up by these names.
                     jo.Add("modellart", this.modellart);
                 }
-                if (this.anlass != default(AX_Anlass_Type)) {
+                if (this.anlass != null) {
                     jo.Add("anlass", this.anlass);
                 }
-                if (this.zeigtAufExternes != default(System.Xml.XmlNode[])) {
+                if (this.zeigtAufExternes != null) {
                     jo.Add("zeigtAufExternes", this.zeigtAufExternes);
                 }
                 // Inherited properties without a column of their own are collected here first, in
                 // declaration order. Keep the order if consumers compare the text.
-                if (this.istTeilVon != default(System.Collections.Generic.List<istTeilVon_Content>)) {
+                if (this.istTeilVon != null) {
                     jo.Add("istTeilVon", this.istTeilVon);
                 }
                 if (this.inversZu_dientZurDarstellungVon_AP_Darstellung != default(System.Collections.Generic.List<DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType>)) {
@@ -128,21 +128,21 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                 if (this.bestehtAus != default(System.Collections.Generic.List<DORRATRO.NAS.Auto.opengis.gml.v3_2.ReferenceType>)) {
                     jo.Add("bestehtAus", this.bestehtAus);
                 }
-                if (this.gemeinde != default(System.Collections.Generic.List<string>)) {
+                if (this.gemeinde != null) {
                     jo.Add("gemeinde", this.gemeinde);
                 }
-                if (this.gemarkung != default(System.Collections.Generic.List<string>)) {
+                if (this.gemarkung != null) {
                     jo.Add("gemarkung", this.gemarkung);
                 }
-                if (this.katasteramt != default(System.Collections.Generic.List<string>)) {
+                if (this.katasteramt != null) {
                     jo.Add("katasteramt", this.katasteramt);
                 }
-                if (this.land != default(System.Collections.Generic.List<string>)) {
+                if (this.land != null) {
                     jo.Add("land", this.land);
                 }
                 // The value is added as a list of doubles, so the number formatting is whatever
                 // AjaxPro's serializer produces.
-                if (this.relativeHoehe != default(System.Collections.Generic.List<double>)) {
+                if (this.relativeHoehe != null) {
                     jo.Add("relativeHoehe", this.relativeHoehe);
                 }
                 if (this.frueherePunktnummer != default(System.Collections.Generic.List<string>)) {
@@ -151,7 +151,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                 if (this.interneBemerkungen != default(System.Collections.Generic.List<string>)) {
                     jo.Add("interneBemerkungen", this.interneBemerkungen);
                 }
-                if (this.nutzerspezifischeBemerkungen != default(System.Collections.Generic.List<nutzerspezifischeBemerkungen_Content>)) {
+                if (this.nutzerspezifischeBemerkungen != null) {
                     jo.Add("nutzerspezifischeBemerkungen", this.nutzerspezifischeBemerkungen);
                 }
                 // The whole quality subtree goes into the JSON even though several of its leaves
