@@ -166,45 +166,45 @@ namespace DORRATRO.NAS
                     List<DatabaseColumnDescription> cols = result.TableDef.Columns.ToList();
                     if (genArg == typeof(string))
                     {
-                        cols.Add(new DatabaseColumnDescription() { name = pi.Name, columnDataType = ColumnDataType.VARCHAR });
+                        cols.Add(new DatabaseColumnDescription() { name = pi.Name, columnDataType = ColumnDataType.Varchar });
                     }
                     else if (genArg.IsEnum)
                     {
                         // Enum values are stored as text, and Insert writes them with ToString, so
                         // the column holds the enum member name.
-                        cols.Add(new DatabaseColumnDescription() { name = pi.Name, columnDataType = ColumnDataType.VARCHAR });
+                        cols.Add(new DatabaseColumnDescription() { name = pi.Name, columnDataType = ColumnDataType.Varchar });
                     }
                     else if (genArg.IsPrimitive)
                     {
                         var cd = new DatabaseColumnDescription() { name = pi.Name };
                         switch (DBAttributeBased.MapDBTypeFamily(genArg))
                         {
-                            case DbTypeFamily.AnyInteger:
+                            case DbTypeFamily.Integer:
                                 // All integer widths share one LONG column, so a single column
                                 // type covers byte up to long.
-                                cd.columnDataType = ColumnDataType.LONG;
+                                cd.columnDataType = ColumnDataType.Int8;
                                 break;
 
-                            case DbTypeFamily.AnyDateTime:
-                                cd.columnDataType = ColumnDataType.TIMESTAMP;
+                            case DbTypeFamily.Date:
+                                cd.columnDataType = ColumnDataType.DateTime;
                                 break;
 
-                            case DbTypeFamily.AnyFloatingPoint:
-                                cd.columnDataType = ColumnDataType.FLOAT8;
+                            case DbTypeFamily.Decimal:
+                                cd.columnDataType = ColumnDataType.Double;
                                 break;
 
                             case DbTypeFamily.Boolean:
-                                cd.columnDataType = ColumnDataType.BOOLEAN;
+                                cd.columnDataType = ColumnDataType.Boolean;
                                 break;
 
                             case DbTypeFamily.String:
-                                cd.columnDataType = ColumnDataType.STRING;
+                                cd.columnDataType = ColumnDataType.Varchar;
                                 break;
 
                             case DbTypeFamily.NotModified:
                             case DbTypeFamily.Unknown:
                                 // Types the mapper cannot place go into free text.
-                                cd.columnDataType = ColumnDataType.TEXT;
+                                cd.columnDataType = ColumnDataType.CLob;
                                 break;
                         }
                         cols.Add(cd);
@@ -230,8 +230,7 @@ namespace DORRATRO.NAS
                         DBAttributeBased.TryGetTableNameFromType(t),
                         nameof(AbstractFeatureType.gml_id),
                         "PTR2_GML_ID",
-                        ForeignKeyConstraintBehavior.NoAction,
-                        ForeignKeyConstraintBehavior.Cascade
+                        new[] { ForeignKeyConstraintBehavior.OnDeleteCascade }
                         );
                     yield return result;
                 }
@@ -313,7 +312,7 @@ namespace DORRATRO.NAS
                                 if (x != null)
                                 {
                                     x.ParentGmlId = gmlId;
-                                    prop.Item3.Insert(x);
+                                    prop.Item3.Insert(x, null);
                                 }
                             }
                             else
