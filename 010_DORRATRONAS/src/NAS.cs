@@ -1,15 +1,10 @@
 using DORRATRO.DB;
-using DORRATRO.DB.AutoCode;
 using DORRATRO.DB.QueryBuilder;
 using DORRATRO.DB.SqlUpdate.Auto;
 using DORRATRO.GeoLib;
 using DORRATRO.NAS.Auto;
-using DORRATRO.NAS.Auto.opengis.citygml.cityobjectgroup._2_0;
-using DORRATRO.NAS.Auto.opengis.citygml.transportation._2_0;
-using DORRATRO.NAS.Auto.opengis.citygml.water._2_0;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
 using DORRATRO.NAS.Auto7;
-using DORRATRO.NAS.Auto7.opengis.airport;
 using ZendeLia;
 using System;
 using System.Collections.Generic;
@@ -54,7 +49,7 @@ namespace DORRATRO.NAS
             this.ImportStart = DateTime.Now;
         }
 
-        [DBColumn("ID", Flags = DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.IsIdentityKey, TcIndex = DBAttributeTableCreator.TcIndexType.SimpleDbColumn)]
+        [DBColumn("ID", Flags = DBColumnAttributFlags.IdentityPk, TcIndex = DBAttributeTableCreator.TcIndexType.Default)]
         public int DbId { get; set; }
 
         [DBColumn("KEY", Flags = DBColumnAttributFlags.IsNonEmptyString, TcHintLength = 255)]
@@ -98,7 +93,7 @@ namespace DORRATRO.NAS
         /// Id is nullable so an unsaved tag can have no value until the identity column assigns
         /// one.
         /// </summary>
-        [DBColumn("ID", Flags = DBColumnAttributFlags.IsNonEmptyString | DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.IsIdentityKey, TcIndex = DBAttributeTableCreator.TcIndexType.SimpleDbColumn)]
+        [DBColumn("ID", Flags = DBColumnAttributFlags.IsNonEmptyString | DBColumnAttributFlags.IdentityPk, TcIndex = DBAttributeTableCreator.TcIndexType.Default)]
         public int? Id { get; set; }
 
         [DBColumn("SRC_FILE_NAME", DBColumnAttributFlags.IsNonEmptyString, MaxStringLength = 300)]
@@ -171,45 +166,45 @@ namespace DORRATRO.NAS
                     List<DatabaseColumnDescription> cols = result.TableDef.Columns.ToList();
                     if (genArg == typeof(string))
                     {
-                        cols.Add(new DatabaseColumnDescription() { name = pi.Name, columnDataType = ColumnDataType.VARCHAR });
+                        cols.Add(new DatabaseColumnDescription() { name = pi.Name, columnDataType = ColumnDataType.Varchar });
                     }
                     else if (genArg.IsEnum)
                     {
                         // Enum values are stored as text, and Insert writes them with ToString, so
                         // the column holds the enum member name.
-                        cols.Add(new DatabaseColumnDescription() { name = pi.Name, columnDataType = ColumnDataType.VARCHAR });
+                        cols.Add(new DatabaseColumnDescription() { name = pi.Name, columnDataType = ColumnDataType.Varchar });
                     }
                     else if (genArg.IsPrimitive)
                     {
                         var cd = new DatabaseColumnDescription() { name = pi.Name };
                         switch (DBAttributeBased.MapDBTypeFamily(genArg))
                         {
-                            case DbTypeFamily.AnyInteger:
+                            case DbTypeFamily.Integer:
                                 // All integer widths share one LONG column, so a single column
                                 // type covers byte up to long.
-                                cd.columnDataType = ColumnDataType.LONG;
+                                cd.columnDataType = ColumnDataType.Int8;
                                 break;
 
-                            case DbTypeFamily.AnyDateTime:
-                                cd.columnDataType = ColumnDataType.TIMESTAMP;
+                            case DbTypeFamily.Date:
+                                cd.columnDataType = ColumnDataType.DateTime;
                                 break;
 
-                            case DbTypeFamily.AnyFloatingPoint:
-                                cd.columnDataType = ColumnDataType.FLOAT8;
+                            case DbTypeFamily.Decimal:
+                                cd.columnDataType = ColumnDataType.Double;
                                 break;
 
                             case DbTypeFamily.Boolean:
-                                cd.columnDataType = ColumnDataType.BOOLEAN;
+                                cd.columnDataType = ColumnDataType.Boolean;
                                 break;
 
                             case DbTypeFamily.String:
-                                cd.columnDataType = ColumnDataType.STRING;
+                                cd.columnDataType = ColumnDataType.Varchar;
                                 break;
 
                             case DbTypeFamily.NotModified:
                             case DbTypeFamily.Unknown:
                                 // Types the mapper cannot place go into free text.
-                                cd.columnDataType = ColumnDataType.TEXT;
+                                cd.columnDataType = ColumnDataType.CLob;
                                 break;
                         }
                         cols.Add(cd);
@@ -235,8 +230,7 @@ namespace DORRATRO.NAS
                         DBAttributeBased.TryGetTableNameFromType(t),
                         nameof(AbstractFeatureType.gml_id),
                         "PTR2_GML_ID",
-                        ForeignKeyConstraintBehavior.NoAction,
-                        ForeignKeyConstraintBehavior.Cascade
+                        new[] { ForeignKeyConstraintBehavior.OnDeleteCascade }
                         );
                     yield return result;
                 }
@@ -318,7 +312,7 @@ namespace DORRATRO.NAS
                                 if (x != null)
                                 {
                                     x.ParentGmlId = gmlId;
-                                    prop.Item3.Insert(x);
+                                    prop.Item3.Insert(x, null);
                                 }
                             }
                             else

@@ -2,10 +2,7 @@
 using System.Web.UI;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using GeoLib;
 
-using DORRATRO.Core.System;
-using DORRATRO.Core.Xsd.RuntimeBinding;
 
 namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 
 {

@@ -5,6 +5,7 @@ using DORRATRO.NAS.Auto7.w3.org.v1999.xlink;
 using System;
 using System.Data;
 using System.Xml.Serialization;
+using Namespaces = DORRATRO.Core.Ogc.OgcV2XmlNamespaces;
 
 namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 
@@ -13,9 +14,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 	/// </summary>
 	// ReSharper disable once UnusedType.Global -  Klasse wird teils per Reflection verwendet oder ist Bestandteil eines Interfaces
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Major Bug", "S2365:Properties should not make collection or array copies", Justification = "Diese Art von Code wird generiert")]
-	[XmlRoot("derivedCRSRef", Namespace = NasNsOpenGisGmlv3_2.gml32)]
+	[XmlRoot("derivedCRSRef", Namespace = Namespaces.gml)]
 	[AjaxNoTypeUsage]
-	[DBTable(tableName: nameof(DerivedCRSPropertyType))]
+	[DBTable(nameof(DerivedCRSPropertyType))]
 	public class DerivedCRSPropertyType {
 
 		/// <summary>
@@ -24,7 +25,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		/// through a getter. XmlSerializer skips get-only properties, so those columns never appear
 		/// in the XML and exist for the database only.
 		/// </summary>
-		[XmlElement("DerivedCRS", Namespace = NasNsOpenGisGmlv3_2.gml32)]
+		[XmlElement("DerivedCRS", Namespace = Namespaces.gml)]
 		public DerivedCRSType gml_DerivedCRS { get; set; }
 
 		/// <summary>
@@ -33,50 +34,50 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		/// Their TcDescription is a plain literal rather than namespace plus attribute name.
 		/// </summary>
 		[DBColumn("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription = "xlink_TYPE")]
-		[XmlAttribute("type", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[XmlAttribute("type", Namespace = Namespaces.xlink)]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType xlink_type { get;  set; }
 	
 		/// <summary>
 		/// TcDescription joins the namespace constant and ":href". Attribute arguments must be
-		/// compile-time constants, so this compiles only while NasNsW3_Org_v1999_xlink.xlink stays
+		/// compile-time constants, so this compiles only while Namespaces.xlink stays
 		/// a const string.
 		/// </summary>
-		[DBColumn("xlink_HREF", TcDescription = NasNsW3_Org_v1999_xlink.xlink+":href")]
-		[XmlAttribute("href", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[DBColumn("xlink_HREF", TcDescription = Namespaces.xlink+":href")]
+		[XmlAttribute("href", Namespace = Namespaces.xlink)]
 		public string xlink_href { get;  set; }
 	
-		[DBColumn("xlink_ROLE", TcDescription = NasNsW3_Org_v1999_xlink.xlink+":role")]
-		[XmlAttribute("role", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[DBColumn("xlink_ROLE", TcDescription = Namespaces.xlink+":role")]
+		[XmlAttribute("role", Namespace = Namespaces.xlink)]
 		public string xlink_role { get;  set; }
 	
-		[DBColumn("xlink_ARCROLE", TcDescription = NasNsW3_Org_v1999_xlink.xlink+":arcrole")]
-		[XmlAttribute("arcrole", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[DBColumn("xlink_ARCROLE", TcDescription = Namespaces.xlink+":arcrole")]
+		[XmlAttribute("arcrole", Namespace = Namespaces.xlink)]
 		public string xlink_arcrole { get;  set; }
 	
-		[DBColumn("xlink_TITLE", TcDescription = NasNsW3_Org_v1999_xlink.xlink+":title")]
-		[XmlAttribute("title", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[DBColumn("xlink_TITLE", TcDescription = Namespaces.xlink+":title")]
+		[XmlAttribute("title", Namespace = Namespaces.xlink)]
 		public string xlink_title { get;  set; }
 	
 		/// <summary>
 		/// show is typed and sized the same way as xlink_TYPE.
 		/// </summary>
 		[DBColumn("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription = "xlink_SHOW")]
-		[XmlAttribute("show", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[XmlAttribute("show", Namespace = Namespaces.xlink)]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType xlink_show { get;  set; }
 	
 		/// <summary>
 		/// actuate is typed and sized the same way as xlink_TYPE.
 		/// </summary>
 		[DBColumn("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "xlink_ACTUATE")]
-		[XmlAttribute("actuate", Namespace = NasNsW3_Org_v1999_xlink.xlink)]
+		[XmlAttribute("actuate", Namespace = Namespaces.xlink)]
 		public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType xlink_actuate { get;  set; }	
 	
 		/// <summary>
 		/// remoteSchema lives in the gml namespace, not the xlink one, so its description is built
 		/// from the gml32 constant.
 		/// </summary>
-		[DBColumn("gml_REMOTESCHEMA", TcDescription = NasNsOpenGisGmlv3_2.gml32+":remoteSchema")]
-		[XmlAttribute("remoteSchema", Namespace = NasNsOpenGisGmlv3_2.gml32)]
+		[DBColumn("gml_REMOTESCHEMA", TcDescription = Namespaces.gml+":remoteSchema")]
+		[XmlAttribute("remoteSchema", Namespace = Namespaces.gml)]
 		public string gml_remoteSchema { get;  set; }
 
         /* if you get an error here, after code generation
@@ -114,7 +115,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// and DerivedCRS -&gt; description -&gt; href gives DERI_DESC_HREF.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "identifier")]
-    [DBColumn(tcName: "DERI_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
+    [DBColumn("DERI_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
     public string gml_DerivedCRS_gml_identifier { // de 0..1
 			get 
 	        {
@@ -130,7 +131,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "remarks")]
-    [DBColumn(tcName: "DERI_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
+    [DBColumn("DERI_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
     public string gml_DerivedCRS_gml_remarks { // --0..1
 			get 
 	        {
@@ -148,7 +149,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// absent, so the column must accept null.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "derivedCRSType")]
-    [DBColumn(tcName: "DERI_DERIVEDCRSTYPE", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
+    [DBColumn("DERI_DERIVEDCRSTYPE", TcDescription = "Unterobjekt aus DerivedCRS -> ")]
     public string gml_DerivedCRS_gml_derivedCRSType { // de 1..1
 			get 
 	        {
@@ -166,7 +167,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// are three pairs: DerivedCRS, description and the xlink type attribute.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_description_xlink_type { // co 0..1
 			get 
 	        {
@@ -182,7 +183,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_xlink_href { // co 0..1
 			get 
 	        {
@@ -196,7 +197,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_xlink_role { // co 0..1
 			get 
 	        {
@@ -208,7 +209,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -220,7 +221,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_xlink_title { // co 0..1
 			get 
 	        {
@@ -232,7 +233,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_description_xlink_show { // co 0..1
 			get 
 	        {
@@ -245,7 +246,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_description_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -262,7 +263,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// the last pair of the path shows.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -279,7 +280,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// attribute of description.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "description", "", "StringOrRefTypeValue")]
-    [DBColumn(tcName: "DERI_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
+    [DBColumn("DERI_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> description -> ")]
     public string gml_DerivedCRS_gml_description_StringOrRefTypeValue { // fu 0..1
 			get 
 	        {
@@ -296,7 +297,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// eight columns of the two groups pair up by name.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "", "owns")]
-    [DBColumn(tcName: "DERI_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public bool gml_DerivedCRS_gml_descriptionReference_owns { // fa 0..1
 			get 
 	        {
@@ -315,7 +316,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// Dropping that suffix would map two properties onto one column name.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_descriptionReference_xlink_type { // dg 0..1
 			get 
 	        {
@@ -333,7 +334,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_DESC_HREF.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_xlink_href { // dg 0..1
 			get 
 	        {
@@ -345,7 +346,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_xlink_role { // dg 0..1
 			get 
 	        {
@@ -357,7 +358,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_xlink_arcrole { // dg 0..1
 			get 
 	        {
@@ -369,7 +370,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_xlink_title { // dg 0..1
 			get 
 	        {
@@ -381,7 +382,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_descriptionReference_xlink_show { // dg 0..1
 			get 
 	        {
@@ -393,7 +394,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_descriptionReference_xlink_actuate { // dg 0..1
 			get 
 	        {
@@ -408,7 +409,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// The trailing 1 separates this column from DERI_DESC_REMOTESCHEMA of the description group.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_descriptionReference_gml_remoteSchema { // dg 0..1
 			get 
 	        {
@@ -424,7 +425,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// null in the string columns. An incomplete record is stored rather than causing a throw.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_CONV_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_conversion_xlink_type { // ci 1..1
 			get 
 	        {
@@ -442,7 +443,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// CONV is the first four letters of conversion; the leaf HREF is kept in full.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_CONV_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_xlink_href { // ci 1..1
 			get 
 	        {
@@ -454,7 +455,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_CONV_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_xlink_role { // ci 1..1
 			get 
 	        {
@@ -466,7 +467,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_CONV_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_xlink_arcrole { // ci 1..1
 			get 
 	        {
@@ -478,7 +479,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_CONV_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_xlink_title { // ci 1..1
 			get 
 	        {
@@ -490,7 +491,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_CONV_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_conversion_xlink_show { // ci 1..1
 			get 
 	        {
@@ -502,7 +503,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_CONV_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_conversion_xlink_actuate { // ci 1..1
 			get 
 	        {
@@ -517,7 +518,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// conversion's remoteSchema is in the gml namespace, like the root one.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_CONV_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
+    [DBColumn("DERI_CONV_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_remoteSchema { // ci 1..1
 			get 
 	        {
@@ -534,7 +535,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// what keeps the column names unique.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "identifier")]
-    [DBColumn(tcName: "DERI_CONV_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> ")]
+    [DBColumn("DERI_CONV_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_identifier { // de 0..1
 			get 
 	        {
@@ -550,7 +551,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "remarks")]
-    [DBColumn(tcName: "DERI_CONV_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> ")]
+    [DBColumn("DERI_CONV_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_remarks { // --0..1
 			get 
 	        {
@@ -568,7 +569,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// the xlink type. Four letters per step give DERI_CONV_ABST_DESC_TYPE.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_type { // co 0..1
 			get 
 	        {
@@ -582,7 +583,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_href { // co 0..1
 			get 
 	        {
@@ -594,7 +595,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_role { // co 0..1
 			get 
 	        {
@@ -606,7 +607,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -618,7 +619,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_title { // co 0..1
 			get 
 	        {
@@ -630,7 +631,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_show { // co 0..1
 			get 
 	        {
@@ -642,7 +643,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -654,7 +655,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -671,7 +672,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// length limit of the target database hits these first.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "description", "", "StringOrRefTypeValue")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_description_StringOrRefTypeValue { // fu 0..1
 			get 
 	        {
@@ -687,7 +688,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// no owns column to clash with.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "", "owns")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public bool gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_owns { // fa 0..1
 			get 
 	        {
@@ -703,7 +704,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// The 1 separates descriptionReference from description, since both shorten to DESC.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_type { // dg 0..1
 			get 
 	        {
@@ -715,7 +716,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_href { // dg 0..1
 			get 
 	        {
@@ -727,7 +728,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_role { // dg 0..1
 			get 
 	        {
@@ -739,7 +740,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_arcrole { // dg 0..1
 			get 
 	        {
@@ -751,7 +752,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_title { // dg 0..1
 			get 
 	        {
@@ -763,7 +764,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_show { // dg 0..1
 			get 
 	        {
@@ -775,7 +776,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_xlink_actuate { // dg 0..1
 			get 
 	        {
@@ -787,7 +788,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
+    [DBColumn("DERI_CONV_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_descriptionReference_gml_remoteSchema { // dg 0..1
 			get 
 	        {
@@ -803,7 +804,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// nested EX_Extent description value below is taken from it.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_type { // co 0..1
 			get 
 	        {
@@ -816,7 +817,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_href { // co 0..1
 			get 
 	        {
@@ -828,7 +829,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_role { // co 0..1
 			get 
 	        {
@@ -840,7 +841,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -852,7 +853,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_title { // co 0..1
 			get 
 	        {
@@ -864,7 +865,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_show { // co 0..1
 			get 
 	        {
@@ -876,7 +877,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -888,7 +889,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -906,7 +907,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_CONV_ABST_DOMA_EX_E_DESC_VALUE.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "conversion", "http://www.opengis.net/gml/3.2", "AbstractGeneralConversion", "http://www.opengis.net/gml/3.2", "domainOfValidity", "http://www.isotc211.org/2005/gmd", "EX_Extent", "http://www.isotc211.org/2005/gmd", "description", "", "Value")]
-    [DBColumn(tcName: "DERI_CONV_ABST_DOMA_EX_E_DESC_VALUE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> EX_Extent -> description -> ")]
+    [DBColumn("DERI_CONV_ABST_DOMA_EX_E_DESC_VALUE", TcDescription = "Unterobjekt aus DerivedCRS -> conversion -> AbstractGeneralConversion -> domainOfValidity -> EX_Extent -> description -> ")]
     public string gml_DerivedCRS_gml_conversion_gml_AbstractGeneralConversion_gml_domainOfValidity_gmd_EX_Extent_gmd_description_Value { // fu 0..1
 			get 
 	        {
@@ -925,7 +926,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// it is stored with default values.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_BASE_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_baseCRS_xlink_type { // ci 1..1
 			get 
 	        {
@@ -938,7 +939,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_BASE_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_xlink_href { // ci 1..1
 			get 
 	        {
@@ -952,7 +953,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_BASE_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_xlink_role { // ci 1..1
 			get 
 	        {
@@ -964,7 +965,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_BASE_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_xlink_arcrole { // ci 1..1
 			get 
 	        {
@@ -976,7 +977,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_BASE_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_xlink_title { // ci 1..1
 			get 
 	        {
@@ -988,7 +989,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_BASE_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_baseCRS_xlink_show { // ci 1..1
 			get 
 	        {
@@ -1000,7 +1001,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_BASE_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_baseCRS_xlink_actuate { // ci 1..1
 			get 
 	        {
@@ -1012,7 +1013,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_BASE_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
+    [DBColumn("DERI_BASE_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_remoteSchema { // ci 1..1
 			get 
 	        {
@@ -1027,7 +1028,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// This reads AbstractSingleCRS under baseCRS and yields DERI_BASE_ABST_IDENTIFIER.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "identifier")]
-    [DBColumn(tcName: "DERI_BASE_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> ")]
+    [DBColumn("DERI_BASE_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_identifier { // de 0..1
 			get 
 	        {
@@ -1041,7 +1042,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "remarks")]
-    [DBColumn(tcName: "DERI_BASE_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> ")]
+    [DBColumn("DERI_BASE_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_remarks { // --0..1
 			get 
 	        {
@@ -1058,7 +1059,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// default when any of the four links is missing.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_type { // co 0..1
 			get 
 	        {
@@ -1071,7 +1072,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_href { // co 0..1
 			get 
 	        {
@@ -1083,7 +1084,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_role { // co 0..1
 			get 
 	        {
@@ -1095,7 +1096,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -1107,7 +1108,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_title { // co 0..1
 			get 
 	        {
@@ -1119,7 +1120,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_show { // co 0..1
 			get 
 	        {
@@ -1131,7 +1132,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -1143,7 +1144,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -1159,7 +1160,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// COOR counterparts.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "description", "", "StringOrRefTypeValue")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> description -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_description_StringOrRefTypeValue { // fu 0..1
 			get 
 	        {
@@ -1174,7 +1175,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_BASE_ABST_DESC_OWNS has no 1 suffix, because only descriptionReference has owns.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "", "owns")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public bool gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_owns { // fa 0..1
 			get 
 	        {
@@ -1192,7 +1193,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// shorten to DESC.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_type { // dg 0..1
 			get 
 	        {
@@ -1205,7 +1206,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_href { // dg 0..1
 			get 
 	        {
@@ -1217,7 +1218,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_role { // dg 0..1
 			get 
 	        {
@@ -1229,7 +1230,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_arcrole { // dg 0..1
 			get 
 	        {
@@ -1241,7 +1242,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_title { // dg 0..1
 			get 
 	        {
@@ -1253,7 +1254,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_show { // dg 0..1
 			get 
 	        {
@@ -1265,7 +1266,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_xlink_actuate { // dg 0..1
 			get 
 	        {
@@ -1277,7 +1278,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "baseCRS", "http://www.opengis.net/gml/3.2", "AbstractSingleCRS", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_BASE_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
+    [DBColumn("DERI_BASE_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> baseCRS -> AbstractSingleCRS -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_baseCRS_gml_AbstractSingleCRS_gml_descriptionReference_gml_remoteSchema { // dg 0..1
 			get 
 	        {
@@ -1293,7 +1294,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// is still null-checked like the others.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_COOR_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_coordinateSystem_xlink_type { // ci 1..1
 			get 
 	        {
@@ -1306,7 +1307,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_COOR_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_xlink_href { // ci 1..1
 			get 
 	        {
@@ -1320,7 +1321,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_COOR_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_xlink_role { // ci 1..1
 			get 
 	        {
@@ -1332,7 +1333,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_COOR_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_xlink_arcrole { // ci 1..1
 			get 
 	        {
@@ -1344,7 +1345,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_COOR_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_xlink_title { // ci 1..1
 			get 
 	        {
@@ -1356,7 +1357,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_COOR_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_coordinateSystem_xlink_show { // ci 1..1
 			get 
 	        {
@@ -1368,7 +1369,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_COOR_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_coordinateSystem_xlink_actuate { // ci 1..1
 			get 
 	        {
@@ -1380,7 +1381,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_COOR_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
+    [DBColumn("DERI_COOR_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_remoteSchema { // ci 1..1
 			get 
 	        {
@@ -1396,7 +1397,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_COOR_ABST_IDENTIFIER.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "identifier")]
-    [DBColumn(tcName: "DERI_COOR_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ABST_IDENTIFIER", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_identifier { // de 0..1
 			get 
 	        {
@@ -1410,7 +1411,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "remarks")]
-    [DBColumn(tcName: "DERI_COOR_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> ")]
+    [DBColumn("DERI_COOR_ABST_REMARKS", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_remarks { // --0..1
 			get 
 	        {
@@ -1427,7 +1428,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// plus the leaf.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_TYPE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_type { // co 0..1
 			get 
 	        {
@@ -1440,7 +1441,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_HREF", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_href { // co 0..1
 			get 
 	        {
@@ -1452,7 +1453,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_role { // co 0..1
 			get 
 	        {
@@ -1464,7 +1465,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ARCROLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_arcrole { // co 0..1
 			get 
 	        {
@@ -1476,7 +1477,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_TITLE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_title { // co 0..1
 			get 
 	        {
@@ -1488,7 +1489,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_SHOW", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_show { // co 0..1
 			get 
 	        {
@@ -1500,7 +1501,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ACTUATE", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_xlink_actuate { // co 0..1
 			get 
 	        {
@@ -1512,7 +1513,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_REMOTESCHEMA", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_gml_remoteSchema { // co 0..1
 			get 
 	        {
@@ -1527,7 +1528,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// At 40 characters this is one of the longest column names in the table.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "description", "", "StringOrRefTypeValue")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_STRINGORREFTYPEVALUE", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> description -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_description_StringOrRefTypeValue { // fu 0..1
 			get 
 	        {
@@ -1542,7 +1543,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// DERI_COOR_ABST_DESC_OWNS has no 1 suffix, because only descriptionReference has owns.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "", "owns")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_OWNS", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public bool gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_owns { // fa 0..1
 			get 
 	        {
@@ -1560,7 +1561,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
     /// shorten to DESC.
     /// </summary>
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "type")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_TYPE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.typeType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_type { // dg 0..1
 			get 
 	        {
@@ -1573,7 +1574,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "href")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_HREF1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_href { // dg 0..1
 			get 
 	        {
@@ -1585,7 +1586,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "role")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_role { // dg 0..1
 			get 
 	        {
@@ -1597,7 +1598,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "arcrole")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ARCROLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_arcrole { // dg 0..1
 			get 
 	        {
@@ -1609,7 +1610,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "title")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_TITLE1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_title { // dg 0..1
 			get 
 	        {
@@ -1621,7 +1622,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "show")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_SHOW1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.showType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_show { // dg 0..1
 			get 
 	        {
@@ -1633,7 +1634,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.w3.org/1999/xlink", "actuate")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_ACTUATE1", DbType.String, TcHintLength = 255, TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public DORRATRO.NAS.Auto7.w3.org.v1999.xlink.actuateType gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_xlink_actuate { // dg 0..1
 			get 
 	        {
@@ -1645,7 +1646,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
 		}
 
     [XsdCodeXPathInfo("http://www.opengis.net/gml/3.2", "DerivedCRS", "http://www.opengis.net/gml/3.2", "coordinateSystem", "http://www.opengis.net/gml/3.2", "AbstractCoordinateSystem", "http://www.opengis.net/gml/3.2", "descriptionReference", "http://www.opengis.net/gml/3.2", "remoteSchema")]
-    [DBColumn(tcName: "DERI_COOR_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
+    [DBColumn("DERI_COOR_ABST_DESC_REMOTESCHEMA1", TcDescription = "Unterobjekt aus DerivedCRS -> coordinateSystem -> AbstractCoordinateSystem -> descriptionReference -> ")]
     public string gml_DerivedCRS_gml_coordinateSystem_gml_AbstractCoordinateSystem_gml_descriptionReference_gml_remoteSchema { // dg 0..1
 			get 
 	        {

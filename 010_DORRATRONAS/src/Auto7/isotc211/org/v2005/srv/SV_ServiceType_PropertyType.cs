@@ -13,7 +13,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 /// specification, not by this class.
 /// </summary>
 [AjaxNoTypeUsageAttribute()]
-[ DBTableAttribute(tcTableName :"SV_ServiceType_PropertyType") ]
+[ DBTableAttribute("SV_ServiceType_PropertyType") ]
  public class SV_ServiceType_PropertyType
 {
 				private DORRATRO.NAS.Auto7.isotc211.org.v2005.gco.CodeListValue_Type _ns85SV_ServiceType;
@@ -33,7 +33,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.srv
 		/// Gives an empty object when the code is absent.
 		/// </summary>
 		[ AjaxNonSerializable()]
-		[ DBColumnAttribute(tcColName :"JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
+		[ DBColumnAttribute("JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt") ]
 		public			string OtherContentAsJson
 			{
 			get

@@ -8,7 +8,6 @@ using System.Data;
 using System.Xml.Serialization;
 using GeomBase = DORRATRO.GeoLib.Geometry;
 using NamespaceIdentifierSet = System.Collections.Generic.HashSet<string>;
-using XsdRefElementsLookup = System.Collections.Generic.Dictionary<string, DORRATRO.Core.Xsd.CodeGen.XsdRefElementInfo>;
 
 namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 {
@@ -22,6 +21,9 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 	[AjaxNoTypeUsage]
 	public abstract class LP_ObjektType : XP_ObjektType
 	{
+		/// <summary>Der XML-Namensraum von XPlanGML 4.1.</summary>
+		public const string C_TheNamespace = "http://www.xplanung.de/xplangml/4/1";
+
 		/// <summary>
 		/// Gibt den Grad der inhaltlichen Konkretisierung des Bereichs an.
 		/// </summary>

@@ -4,10 +4,8 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using DORRATRO.DB;
 using Ionic.Zip;
-using GeoLib;
 using DORRATRO.Core;
 using DORRATRO.Core.Xsd.CodeGen;
-using Legacy;
 using AjaxPro;
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 {
