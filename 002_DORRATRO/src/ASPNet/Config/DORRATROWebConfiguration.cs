@@ -1,7 +1,6 @@
 using System.Web.Configuration;
 using System.Configuration;
 using DORRATRO.ASPNet.HttpHandler;
-using DORRATRO.Logging;
 
 namespace DORRATRO.ASPNet.Config
 {

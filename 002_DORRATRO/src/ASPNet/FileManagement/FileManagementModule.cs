@@ -2,7 +2,6 @@ using System.Security.Cryptography;
 
 using System.Web;
 
-using DORRATRO.ASPNet.Configuration;
 using DORRATRO.ASPNet.BaseClasses;
 
 namespace DORRATRO.ASPNet.FileManagement {

@@ -1,7 +1,5 @@
 using System.Web;
 
-using DORRATRO.Extensions;
-using DORRATRO.Geometry;
 
 namespace DORRATRO.ASPNet.WebControls {
     /// <summary>

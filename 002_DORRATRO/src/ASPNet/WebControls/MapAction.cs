@@ -4,13 +4,9 @@ using System.Xml.Serialization;
 
 
 using DORRATRO.ASPNet.BaseClasses;
-using DORRATRO.ASPNet.WebControls.Utility.General;
-using DORRATRO.Geometry;
-using DORRATRO.Extensions;
 using DORRATRO.Sketch;
 using DORRATRO.Sketch.Renderer;
 using DORRATRO.ASPNet.HttpHandler;
-using DORRATRO.ASPNet.WebControls.Cardo.BuiltIn.ProcessIndicators.ServerSide;
 using System.Runtime.Serialization.Formatters.Binary;
 using WebControls.Sketch.Graphics;
 using System.Drawing.Drawing2D;

@@ -2,7 +2,6 @@ using System;
 
 using MultiLang;
 using DORRATRO.ASPNet.BaseClasses;
-using DORRATRO.ASPNet.WebControls.Serialization;
 using DORRATRO.ASPNet.WebControls.MultiLang;
 using DORRATRO.Geo.WebMap;
 using DORRATRO.GeoLib;

@@ -1,4 +1,3 @@
-using DORRATRO.ASPNet.WebControls.Utility.General;
 
 namespace DORRATRO.ASPNet.WebControls {
     /// <summary>

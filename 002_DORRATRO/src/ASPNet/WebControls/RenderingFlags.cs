@@ -1,5 +1,4 @@
 using System;
-using DORRATRO.ASPNet.WebControls.Utility.General;
 
 namespace DORRATRO.ASPNet.WebControls {
     /// <summary>

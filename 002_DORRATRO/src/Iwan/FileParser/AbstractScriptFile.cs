@@ -1,4 +1,3 @@
-using DORRATRO.Extensions;
 using DORRATRO.IO;
 using DORRATRO.Iwan.FileParser;
 

@@ -1,4 +1,3 @@
-using DORRATRO.Extensions;
 
 namespace DORRATRO.Iwan.FileParser {
 }

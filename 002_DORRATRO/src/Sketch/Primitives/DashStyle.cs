@@ -1,5 +1,4 @@
 namespace DORRATRO.Sketch.Primitives {
-    using DORRATRO.Drawing;
     using System.ComponentModel;
 
     /// <summary>

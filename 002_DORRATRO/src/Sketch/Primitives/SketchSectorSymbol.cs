@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using DORRATRO.Drawing;
 
 namespace DORRATRO.Sketch.Primitives {
 }

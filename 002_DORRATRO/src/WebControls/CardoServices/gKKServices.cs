@@ -1,5 +1,4 @@
 using System;
-using WebControls.CardoServices.DocumentManagement;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Data;

@@ -7,7 +7,6 @@ using System.Text;
 using System.Web;
 using System.Web.Caching;
 using DORRATRO.ASPNet.WebControls;
-using DORRATRO.DefaultDelegates;
 
 namespace DORRATRO.ASPNet.HttpHandler.RessourceCache
 {

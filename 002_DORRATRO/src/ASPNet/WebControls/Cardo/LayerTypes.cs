@@ -1,5 +1,4 @@
 using System.Web;
-using DORRATRO.Web.Extensions.HttpContext;
 
 namespace DORRATRO.ASPNet.WebControls.Cardo {
     /// <summary>

@@ -17,7 +17,6 @@ using DORRATRO.ASPNet.WebControls.Utility.ExtJs;
 using DORRATRO.ASPNet.WebControls.Utility.ExtJs.Generics;
 using DORRATRO.ASPNet.WebControls.DynamicForm.Attributes;
 using DORRATRO.Exeptions;
-using DORRATRO.DB.NpgSql.Specific;
 using System.Web.UI.HtmlControls;
 
 namespace DORRATRO.ASPNet.WebControls.DynamicForm

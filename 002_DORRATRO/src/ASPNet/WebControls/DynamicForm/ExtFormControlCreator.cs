@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DORRATRO.Basic;
 using DORRATRO.Basic.Attributes;
 using DORRATRO.DB;
-using DORRATRO.Basic.Exceptions;
 using System.Reflection;
 using DORRATRO.ASPNet.WebControls.Utility.ExtJs;
 using DORRATRO.ASPNet.WebControls.DynamicForm.Attributes;

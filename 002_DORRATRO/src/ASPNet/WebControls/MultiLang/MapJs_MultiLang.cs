@@ -1,6 +1,5 @@
 #region Using-Direktiven
 
-using WebControls.Handler;
 
 using DORRATRO.ASPNet.BaseClasses;
 

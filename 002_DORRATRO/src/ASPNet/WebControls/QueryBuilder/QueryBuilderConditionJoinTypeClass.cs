@@ -1,4 +1,3 @@
-using DORRATRO.ASPNet.WebControls.Utility.Enums;
 using System;
 using System.ComponentModel;
 

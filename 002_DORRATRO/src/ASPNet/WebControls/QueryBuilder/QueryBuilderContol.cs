@@ -6,17 +6,9 @@ using System.Web.UI;
 
 using DORRATRO.ASPNet;
 using DORRATRO.ASPNet.BaseClasses;
-using DORRATRO.ServerCache;
 using DORRATRO.IO;
 using DORRATRO.Xml;
 
-using DORRATRO.ASPNet.WebControls.Toolbar;
-using DORRATRO.ASPNet.WebControls.Menus;
-using DORRATRO.ASPNet.WebControls.Panel;
-using DORRATRO.ASPNet.WebControls.TopBottomPanel;
-using DORRATRO.ASPNet.WebControls.LeftRightPanel;
-using DORRATRO.ASPNet.WebControls.GridPanel;
-using DORRATRO.ASPNet.WebControls.DialogFrames;
 using System.Web.UI.WebControls;
 
 namespace DORRATRO.ASPNet.WebControls.QueryBuilder

@@ -7,19 +7,10 @@ using System.Web.UI.WebControls;
 
 using DORRATRO.ASPNet;
 using DORRATRO.ASPNet.BaseClasses;
-using DORRATRO.ServerCache;
 using DORRATRO.IO;
 using DORRATRO.Xml;
 using DORRATRO.ASPNet.WebControls;
 
-using DORRATRO.ASPNet.WebControls.Toolbar;
-using DORRATRO.ASPNet.WebControls.Menus;
-using DORRATRO.ASPNet.WebControls.Panel;
-using DORRATRO.ASPNet.WebControls.TopBottomPanel;
-using DORRATRO.ASPNet.WebControls.LeftRightPanel;
-using DORRATRO.ASPNet.WebControls.GridPanel;
-using DORRATRO.ASPNet.WebControls.DialogFrames;
-using DORRATRO.ASPNet.ScriptHandling;
 
 namespace DORRATRO.ASPNet.WebControls.QueryBuilder
 {

@@ -1,7 +1,6 @@
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.ASPNet.WebControls.Cardo;
 using DORRATRO.DB;
-using DORRATRO.Extensions;
 using DORRATRO.Web.UI.DynamicGrid.Data;
 using DORRATRO.Web.UI.DynamicGrid.MetaData;
 using System.Web;

@@ -1,5 +1,4 @@
 using DORRATRO.ASPNet.AjaxResult;
-using DORRATRO.ASPNet.Exceptions;
 
 namespace DORRATRO.ASPNet.WebControls.Cardo.Administration {
 }

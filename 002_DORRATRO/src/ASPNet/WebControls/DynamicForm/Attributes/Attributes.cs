@@ -2,9 +2,7 @@ using System.Web.Compilation;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using DORRATRO.ASPNet.WebControls.Utility.Configuration;
 using DORRATRO.ASPNet.WebControls.Cardo;
-using DORRATRO.Extensions;
 using DORRATRO.DB;
 
 namespace DORRATRO.ASPNet.WebControls.DynamicForm.Attributes {

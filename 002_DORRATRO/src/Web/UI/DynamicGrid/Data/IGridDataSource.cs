@@ -6,8 +6,6 @@ using System.ComponentModel.Design;
 using DORRATRO.DB;
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.Web.UI.DynamicGrid.MetaData;
-using DORRATRO.Web.Extensions.HttpContext;
-using DORRATRO.DB.NameConventions;
 
 namespace DORRATRO.Web.UI.DynamicGrid.Data {
     /// <summary>

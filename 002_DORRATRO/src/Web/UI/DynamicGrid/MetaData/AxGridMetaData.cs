@@ -2,7 +2,6 @@ using System;
 
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.DB;
-using DORRATRO.DB.NameConventions;
 
 namespace DORRATRO.Web.UI.DynamicGrid.MetaData {
     public enum GridMetaActionPosition {

@@ -1,5 +1,4 @@
 using DORRATRO.DB;
-using DORRATRO.Geometry;
 
 namespace DORRATRO.ASPNet.WebControls.Cardo.BuiltIn.Layers {
 }

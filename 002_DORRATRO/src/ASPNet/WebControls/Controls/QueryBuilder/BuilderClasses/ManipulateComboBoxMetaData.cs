@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using DORRATRO.ASPNet.WebControls.Utility.Enums;
-using DORRATRO.ASPNet.WebControls.Utility.Serialization.Xml;
 using DORRATRO.ASPNet.BaseClasses;
 
 namespace DORRATRO.ASPNet.WebControls.Controls.QueryBuilder.BuilderClasses {

@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
-using DORRATRO.ASPNet.WebControls.Utility.Enums;
-using DORRATRO.ASPNet.WebControls.Utility.Serialization.Xml;
-using DORRATRO.Extensions;
 using DORRATRO.ASPNet.WebControls.Cardo.Administration;
 using System.Web.UI;
 using DORRATRO.ASPNet.BaseClasses;
