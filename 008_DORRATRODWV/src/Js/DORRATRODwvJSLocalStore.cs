@@ -9,7 +9,6 @@ using System.Linq;
 using System.Windows;
 
 using DORRATRO;
-using DORRATRO.cardo3.JS;
 
 #endregion
 

@@ -2,6 +2,7 @@ using DORRATRO.Core.Iwan;
 using DORRATRO.Core.Web.Controls.Map.AxTypes.Layer;
 using DORRATRO.Geo.WebMap;
 using DORRATRO.Geo.WebMap.Auto;
+using IwanSimpleTypes = DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes;
 using DORRATRO.Mg.iXRH;
 using DORRATRO.Xml.Auto;
 using System;
@@ -71,7 +72,7 @@ namespace DORRATRO.DWV.MapHandler
             var toDownload = requested.Where(n => !RequestedLayerNamesForOffline.Contains(n.LayerName)).ToList();
             if (toDownload.Count > 0)
             {
-                var dh = new DORRATRO.Core.Web.Conversion.OfflineLayerDataHandler();
+                var dh = new OfflineLayerDataHandler();
                 dh.DownloadLayers(toDownload.Select(r => r.LayerName), srv, null);
 
                 // Names are marked as available even when the download brings nothing usable, so a

@@ -112,7 +112,7 @@ namespace DORRATRO.Serialization.ExtJs
       List<ExtJsColumnDescription> cds = new List<ExtJsColumnDescription>();
       foreach (FieldWithAttribute fwa in GetProperties(t))
       {
-        if (fwa.pgi.ExtJsPropertyType != ExtJsDataType.Unspecified && !string.IsNullOrEmpty(fwa.pgi.CustomEditor))
+        if (fwa.pgi.ExtJsPropertyType != ExtJsDataType.Unknown && !string.IsNullOrEmpty(fwa.pgi.CustomEditor))
         {
           throw new ArgumentException("ExtJsPropertyType und Editor dürfen nicht gleichzeitig gesetzt sein!");
         }
@@ -127,7 +127,7 @@ namespace DORRATRO.Serialization.ExtJs
         cd.netDataType = fwa.targetType.Name;
         cd.jsPropertyTypeSpecificConfig = fwa.pgi.JsPropertyTypeSpecificConfig;
 
-        if (fwa.pgi.ExtJsPropertyType != ExtJsDataType.Unspecified)
+        if (fwa.pgi.ExtJsPropertyType != ExtJsDataType.Unknown)
         {
           cd.type = fwa.pgi.ExtJsPropertyType;
         }
@@ -220,7 +220,7 @@ namespace DORRATRO.Serialization.ExtJs
         }
 
         // TranslatedString-Behandlung
-        if (cd.type == ExtJsDataType.String || cd.type == ExtJsDataType.MultilangString)
+        if (cd.type == ExtJsDataType.String || cd.type == ExtJsDataType.MultilangText)
         {
           if (HttpContext.Current.Handler is System.Web.UI.Page)
             Web.UI.ML.MLWebUtilities.RegisterNeededScriptAndTypes(ClientScriptCollector.Current);

@@ -9,7 +9,7 @@ using AjaxPro;
 
 namespace DORRATRO.Sketch.Primitives
 {
-	[PropertyGridSerializerHint(SerializationBehavior.OnlyAttributedFields)]
+	[PropertyGridSerializerHint(SerializationBehavior.AttributeForFields)]
 	[AjaxTypeUsageAttribute]
 	public class Box : Polygon
 	{

@@ -8,7 +8,7 @@ using DORRATRO.Serialization.ExtJs;
 namespace DORRATRO.Sketch.Primitives
 {
   [PropertyGridSerializerHint((Serialization.SerializationBehavior)(
-    (byte)Serialization.SerializationBehavior.DeclaredFieldsAndProperties))]
+    (byte)(Serialization.SerializationBehavior.Public | Serialization.SerializationBehavior.ClassFields | Serialization.SerializationBehavior.ClassProperties)))]
   [AjaxPro.AjaxTypeUsage]
   public sealed class Circle
     : Polygon

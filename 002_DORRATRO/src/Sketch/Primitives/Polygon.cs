@@ -8,7 +8,7 @@ using AjaxPro;
 
 namespace DORRATRO.Sketch.Primitives
 {
-	[PropertyGridSerializerHint(SerializationBehavior.OnlyAttributedFields)]
+	[PropertyGridSerializerHint(SerializationBehavior.AttributeForFields)]
 	[AjaxTypeUsageAttribute]
 	public class Polygon : PolyLine
 	{
@@ -17,7 +17,7 @@ namespace DORRATRO.Sketch.Primitives
 		[ExtJsColumnAttributes(CategoryName = "C_Füllung", Title = "Farbe", Description = "Farbe für die Flächenfüllung. Wenn hier keine Angabe gemacht wird, erhält die Fläche keine Füllung", SortHint = "A", CustomEditor = "Ext.form.ColorField")]
 		public string FillColor;
 
-		[ExtJsColumnAttributes(CategoryName = "C_Füllung", Title = "Durchsichtigkeit", Description = "Prozentuale Angabe der Durchsichtigkeit. Bei 0 oder leer hat die Fläche keinerlei Durchsichtigkeit. Bei 100 ist die Fläche vollständig durchsichtig.", SortHint = "B", ExtJsPropertyType = ExtJsDataType.Int)]
+		[ExtJsColumnAttributes(CategoryName = "C_Füllung", Title = "Durchsichtigkeit", Description = "Prozentuale Angabe der Durchsichtigkeit. Bei 0 oder leer hat die Fläche keinerlei Durchsichtigkeit. Bei 100 ist die Fläche vollständig durchsichtig.", SortHint = "B", ExtJsPropertyType = ExtJsDataType.Integer)]
 		public int? FillAlpha;
 
 		public override void SetSuggestedDefaultValues()

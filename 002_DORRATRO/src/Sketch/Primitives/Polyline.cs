@@ -8,7 +8,7 @@ using AjaxPro;
 
 namespace DORRATRO.Sketch.Primitives
 {
-	[PropertyGridSerializerHint(SerializationBehavior.OnlyAttributedFields)]
+	[PropertyGridSerializerHint(SerializationBehavior.AttributeForFields)]
 	[AjaxTypeUsageAttribute]
 	public class PolyLine : BasePrimitive
 	{
@@ -20,7 +20,7 @@ namespace DORRATRO.Sketch.Primitives
 		[ExtJsColumnAttributes(CategoryName = "B_Linie", Title = "Farbe", Description = "Farbe der Linie", SortHint = "B", CustomEditor = "Ext.form.ColorField")]
 		public string StrokeColor;
 
-		[ExtJsColumnAttributes(CategoryName = "B_Linie", Title = "Durchsichtigkeit", Description = "Prozentuale Angabe der Durchsichtigkeit. Bei 0 oder leer hat die Linie keinerlei Durchsichtigkeit. Bei 100 ist die Linie vollständig durchsichtig.", SortHint = "C", ExtJsPropertyType = ExtJsDataType.Int)]
+		[ExtJsColumnAttributes(CategoryName = "B_Linie", Title = "Durchsichtigkeit", Description = "Prozentuale Angabe der Durchsichtigkeit. Bei 0 oder leer hat die Linie keinerlei Durchsichtigkeit. Bei 100 ist die Linie vollständig durchsichtig.", SortHint = "C", ExtJsPropertyType = ExtJsDataType.Integer)]
 		public int? StrokeAlpha;
 
 		[ExtJsColumnAttributes(CategoryName = "B_Linie", Title = "Linienstil", Description = "Art der Linie. Wird keine Angabe gemacht, wird eine durchgezogene Linie gezeichnet.", SortHint = "D")]

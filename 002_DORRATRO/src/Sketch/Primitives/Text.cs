@@ -11,7 +11,7 @@ using AjaxPro;
 
 namespace DORRATRO.Sketch.Primitives
 {
-	[PropertyGridSerializerHint(SerializationBehavior.OnlyAttributedFields)]
+	[PropertyGridSerializerHint(SerializationBehavior.AttributeForFields)]
 	[AjaxTypeUsageAttribute]
 	public sealed class Text : BasePrimitive
 	{
@@ -38,7 +38,7 @@ namespace DORRATRO.Sketch.Primitives
 		[ExtJsColumnAttributes(CategoryName = "B_Schrift und Farbe", Title = "Hintergrundfarbe", Description = "Hintergrundfarbe für den Text. Diese füllt das den Text umgebende Rechteck aus. Machen Sie hier keine Angabe, um einen transparenten Hintergrund zu erhalten.", SortHint = "C", CustomEditor = "Ext.form.ColorField")]
 		public string BackgroundColor;
 
-		[ExtJsColumnAttributes(CategoryName = "B_Schrift und Farbe", Title = "Durchsichtigkeit", Description = "Prozentuale Angabe der Durchsichtigkeit. Bei 0 oder leer hat der Text keinerlei Durchsichtigkeit. Bei 100 ist der Text vollständig durchsichtig.", SortHint = "D", ExtJsPropertyType = ExtJsDataType.Int)]
+		[ExtJsColumnAttributes(CategoryName = "B_Schrift und Farbe", Title = "Durchsichtigkeit", Description = "Prozentuale Angabe der Durchsichtigkeit. Bei 0 oder leer hat der Text keinerlei Durchsichtigkeit. Bei 100 ist der Text vollständig durchsichtig.", SortHint = "D", ExtJsPropertyType = ExtJsDataType.Integer)]
 		public int? Alpha;
 
 		[ExtJsColumnAttributes(CategoryName = "C_Ausrichtung", Title = "Drehwinkel (in Grad)", Description = "", SortHint = "A")]

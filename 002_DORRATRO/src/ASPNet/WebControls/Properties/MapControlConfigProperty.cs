@@ -16,7 +16,7 @@ namespace DORRATRO.ASPNet.WebControls.Properties
     /// <summary>
     /// Die EigenschaftsKlasse für die Visual-Studio Eigenschaftsseite
     /// </summary>
-    [PropertyGridSerializerHint(DORRATRO.Serialization.SerializationBehavior.ForPropertyGridOnly)]
+    [PropertyGridSerializerHint(DORRATRO.Serialization.SerializationBehavior.AttributeForFields)]
     public sealed class ExtentProperty
     {
         /// <summary>
@@ -116,7 +116,7 @@ namespace DORRATRO.ASPNet.WebControls.Properties
     /// <summary>
     /// Die EigenschaftsKlasse für die Visual-Studio Eigenschaftsseite
     /// </summary>
-    [PropertyGridSerializerHint(DORRATRO.Serialization.SerializationBehavior.ForPropertyGridOnly)]
+    [PropertyGridSerializerHint(DORRATRO.Serialization.SerializationBehavior.AttributeForFields)]
     public class MapControlConfigProperty
     {
         /// <summary>
@@ -234,7 +234,7 @@ namespace DORRATRO.ASPNet.WebControls.Properties
     /// <summary>
     /// Die EigenschaftsKlasse für die Visual-Studio Eigenschaftsseite
     /// </summary>
-    [PropertyGridSerializerHint(DORRATRO.Serialization.SerializationBehavior.ForPropertyGridOnly)]
+    [PropertyGridSerializerHint(DORRATRO.Serialization.SerializationBehavior.AttributeForFields)]
     public class OverviewMapProperty
     {
         /// <summary>
