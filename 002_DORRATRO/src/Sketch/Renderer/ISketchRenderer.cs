@@ -4,7 +4,7 @@ namespace DORRATRO.Sketch.Renderer
   /// Implementations convert geometries to screen pixels themselves; callers pass map coordinates
   /// plus their unit.
   /// </summary>
-  public interface ISketchRenderer
+  public partial interface ISketchRenderer
   {
     /// <summary>
     /// Polylines need a line symbol and are not filled.
