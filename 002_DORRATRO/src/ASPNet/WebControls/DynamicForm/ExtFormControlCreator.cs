@@ -186,7 +186,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                         col.sortable = false;
                         col.menuDisabled = true;
                     }
-                    else if (colCfg.SortDir != SortDirection.None)
+                    else if (colCfg.SortDir != SortDirection.Undefined)
                     {
                         // Each column with a sort direction replaces sortInfo, so the last such
                         // column in sorted order wins. The direction is upper-cased, e.g. Asc

@@ -209,7 +209,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                             col.sortable = false;
                             col.menuDisabled = true;
                         }
-                        else if (colCfg.SortDir != SortDirection.None)
+                        else if (colCfg.SortDir != SortDirection.Undefined)
                         {
                             // The last sorted column in attribute order decides the initial sort.
                             s.sortInfo = new ExtSortInfo();
@@ -357,7 +357,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                             col.sortable = false;
                             col.menuDisabled = true;
                         }
-                        else if (colCfg.SortDir != SortDirection.None)
+                        else if (colCfg.SortDir != SortDirection.Undefined)
                         {
                             s.sortInfo = new ExtSortInfo();
                             s.sortInfo.field = colCfg.DataIndex;
