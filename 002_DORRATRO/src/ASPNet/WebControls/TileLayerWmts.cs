@@ -15,7 +15,6 @@ using System.Diagnostics;
 using DORRATRO.Geo.Ogc;
 using DORRATRO.Geo.Ogc.Wmts;
 using DORRATRO.Geo.Ogc.Wmts.ServiceCapabilities;
-using XmlSerializer = DORRATRO.Xml.XmlSerializer;
 
 
 

@@ -6,7 +6,7 @@ namespace DORRATRO.ASPNet.HttpHandler.LoONoH {
     /// </summary>
     public interface ILongOperation {
 
-        event DORRATRO.DefaultDelegates.SimpleVoidDelegate<OperationProgressState> ProgressStateChanged;
+        event DORRATRO.DefaultDelegates.SimpleVoidDelegate<DORRATRO.Core.Web.LoONoH.OperationProgressState> ProgressStateChanged;
 
         void LoONoHPreExecute();
     }

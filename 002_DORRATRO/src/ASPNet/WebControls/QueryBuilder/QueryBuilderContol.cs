@@ -786,7 +786,7 @@ namespace DORRATRO.ASPNet.WebControls.QueryBuilder
         private string _xml;
         private string _name;
         private string _alias;
-        [DBColumn("ID", Flags = DBColumnAttribute.DefaultFlags)]
+        [DBColumn("ID", Flags = DBColumnAttributFlags.Default)]
         public Int32? Id
         {
             get { return _id; }

@@ -62,7 +62,6 @@ namespace DORRATRO.ASPNet.WebControls.Utility.AjaxProFormAction
 
         private JSONObject _errors = null;
         [AjaxProperty("errors")]
-        [AjaxNoTypeUsage]
         public JSONObject Errors
         {
             get { return this._errors; }
