@@ -4,6 +4,7 @@
 using DORRATRO.ASPNet.BaseClasses;
 
 using DORRATRO.ASPNet.WebControls;
+using WebControls.Handler;
 
 #endregion
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.DB;
@@ -25,5 +26,30 @@ namespace DORRATRO.Web.UI.DynamicGrid.MetaData {
         Fixed = 0x40,
         Hideable = 0x80,
         Filterable = 0x100
+    }
+
+    /// <summary>
+    /// Description of a grid as IGridDataSource.Describe returns it: its columns and actions.
+    /// </summary>
+    public class AxGridMetaData {
+        public List<AxGridMetaColumn> Columns = new List<AxGridMetaColumn>();
+
+        public List<AxGridMetaAction> Actions = new List<AxGridMetaAction>();
+    }
+
+    public class AxGridMetaColumn {
+        public string Name;
+
+        public string Title;
+
+        public GridMetaColumnCapabilities Capabilities;
+    }
+
+    public class AxGridMetaAction {
+        public string Name;
+
+        public string Title;
+
+        public GridMetaActionPosition Position;
     }
 }
