@@ -3,7 +3,6 @@ using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.ASPNet.HttpHandler;
 using DORRATRO.ASPNet.HttpHandler.LoONoH;
 using DORRATRO.ASPNet.WebControls.Cardo.Server.StoredProjects;
-using DORRATRO.ASPNet.WebControls.Cardo.Session2;
 using DORRATRO.DB;
 using DORRATRO.Sketch;
 using DORRATRO.Sketch.Primitives;

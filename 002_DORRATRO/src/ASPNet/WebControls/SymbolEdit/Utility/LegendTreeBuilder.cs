@@ -10,6 +10,7 @@ using DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes;
 using DORRATRO.Serialization;
 using DORRATRO.Symbology;
 using DORRATRO.Xml.Auto;
+using Legend = DORRATRO.Xml.Auto.Legend;
 namespace DORRATRO.ASPNet.WebControls.SymbolEdit.Utility
 {
     /// <summary>
