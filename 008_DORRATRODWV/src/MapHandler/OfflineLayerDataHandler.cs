@@ -14,7 +14,6 @@ using DORRATRO;
 using DORRATRO.DB;
 using DORRATRO.Basic;
 using DORRATRO.Core.Net.Http;
-using DORRATRO.cardo3.CoreModules.OfflineLayerData.Shared;
 
 #endregion
 

@@ -1,6 +1,7 @@
 using System.Web.Configuration;
 using System.Configuration;
 using DORRATRO.ASPNet.HttpHandler;
+using DORRATRO.Logging;
 
 namespace DORRATRO.ASPNet.Config
 {

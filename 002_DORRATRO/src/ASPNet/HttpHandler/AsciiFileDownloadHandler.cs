@@ -326,7 +326,7 @@ namespace DORRATRO.ASPNet.HttpHandler
 
 			for (int i = 0; i < sFiles.Length; i++)
 			{
-				Files[i] = new IncludeFileEntry(sFiles[i].StartsWith("~") ? IncludeFileType.LocalFileAccessableViaVirtualPath : IncludeFileType.LocalFile, sFiles[i]);
+				Files[i] = new IncludeFileEntry(sFiles[i].StartsWith("~") ? IncludeFileType.PhysicalFile : IncludeFileType.LocalFile, sFiles[i]);
 			}
 			return BuildJScriptUrl(Files);
 		}

@@ -26,7 +26,7 @@ namespace DORRATRO.ASPNet.HttpHandler
         /// Must run before RegisterOperations, whose generated script alerts when DORRATRO.LoONoH
         /// is not defined.
         /// </summary>
-        public static void RegisterNeededScripts(BasicWebPage page)
+        public static void RegisterNeededScripts(BaseClasses.BasicWebPage page)
         {
             var isCrossDomain = CrossDomainJsTransformer.IsCrossDomainContext;
             if (isCrossDomain) // if cross-domain then register easyXDM
@@ -51,7 +51,7 @@ namespace DORRATRO.ASPNet.HttpHandler
 						", Guid.NewGuid(), AjaxPro.JavaScriptSerializer.Serialize(isCrossDomain), AjaxPro.JavaScriptSerializer.Serialize(WebBasicHelper.AppRootUrl)), true);
         }
 
-        public static String RegisterOperations(Type t, BasicWebPage page)
+        public static String RegisterOperations(Type t, BaseClasses.BasicWebPage page)
         {
             var sb = new StringBuilder();
             // Creates every level of the type's namespace as an empty JavaScript object, e.g.

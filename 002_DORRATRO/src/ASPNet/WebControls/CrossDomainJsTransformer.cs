@@ -9,7 +9,7 @@ using DORRATRO.ASPNet.BaseClasses;
 namespace DORRATRO.ASPNet.WebControls
 {
 	[ParseChildren]
-	public class CrossDomainJsTransformer : BasicUserControl
+	public class CrossDomainJsTransformer : BaseClasses.BasicUserControl
 	{
 		public CrossDomainJsTransformer()
 		{

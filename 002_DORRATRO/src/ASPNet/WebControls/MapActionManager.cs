@@ -17,6 +17,7 @@ using DORRATRO.ASPNet.WebControls;
 using DORRATRO.ASPNet.HttpHandler;
 using DORRATRO.Geo.Basic;
 using DORRATRO.Geo.WebMap;
+using DORRATRO.Reflection;
 using GeoLibEpsg=DORRATRO.GeoLib.Epsg;
 using Image=System.Drawing.Image;
 

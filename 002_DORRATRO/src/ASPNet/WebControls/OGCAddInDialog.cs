@@ -33,7 +33,7 @@ namespace DORRATRO.ASPNet.WebControls
         }
         protected override void OnInit(EventArgs e)
         {
-            Utility.RegisterTypeForAjax(this.GetType());
+            AjaxPro.Utility.RegisterTypeForAjax(this.GetType());
         }
 
         [AjaxMethod]

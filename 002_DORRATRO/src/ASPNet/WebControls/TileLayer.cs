@@ -300,7 +300,7 @@ namespace DORRATRO.ASPNet.WebControls
 			// Each URL is passed through ResolveProtocolRelativeUrl before it is stored; null URL
 			// or projection lists are simply skipped.
 			if (urls != null)
-				_urls.AddRange(urls.Select(url => DORRATRO.Web.RequestInfo.ResolveProtocolRelativeUrl(url)));
+				_urls.AddRange(urls.Select(url => ElneVel.Core.Web.RequestInfo.ResolveProtocolRelativeUrl(url)));
 
 			if (supportedProjections != null)
 				this.AddSupportedProjections(supportedProjections);

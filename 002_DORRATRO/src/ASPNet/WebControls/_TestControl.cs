@@ -22,7 +22,7 @@ namespace DORRATRO.ASPNet.WebControls
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
-            Utility.RegisterTypeForAjax(this.GetType());
+            AjaxPro.Utility.RegisterTypeForAjax(this.GetType());
         }
         protected override void RenderContents(HtmlTextWriter output)
         {

@@ -3,6 +3,7 @@ using System;
 using System.Web;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
+using DORRATRO.Reflection;
 
 namespace DORRATRO.Polling.Util
 {

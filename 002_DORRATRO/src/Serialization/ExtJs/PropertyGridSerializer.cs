@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using DORRATRO.MultiLang;
 using DORRATRO.Web.UI.ML;
 using AjaxPro;
+using DORRATRO.Web.UI.ExtJs;
 using System.Collections;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

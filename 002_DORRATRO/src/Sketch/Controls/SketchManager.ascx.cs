@@ -8,6 +8,7 @@ using DORRATRO.ASPNet.BaseClasses;
 using AjaxPro;
 using DORRATRO.Sketch.Primitives;
 using DORRATRO.Serialization.ExtJs;
+using DORRATRO.Reflection;
 using DORRATRO.GeoLib;
 using DORRATRO.Sketch.Renderer;
 

@@ -411,7 +411,7 @@ namespace DORRATRO.Sketch.Renderer
                 // incomplete text transformation...
                 anchorPoint.Vertex.Y += path.GetBounds().Height * 0.275;
               }
-              else if (symbol.Align == Sketch.Primitives.TextAnchor.CenterLeft || symbol.Align == Sketch.Primitives.TextAnchor.Center || symbol.Align == Sketch.Primitives.TextAnchor.CenterRight)
+              else if (symbol.Align == Sketch.Primitives.TextAnchor.CenterLeft || symbol.Align == Sketch.Primitives.TextAnchor.CenterCenter || symbol.Align == Sketch.Primitives.TextAnchor.CenterRight)
               {
                 // almost pperfect
                 anchorPoint.Vertex.Y += path.GetBounds().Height * 0.02;

@@ -11,6 +11,10 @@ using AjaxPro;
 using DORRATRO.Basic;
 using DORRATRO.DB;
 using DORRATRO.DB.Catalog;
+using DORRATRO.DB.WebPages.Pages;
+using DORRATRO.DB.Filters.Query;
+using DORRATRO.DB.Filters.Query.Nodes;
+using DORRATRO.DB.Export;
 using DORRATRO.ASPNet.Config;
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.ASPNet.WebControls.Controls.QueryBuilder.BuilderClasses;
@@ -18,6 +22,7 @@ using System.Web.UI;
 using System.Collections.Specialized;
 using System.Text.RegularExpressions;
 using DORRATRO.ASPNet.WebControls.QueryBuilder.Structures;
+using static DORRATRO.Basics;
 
 namespace DORRATRO.ASPNet.WebControls.QueryBuilder;
 

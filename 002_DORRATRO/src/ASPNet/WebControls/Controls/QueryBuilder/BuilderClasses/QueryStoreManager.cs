@@ -3,7 +3,7 @@ using DORRATRO.ASPNet.WebControls.Controls.QueryBuilder.BuilderClasses;
 using DORRATRO.DB;
 using DORRATRO;
 using DORRATRO.DB.Catalog;
-using DORRATRO.ASPNet.WebControls.QueryBuilder;
+using QueryBuilderStore = DORRATRO.ASPNet.WebControls.QueryBuilder.QueryBuilderStore;
 
 
 namespace DORRATRO.ASPNet.WebControls.Controls.QueryBuilder.BuilderClasses
