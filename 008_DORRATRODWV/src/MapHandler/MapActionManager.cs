@@ -39,13 +39,13 @@ namespace DORRATRO.DWV.MapHandler
 
             foreach (AxICommandWithArgs mapActionAndArgs in commands)
             {
-                if (mapActionAndArgs.MapAction == MapAction.Unknown)
+                if (mapActionAndArgs.MapAction == MapAction.Undefined)
                     throw new ApplicationException("Unbekannter Mapserverbefehl " + mapActionAndArgs.MapAction);
 
-                // Commands run in list order, but TransformCoords, GetImage, GetExtent,
+                // Commands run in list order, but TransformCoords, GetImage, GetExtentForLayers,
                 // CreateSelectionLayer and GetCentroids return at once, so any commands after them
                 // in the same request are skipped. Only PrepareImage, RemoveSelectionLayers and
-                // ServerTime let the loop continue.
+                // SessionPing let the loop continue.
                 switch (mapActionAndArgs.MapAction)
                 {
                     case MapAction.TransformCoords:
@@ -57,7 +57,7 @@ namespace DORRATRO.DWV.MapHandler
                     case MapAction.GetImage:
                         this.GetImage(JavaScriptDeserializer.DeserializeFromJson<string>(mapActionAndArgs.JsonEncodedArgs));
                         return;
-                    case MapAction.GetExtent:
+                    case MapAction.GetExtentForLayers:
                         this.GetExtentForLayers(JavaScriptDeserializer.DeserializeFromJson<List<AxIOLayer>>(mapActionAndArgs.JsonEncodedArgs));
                         return;
                     case MapAction.CreateSelectionLayer:
@@ -74,8 +74,8 @@ namespace DORRATRO.DWV.MapHandler
                         if (commands.Count == 1)
                             this.WriteCommandClientResponse("null");
                         break;
-                    case MapAction.ServerTime:
-                        // ServerTime writes the literal JSON null as its answer.
+                    case MapAction.SessionPing:
+                        // SessionPing writes the literal JSON null as its answer.
                         this.WriteCommandClientResponse("null");
                         break;
                     default:
@@ -291,7 +291,7 @@ namespace DORRATRO.DWV.MapHandler
                     true,
                     false,
                     null),
-                DORRATRO.Core.Iwan.MapRenderingErrorBehavior.Render);
+                DORRATRO.Core.Iwan.MapRenderingErrorBehavior.DrawLayerErrorsToMap);
 
             // The "N" format gives 32 hex digits without hyphens, so the key is used as-is in the
             // follow-up request.

@@ -29,7 +29,7 @@ namespace DORRATRO.DWV.MapHandler {
 		private IDataBaseHandler InfoDb() {
 			// Opens the database file and ensures the table exists on every call, so callers can
 			// use it right after the folder is first created.
-			IDataBaseHandler result = new SQLiteDbDataBaseHandler(GetSQLiteDBPath(returnNullIfNotExists: false), false, true);
+			IDataBaseHandler result = new SQLiteDbDataBaseHandler(GetSQLiteDBPath(returnNullIfNotExists: false), false, true, 5000);
 			string sqlRegular = @"
 				CREATE TABLE IF NOT EXISTS IMPORTED_LAYERS 
 				(
@@ -106,7 +106,7 @@ namespace DORRATRO.DWV.MapHandler {
 						if(sender == null) {
 							return;
 						}
-						string html = "<html><body>" + sender.GetDefaultHtmlOutput() + "</body><html>";
+						string html = "<html><body>" + sender.GetDefaultHtmlOutput(null, null) + "</body><html>";
                         Parago.Windows.ProgressDialog.Current?.Owner?.UpdateHtml(html);
 					};
 					using(ManualResetEvent asyncWait = new ManualResetEvent(false)) {

@@ -111,7 +111,7 @@ namespace DORRATRO.ASPNet.WebControls
                 src.AddProperty(kv.Key, kv.Value);
             }
             LayerDescription desc = map.MapServerConnector.LoadLayer(true, src.Build(false));
-            if (desc.LoadState == LayerLoadState.LOAD_ERROR)
+            if (desc.LoadState == LayerLoadState.Error)
             {
                 throw new Exception(desc.LastErrorMessage);
             }

@@ -93,7 +93,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                 {
                 throw new Exception(
                     String.Format("DBAMapper - Fehler bei der Operation \"{2}\" der Klasse \"{0}\". Die Fehlermeldung lautet:{1}",
-                    classToLoad.GetType().FullName, e.InnerException, Method.Load));
+                    classToLoad.GetType().FullName, e.InnerException, Method.Select));
                 }
 
             // The notification runs only after every property was set, so handlers see a fully
