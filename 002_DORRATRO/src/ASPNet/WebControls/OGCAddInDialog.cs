@@ -33,7 +33,7 @@ namespace DORRATRO.ASPNet.WebControls
         }
         protected override void OnInit(EventArgs e)
         {
-            Utility.RegisterTypeForAjax(this.GetType());
+            AjaxPro.Utility.RegisterTypeForAjax(this.GetType());
         }
 
         [AjaxMethod]
@@ -111,7 +111,7 @@ namespace DORRATRO.ASPNet.WebControls
                 src.AddProperty(kv.Key, kv.Value);
             }
             LayerDescription desc = map.MapServerConnector.LoadLayer(true, src.Build(false));
-            if (desc.LoadState == LayerLoadState.LOAD_ERROR)
+            if (desc.LoadState == LayerLoadState.Error)
             {
                 throw new Exception(desc.LastErrorMessage);
             }

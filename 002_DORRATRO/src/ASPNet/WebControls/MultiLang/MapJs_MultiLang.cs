@@ -1,10 +1,10 @@
 #region Using-Direktiven
 
-using WebControls.Handler;
 
 using DORRATRO.ASPNet.BaseClasses;
 
 using DORRATRO.ASPNet.WebControls;
+using WebControls.Handler;
 
 #endregion
 
