@@ -1,15 +1,12 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using DORRATRO.NAS.Auto.opengis.SF_0_v2_0_1;
 using DORRATRO.NAS.Auto.opengis.wfs;
-using DORRATRO.NAS.Auto.opengis.xlink;
 using DORRATRO.Basic;
 using DORRATRO.DB;
 using DORRATRO.DB.SqlUpdate.Auto;
 using DORRATRO.GeoLib;
 using DORRATRO.NAS.Auto.opengis.gml.v3_2;
-using DORRATRO.NAS.Diff;
 
 namespace DORRATRO.NAS.Cli;
 

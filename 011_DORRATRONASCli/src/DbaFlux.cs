@@ -7,7 +7,6 @@ using System.Threading;
 using DORRATRO.Core.Collections.Extensions;
 using DORRATRO.Core.Db;
 using DORRATRO.DB;
-using DORRATRO.DB.Plugins.Connectors;
 using DORRATRO.GeoLib;
 
 namespace DORRATRO.NAS.Cli;

@@ -5,7 +5,6 @@ using DORRATRO.DB.QueryBuilder;
 using DORRATRO.NAS;
 using DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0;
 using DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfs;
-using DORRATRO.NAS.Auto.opengis.filter._2_0;
 using DORRATRO.NAS.NAS_Base;
 using DORRATRO.NAS.TypeDetection;
 using System;

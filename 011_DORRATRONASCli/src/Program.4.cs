@@ -11,7 +11,6 @@ using AppSpec = DORRATRO.NAS.AppSpecific;
 
 using DORRATRO.Basic;
 using DORRATRO.Basic.Console;
-using DORRATRO.Streams;
 using DORRATRO.Win32;
 
 using DORRATRO.Core.Exceptions;
@@ -19,7 +18,6 @@ using DORRATRO.Core.Db;
 
 using DORRATRO.DB;
 
-using DORRATRO.Srs;
 using DORRATRO.GeoLib;
 
 namespace DORRATRO.NAS.Cli

@@ -1,6 +1,5 @@
 namespace DORRATRO.NAS.Cli
 {
-    using GeoAPI.Geometries;
     using GeoLib;
     using DORRATRO.Basic;
     using DORRATRO.Basic.Console;
@@ -8,7 +7,6 @@ namespace DORRATRO.NAS.Cli
     using DORRATRO.Core.Db;
     using DORRATRO.DB;
     using DORRATRO.NAS;
-    using DORRATRO.NAS.AdvObjektartenKatalog;
     using DORRATRO.NAS.AppSpecific;
     using DORRATRO.NAS.Cli.Db;
     using DORRATRO.NAS.DbUpdate;

@@ -1,5 +1,5 @@
 using DORRATRO.NAS.AppSpecific;
-using DORRATRO.NAS.Cli.cardoInfo;
+using DORRATRO.GeoTools.Net.MonitorServiceServices;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -134,6 +134,9 @@ namespace DORRATRO.NAS.Cli.Lic
                         {
                             Console.Write("Url (oder exit):");
                             var ret = Console.ReadLine();
+                            // Ende der Eingabe (z.B. umgeleitete Eingabe): keine Lizenz.
+                            if (ret == null)
+                                return LicKeys;
                             if (string.IsNullOrWhiteSpace(ret))
                                 continue;
                             ret = ret.Trim();
@@ -141,12 +144,9 @@ namespace DORRATRO.NAS.Cli.Lic
                             if (string.Compare(ret, "exit", true) == 0)
                                 return LicKeys;
 
-                            using (MonitorService svc = new MonitorService())
+                            Uri url2 = new Uri(new Uri(ret, UriKind.Absolute), MonitorServiceSoapNames.ServicePath);
+                            using (var svc = new MonitorServiceSoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(url2)))
                             {
-                                Uri tmpUrl = new Uri(svc.Url);
-                                Uri url2 = new Uri(new Uri(ret, UriKind.Absolute), tmpUrl.PathAndQuery);
-
-                                svc.Url = url2.ToString();
                                 ProgramInformations info = svc.DescribeInstance();
                                 if (info.License == null)
                                     throw new Exception("Die cardo-Version muss mind. 3.8.0.25657 betragen, die Installation hat Version " + info.Cardo3Version);
