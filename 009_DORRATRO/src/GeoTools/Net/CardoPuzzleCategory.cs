@@ -159,12 +159,11 @@ namespace DORRATRO.GeoTools.Net
 		/// <returns></returns>
 		public PuzzleNodeInfo[] GetDocumentInfos()
 		{
-			// The recursive walk returns documents and nodes at every depth below the category
-			// node, without filtering by type.
+			// The service returns only the documents below the category node.
 			var result = this.PuzzleServiceInstance.GetAllNodesAndDocumentBelowFolder(
-					domainId: this.IkxStoreId,
+					ikxStoreId: this.IkxStoreId,
 					nodeId: this._puzzleCategory.NodeId,
-					isRecursive: true);
+					returnOnlyDocuments: true);
 			return result;
 		}
 
@@ -174,12 +173,12 @@ namespace DORRATRO.GeoTools.Net
 		/// <returns></returns>
 		public PuzzleNodeInfo[] GetFolderInfos()
 		{
-			// The non-recursive walk is filtered to PuzzleNodeType.Node, so only the direct
-			// sub-folders remain.
+			// Nodes and documents below the category node, filtered to PuzzleNodeType.Node, so
+			// only the sub-folders remain.
 			var result = this.PuzzleServiceInstance.GetAllNodesAndDocumentBelowFolder(
-					domainId: this.IkxStoreId,
+					ikxStoreId: this.IkxStoreId,
 					nodeId: this._puzzleCategory.NodeId,
-					isRecursive: false)
+					returnOnlyDocuments: false)
 				.Where(node => node.type == PuzzleNodeType.Node)
 				.ToArray();
 			return result;

@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using AjaxPro;
+using DORRATRO.Basic.Console;
+using ElneVel.GeoLib.Net;
+using ElneVel.GeoLib.Net.Reader;
 using DORRATRO.Core.Iwan7.LayerSourceDefinitions;
 using DORRATRO.Core.Iwan7.LayerSourceDefinitions.Base;
 
@@ -73,6 +77,37 @@ namespace DORRATRO.GeoTools.Net
 		}
 
 		/// <summary>
+		/// Builds the layer definition of the type <paramref name="to"/> from the command line
+		/// arguments named like its JSON properties, and opens its layers under the name
+		/// <paramref name="name"/>. A missing required argument throws ArgMissingEx, an unknown
+		/// type ArgTypeConvertListEx listing the known types.
+		/// </summary>
+		public LayerCollection LoadLayerFromArguments(string to, string name, ConsoleArgs cArgs)
+		{
+			IwanJsonType jsonType;
+			if(!AllTypes.TryGetValue(to, out jsonType))
+				throw new ArgTypeConvertListEx("to", to, typeof(IIwan7LayerSource), AllLayerTypeNames);
+
+			IIwan7LayerSource definition = (IIwan7LayerSource)Activator.CreateInstance(jsonType.T, nonPublic: true);
+			definition.LayerName = name;
+			foreach(IwanJsonType.Prop arg in jsonType.AllArguments)
+			{
+				if(!cArgs.ContainsNotEmpty(arg.JsonName))
+				{
+					if(!arg.IsOptional)
+						throw new ArgMissingEx(arg.JsonName);
+					continue;
+				}
+				arg.SetValue(definition, cArgs.GetValue(arg.JsonName));
+			}
+			cArgs.ThrowIfNonConsumedNonEmptyArgsExits();
+
+			// The engine opens a source from its Iwan7 JSON definition, as the map server does.
+			string json = JavaScriptSerializer.Serialize(definition);
+			return SourceFactory.CreateLayersFromIwan7Json(name, json);
+		}
+
+		/// <summary>
 		/// Details about a single Iwan7 Json type, forexample arguments
 		/// </summary>
 		public sealed class IwanJsonType
@@ -82,6 +117,37 @@ namespace DORRATRO.GeoTools.Net
 				public PropertyInfo Pi;
 				public string JsonName;
 				public Boolean IsOptional;
+
+				/// <summary>
+				/// Sets the property from its command line text: enums by name (ignoring case),
+				/// numbers, booleans and dates in invariant culture, Uri as absolute address, and
+				/// objects or arrays (bbox, dimensions, sub layers) from their JSON text.
+				/// </summary>
+				public void SetValue(object definition, string value)
+				{
+					Type t = Nullable.GetUnderlyingType(this.Pi.PropertyType) ?? this.Pi.PropertyType;
+					object v;
+					try
+					{
+						if(t == typeof(string))
+							v = value;
+						else if(t.IsEnum)
+							v = Enum.Parse(t, value, true);
+						else if(t == typeof(Uri))
+							v = new Uri(value, UriKind.Absolute);
+						else if(t.IsPrimitive || t == typeof(decimal) || t == typeof(DateTime))
+							v = Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
+						else
+							v = JavaScriptDeserializer.DeserializeFromJson(value, t);
+					}
+					catch(Exception ex) when(ex is FormatException || ex is ArgumentException || ex is OverflowException || ex is InvalidCastException)
+					{
+						if(t.IsEnum)
+							throw new ArgTypeConvertListEx(this.JsonName, value, t, Enum.GetNames(t));
+						throw new ArgTypeConvertEx(this.JsonName, value, t);
+					}
+					this.Pi.SetValue(definition, v);
+				}
 
 				public override string ToString()
 				{

@@ -94,7 +94,7 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                 this.WriteElementNil(localName, ns);
                 return;
             }
-            _writer.WriteElementString(localName, ns, DORRATRO.Basic.Format.ToString(value.Value));
+            _writer.WriteElementString(localName, ns, DORRATRO.Format.ToString(value.Value));
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                 return;
             }
             // The float is widened to double before formatting.
-            _writer.WriteElementString(localName, ns, DORRATRO.Basic.Format.ToString((double)value.Value));
+            _writer.WriteElementString(localName, ns, DORRATRO.Format.ToString((double)value.Value));
         }
 
 
