@@ -84,7 +84,7 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                     // ..._c0.xml, ..._c1.xml.
                     if (recordIndexPerChunk == 0) //Neue Datei erstellen wenn der letzte gelesene Datensatz Nr. 0 ist (d.h. weitere Datenaetze folgen noch u. brauchen neue Datei)
                     {
-                        string nextXmlFileName = _outputFolder + "\\ImportXML_" + _categoryId + "_c" + chunckIndex.ToString() + ".xml";
+                        string nextXmlFileName = Path.Combine(_outputFolder, "ImportXML_" + _categoryId + "_c" + chunckIndex.ToString() + ".xml");
                         _allFileNames.Add(nextXmlFileName);
                         xmlWriter = XmlWriter.Create(nextXmlFileName, new XmlWriterSettings { Indent = true });
                         xml = new XmlUtil(xmlWriter, _cardoUtil.CardoProjectName);
