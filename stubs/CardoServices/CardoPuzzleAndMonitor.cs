@@ -2,7 +2,8 @@
 // monitor service MonitorServiceServices.asmx with the calls GeoTools' ToPuzzle makes. Hosted by
 // StandInHost (this folder). Its data store is puzzle-store.xml in the host's data folder: the instance id and the categories with their class entities are
 // set up there (as an administrator sets them up in cardo); the folders and documents come from
-// the exchange documents it is sent.
+// the exchange documents it is sent. It is also the stand-in for the licence server the NAS
+// converter asks: DescribeInstance answers no licence, so the converter's licence check refuses.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -144,7 +144,7 @@ namespace DORRATRO.NAS.Cli.Lic
                             if (string.Compare(ret, "exit", true) == 0)
                                 return LicKeys;
 
-                            Uri url2 = new Uri(new Uri(ret, UriKind.Absolute), MonitorServiceSoapNames.ServicePath);
+                            Uri url2 = new Uri(new Uri(ret, UriKind.Absolute), "/net3/public/services/MonitorServiceServices.asmx");
                             using (var svc = new MonitorServiceSoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(url2)))
                             {
                                 ProgramInformations info = svc.DescribeInstance();

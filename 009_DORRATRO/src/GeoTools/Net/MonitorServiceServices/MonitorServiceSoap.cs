@@ -58,6 +58,18 @@ namespace DORRATRO.GeoTools.Net.MonitorServiceServices {
                 this.instanceIdField = value;
             }
         }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Cardo3Version { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string AppDomainName { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=3)]
+        public byte[] License { get; set; }
     }
 
     /// <remarks/>
