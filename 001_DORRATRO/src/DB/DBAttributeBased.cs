@@ -9,7 +9,6 @@ using System.Reflection;
 using DORRATRO.Basic;
 using DORRATRO.Basic.Structures;
 using ElneVel.GeoLib.Net;
-using DORRATRO.Reflection;
 using DORRATRO.Geo.Basic;
 using DORRATRO.Core.Serialization;
 

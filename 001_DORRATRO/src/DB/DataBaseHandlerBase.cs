@@ -9,7 +9,6 @@ using System.Collections;
 using System.Diagnostics;
 using DORRATRO.Basic;
 using DORRATRO.Collections;
-using DORRATRO.Util;
 using DORRATRO.Logging;
 using DORRATRO.MultiLang;
 using ElneVel.GeoLib.Net;
@@ -491,6 +490,32 @@ namespace DORRATRO.DB
 		public virtual Dictionary<PropertyType, string> TryGetIwanDriverProperties(ConnectionArgsConvertTargetType targetType)
 		{
 			return null;
+		}
+
+		/// <summary>
+		/// Liefert die IwanDB-Treiber, über die diese Datenbank angesprochen werden kann; leer, wenn der Handler keine kennt.
+		/// </summary>
+		public virtual List<DriverType> GetPossibleDriverTypes()
+		{
+			return new List<DriverType>();
+		}
+
+		/// <summary>
+		/// Liefert die Spalten einer Tabelle (Name, .NET-Typ, Nullbarkeit) aus dem Schema einer leeren Abfrage.
+		/// </summary>
+		public virtual IEnumerable<SimpleColumnDesc> GetTableColumns(string tableName)
+		{
+			var result = new List<SimpleColumnDesc>();
+			using (var rdr = ((IDataBaseHandler)this).GetNullableDataReader($"SELECT * FROM {tableName} WHERE 1 = 0"))
+			using (var schema = rdr.GetSchemaTable())
+			{
+				foreach (DataRow row in schema.Rows)
+				{
+					var allowNull = schema.Columns.Contains("AllowDBNull") && !Convert.IsDBNull(row["AllowDBNull"]) ? Convert.ToBoolean(row["AllowDBNull"]) : true;
+					result.Add(new SimpleColumnDesc(row["DataType"] as Type ?? typeof(object), Convert.ToString(row["ColumnName"]), allowNull));
+				}
+			}
+			return result;
 		}
 
 		public virtual IList<TableViewInformation> DescribeTablesAndViews(string optionalSchemaName)

@@ -7,7 +7,6 @@ using DORRATRO.Collections;
 using DORRATRO.DB;
 using DORRATRO.DB.Catalog;
 using DORRATRO.Exeptions;
-using DORRATRO.Util;
 using DORRATRO.MultiLang;
 using ElneVel.GeoLib.Net;
 using DORRATRO.Logging;

@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Text;
 using System.Collections;
 using DORRATRO.Basic;
-using DORRATRO.Basic.XmlD;
 
 namespace DORRATRO.DB
 {

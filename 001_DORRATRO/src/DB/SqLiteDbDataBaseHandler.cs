@@ -9,7 +9,6 @@ using System.Data.Common;
 using System.Runtime.ExceptionServices;
 using System.Linq;
 using System.Threading;
-using DORRATRO.Geo.Points;
 using System.Collections;
 
 namespace DORRATRO.DB

@@ -25,7 +25,7 @@ namespace DORRATRO.DB.SqlUpdate
         void BuildCheckConstraint( CheckConstraint checkConstraint,
                                   CheckConstraintCheckExpression expression,
                                   DORRATRO.DB.SqlUpdate.SqlStatementList statements );
-        void BuildForeignKeyConstraint( ForeignKeyConstraint foreignKey,
+        void BuildForeignKeyConstraint( DORRATRO.DB.SqlUpdate.Auto.ForeignKeyConstraint foreignKey,
                                        DORRATRO.DB.SqlUpdate.SqlStatementList statements );
         void BuildPrimaryKeyConstraint( PrimaryKeyConstraint primaryKey,
                                        DORRATRO.DB.SqlUpdate.SqlStatementList statements );
