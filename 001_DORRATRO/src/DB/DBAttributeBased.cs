@@ -9,6 +9,7 @@ using System.Reflection;
 using DORRATRO.Basic;
 using DORRATRO.Basic.Structures;
 using ElneVel.GeoLib.Net;
+using DORRATRO.Reflection;
 using DORRATRO.Geo.Basic;
 using DORRATRO.Core.Serialization;
 
@@ -397,7 +398,7 @@ namespace DORRATRO.DB
             // The parameter name is the prefix followed by the column name, exactly as
             // GenerateSetterParameterName2 wrote it into the VALUES list. Both must stay in step,
             // or the placeholder stays unbound.
-            g.param = db.GetParameter(String.Format("{0}{1}", db.ParameterPrefixName, g.CalculatetColumnName), g.CalculatetType);
+            g.param = db.GetParameter(String.Format("{0}{1}", db.ParameterPrefixName, g.CalculatetColumnName), g.CalculatetType, null);
             cmd.Parameters.Add(g.param);
 
             SetValue2(g, g.value, db, targetEpsgCode);
@@ -2504,7 +2505,7 @@ namespace DORRATRO.DB
         {
           // The name must match the placeholder produced by GenerateSetterParameterName, which is
           // also the prefix followed by the column name.
-          g.param = _db.GetParameter(String.Format("{0}{1}", _db.ParameterPrefixName, g.CalculatetColumnName), g.CalculatetType);
+          g.param = _db.GetParameter(String.Format("{0}{1}", _db.ParameterPrefixName, g.CalculatetColumnName), g.CalculatetType, null);
           cmd.Parameters.Add(g.param);
 
           SetValue(g, g.value);
@@ -2623,7 +2624,7 @@ namespace DORRATRO.DB
         {
           // The value is set before the parameter is added. CalculatetType was fixed while the SET
           // list was built above.
-          g.param = _db.GetParameter(String.Format("{0}{1}", _db.ParameterPrefixName, g.CalculatetColumnName), g.CalculatetType);
+          g.param = _db.GetParameter(String.Format("{0}{1}", _db.ParameterPrefixName, g.CalculatetColumnName), g.CalculatetType, null);
           SetValue(g, g.value);
 
           cmd.Parameters.Add(g.param);
@@ -2638,7 +2639,7 @@ namespace DORRATRO.DB
         {
           // Key parameters get only a type here. Their values are assigned per call in Update,
           // after the command is built.
-          g.param = _db.GetParameter(String.Format("{0}{1}", _db.ParameterPrefixName, g.CalculatetColumnName), g.dba.DBType ?? MapDBType(g.pi.PropertyType));
+          g.param = _db.GetParameter(String.Format("{0}{1}", _db.ParameterPrefixName, g.CalculatetColumnName), g.dba.DBType ?? MapDBType(g.pi.PropertyType), null);
 
           cmd.Parameters.Add(g.param);
         }

@@ -315,7 +315,7 @@ namespace DORRATRO.DB
 		/// <param name="objectName">Zu überprüfender Name</param>
 		/// <param name="keyWords">Enumerations-Liste dalvitix bekannten Schlüsselworten</param>
 		/// <returns>Ein leicht abgeändeter Name, welcher kein Schlüsselwort einer Datenbank enthält</returns>
-		protected string ReplaceObjectNameIfKeyWordsMatch(string objectName, IEnumerable<string> keyWords)
+		protected string ReplaceObjectNameIfKeyWordsMatch(string objectName, params string[] keyWords)
 		{
 			if (keyWords != null)
 			{

@@ -29,15 +29,15 @@ namespace DORRATRO.DB
         /// PIPES_AS_CONCAT SQL mode; the Concat function below uses concat().
         /// </summary>
         internal static readonly DataBaseConfigOptions MySqlConfig = new DataBaseConfigOptions(
-            _ParameterMarker: "@",
-            _FieldConcatenation: "_",
-            _LikeOperator: "%",
-            _TableAilasQueryStatement: "AS",
-            _TableAilasStatement: "AS",
-            _UnknownColumnTypeReferenceForPreparedExecution: DbType.Object,
-            StringConcatenationOperator: "||",
-            MaxTableNameLength: 64,
-            MaxColumnNameLength: 64
+            parameterPrefix: "@",
+            wildcardSingleCharacter: "_",
+            wildcardMultipleCharacter: "%",
+            asKeyWordForTableAlias: "AS",
+            asKeyWordForJoinTableAlias: "AS",
+            dbTypeForNULLObjects: DbType.Object,
+            stringConcatOperator: "||",
+            maxObjectNameLength: 64,
+            maxColumnNameLength: 64
             );
 
         /// <summary>

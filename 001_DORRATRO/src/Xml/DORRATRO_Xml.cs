@@ -6,7 +6,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Schema;
 using Basics = DORRATRO.Basic.Basics;
-using Format = DORRATRO.Basic.Format;
+using Format = DORRATRO.Format;
 
 namespace DORRATRO.Xml
 {

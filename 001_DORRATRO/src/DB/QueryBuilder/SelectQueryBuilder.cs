@@ -61,7 +61,7 @@ namespace DORRATRO.DB.QueryBuilder
 		public static SelectQueryBuilder CreateFromDbaObject(object classToLoad, DBAttributeBased dba, string whereArguments, int? limit)
 		{
 			SelectQueryBuilder sb = new SelectQueryBuilder(dba.Db);
-			sb.From = dba.GetSource(classToLoad).ToString();
+			sb.From = dba.GetSource(classToLoad, null).ToString();
 			sb.AddColumnNames(dba.GetColumnNames(classToLoad, Method.Select, true));
 
 			sb.Where = whereArguments;

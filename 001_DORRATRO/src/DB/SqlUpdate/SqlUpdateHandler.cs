@@ -201,7 +201,7 @@ namespace DORRATRO.DB.SqlUpdate
 					// result; the row count is ignored.
 					try
 					{
-						int res = db.ExecuteNonQuery(cond.Item);
+						int res = db.Execute(cond.Item);
 						if (cond.ItemElementName == ItemChoiceType1.ExecuteIfStatementFailed)
 							return false;
 					}
