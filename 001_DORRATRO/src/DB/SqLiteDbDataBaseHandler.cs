@@ -292,7 +292,7 @@ namespace DORRATRO.DB
 
         public override ISqlUpdaterDatabase GetUpdateHandler()
         {
-            return new IwanLogging.Db.SqlUpdate.SQLiteUpdateReader();
+            return new SQLiteUpdateReader();
         }
 
         public IDataAdapter GetDataAdapter(string sqlStmt)
