@@ -1,5 +1,4 @@
 using DORRATRO.GeoLib;
-using DORRATRO.Reg;
 using System;
 using System.Collections.Generic;
 

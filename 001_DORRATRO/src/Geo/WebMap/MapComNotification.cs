@@ -29,7 +29,13 @@ namespace DORRATRO.Geo.WebMap
         SelectionResultLocal = 0x800,
         SelectionResultRemote = 0x1000,
         EndDrawingRemote = 0x2000,
-        EndDrawingLocal = 0x4000
+        EndDrawingLocal = 0x4000,
+        /// <summary>
+        /// Beginn und Ende einer Anfrage an den Kartenserver (MapReaderComNotification).
+        /// </summary>
+        RequestUnknown = 0,
+        RequestStart = 0x8000,
+        RequestEnd = 0x10000
     } // enum
 
     public class MapReaderComNotification : MapDefaultEventArgs

@@ -89,13 +89,6 @@ namespace DORRATRO.Geo.WebMap
         All = 111
     }
 
-    public enum MapComNotifyTypes
-    {
-        RequestUnknown,
-        RequestStart,
-        RequestEnd
-    }
-
     /// <summary>
     /// The members have implicit ordinals, so reordering them changes their stored numbers.
     /// </summary>
