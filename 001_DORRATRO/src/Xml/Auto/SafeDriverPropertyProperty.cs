@@ -16,6 +16,11 @@ namespace DORRATRO.Xml.Auto
 		public PropertyType name { get; set; }
 
 		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.ComponentModel.DefaultValueAttribute(PropertyValueType.Literal)]
+		public PropertyValueType valueType { get; set; } = PropertyValueType.Literal;
+
+		/// <remarks/>
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value { get; set; }
 	}
