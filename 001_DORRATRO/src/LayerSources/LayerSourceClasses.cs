@@ -1,6 +1,4 @@
 using DORRATRO.DB;
-using DORRATRO.DefaultBehavior;
-using DORRATRO.Diagnostic;
 using DORRATRO.LayerSources;
 using ZendeLia.Properties;
 using DORRATRO.Serialization;

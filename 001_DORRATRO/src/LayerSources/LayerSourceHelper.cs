@@ -1,6 +1,7 @@
 using System;
 using System.Xml;
 using DORRATRO.Geo.WebMap.Auto;
+using IwanSimpleTypes = DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes;
 using DORRATRO.Xml.Auto;
 using System.Collections.Generic;
 using DORRATRO.GeoLib;

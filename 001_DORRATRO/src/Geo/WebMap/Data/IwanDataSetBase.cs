@@ -7,6 +7,7 @@ using DORRATRO.DB;
 using DORRATRO.Exeptions;
 using DORRATRO.Geo.Basic;
 using DORRATRO.Geo.WebMap.Auto;
+using IwanSimpleTypes = DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes;
 using DORRATRO.GeoLib;
 using DORRATRO.Utilites;
 
