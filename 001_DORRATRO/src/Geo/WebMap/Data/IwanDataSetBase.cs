@@ -9,7 +9,6 @@ using DORRATRO.Geo.Basic;
 using DORRATRO.Geo.WebMap.Auto;
 using IwanSimpleTypes = DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes;
 using DORRATRO.GeoLib;
-using DORRATRO.Utilites;
 
 namespace DORRATRO.Geo.WebMap.Data
 {
