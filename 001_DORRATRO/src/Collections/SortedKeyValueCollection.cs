@@ -34,11 +34,6 @@ namespace DORRATRO.Collections
                 _items.Add(kvp.Value);
         }
 
-        public int Count
-        {
-            get { return _items.Count; }
-        }
-
         /// <summary>
         /// Der Schlüssel eines Wertes.
         /// </summary>
