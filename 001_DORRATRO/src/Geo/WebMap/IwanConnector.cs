@@ -1,7 +1,6 @@
 using DORRATRO.Geo.Basic;
 using System;
 using System.Collections.Generic;
-using GeoLib.NET;
 using ElneVel.GeoLib.Net;
 using System.Collections.Specialized;
 using System.Net;
