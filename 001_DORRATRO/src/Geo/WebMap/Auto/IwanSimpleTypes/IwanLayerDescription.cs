@@ -6,13 +6,35 @@ namespace DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes {
     // Unterlayer, um die Quelle und um deren Dateien.
 
     /// <summary>
+    /// Basis der öffentlichen Layerbeschreibungen, mit Hilfsfunktionen zu Maßstabsbereichen.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.webmap.example/iwan/informationTypes")]
+    public abstract class _LayerDescriptionPublicType {
+
+        /// <summary>
+        /// Ob ein Layer mit diesem Maßstabsbereich im Maßstab 1:mapScale sichtbar ist: ohne Angabe immer,
+        /// sonst wenn mapScale zwischen MinScale und MaxScale liegt (jeweils nur, wenn angegeben).
+        /// </summary>
+        public static bool ExIsVisibleInScale(_IwanScaleHintType scaleHint, double mapScale) {
+            if (scaleHint == null)
+                return true;
+            if (scaleHint.MinScaleSpecified && mapScale < scaleHint.MinScale)
+                return false;
+            if (scaleHint.MaxScaleSpecified && mapScale > scaleHint.MaxScale)
+                return false;
+            return true;
+        }
+    }
+
+    /// <summary>
     /// Die Grundbeschreibung eines Layers.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.webmap.example/iwan/informationTypes")]
     [System.Xml.Serialization.XmlRootAttribute("LayerDescription", Namespace="http://schemas.webmap.example/iwan/informationTypes", IsNullable=false)]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(IwanLayerDescription))]
-    public class IwanLayerDescriptionBasic {
+    public class IwanLayerDescriptionBasic : _LayerDescriptionPublicType {
 
         public string Title { get; set; }
 
