@@ -9,7 +9,6 @@ using System.Data.Common;
 using System.Runtime.ExceptionServices;
 using System.Linq;
 using System.Threading;
-using DORRATRO.Geo.Points;
 using System.Collections;
 
 namespace DORRATRO.DB
@@ -293,7 +292,7 @@ namespace DORRATRO.DB
 
         public override ISqlUpdaterDatabase GetUpdateHandler()
         {
-            return new IwanLogging.Db.SqlUpdate.SQLiteUpdateReader();
+            return new SQLiteUpdateReader();
         }
 
         public IDataAdapter GetDataAdapter(string sqlStmt)
