@@ -1288,7 +1288,7 @@ namespace DORRATRO.KmiLib.AdminSources
 
             public WellKnownOperation CacheContentDependsOnModificationOfType
             {
-                get { return WellKnownOperation.EditLayerDefinitions | WellKnownOperation.EditSecurity | WellKnownOperation.EditAdminTree; }
+                get { return WellKnownOperation.ModifyLayerDefinition | WellKnownOperation.ModifyAdminTreeRights | WellKnownOperation.ModifyAdminTreeStructure; }
             }
 
             public bool IamInCache

@@ -19,26 +19,25 @@ namespace DORRATRO.KmiLib.AdminSources
         {
             get
             {
-                WellKnownOperation retVal = WellKnownOperation.ModifyEntity |
-                    WellKnownOperation.ModifySecurity;
+                WellKnownOperation retVal = WellKnownOperation.ModifyAdminTreeStructure |
+                    WellKnownOperation.ModifyAdminTreeRights;
 
                 if (Value != null)
                 {
                     // I. bei ModifyEntity und 
-                    retVal = WellKnownOperation.ModifyEntity;
+                    retVal = WellKnownOperation.ModifyAdminTreeStructure;
                     //  II. wenn die Flags TreeLoadBehavior.LayerSourceProperties oder TreeLoadBehavior.LoadLayerSource gesetzt sind
                     if (Value.Value.IsLoadedWith(TreeLoadBehavior.LayerSourceProperties) 
                         || Value.Value.IsLoadedWith(TreeLoadBehavior.LoadLayerSource))
                     {
-                        // kommen noch AddEntity und DeleteEntity dazu
-                        retVal = retVal | WellKnownOperation.AddEntity | 
-                            WellKnownOperation.DeleteEntity;
+                        // kommt noch ModifyLayerDefinition dazu
+                        retVal = retVal | WellKnownOperation.ModifyLayerDefinition;
                     }
 
-                    //  III. werden zusätzlich noch ModifySecurity hinzugefügt, wenn wenn das Flag TreeLoadBehavior.SecurityInformations gesetzt ist
+                    //  III. werden zusätzlich noch ModifyAdminTreeRights hinzugefügt, wenn wenn das Flag TreeLoadBehavior.SecurityInformations gesetzt ist
                     if (Value.Value.IsLoadedWith(TreeLoadBehavior.SecurityInformations))
                     {
-                        retVal = retVal | WellKnownOperation.ModifySecurity;
+                        retVal = retVal | WellKnownOperation.ModifyAdminTreeRights;
                     }
                 }
 

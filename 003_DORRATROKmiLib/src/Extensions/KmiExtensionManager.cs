@@ -4,6 +4,7 @@ using DORRATRO.Basic;
 using DORRATRO.DB;
 using DORRATRO.KmiLib.Ikx;
 using DORRATRO.KmiLib.Extensions.Attributes;
+using DORRATRO.Reflection;
 
 namespace DORRATRO.KmiLib.Extensions
 {

@@ -46,8 +46,8 @@ namespace DORRATRO.KmiLib.Ikx
             {
                 // Any failure in looking up the extension falls back to the icon for an unknown
                 // file type.
-                FileTypeDescription description = new FileTypeDescription(Path.GetExtension(fileName));
-                return description.ImageUrl;
+                FileTypeDescription description = FileTypeDescription.FromExtension(Path.GetExtension(fileName));
+                return description.IconUrl;
             }
             catch
             {

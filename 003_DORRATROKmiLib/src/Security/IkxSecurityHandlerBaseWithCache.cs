@@ -24,13 +24,9 @@ namespace DORRATRO.KmiLib.Security
 		public class IkxHandlerSerializable : ICacheContainer {							
 			public WellKnownOperation CacheContentDependsOnModificationOfType {
 				get {
-					// The entry depends on any change to applications, users and security, the
-					// data model, or document storage.
+					// The entry depends on any change to the Ikx structure, rights or data.
 					return
-		                WellKnownOperation.ApplicationCreateUpdateDelete |  
-		                WellKnownOperation.UserSystemAndSecurityOperations | 
-						WellKnownOperation.DataModelEditorOperations |
-						WellKnownOperation.DocumentFileStoragedOperations;
+		                WellKnownOperation.AllIkx;
 				}
 			}
 			

@@ -196,7 +196,7 @@ namespace DORRATRO.KmiLib.Security
 
             public Distributes.Cache.WellKnownOperation CacheContentDependsOnModificationOfType
             {
-                get { return Distributes.Cache.WellKnownOperation.UserDiscription ; }
+                get { return Distributes.Cache.WellKnownOperation.UserObjectsModified ; }
             }
 
             #endregion

@@ -800,7 +800,7 @@ namespace DORRATRO.KmiLib.View
 
                 // The cache is cleared only after the commit, so other readers do not reload data
                 // that has not been written.
-                CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.UpdateViews);
+                CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.ViewModified);
 
                 return result;
             }
@@ -830,7 +830,7 @@ namespace DORRATRO.KmiLib.View
 
                 taw.Commit();
 
-                CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.UpdateViews);
+                CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.ViewModified);
             }
         }
 
@@ -866,7 +866,7 @@ namespace DORRATRO.KmiLib.View
 
                 taw.Commit();
                 
-                CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.DeleteView);
+                CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.ViewStructureModified);
             }
         }
 
@@ -968,7 +968,7 @@ namespace DORRATRO.KmiLib.View
             result.LayerViewNodeId = viewNodeId;
             _dba.InsertOrUpdate(result);
 
-            CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.DeleteView);
+            CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.ViewStructureModified);
 
             return result;
         }
@@ -1011,7 +1011,7 @@ namespace DORRATRO.KmiLib.View
                 
                 taw.Commit();
 
-                CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.DeleteView);
+                CacheManager.RemoveByOperation(_currentCtx.InstanceId, WellKnownOperation.ViewStructureModified);
 
                 return result;
             }

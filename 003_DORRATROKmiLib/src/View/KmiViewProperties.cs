@@ -19,7 +19,7 @@ namespace DORRATRO.KmiLib.View
     /// <summary>
     /// Optionen, die nur für TileMap gelten
     /// </summary>
-    [PropertyGridSerializerHint(SerializationBehavior.ByFields)]
+    [PropertyGridSerializerHint(SerializationBehavior.AttributeForFields)]
     [AjaxNoTypeUsageAttribute]
     public sealed class TileMapRenderOptions
     {/// <summary>
@@ -77,7 +77,7 @@ namespace DORRATRO.KmiLib.View
     /// Halteeigenschaften (eigentlich nur VectorStyle, RasterStyle) die restlichen Werte könnten auch in der Datenbank gehalten werden,
     /// wenn Performace notwendig.
     /// </summary>
-    [PropertyGridSerializerHint(SerializationBehavior.ByFields)]
+    [PropertyGridSerializerHint(SerializationBehavior.AttributeForFields)]
     public sealed class KmiViewProperties
     {
         [ExtJsColumnAttributes(
@@ -212,7 +212,7 @@ namespace DORRATRO.KmiLib.View
         [ExtJsColumnAttributes(
             Title = "Verfügbar ab",
             CategoryName = "Zugriff",
-            ExtJsPropertyType = ExtJsDataType.Date,
+            ExtJsPropertyType = DORRATRO.Serialization.ExtJs.ExtJsDataType.Date,
             Description =
                 "anwendbar auf: <b>WMS/WFS und Tileservice</b><br>Datum/Uhrzeit; Geben Sie das Datum an, ab dem der Dienst verfügbar ist.",
             SortHint = "000E")]
@@ -221,7 +221,7 @@ namespace DORRATRO.KmiLib.View
         [ExtJsColumnAttributes(
             Title = "Verfügbar bis",
             CategoryName = "Zugriff",
-            ExtJsPropertyType = ExtJsDataType.Date,
+            ExtJsPropertyType = DORRATRO.Serialization.ExtJs.ExtJsDataType.Date,
             Description =
                 "anwendbar auf: <b>WMS/WFS und Tileservice</b><br>Datum/Uhrzeit; Geben Sie das Datum an, bis zu dem der Dienst verfügbar ist (schließt den gewählten Tag dalvitix ein).",
             SortHint = "000F")]

@@ -49,7 +49,7 @@ namespace DORRATRO.KmiLib.Ikx.Security
             {
                 // Cache content is not tied to a specific modification type, so eviction has to be
                 // triggered manually.
-                return WellKnownOperation.Other_Manual;
+                return WellKnownOperation.None;
             }
 		}
 	}

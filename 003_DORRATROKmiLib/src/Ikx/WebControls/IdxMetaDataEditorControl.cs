@@ -968,7 +968,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     trans.Commit();
                 }
                 // Caches are cleared only after the commit. A failed save leaves them alone.
-                CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Write);
+                CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyData);
 
                 SaveResultData retData = new SaveResultData(resultIdMapping, savedObjects, cArgs, serverChangedValues);
                 retData.savedRootObjectIds = savedRootObjectIds;
@@ -1132,7 +1132,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     trans.Commit();
                 }
 
-                CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Write);
+                CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyData);
                 // Lookup tables change here, so their cache is cleared along with the general
                 // write cache.
                 KmiHelper.InvalidateLookupCache();
@@ -1512,7 +1512,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
 
             public WellKnownOperation CacheContentDependsOnModificationOfType
             {
-                get { return WellKnownOperation.DataModelChange; }
+                get { return WellKnownOperation.IkxModifyStructure; }
             }
         }
         /// <summary>
@@ -1577,7 +1577,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
 
             public WellKnownOperation CacheContentDependsOnModificationOfType
             {
-                get { return WellKnownOperation.DataModelChange; }
+                get { return WellKnownOperation.IkxModifyStructure; }
             }
             public bool IsDefined(IIkxDataFieldExtension extension)
             {

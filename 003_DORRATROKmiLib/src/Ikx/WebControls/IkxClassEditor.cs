@@ -530,7 +530,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
 
                     bool res = false;
@@ -608,7 +608,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return entityDef;
                 }
@@ -644,7 +644,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return cntDeleted;
                 }
@@ -745,7 +745,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                             r => new IkxFormRenderersSerialized.IkxFormRendererType(r.FullTypeName, r.Config)).ToArray();
                     }
                     #endregion
-                    WellKnownOperation op = WellKnownOperation.Update;
+                    WellKnownOperation op = WellKnownOperation.IkxModifyStructure;
                     if (bInsert)
                     {
                         CheckClassAdminRights(newClass, ClassSecOps.CreateClass);
@@ -756,7 +756,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                         // On insert the cache is cleared for both Update and Select operations, so
                         // cached class lists that were read before this class existed are dropped
                         // too. An update only clears Update-keyed entries.
-                        op |= WellKnownOperation.Select;
+                        op |= WellKnownOperation.IkxModifyData;
                     }
                     else
                     {
@@ -825,7 +825,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return classDef;
                 }
@@ -863,7 +863,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 }
                 OnAfterAnyThingChanged();
                 #region remove all cached information for currently mounted store
-                CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                 #endregion
                 return res;
             }
@@ -925,7 +925,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return refTab;
                 }
@@ -948,7 +948,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return refTab;
                 }
@@ -984,7 +984,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                 }
             }

@@ -17,6 +17,7 @@ using DORRATRO.Core.Web.Res.AxTypes;
 using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;
 using DORRATRO.KmiLib.Ikx.Security;
+using DORRATRO.Reflection;
 
 namespace DORRATRO.KmiLib.Ikx.WebControls;
 

@@ -27,12 +27,12 @@ namespace DORRATRO.KmiLib.Ikx.MD.Blob
 		public FileContentInfo(string fileNameWithoutPath, long filelength)
 		{
 			// MimeType and IsWebImage come from the file extension only, not from the content.
-			FileTypeDescription ft = new FileTypeDescription(System.IO.Path.GetExtension(fileNameWithoutPath));
+			FileTypeDescription ft = FileTypeDescription.FromExtension(System.IO.Path.GetExtension(fileNameWithoutPath));
 
 			FileName = fileNameWithoutPath;
 			MimeType = ft.MimeType;
 			ByteLength = filelength;
-			IsWebImage = ft.IsWebImageType;
+			IsWebImage = ft.IsWebImage;
 		}
 
 		/// <summary>

@@ -7,7 +7,7 @@ using DORRATRO.Serialization.ExtJs;
 
 namespace DORRATRO.cardo3.Services.OGC.WMTS
 {
-	[PropertyGridSerializerHint(SerializationBehavior.BaseClass)]
+	[PropertyGridSerializerHint(SerializationBehavior.AttributeForFields)]
 	[AjaxTypeUsage]
 	public class WmtsScaleSettings
 	{
