@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using DORRATRO.Basic;
+using MessageType = DORRATRO.Basic.MessageType;
 using DORRATRO.Distributes;
 using DORRATRO.Distributes.Mq;
 using System.Messaging;

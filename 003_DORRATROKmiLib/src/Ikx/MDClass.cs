@@ -708,8 +708,8 @@ namespace DORRATRO.KmiLib.Ikx
             // Only text and integer fields may carry enumeration values.
             switch(back.BasicEnumType)
             {
-                case MDSimpleTypes.STExt:
-                case MDSimpleTypes.SInteger:
+                case MDSimpleTypes.Text:
+                case MDSimpleTypes.Integer:
                     break;
                 default:
                     throw new KmiClassDefinitionException(
@@ -784,7 +784,7 @@ namespace DORRATRO.KmiLib.Ikx
                 // Deserializes the XML on every read, so each call returns a fresh array.
                 if (string.IsNullOrWhiteSpace(FormRenderersSerialized))
                     return null;
-                IkxFormRenderersSerialized renderers = Core.Serialization.XmlSerializer.Deserialize<IkxFormRenderersSerialized>(FormRenderersSerialized);
+                IkxFormRenderersSerialized renderers = DORRATRO.Core.Serialization.XmlSerializer.Deserialize<IkxFormRenderersSerialized>(FormRenderersSerialized);
                 if (null != renderers)
                     return renderers.FormRenderers;
                 return null;
@@ -803,7 +803,7 @@ namespace DORRATRO.KmiLib.Ikx
                 else
                 {
                     IkxFormRenderersSerialized renderers = new IkxFormRenderersSerialized(value);
-                    FormRenderersSerialized = Core.Serialization.XmlSerializer.SerializeToXmlString(renderers);
+                    FormRenderersSerialized = DORRATRO.Core.Serialization.XmlSerializer.SerializeToXmlString(renderers);
                 }
             }
         }

@@ -602,7 +602,7 @@ namespace DORRATRO.KmiLib.Ikx
                 // not change what is stored.
                 if (string.IsNullOrWhiteSpace(this.FormRenderersSerialized))
                     return null;
-                var tmp = Core.Serialization.XmlSerializer.Deserialize<IkxFormRenderersSerialized>(this.FormRenderersSerialized);
+                var tmp = DORRATRO.Core.Serialization.XmlSerializer.Deserialize<IkxFormRenderersSerialized>(this.FormRenderersSerialized);
                 if (tmp != null)
                     return tmp.FormRenderers;
                 return null;
@@ -618,7 +618,7 @@ namespace DORRATRO.KmiLib.Ikx
                     return;
                 }
                 var config = new IkxFormRenderersSerialized(value);
-                this.FormRenderersSerialized = Core.Serialization.XmlSerializer.SerializeToXmlString(config,false);
+                this.FormRenderersSerialized = DORRATRO.Core.Serialization.XmlSerializer.SerializeToXmlString(config,false);
             }
         }
 
@@ -714,7 +714,7 @@ namespace DORRATRO.KmiLib.Ikx
                     return null;
                 // The XML is deserialized again on every read. Changes to the returned object are
                 // stored only when it is assigned back.
-                return Core.Serialization.XmlSerializer.Deserialize<IkxDataFieldEditorSerialized>(this.DataFieldEditorSerialized);
+                return DORRATRO.Core.Serialization.XmlSerializer.Deserialize<IkxDataFieldEditorSerialized>(this.DataFieldEditorSerialized);
             }
             set
             {
@@ -724,7 +724,7 @@ namespace DORRATRO.KmiLib.Ikx
                     this.DataFieldEditorSerialized=null;
                     return;
                 }
-                this.DataFieldEditorSerialized = Core.Serialization.XmlSerializer.SerializeToXmlString(value, false);
+                this.DataFieldEditorSerialized = DORRATRO.Core.Serialization.XmlSerializer.SerializeToXmlString(value, false);
             }
         }
 

@@ -1852,7 +1852,7 @@ namespace DORRATRO.KmiLib.Ikx {
 
 			//Prüfe, ob ein Vererbung existiert 
 			foreach (var ce in clsDef.Entities) {
-				if ( ce.InheritMode == MDInheritMode.NoInherit ) {
+				if ( ce.InheritMode == MDInheritMode.None ) {
 					continue;
 				}
 				//Prüfe ob ein Replace - Modus vorliegt. 
@@ -1901,7 +1901,7 @@ namespace DORRATRO.KmiLib.Ikx {
 			MDClass clsDef = this.GetClassDefinitionById( classId );
 			foreach (var ce in clsDef.Entities) {
 				// Any entity with an inherit mode other than NoInherit requires parent data.
-				if ( ce.InheritMode != MDInheritMode.NoInherit ) {
+				if ( ce.InheritMode != MDInheritMode.None ) {
 					return true;
 				}
 			}

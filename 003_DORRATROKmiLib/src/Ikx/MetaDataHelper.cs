@@ -7,6 +7,7 @@ using System.Xml.XPath;
 using System.Web;
 using AjaxPro;
 using DORRATRO.ASPNet.FileManagement;
+using DORRATRO.Core.Web.FileManagement;
 using DORRATRO.Core;
 
 namespace DORRATRO.KmiLib.Ikx

@@ -200,7 +200,7 @@ namespace DORRATRO.KmiLib.View
 
                     foreach (KmiView view in _allViews)
                     {
-                        if (view.ViewType == LayerViewType.None)
+                        if (view.ViewType == LayerViewType.Unknown)
                             view.ViewType = LayerViewType.LayerTree;
                     }
                 }
@@ -268,7 +268,7 @@ namespace DORRATRO.KmiLib.View
             {
                 // A filter of None means all view types. Otherwise at least one requested flag
                 // must match.
-                if ((layerViewTypes == LayerViewType.None) || ((v.ViewType & layerViewTypes) != LayerViewType.None))
+                if ((layerViewTypes == LayerViewType.Unknown) || ((v.ViewType & layerViewTypes) != LayerViewType.Unknown))
                 {
                     // Alle Layer in ADMIN Tree filtern
                     bool viewFound = false;

@@ -1,6 +1,7 @@
 using System;
 using System.Messaging;
 using DORRATRO.Basic;
+using MessageType = DORRATRO.Basic.MessageType;
 using DORRATRO.Distributes.Cache.Mq;
 using DORRATRO.Distributes.cardo;
 

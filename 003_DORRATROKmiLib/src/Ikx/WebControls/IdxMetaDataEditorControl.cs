@@ -12,6 +12,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Security.Cryptography;
 using DORRATRO.ASPNet.BaseClasses;
 using DORRATRO.ASPNet.FileManagement;
+using DORRATRO.Core.Web.FileManagement;
 using DORRATRO.Basic.Structures;
 using DORRATRO.Distributes.Cache;
 using DORRATRO.DB;
@@ -194,7 +195,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     }
                 }
 
-                foreach (IIkxExtensionWithExtJs2Gui ext in IkxDataExtensionHelper.FindAllExtension().Select(h => h as IIkxExtensionWithExtJs2Gui))
+                foreach (IIkxExtensionWithExtJs2Gui ext in IkxDataExtensionHelper.FindAllExtension(false).Select(h => h as IIkxExtensionWithExtJs2Gui))
                 {
                     if (ext != null)
                     {
@@ -205,7 +206,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     }
                 }
 
-                foreach (IIkxEntityFormRenderer ext in IkxFormRendererExtensionHelper.FindAllEntityExtensions())
+                foreach (IIkxEntityFormRenderer ext in IkxFormRendererExtensionHelper.FindAllEntityExtensions(false))
                 {
                     if (cdi == null || cdi.IsDefined(ext))
                     {
@@ -213,7 +214,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     }
                 }
 
-                foreach (IIkxClassFormRenderer ext in IkxFormRendererExtensionHelper.FindAllClassExtensions())
+                foreach (IIkxClassFormRenderer ext in IkxFormRendererExtensionHelper.FindAllClassExtensions(false))
                 {
                     if (cdi == null || cdi.IsDefined(ext))
                     {
@@ -392,7 +393,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
         {
             // Lookup values are left unresolved here. BuildTree resolves the label for each lookup
             // node on its own through ResolveLookupValue.
-            MDEntryBase rootEntry = KmiHelper.LoadClassData(objectId, new LoadDataOptions(LoadOptionFlags.DontResolveLookupValues));
+            MDEntryBase rootEntry = KmiHelper.LoadClassData(objectId, new LoadDataOptions(LoadOptionFlags.DontResolveLookupValues), null);
             MDEntryAnyObjectType retLookup = rootEntry as MDEntryAnyObjectType;
             if (retLookup == null)
             {
@@ -413,7 +414,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
             GenericTreeNodeItem<IAnySecurityNode<IkxNodeSecurityBase, IkxRightFlags, IkxRightType, NullableString>, NullableString> classesLookup = TryGetClassDefintionWithSecurityInformation;
 
             // Without class security information the entry keeps its default rights. BuildTree and
-            // TakeoverDataFromJSTree treat IkxRightType.NONE as "not restricted".
+            // TakeoverDataFromJSTree treat IkxRightFlags.Undefined as "not restricted".
             if (classesLookup != null)
             {
                 KmiHelper.ApplySecurity(retLookup, classesLookup);
@@ -437,7 +438,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
             }
             // This returns an MDConnectedEntry for the given table and admin tree node. Its root
             // is secured below only when it is a complex object.
-            retEntry = KmiHelper.LoadClassData(tableName, adminTreeNodeId, new LoadDataOptions(LoadOptionFlags.DontResolveLookupValues));
+            retEntry = KmiHelper.LoadClassData(tableName, adminTreeNodeId, new LoadDataOptions(LoadOptionFlags.DontResolveLookupValues), null);
 
                                     
             MDEntryAnyObjectType bc = retEntry.RootDataEntry as MDEntryAnyObjectType;
@@ -504,7 +505,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                                 }
                                 // This load is repeated unchanged right after the if/else, so its
                                 // result is always replaced.
-                                parentEntries = KmiHelper.TryLoadConnectNodes(connectedEntry.RefTab, parentConnEntriesSmall, new LoadDataOptions(LoadOptionFlags.SkipNullElements | LoadOptionFlags.DontResolveLookupValues));
+                                parentEntries = KmiHelper.TryLoadConnectNodes(connectedEntry.RefTab, parentConnEntriesSmall, new LoadDataOptions(LoadOptionFlags.SkipNullElements | LoadOptionFlags.DontResolveLookupValues), null, null, null);
 
                             }
                             else
@@ -513,7 +514,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                             }
                             // SkipNullElements drops parents that cannot be loaded, so
                             // parentEntries may be shorter than parentConnEntriesSmall.
-                            parentEntries = KmiHelper.TryLoadConnectNodes(connectedEntry.RefTab, parentConnEntriesSmall, new LoadDataOptions(LoadOptionFlags.SkipNullElements | LoadOptionFlags.DontResolveLookupValues));
+                            parentEntries = KmiHelper.TryLoadConnectNodes(connectedEntry.RefTab, parentConnEntriesSmall, new LoadDataOptions(LoadOptionFlags.SkipNullElements | LoadOptionFlags.DontResolveLookupValues), null, null, null);
                             // Inherited values are merged into the root before security is
                             // applied, so the inherited members get rights too.
                             KmiHelper.MergeInheritData(connectedEntry.RootDataEntry, parentEntries, false);
@@ -546,7 +547,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
         {
             // NONE means no rights were assigned, and such nodes are shown. A node with rights but
             // without Read is hidden together with its whole subtree.
-            if (Node.EffectiveRights != IkxRightType.NONE && !Node.EffectiveRights.HasFlag(IkxRightFlags.Read))
+            if (Node.EffectiveRights != IkxRightFlags.Undefined && !Node.EffectiveRights.HasFlag(IkxRightFlags.Read))
             {
                 return null;
             }
@@ -751,7 +752,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                         retVal.subTypes.Add(h.GetAxData() ?? new AxDataFieldMimeType(h));
                     }
                 }
-                foreach (IIkxDataFieldExtension h in IkxDataExtensionHelper.FindAllExtension())
+                foreach (IIkxDataFieldExtension h in IkxDataExtensionHelper.FindAllExtension(false))
                 {
                     if (cdi.IsDefined(h))
                     {
@@ -1255,7 +1256,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 {
                     // Rights are checked against the server node, not the client flags. NONE means
                     // unrestricted, as in BuildTree.
-                    if ((origNode.EffectiveRights != IkxRightType.NONE) &&
+                    if ((origNode.EffectiveRights != IkxRightFlags.Undefined) &&
                           ((origNode.EffectiveRights & IkxRightFlags.Delete) != IkxRightFlags.Delete))
                     {
                         throw new KmiObjectAccessDeniedException(ml.ml_string(15, "Kein Löschzugriff auf das Datenfeld ") + origNode.EntityID + ".",
@@ -1267,7 +1268,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 }
                 else
                 {
-                    if ((origNode.EffectiveRights != IkxRightType.NONE) && ((origNode.EffectiveRights & IkxRightFlags.Write) != IkxRightFlags.Write))
+                    if ((origNode.EffectiveRights != IkxRightFlags.Undefined) && ((origNode.EffectiveRights & IkxRightFlags.Write) != IkxRightFlags.Write))
                     {
                         throw new KmiObjectAccessDeniedException(ml.ml_string(16, "Kein Schreibzugriff auf das Datenfeld ") + origNode.EntityID + ".",
                                                                  KmiHelper.CtxMin.MemberShip);
@@ -1416,7 +1417,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 {
                     // A lookup whose rights lack Read is refused, unless no rights were assigned
                     // at all.
-                    if (bc.EffectiveRights != IkxRightType.NONE && !bc.EffectiveRights.HasFlag(IkxRightFlags.Read))
+                    if (bc.EffectiveRights != IkxRightFlags.Undefined && !bc.EffectiveRights.HasFlag(IkxRightFlags.Read))
                     {
                         throw new KmiObjectAccessDeniedException("GetLookupUsageState: kein Lesezugriff auf das Lookupelement.",
                                                                  KmiHelper.CtxMin.MemberShip);

@@ -435,7 +435,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 #endregion
 
                 // subtype-handling
-                if (entityDef.buildinType == EntitySubtypeType.NONE)
+                if (entityDef.buildinType == MDSimpleTypes.None)
                 {
                     newEntity.Ptr2BuildinTypeId = null;
                 }
@@ -854,7 +854,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     // updated, and is saved, only when loading marks it as changed, which happens
                     // when its regenerated label differs. For example, 100 objects with 7 stale
                     // labels return countObjects 100 and countUpdated 7.
-                    var data = mdHelper.LoadClassData(nextId, new LoadDataOptions(LoadOptionFlags.DontResolveLookupValues));
+                    var data = mdHelper.LoadClassData(nextId, new LoadDataOptions(LoadOptionFlags.DontResolveLookupValues), null);
                     if(data.IsChanged)
                     {
                         res.countUpdated++;
@@ -970,10 +970,10 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     {
                         throw new Exception("RemoveReadonlyState: Klasse existiert nicht!");
                     }
-                    // Only the ReadOnlyInStructure flag is cleared. All other UseHint flags are
+                    // Only the AllUnchangeable flags are cleared. All other UseHint flags are
                     // kept as loaded. The rights check runs on the fully loaded class, after the
                     // flag change.
-                    readonlyc.UseHint &= ~MDClassUsageType.ReadOnlyInStructure;
+                    readonlyc.UseHint &= ~MDClassUsageType.AllUnchangeable;
                     CheckClassAdminRights(readonlyc, ClassSecOps.UpdateClass);
                     dba.Update(readonlyc);
                     TestUtil.CallValidateIfImplemented(readonlyc.TryGetRenderer());

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using DORRATRO.ASPNet.FileManagement;
+using DORRATRO.Core.Web.FileManagement;
 using DORRATRO.Basic;
 using DORRATRO.DB;
 using System.Xml.Serialization;
