@@ -179,11 +179,11 @@ namespace DORRATRO.KmiLib.Extensions
             }
 
             DBAttributeTypeInfo ti = DBAttributeBased.AnalyzeType(extension.GetType());
-            if (DBAttributeInfoFlags.None == ti.Flags)
+            if (DBAttributeInfoFlags.NoInfoAvailable == ti.Flags)
             {
                 throw new KmiInvalidArgumentException(String.Format("Die Klasse \"{0}\" kann nicht als Extension registriert werden, da keine DBAttributes definiert sind", extension.TypeName));
             }
-            if ((DBAttributeInfoFlags.ContainsTableName != (ti.Flags & DBAttributeInfoFlags.ContainsTableName)))
+            if ((DBAttributeInfoFlags.HasTableName != (ti.Flags & DBAttributeInfoFlags.HasTableName)))
             {
                 throw new KmiInvalidArgumentException(String.Format("Die Klasse \"{0}\" kann nicht als Extension registriert werden, da kein DBAttribut TableName definiert ist", extension.TypeName));
             }

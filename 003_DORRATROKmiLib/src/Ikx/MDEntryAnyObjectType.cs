@@ -272,6 +272,15 @@ namespace DORRATRO.KmiLib.Ikx
 		}
 
 		/// <summary>
+		/// Die eindeutige Id des Objekts (null, solange keine vergeben ist).
+		/// </summary>
+		public string UniqueId
+		{
+			get { return _uniqueId; }
+			set { _uniqueId = value; }
+		}
+
+		/// <summary>
 		/// Erzeugt die Bezeichnung aus den Membern, die für die Bezeichnung bestimmt sind
 		/// (<see cref="MDEntryBase.LabelIndex"/>), in der Reihenfolge ihres Index. Gibt es keinen
 		/// solchen Member mit Daten, so bleibt die vorhandene Bezeichnung.

@@ -156,7 +156,7 @@ namespace DORRATRO.KmiLib.Ikx {
 				if ( entry.RootDataEntry != null ) {
 					MDComplexType et = entry.RootDataEntry as MDComplexType;
 					if ( et != null ) {
-						et.Each( ac );
+						et.Each( ac.Invoke );
 					} else {
 						ac.Invoke( entry.RootDataEntry );
 					}

@@ -52,7 +52,7 @@ namespace DORRATRO.KmiLib.Ikx
             }
             catch
             {
-                return FileTypeHelper.GetImageUrlForFileExtension(WellKnownFileExtensions.Unknown);
+                return FileTypeHelper.GetImageUrlForFileExtension(DORRATRO.Core.Web.FileManagement.WellKnownFileExtensions.Unknown);
             }
         }
 

@@ -77,7 +77,7 @@ namespace DORRATRO.KmiLib.Security
 				if (_rightTypes == null) {
 					try {										
 						_rightTypes = new Dictionary<int, TRightType>();
-						TRightType[] result = _dba.LoadAll<TRightType>(delegate() {
+						IEnumerable<TRightType> result = _dba.LoadAll<TRightType>(delegate() {
 							return CreateRightType() as TRightType;
 						});
 						foreach (TRightType i in result) {

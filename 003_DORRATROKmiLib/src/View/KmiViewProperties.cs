@@ -262,7 +262,7 @@ namespace DORRATRO.KmiLib.View
         /// <returns>true == erfolg, false == Fehler</returns>
         public static bool TryGetInitialExtent(string extentString, out Extent extent)
         {
-            if (extentString.IsNullOrEmpty())
+            if (String.IsNullOrEmpty(extentString))
             {
                 extent = null;
                 return false;
@@ -347,7 +347,7 @@ namespace DORRATRO.KmiLib.View
 
             if (!String.IsNullOrEmpty(AllowedIps) || !String.IsNullOrEmpty(DeniedIps))
             {
-                IPAddress actip = IPAddress.Parse(RequestInfo.Current.UserHostAddress);
+                IPAddress actip = IPAddress.Parse(ElneVel.Core.Web.RequestInfo.Current.UserHostAddress);
                 foreach (var dip in GetIpAdr(false))
                 {
                     if (IPHelper.SimpleIpMatch(actip, dip))

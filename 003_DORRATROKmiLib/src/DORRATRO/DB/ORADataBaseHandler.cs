@@ -601,7 +601,7 @@ namespace DORRATRO.DB
         /// </summary>
         public GeomFormat GeomPreferedInputFormat
         {
-            get { return GeomFormat.Custom; }
+            get { return GeomFormat.ORA; }
         }
 
         /// <summary>
@@ -749,7 +749,7 @@ namespace DORRATRO.DB
                 // such pairs are skipped or cut.
                 allParts.AddRange(_connString.Split(';'));
 
-                if (targetType == ConnectionArgsConvertTargetType.OLEDB)
+                if (targetType == ConnectionArgsConvertTargetType.IwanNativ)
                 {
                     foreach (string pair in allParts)
                     {
@@ -778,7 +778,7 @@ namespace DORRATRO.DB
                         }
                     }      
                 }
-                else if (targetType == ConnectionArgsConvertTargetType.ODBC)
+                else if (targetType == ConnectionArgsConvertTargetType.Odbc)
                 {
                     List<string> builder = new List<string>();
                     // The doubled braces print literal braces around the driver name, e.g.

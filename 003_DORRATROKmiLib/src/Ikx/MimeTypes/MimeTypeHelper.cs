@@ -16,7 +16,7 @@ namespace DORRATRO.KmiLib.Ikx.MimeTypes
         {
             // Each handler type is stored under two keys, so duplicates are removed by type handle
             // before one new instance per type is created.
-            return DORRATRO.Core.Collections.Extensions.EnumerableExtensions.Distinct(MimeTypeBySubType.Values, (a, b) => a.Value == b.Value)
+            return MimeTypeBySubType.Values.Distinct()
                 .Select(tc => Activator.CreateInstance(Type.GetTypeFromHandle(tc)) as IMimeTypeHandler).ToList();
         }
 

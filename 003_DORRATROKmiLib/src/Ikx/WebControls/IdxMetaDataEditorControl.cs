@@ -27,6 +27,7 @@ using DORRATRO.KmiLib.Ikx.WebControls.Editor;
 using DORRATRO.Security;
 using DORRATRO.Security.HierarchicalSecurityModel;
 using DORRATRO.Web.UI.Map;
+using MultiLang;
 
 namespace DORRATRO.KmiLib.Ikx.WebControls
 {

@@ -891,7 +891,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 var dba = new DORRATRO.DB.DBAttributeBased(Ctx.IkxStoreDatabase);
                 // Lists all registered connectors. Only the class id and the table name are
                 // returned.
-                using (DORRATRO.DB.NullableDataReader rdr = dba.GetSelectReader(cc))
+                using (DORRATRO.DB.NullableDataReader rdr = dba.GetSelectReader(cc, null))
                 {
                     while (rdr.Read())
                     {
