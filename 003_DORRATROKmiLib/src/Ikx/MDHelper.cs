@@ -220,17 +220,17 @@ namespace DORRATRO.KmiLib.Ikx {
 				// IKX_GEOM_FROM_WKBGEOMETRY without an SRID parameter, so GEOMETRY_SRID is only
 				// added when geometrySridUsed is true.
 				switch ( _kmiCtxMin.Database.WellKnownDatabaseType  ) {
-					case WellKnownDatabaseEngines.PostgreSQL:
+					case WellKnownDatabaseEngines.PostgreSqlServer:
 						if ( (_kmiCtxMin.Database as PGDataBaseHandler).PostgisVersion >= new Version(2, 0, 0)) {
 							unqueIdNull = "ST_MakeValid(ST_GeomFromWKB({0}V_GEOMETRY,{0}GEOMETRY_SRID))";
 						} else {
 							unqueIdNull = "ST_GeomFromWKB({0}V_GEOMETRY,{0}GEOMETRY_SRID)";
 						}
 						break;
-					case WellKnownDatabaseEngines.MsSql:
+					case WellKnownDatabaseEngines.MsSqlServer:
 						unqueIdNull = "geometry::STGeomFromWKB({0}V_GEOMETRY,{0}GEOMETRY_SRID).MakeValid()";
 						break;
-					case WellKnownDatabaseEngines.Oracle:
+					case WellKnownDatabaseEngines.OracleDatabaseServer:
 						unqueIdNull = "IKX_GEOM_FROM_WKBGEOMETRY({0}V_GEOMETRY)";
 						geometrySridUsed = false;
 						break;
@@ -845,7 +845,7 @@ namespace DORRATRO.KmiLib.Ikx {
 						// PostgreSQL uploads over 1 MB (1048576 bytes) are streamed into a server
 						// large object in 1 MB chunks instead of being loaded into memory as one
 						// byte array. Smaller files and other engines pass all bytes at once.
-						if ( _kmiCtxMin.Database.WellKnownDatabaseType == WellKnownDatabaseEngines.PostgreSQL && ufd.GetLength( ) > 1024 * 1024) {
+						if ( _kmiCtxMin.Database.WellKnownDatabaseType == WellKnownDatabaseEngines.PostgreSqlServer && ufd.GetLength( ) > 1024 * 1024) {
 							NpgsqlLargeObjectManager pgLom = new NpgsqlLargeObjectManager(cmd.Connection as NpgsqlConnection);
 							UInt32 id = pgLom.Create( );
 
@@ -907,13 +907,13 @@ namespace DORRATRO.KmiLib.Ikx {
 						// on PostgreSQL, 0 on SQL Server. On Oracle it is null, which the loop has
 						// already passed as DBNull.
 						switch ( _kmiCtxMin.Database.WellKnownDatabaseType ) {
-							case WellKnownDatabaseEngines.PostgreSQL:
+							case WellKnownDatabaseEngines.PostgreSqlServer:
 								epsgParameter.Value = -1;
 								break;
-							case WellKnownDatabaseEngines.Oracle:
+							case WellKnownDatabaseEngines.OracleDatabaseServer:
 								epsgParameter.Value = null;
 								break;
-							case WellKnownDatabaseEngines.MsSql:
+							case WellKnownDatabaseEngines.MsSqlServer:
 								epsgParameter.Value = 0;
 								break;
 							default:
@@ -1329,15 +1329,15 @@ namespace DORRATRO.KmiLib.Ikx {
 			string geometrySelect = "ST_AsBinary(C.V_GEOMETRY) AS V_GEOMETRY"; 
 			string sqlFieldGeometrySrid = null;
 			switch (_kmiCtxMin.Database.WellKnownDatabaseType) {
-				case WellKnownDatabaseEngines.PostgreSQL:
+				case WellKnownDatabaseEngines.PostgreSqlServer:
 					geometrySelect = "ST_AsBinary(C.V_GEOMETRY) AS V_GEOMETRY,ST_Srid(C.V_GEOMETRY) AS V_GEOMETRY_SRID";
 					sqlFieldGeometrySrid = "V_GEOMETRY_SRID";
 					break;
-				case WellKnownDatabaseEngines.MsSql:
+				case WellKnownDatabaseEngines.MsSqlServer:
 					geometrySelect = "C.V_GEOMETRY.STAsBinary() AS V_GEOMETRY,C.V_GEOMETRY.STSrid AS V_GEOMETRY_SRID";
 					sqlFieldGeometrySrid = "V_GEOMETRY_SRID";
 					break;
-				case WellKnownDatabaseEngines.Oracle:
+				case WellKnownDatabaseEngines.OracleDatabaseServer:
 					// On Oracle, a null geometry has to stay an explicit NULL. Otherwise the
 					// column type changes and the loader's DBNull check no longer works.
 					geometrySelect = "case when not C.V_GEOMETRY is null then " +

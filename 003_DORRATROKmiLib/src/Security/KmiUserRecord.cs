@@ -53,7 +53,7 @@ namespace DORRATRO.KmiLib.Security
 			}
 		}
 		
-		[DBColumnAttribute("ENTRY_NAME", Flags = DBColumnAttributFlags.UpdateOnly)]
+		[DBColumnAttribute("ENTRY_NAME", Flags = DBColumnAttributFlags.IgnoreOnInsert)]
 		public string Name {
 			get {
 				if (! string.IsNullOrEmpty(_entryName)) {
@@ -94,7 +94,7 @@ namespace DORRATRO.KmiLib.Security
 			}
 		}
 		
-		[DBColumnAttribute("OBJECT_TYPE", Flags = DBColumnAttributFlags.UpdateOnly)]
+		[DBColumnAttribute("OBJECT_TYPE", Flags = DBColumnAttributFlags.IgnoreOnInsert)]
 		protected string ObjectType {
 			get {
 				return  _objectType.ToString().ToUpper();

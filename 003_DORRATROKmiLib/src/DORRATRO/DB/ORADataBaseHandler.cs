@@ -683,7 +683,7 @@ namespace DORRATRO.DB
         /// </summary>
         public override WellKnownDatabaseEngines WellKnownDatabaseType
         {
-            get { return WellKnownDatabaseEngines.Oracle; }
+            get { return WellKnownDatabaseEngines.OracleDatabaseServer; }
         }
 
         /// <summary>

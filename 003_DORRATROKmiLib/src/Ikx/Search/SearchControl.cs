@@ -59,15 +59,15 @@ namespace DORRATRO.KmiLib.Ikx.Search
                 // AjaxPro to live there.
                 RegisterClientScripts(new List<IncludeFileEntry>() { 
                 //javascript code that uses ajaxpro must be here
-                new IncludeFileEntry(IncludeFileType.Script, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.Ajax.js"),
+                new IncludeFileEntry(IncludeFileType.Ressource, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.Ajax.js"),
                 //other javascript siourses
-                new IncludeFileEntry(IncludeFileType.Script, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.Views.DetailView.DetailPanel.js"),
-                new IncludeFileEntry(IncludeFileType.Script, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.Cardo4Environment.js"),
-                new IncludeFileEntry(IncludeFileType.Script, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.MainPanel.js"),
-                new IncludeFileEntry(IncludeFileType.Script, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.ResultPanel.js"),
-                new IncludeFileEntry(IncludeFileType.Script, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.SearchPanel.js"),
+                new IncludeFileEntry(IncludeFileType.Ressource, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.Views.DetailView.DetailPanel.js"),
+                new IncludeFileEntry(IncludeFileType.Ressource, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.Cardo4Environment.js"),
+                new IncludeFileEntry(IncludeFileType.Ressource, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.MainPanel.js"),
+                new IncludeFileEntry(IncludeFileType.Ressource, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.ResultPanel.js"),
+                new IncludeFileEntry(IncludeFileType.Ressource, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.SearchPanel.js"),
                 //LoONo-Handler
-                new IncludeFileEntry(IncludeFileType.Script, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.SearchLoONoHandler.js")});
+                new IncludeFileEntry(IncludeFileType.Ressource, refNameSpace + "^DORRATRO.KmiLib.Ikx.WebControls.Search.SearchLoONoHandler.js")});
 
                 AjaxPro.Utility.RegisterEnumForAjax(typeof(LogicalOperators));
                 AjaxPro.Utility.RegisterEnumForAjax(typeof(ComparisonOperators));

@@ -164,13 +164,13 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 base.ClientScriptCollector.AddScriptFromResourceKMI("Ikx/WebControls/Editor/Views/ObjectUsageTree.js");
                 base.ClientScriptCollector.AddScriptFromResourceKMI("Ikx/WebControls/Common/DataSubtypeHelper.js");
 
-                RegisterStyleSheets(new IncludeFileEntry(IncludeFileType.WebResourceAssembly, sAssembly + "^DORRATRO.KmiLib.Ikx.WebControls.Editor.IkxEditor.css"));
+                RegisterStyleSheets(new IncludeFileEntry(IncludeFileType.Ressource, sAssembly + "^DORRATRO.KmiLib.Ikx.WebControls.Editor.IkxEditor.css"));
                 //Hintergrundkarte diverser Technologien
 
                 ClientMapAdapter.RegisterMapAdapter(base.ClientScriptCollector);
 
                 ///Cardo
-                RegisterClientScript(new IncludeFileEntry(IncludeFileType.WebResourceAssembly, "cardoServerLib^DORRATRO.cardo.Server.Resources.Scripts.cardoClientApi.js"));
+                RegisterClientScript(new IncludeFileEntry(IncludeFileType.Ressource, "cardoServerLib^DORRATRO.cardo.Server.Resources.Scripts.cardoClientApi.js"));
 
                 AjaxPro.Utility.RegisterEnumForAjax(typeof(MDInheritMode));
                 AjaxPro.Utility.RegisterEnumForAjax(typeof(MDEntityUsageHint));

@@ -150,16 +150,16 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
             ClientScriptCollector.AddScriptFromResourceKMI(@"Ikx/WebControls/ClassEditor/Views/RightsView.js");
             ClientScriptCollector.AddScriptFromResourceKMI(@"Ikx/WebControls/ClassEditor/Views/TreeView.js");
 
-            IncludeFileEntry includeLovCombo = new IncludeFileEntry(IncludeFileType.ExternalFile,
+            IncludeFileEntry includeLovCombo = new IncludeFileEntry(IncludeFileType.Ressource,
                 @"SharedResources.ExtJs2.ux3rdParty.Ext.ux.form.LovCombo.css");
 
-            IncludeFileEntry includeDataViewPanel = new IncludeFileEntry(IncludeFileType.ExternalFile,
+            IncludeFileEntry includeDataViewPanel = new IncludeFileEntry(IncludeFileType.Ressource,
                 @"SharedResources.ExtJs2.uxDorratro.DataViewPanel.css");
 
-            IncludeFileEntry includeComboWitSubtitles = new IncludeFileEntry(IncludeFileType.ExternalFile,
+            IncludeFileEntry includeComboWitSubtitles = new IncludeFileEntry(IncludeFileType.Ressource,
                 @"SharedResources.ExtJs2.uxDorratro.ComboBoxWithSubtitles.css");
 
-            IncludeFileEntry includeClassEditor = new IncludeFileEntry(IncludeFileType.ExternalFile,
+            IncludeFileEntry includeClassEditor = new IncludeFileEntry(IncludeFileType.Ressource,
                 asmName + "^DORRATRO.KmiLib.Ikx.WebControls.ClassEditor.ClassEditor.css");
 
             RegisterStyleSheets(new IncludeFileEntry[] { includeLovCombo, includeDataViewPanel, includeComboWitSubtitles, includeClassEditor });

@@ -45,9 +45,9 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
 			{
 				//JS-Klasse dieser Instanz registrieren
 				var projectName = Assembly.GetExecutingAssembly().GetName().Name;
-				var inc1 = new IncludeFileEntry(IncludeFileType.Normal, projectName + "^DORRATRO.KmiLib.Ikx.WebControls.ObjectBrowser.IkxObjectBrowser.js");
+				var inc1 = new IncludeFileEntry(IncludeFileType.Ressource, projectName + "^DORRATRO.KmiLib.Ikx.WebControls.ObjectBrowser.IkxObjectBrowser.js");
 
-				var ExtJsMIframeJs = new IncludeFileEntry(IncludeFileType.Normal, "SharedResources.ExtJs2.ux3rdParty.miframe.js");
+				var ExtJsMIframeJs = new IncludeFileEntry(IncludeFileType.Ressource, "SharedResources.ExtJs2.ux3rdParty.miframe.js");
 				RegisterClientScripts(new[] { ExtJsMIframeJs, inc1 });
 			}
 		}

@@ -101,7 +101,7 @@ namespace DORRATRO.KmiLib.Ikx.MD.Blob
 						yield break;
 
 					// On MySQL the whole value comes back as one array.
-					if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.MySql)
+					if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.MySqlServer)
 						//kein Chunked Retrieval
 						yield return (byte[]) rd.GetValue(0);
 					else

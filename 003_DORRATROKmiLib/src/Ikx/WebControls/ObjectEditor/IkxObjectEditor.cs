@@ -140,15 +140,15 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor
 				var projectName = Assembly.GetExecutingAssembly().GetName().Name;
 
 				RegisterClientScripts(new[]{
-					new IncludeFileEntry(IncludeFileType.Normal, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.ObjectEditor.js")
-					,new IncludeFileEntry(IncludeFileType.Normal, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.ObjectManager.js")
-					,new IncludeFileEntry(IncludeFileType.Normal, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxClass.js")
-					,new IncludeFileEntry(IncludeFileType.Normal, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxEntity.js")
-					,new IncludeFileEntry(IncludeFileType.Normal, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxClassManager.js")
-					,new IncludeFileEntry(IncludeFileType.Normal, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxItemBase.js")
-					,new IncludeFileEntry(IncludeFileType.Normal, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxComplexItem.js")
-					,new IncludeFileEntry(IncludeFileType.Normal, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxSimpleItem.js")
-					,new IncludeFileEntry(IncludeFileType.Normal, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Views.TreeView.js")
+					new IncludeFileEntry(IncludeFileType.Ressource, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.ObjectEditor.js")
+					,new IncludeFileEntry(IncludeFileType.Ressource, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.ObjectManager.js")
+					,new IncludeFileEntry(IncludeFileType.Ressource, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxClass.js")
+					,new IncludeFileEntry(IncludeFileType.Ressource, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxEntity.js")
+					,new IncludeFileEntry(IncludeFileType.Ressource, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxClassManager.js")
+					,new IncludeFileEntry(IncludeFileType.Ressource, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxItemBase.js")
+					,new IncludeFileEntry(IncludeFileType.Ressource, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxComplexItem.js")
+					,new IncludeFileEntry(IncludeFileType.Ressource, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Model.IkxSimpleItem.js")
+					,new IncludeFileEntry(IncludeFileType.Ressource, projectName+"^DORRATRO.KmiLib.Ikx.WebControls.ObjectEditor.Views.TreeView.js")
 				 });
 
 				// Uses the runtime type, so the AjaxMethods of the derived control reach the
