@@ -4,9 +4,7 @@ using DORRATRO.Core.DataStructures;
 using DORRATRO.Core.DataStructures.PropertyModel;
 using DORRATRO.Core.DataStructures.PropertyModel.Editor;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.PropertyGrid;
-using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Script;
 using DORRATRO.Core.DataStructures.PropertyModel.Renderer;
-using DORRATRO.Core.Utilities;
 using DORRATRO.Core.Web.Res;
 using DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses;
 

@@ -9,7 +9,6 @@ using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.PropertyGrid;
 using DORRATRO.Core.Web.Res;
 
-using UpdateProposal=DORRATRO.Core.DataStructures.ExtJs4.UpdateProposal;
 
 namespace DORRATRO.KmiLib.Ikx.WebControls
 {
