@@ -909,6 +909,37 @@ namespace DORRATRO.DB
         }
 
 
+        /// <summary>
+        /// Spalten einer Tabelle oder Sicht aus dem Data Dictionary, in Spaltenreihenfolge.
+        /// "OWNER.TABELLE" liest ALL_TAB_COLUMNS, ein Name ohne Schema die Tabellen des angemeldeten Benutzers.
+        /// Die Namen werden wie angegeben verglichen (Oracle speichert sie meist in Großbuchstaben).
+        /// </summary>
+        public override IEnumerable<SimpleColumnDesc> GetTableColumns(string tableName)
+        {
+            string sql;
+            object[] args;
+            int dot = tableName.IndexOf('.');
+            if (dot > 0)
+            {
+                sql = "SELECT COLUMN_NAME, NULLABLE FROM ALL_TAB_COLUMNS WHERE OWNER = :0 AND TABLE_NAME = :1 ORDER BY COLUMN_ID";
+                args = new object[] { tableName.Substring(0, dot), tableName.Substring(dot + 1) };
+            }
+            else
+            {
+                sql = "SELECT COLUMN_NAME, NULLABLE FROM USER_TAB_COLUMNS WHERE TABLE_NAME = :0 ORDER BY COLUMN_ID";
+                args = new object[] { tableName };
+            }
+
+            using (var reader = DBHelper.GetDataReader(this, sql, args))
+            {
+                while (reader.Read())
+                {
+                    // Der Typ wird wie bei SQLite nicht ermittelt.
+                    yield return new SimpleColumnDesc(typeof(object), reader.GetString(0), reader.GetString(1) == "Y");
+                }
+            }
+        }
+
         public DataTable GetSchema()
         {
             return _oraConn.GetSchema();

@@ -164,7 +164,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 base.ClientScriptCollector.AddScriptFromResourceKMI("Ikx/WebControls/Editor/Views/ObjectUsageTree.js");
                 base.ClientScriptCollector.AddScriptFromResourceKMI("Ikx/WebControls/Common/DataSubtypeHelper.js");
 
-                RegisterStyleSheets(new IncludeFileEntry(IncludeFileType.Ressource, sAssembly + "^DORRATRO.KmiLib.Ikx.WebControls.Editor.IkxEditor.css"));
+                RegisterStyleSheets(new[] { new IncludeFileEntry(IncludeFileType.Ressource, sAssembly + "^DORRATRO.KmiLib.Ikx.WebControls.Editor.IkxEditor.css") });
                 //Hintergrundkarte diverser Technologien
 
                 ClientMapAdapter.RegisterMapAdapter(base.ClientScriptCollector);
