@@ -753,9 +753,9 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                         // Runs inside the same transaction and with the same accessor, so whatever
                         // it writes is committed or rolled back together with the class.
                         AfterClassCreated(newClass, dba);
-                        // On insert the cache is cleared for both Update and Select operations, so
+                        // On insert the cache is cleared for both IkxModifyStructure and IkxModifyData, so
                         // cached class lists that were read before this class existed are dropped
-                        // too. An update only clears Update-keyed entries.
+                        // too. An update only clears IkxModifyStructure-keyed entries.
                         op |= WellKnownOperation.IkxModifyData;
                     }
                     else
