@@ -7,6 +7,7 @@ using System.Xml.XPath;
 using System.Web;
 using AjaxPro;
 using DORRATRO.ASPNet.FileManagement;
+using DORRATRO.Core.Web.FileManagement;
 using DORRATRO.Core;
 
 namespace DORRATRO.KmiLib.Ikx
@@ -46,12 +47,12 @@ namespace DORRATRO.KmiLib.Ikx
             {
                 // Any failure in looking up the extension falls back to the icon for an unknown
                 // file type.
-                FileTypeDescription description = new FileTypeDescription(Path.GetExtension(fileName));
-                return description.ImageUrl;
+                FileTypeDescription description = FileTypeDescription.FromExtension(Path.GetExtension(fileName));
+                return description.IconUrl;
             }
             catch
             {
-                return FileTypeHelper.GetImageUrlForFileExtension(WellKnownFileExtensions.Unknown);
+                return FileTypeHelper.GetImageUrlForFileExtension(DORRATRO.Core.Web.FileManagement.WellKnownFileExtensions.Unknown);
             }
         }
 

@@ -601,7 +601,7 @@ namespace DORRATRO.DB
         /// </summary>
         public GeomFormat GeomPreferedInputFormat
         {
-            get { return GeomFormat.Custom; }
+            get { return GeomFormat.ORA; }
         }
 
         /// <summary>
@@ -683,7 +683,7 @@ namespace DORRATRO.DB
         /// </summary>
         public override WellKnownDatabaseEngines WellKnownDatabaseType
         {
-            get { return WellKnownDatabaseEngines.Oracle; }
+            get { return WellKnownDatabaseEngines.OracleDatabaseServer; }
         }
 
         /// <summary>
@@ -749,7 +749,7 @@ namespace DORRATRO.DB
                 // such pairs are skipped or cut.
                 allParts.AddRange(_connString.Split(';'));
 
-                if (targetType == ConnectionArgsConvertTargetType.OLEDB)
+                if (targetType == ConnectionArgsConvertTargetType.IwanNativ)
                 {
                     foreach (string pair in allParts)
                     {
@@ -778,7 +778,7 @@ namespace DORRATRO.DB
                         }
                     }      
                 }
-                else if (targetType == ConnectionArgsConvertTargetType.ODBC)
+                else if (targetType == ConnectionArgsConvertTargetType.Odbc)
                 {
                     List<string> builder = new List<string>();
                     // The doubled braces print literal braces around the driver name, e.g.
@@ -908,6 +908,37 @@ namespace DORRATRO.DB
             return result;
         }
 
+
+        /// <summary>
+        /// Spalten einer Tabelle oder Sicht aus dem Data Dictionary, in Spaltenreihenfolge.
+        /// "OWNER.TABELLE" liest ALL_TAB_COLUMNS, ein Name ohne Schema die Tabellen des angemeldeten Benutzers.
+        /// Die Namen werden wie angegeben verglichen (Oracle speichert sie meist in Großbuchstaben).
+        /// </summary>
+        public override IEnumerable<SimpleColumnDesc> GetTableColumns(string tableName)
+        {
+            string sql;
+            object[] args;
+            int dot = tableName.IndexOf('.');
+            if (dot > 0)
+            {
+                sql = "SELECT COLUMN_NAME, NULLABLE FROM ALL_TAB_COLUMNS WHERE OWNER = :0 AND TABLE_NAME = :1 ORDER BY COLUMN_ID";
+                args = new object[] { tableName.Substring(0, dot), tableName.Substring(dot + 1) };
+            }
+            else
+            {
+                sql = "SELECT COLUMN_NAME, NULLABLE FROM USER_TAB_COLUMNS WHERE TABLE_NAME = :0 ORDER BY COLUMN_ID";
+                args = new object[] { tableName };
+            }
+
+            using (var reader = DBHelper.GetDataReader(this, sql, args))
+            {
+                while (reader.Read())
+                {
+                    // Der Typ wird wie bei SQLite nicht ermittelt.
+                    yield return new SimpleColumnDesc(typeof(object), reader.GetString(0), reader.GetString(1) == "Y");
+                }
+            }
+        }
 
         public DataTable GetSchema()
         {

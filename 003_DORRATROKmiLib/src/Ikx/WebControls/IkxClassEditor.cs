@@ -150,16 +150,16 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
             ClientScriptCollector.AddScriptFromResourceKMI(@"Ikx/WebControls/ClassEditor/Views/RightsView.js");
             ClientScriptCollector.AddScriptFromResourceKMI(@"Ikx/WebControls/ClassEditor/Views/TreeView.js");
 
-            IncludeFileEntry includeLovCombo = new IncludeFileEntry(IncludeFileType.ExternalFile,
+            IncludeFileEntry includeLovCombo = new IncludeFileEntry(IncludeFileType.Ressource,
                 @"SharedResources.ExtJs2.ux3rdParty.Ext.ux.form.LovCombo.css");
 
-            IncludeFileEntry includeDataViewPanel = new IncludeFileEntry(IncludeFileType.ExternalFile,
+            IncludeFileEntry includeDataViewPanel = new IncludeFileEntry(IncludeFileType.Ressource,
                 @"SharedResources.ExtJs2.uxDorratro.DataViewPanel.css");
 
-            IncludeFileEntry includeComboWitSubtitles = new IncludeFileEntry(IncludeFileType.ExternalFile,
+            IncludeFileEntry includeComboWitSubtitles = new IncludeFileEntry(IncludeFileType.Ressource,
                 @"SharedResources.ExtJs2.uxDorratro.ComboBoxWithSubtitles.css");
 
-            IncludeFileEntry includeClassEditor = new IncludeFileEntry(IncludeFileType.ExternalFile,
+            IncludeFileEntry includeClassEditor = new IncludeFileEntry(IncludeFileType.Ressource,
                 asmName + "^DORRATRO.KmiLib.Ikx.WebControls.ClassEditor.ClassEditor.css");
 
             RegisterStyleSheets(new IncludeFileEntry[] { includeLovCombo, includeDataViewPanel, includeComboWitSubtitles, includeClassEditor });
@@ -435,7 +435,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 #endregion
 
                 // subtype-handling
-                if (entityDef.buildinType == EntitySubtypeType.NONE)
+                if (entityDef.buildinType == MDSimpleTypes.None)
                 {
                     newEntity.Ptr2BuildinTypeId = null;
                 }
@@ -530,7 +530,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
 
                     bool res = false;
@@ -608,7 +608,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return entityDef;
                 }
@@ -644,7 +644,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return cntDeleted;
                 }
@@ -745,7 +745,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                             r => new IkxFormRenderersSerialized.IkxFormRendererType(r.FullTypeName, r.Config)).ToArray();
                     }
                     #endregion
-                    WellKnownOperation op = WellKnownOperation.Update;
+                    WellKnownOperation op = WellKnownOperation.IkxModifyStructure;
                     if (bInsert)
                     {
                         CheckClassAdminRights(newClass, ClassSecOps.CreateClass);
@@ -753,10 +753,10 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                         // Runs inside the same transaction and with the same accessor, so whatever
                         // it writes is committed or rolled back together with the class.
                         AfterClassCreated(newClass, dba);
-                        // On insert the cache is cleared for both Update and Select operations, so
+                        // On insert the cache is cleared for both IkxModifyStructure and IkxModifyData, so
                         // cached class lists that were read before this class existed are dropped
-                        // too. An update only clears Update-keyed entries.
-                        op |= WellKnownOperation.Select;
+                        // too. An update only clears IkxModifyStructure-keyed entries.
+                        op |= WellKnownOperation.IkxModifyData;
                     }
                     else
                     {
@@ -825,7 +825,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return classDef;
                 }
@@ -854,7 +854,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     // updated, and is saved, only when loading marks it as changed, which happens
                     // when its regenerated label differs. For example, 100 objects with 7 stale
                     // labels return countObjects 100 and countUpdated 7.
-                    var data = mdHelper.LoadClassData(nextId, new LoadDataOptions(LoadOptionFlags.DontResolveLookupValues));
+                    var data = mdHelper.LoadClassData(nextId, new LoadDataOptions(LoadOptionFlags.DontResolveLookupValues), null);
                     if(data.IsChanged)
                     {
                         res.countUpdated++;
@@ -863,7 +863,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 }
                 OnAfterAnyThingChanged();
                 #region remove all cached information for currently mounted store
-                CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                 #endregion
                 return res;
             }
@@ -891,7 +891,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 var dba = new DORRATRO.DB.DBAttributeBased(Ctx.IkxStoreDatabase);
                 // Lists all registered connectors. Only the class id and the table name are
                 // returned.
-                using (DORRATRO.DB.NullableDataReader rdr = dba.GetSelectReader(cc))
+                using (DORRATRO.DB.NullableDataReader rdr = dba.GetSelectReader(cc, null))
                 {
                     while (rdr.Read())
                     {
@@ -925,7 +925,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return refTab;
                 }
@@ -948,7 +948,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                     return refTab;
                 }
@@ -970,10 +970,10 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     {
                         throw new Exception("RemoveReadonlyState: Klasse existiert nicht!");
                     }
-                    // Only the ReadOnlyInStructure flag is cleared. All other UseHint flags are
+                    // Only the AllUnchangeable flags are cleared. All other UseHint flags are
                     // kept as loaded. The rights check runs on the fully loaded class, after the
                     // flag change.
-                    readonlyc.UseHint &= ~MDClassUsageType.ReadOnlyInStructure;
+                    readonlyc.UseHint &= ~MDClassUsageType.AllUnchangeable;
                     CheckClassAdminRights(readonlyc, ClassSecOps.UpdateClass);
                     dba.Update(readonlyc);
                     TestUtil.CallValidateIfImplemented(readonlyc.TryGetRenderer());
@@ -984,7 +984,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
                     #region remove all cached information for currently mounted store
-                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.Update);
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyStructure);
                     #endregion
                 }
             }

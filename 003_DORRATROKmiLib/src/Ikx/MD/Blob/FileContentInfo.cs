@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using DORRATRO.ASPNet.FileManagement;
+using DORRATRO.Core.Web.FileManagement;
 using DORRATRO.Basic;
 using DORRATRO.DB;
 using System.Xml.Serialization;
@@ -27,12 +28,12 @@ namespace DORRATRO.KmiLib.Ikx.MD.Blob
 		public FileContentInfo(string fileNameWithoutPath, long filelength)
 		{
 			// MimeType and IsWebImage come from the file extension only, not from the content.
-			FileTypeDescription ft = new FileTypeDescription(System.IO.Path.GetExtension(fileNameWithoutPath));
+			FileTypeDescription ft = FileTypeDescription.FromExtension(System.IO.Path.GetExtension(fileNameWithoutPath));
 
 			FileName = fileNameWithoutPath;
 			MimeType = ft.MimeType;
 			ByteLength = filelength;
-			IsWebImage = ft.IsWebImageType;
+			IsWebImage = ft.IsWebImage;
 		}
 
 		/// <summary>
@@ -100,7 +101,7 @@ namespace DORRATRO.KmiLib.Ikx.MD.Blob
 						yield break;
 
 					// On MySQL the whole value comes back as one array.
-					if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.MySql)
+					if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.MySqlServer)
 						//kein Chunked Retrieval
 						yield return (byte[]) rd.GetValue(0);
 					else
