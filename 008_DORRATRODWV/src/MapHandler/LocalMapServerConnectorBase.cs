@@ -141,7 +141,7 @@ namespace DORRATRO.DWV.MapHandler
 
                     iwanImage.ImageInfo = new IwanImageInfo
                     {
-                        ImageContextType = IwanImageContextType.UserMap,
+                        ImageContextType = IwanImageContextType.MapImage,
                         ImageFormat = IwanImageType.Png,
                         ImageMapScale = res.MapScale,
                         ImageSize = new IwanImageInfo.IwanImageSize
@@ -152,7 +152,7 @@ namespace DORRATRO.DWV.MapHandler
                             res.BoundingBox.Max.x,
                             res.BoundingBox.Max.y, res.BoundingBox.Epsg.Code)
                         },
-                        ImageState = IwanImageStates.Ok
+                        ImageState = IwanImageStates.Complete
                     };
 
                 }

@@ -405,7 +405,7 @@ namespace DORRATRO.ASPNet.WebControls
 			
 				try
 				{
-					if (MapSettings.ImageType != DORRATRO.Geo.WebMap.IwanImageType.None) 
+					if (MapSettings.ImageType != DORRATRO.Geo.WebMap.IwanImageType.Unspecified) 
 						MapActionManager.MapServerConnector.SetImageType(MapSettings.ImageType);
 
 					MapActionManager.MapServerConnector.SetLayerList(MapSettings.LayerList);

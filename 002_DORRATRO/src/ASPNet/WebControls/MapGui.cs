@@ -778,7 +778,7 @@ namespace DORRATRO.ASPNet.WebControls
 		{
 			get
 			{
-				if (_imageType != IwanImageType.Unknown)
+				if (_imageType != IwanImageType.Unspecified)
 					return Basics.EnumGetName(_imageType);
 				else
 					return "";

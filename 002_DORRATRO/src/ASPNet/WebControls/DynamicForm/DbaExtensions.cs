@@ -130,17 +130,16 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                         if (null == o || o == DBNull.Value) return null;
                         Geometry g = new Geometry();
                         // The raw value is interpreted by the handler's preferred input format:
-                        // binary for Sys, Arc and DB, text for Text; any other format throws.
+                        // binary for WKB and BINARY, text for WKBT; any other format throws.
                         switch (dba.Db.GeomPreferedInputFormat)
                             {
-                            case GeomFormat.Sys:
-                            case GeomFormat.Arc:
-                            case GeomFormat.DB:
+                            case GeomFormat.WKB:
+                            case GeomFormat.BINARY:
                                 // The cast assumes the provider returns a byte array for these
                                 // formats; any other type throws InvalidCastException.
                                 g.OgcWkb = (byte[])o;
                                 return g;
-                            case GeomFormat.Text:
+                            case GeomFormat.WKBT:
                                 g.OgcWkbText = o.ToString();
                                 return g;
                             default:
@@ -420,7 +419,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
             string conditions = string.Empty;
             switch (theData.WellKnownDatabaseType)
                 {
-                case WellKnownDatabaseEngines.DB2:
+                case WellKnownDatabaseEngines.PostgreSqlServer:
                     joins = GetJoinedTablesForPG(TabNam, GetJoinTables(classToLoad.GetType()));
                     foreach (IDataParameter p in p2)
                         {
@@ -431,7 +430,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                     // with "and"; otherwise they start their own where.
                     conditions = string.Format(" {0} {1}", string.IsNullOrEmpty(joins) ? "where": "and", conditions );
                     break;
-                case WellKnownDatabaseEngines.MSSQLKompatibel:
+                case WellKnownDatabaseEngines.MsSqlServer:
                     joins = GetJoinedTablesForTSql(TabNam, GetJoinTables(classToLoad.GetType()));
                     foreach (IDataParameter p in p2)
                         {
@@ -442,10 +441,8 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                     // joins the T-SQL form puts "from base JOIN ..." before the where.
                     conditions = string.Format(" where {0}", conditions);
                     break;
-                // Every other engine, including PGCompatible and ODBC, throws here.
+                // Every other engine throws here.
                 default:
-                case WellKnownDatabaseEngines.PGCompatible:
-                case WellKnownDatabaseEngines.ODBC:
                     throw new Exception("Der Datenbanktyp wird nicht unterstützt!");
                 }
             // BaseSql carries the statement without its conditions; the command text adds them.

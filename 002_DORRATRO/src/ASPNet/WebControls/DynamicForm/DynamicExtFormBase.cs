@@ -458,7 +458,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
 			string column;
 			if (!string.IsNullOrEmpty(query) && !string.IsNullOrEmpty(queryField) && DBAttributeBased.TryGetDbColumnNameByPropertyName<T>(queryField, out column))
 			{
-				string op = ((WellKnownDatabaseEngines)dba.Db.WellKnownDatabaseType) == WellKnownDatabaseEngines.POSTGRE_SQL ? "ILIKE" : "LIKE";
+				string op = ((WellKnownDatabaseEngines)dba.Db.WellKnownDatabaseType) == WellKnownDatabaseEngines.PostgreSqlServer ? "ILIKE" : "LIKE";
 
 				addSql.AppendFormat(" WHERE {0} " + op + " {1}{2}", column, dba.Db.ParameterPrefixName, paramss.Count);
 				paramss.Add(string.Format("{0}%", query));

@@ -1163,7 +1163,7 @@ Ext.ux.extend('{0}.{1}Panel', Ext.Panel, function(Superclass, Class)", _jsNamesp
                 T defaultObject = this.CreateNew();
 
                 //Hier wird eine Where-Klausel auf Basis der Eigenschaften in 'defaultObject' erzeugt
-                List<HelperPropertyInfo.HPILoadPropertyEntry> colDef = dba.GetHPIColumnDef(defaultObject);
+                List<HelperPropertyInfo.HPILoadPropertyEntry> colDef = dba.GetHPIColumnDef<T>(defaultObject);
 
                 //Dabei wird versucht, die Eigenschaften aus dem 'selectorData'-Objekt abzufragen und bei Existenz
                 // im 'Where'-Parameter zu hinterlegen
@@ -1384,7 +1384,7 @@ Ext.ux.extend('{0}.{1}Panel', Ext.Panel, function(Superclass, Class)", _jsNamesp
             {
                 var dba = new DBAttributeBased(this.Database);
 
-                DBAttributeBased.PreparedSelectStatement stmt = dba.GenerateDeleteStatement(data);
+                DBAttributeBased.PreparedSelectStatement stmt = dba.GenerateDeleteStatement<T>(data);
                 stmt.ExecuteNonQuery();
 
                 return true;

@@ -322,7 +322,7 @@ table.qbtcss th{
     {
         using (SafeAjaxRequest)
         {
-            Database.DefaultCommandTimeoutMinTo(Constants.HalfHour);
+            DORRATRO.DB.DBHelper.DefaultCommandTimeoutMinTo(Database, Constants.HalfHour);
 
             QueryBuilderObject qb = new QueryBuilderObject();
             qb.LoadFromXmlString(s);
@@ -338,7 +338,7 @@ table.qbtcss th{
     {
         using (SafeAjaxRequest)
         {
-            Database.DefaultCommandTimeoutMinTo(Constants.HalfHour);
+            DORRATRO.DB.DBHelper.DefaultCommandTimeoutMinTo(Database, Constants.HalfHour);
 
             QueryBuilderObject qbObj = new QueryBuilderObject();
             qbObj.LoadFromXmlString(s);
@@ -676,7 +676,7 @@ table.qbtcss th{
                 return QueryBuilderOperatorClass.AllDateTime;
             case DBFieldTypeClass.Numeric:
                 return QueryBuilderOperatorClass.AllNumeric;
-            case DBFieldTypeClass.Text:
+            case DBFieldTypeClass.String:
                 return QueryBuilderOperatorClass.AllString;
         }
         return QueryBuilderOperatorClass.None;
@@ -745,7 +745,7 @@ table.qbtcss th{
                             result = string.Format("{0} {1} {2}", fieldName, GetEnumDescription(qboc), qbConditionData.Value);
                         }
                         break;
-                    case DBFieldTypeClass.Text:
+                    case DBFieldTypeClass.String:
                         if (qboc == QueryBuilderOperatorClass.Like || qboc == QueryBuilderOperatorClass.NotLike)
                         {
                             qbConditionData.Value = qbConditionData.Value.Replace("*", "%").Replace("?", "_");

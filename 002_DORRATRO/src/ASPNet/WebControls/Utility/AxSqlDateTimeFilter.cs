@@ -277,7 +277,7 @@ namespace DORRATRO.ASPNet.WebControls.Utility
             // Without a filter the plain seconds between the two columns are returned and no
             // parameters are added.
             if (IsEmpty())
-                return dbh.FormatFunctionCall(DBFunctions.DATEDIFF_SECONDS, colNameDateFrom, colNameDateTo);
+                return dbh.FormatFunctionCall(DBFunctions.DateDiffInSeconds, colNameDateFrom, colNameDateTo);
 
             if ((lastSqlCreationDateStart == null) || (lastSqlCreationDateEnd == null))
                 throw new Exception("AxSqlDateTimeFilter muss vor der Verwendung dalvitix InitStartEndTimes() initialisiert werden!");
@@ -287,7 +287,7 @@ namespace DORRATRO.ASPNet.WebControls.Utility
 
             // The interval is clipped to the filter: the later of column start and filter start up
             // to the earlier of column end and filter end.
-            return dbh.FormatFunctionCall(DBFunctions.DATEDIFF_SECONDS, new object[] { dbh.FormatFunctionCall(DBFunctions.GREATEST, colNameDateFrom, string.Format(@"{0}{1}", dbh.ParameterPrefixName, whereParams.Count - 2)), dbh.FormatFunctionCall(DBFunctions.LEAST, colNameDateTo, string.Format(@"{0}{1}", dbh.ParameterPrefixName, whereParams.Count - 1)) });
+            return dbh.FormatFunctionCall(DBFunctions.DateDiffInSeconds, new object[] { dbh.FormatFunctionCall(DBFunctions.Greatest, colNameDateFrom, string.Format(@"{0}{1}", dbh.ParameterPrefixName, whereParams.Count - 2)), dbh.FormatFunctionCall(DBFunctions.Least, colNameDateTo, string.Format(@"{0}{1}", dbh.ParameterPrefixName, whereParams.Count - 1)) });
         }
 
         public override string ToString()
