@@ -153,6 +153,25 @@ namespace DORRATRO.Basic.Structures
             }
         }
 
+        /// <summary>
+        /// The values of this sub-tree that have a DbId, by DbId (two values with the same DbId
+        /// throw an ArgumentException).
+        /// </summary>
+        public Dictionary<TIndex, TNode> ItemsAsDictionary
+        {
+            get
+            {
+                var dict = new Dictionary<TIndex, TNode>();
+                foreach (GenericTreeNodeItem<TNode, TIndex> node in Items)
+                {
+                    TIndex? id = node.DbId;
+                    if (node.HasValue && id.HasValue)
+                        dict.Add(id.Value, node.Value);
+                }
+                return dict;
+            }
+        }
+
         public static implicit operator TNode(GenericTreeNodeItem<TNode, TIndex> node)
         {
             return node == null ? default(TNode) : node.Value;
@@ -244,6 +263,26 @@ namespace DORRATRO.Basic.Structures
                 foreach (GenericTreeNodeItem<TNode, TIndex> top in tops)
                     AddChild(top);
             }
+        }
+
+        /// <summary>
+        /// A copy of this sub-tree with the same shape, sharing no node with it; values that are
+        /// ICloneable are cloned, other values are shared. The copy is a root.
+        /// </summary>
+        public GenericTreeNodeItem<TNode, TIndex> CloneTree()
+        {
+            TNode value = _value;
+            ICloneable cloneable = _value as ICloneable;
+            if (cloneable != null)
+                value = (TNode)cloneable.Clone();
+            var copy = new GenericTreeNodeItem<TNode, TIndex>(value);
+            foreach (GenericTreeNodeItem<TNode, TIndex> c in _children)
+            {
+                GenericTreeNodeItem<TNode, TIndex> childCopy = c.CloneTree();
+                childCopy.Parent = copy;
+                copy._children.Add(childCopy);
+            }
+            return copy;
         }
 
         /// <summary>
