@@ -1,3 +1,4 @@
+using WellKnownDatabase = DORRATRO.DB.WellKnownDatabaseEngines;
 using ElneVel.Core.Extensions;
 using System;
 using System.Collections.Generic;

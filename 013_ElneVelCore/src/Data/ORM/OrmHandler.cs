@@ -1,3 +1,4 @@
+using WellKnownDatabase = DORRATRO.DB.WellKnownDatabaseEngines;
 using ElneVel.GeoLib.NET;
 using ElneVel.GeoLib.Net.Data.Oracle;
 using DORRATRO.DB;

@@ -1,3 +1,4 @@
+using WellKnownDatabase = DORRATRO.DB.WellKnownDatabaseEngines;
 using System;
 
 namespace ElneVel.Core.Data.ORM

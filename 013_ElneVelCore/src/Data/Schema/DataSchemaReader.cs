@@ -1,3 +1,4 @@
+using WellKnownDatabase = DORRATRO.DB.WellKnownDatabaseEngines;
 using ElneVel.Core.Collections.Tree;
 using ElneVel.Core.Data.ORM;
 using ElneVel.Core.Data.Schema.SchemaTypes;

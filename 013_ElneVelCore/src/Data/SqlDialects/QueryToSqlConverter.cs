@@ -1,3 +1,4 @@
+using WellKnownDatabase = DORRATRO.DB.WellKnownDatabaseEngines;
 using DORRATRO.Core.Db;
 using DORRATRO.GeoLib;
 using DORRATRO.Mg.iXRH;

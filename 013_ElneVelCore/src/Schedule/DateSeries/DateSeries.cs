@@ -1,3 +1,5 @@
+using SeriesType = DORRATRO.Core.DataStructures.DateSeries.SeriesType;
+using WeekOfMonth = DORRATRO.Core.DataStructures.DateSeries.Auto.WeekOfMonth;
 using System;
 using System.Collections.Generic;
 using System.Linq;

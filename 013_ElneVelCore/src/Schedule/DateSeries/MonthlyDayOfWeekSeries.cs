@@ -1,3 +1,4 @@
+using WeekOfMonth = DORRATRO.Core.DataStructures.DateSeries.Auto.WeekOfMonth;
 using System;
 using DORRATRO.Core.Extensions;
 using Newtonsoft.Json;

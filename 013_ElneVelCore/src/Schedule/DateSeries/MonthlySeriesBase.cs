@@ -1,3 +1,4 @@
+using SeriesType = DORRATRO.Core.DataStructures.DateSeries.SeriesType;
 using System;
 
 namespace ElneVel.Core.Schedule.DateSeries

@@ -1,3 +1,4 @@
+using SeriesType = DORRATRO.Core.DataStructures.DateSeries.SeriesType;
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;

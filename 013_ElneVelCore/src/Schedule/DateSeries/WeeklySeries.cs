@@ -1,3 +1,4 @@
+using SeriesType = DORRATRO.Core.DataStructures.DateSeries.SeriesType;
 using System;
 using System.Linq;
 using DORRATRO.Core.Extensions;

@@ -1,3 +1,4 @@
+using SeriesType = DORRATRO.Core.DataStructures.DateSeries.SeriesType;
 using System;
 using Newtonsoft.Json;
 

@@ -1,3 +1,4 @@
+using WellKnownDatabase = DORRATRO.DB.WellKnownDatabaseEngines;
 using ElneVel.Core.Data;
 using ElneVel.Core.Data.SqlDialects;
 using ElneVel.Core.Extensions;

@@ -1,3 +1,4 @@
+using WellKnownDatabase = DORRATRO.DB.WellKnownDatabaseEngines;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -95,14 +95,14 @@ namespace ElneVel.Core.Kiss.Ui.Form.Validation
 				writer.WriteEndObject();
 			}
 
-			public override bool CanConvert(Type objectType)
+			public override bool CanConvert(System.Type objectType)
 			{
 				return objectType == typeof(InvalidResultList);
 			}
 
 			public override object ReadJson(
 				JsonReader reader,
-				Type objectType,
+				System.Type objectType,
 				object existingValue,
 				JsonSerializer serializer)
 			{
