@@ -3,7 +3,7 @@ using ElneVel.Core.Json;
 using ElneVel.Core.Json.Converter;
 using ElneVel.Core.Json.Serialization;
 using ElneVel.Core.Reflection;
-using ElneVel.Core.Reflection.TypeUtil;
+using static ElneVel.Core.Reflection.TypeUtil;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;

@@ -1,3 +1,4 @@
+using IApplicationUser = DORRATRO.Core.Security.IIdentifiedUser;
 using ElneVel.Core.TypeScript.CodeGen;
 using Newtonsoft.Json;
 using System.Security.Principal;

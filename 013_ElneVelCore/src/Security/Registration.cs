@@ -1,3 +1,4 @@
+using IApplicationUser = DORRATRO.Core.Security.IIdentifiedUser;
 using DORRATRO.Core.Security;
 using System;
 using System.Collections.Generic;

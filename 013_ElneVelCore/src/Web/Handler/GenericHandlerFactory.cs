@@ -7,7 +7,7 @@ namespace ElneVel.Core.Web.Handler
     using System.Web;
     using ElneVel.Core.Extensions;
     using ElneVel.Core.Reflection;
-    using ElneVel.Core.Reflection.TypeUtil;
+    using static ElneVel.Core.Reflection.TypeUtil;
     using DORRATRO.Basic;
     using DORRATRO.Core.Collections.Extensions;
 

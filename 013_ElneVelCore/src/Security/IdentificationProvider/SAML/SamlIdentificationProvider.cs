@@ -1,3 +1,4 @@
+using IApplicationUser = DORRATRO.Core.Security.IIdentifiedUser;
 using ElneVel.Core.Extensions;
 using ElneVel.Core.Security.Exceptions;
 using ElneVel.Core.Security.SAML;

@@ -1,4 +1,3 @@
-using ElneVel.Core.Serialization;
 using ElneVel.Core.Web.Ajax.Processors;
 using System;
 using System.Web;

@@ -1,5 +1,4 @@
 using ElneVel.Core.Json;
-using ElneVel.Core.Serialization;
 using ElneVel.Core.Web.Ajax.Processors;
 using Newtonsoft.Json;
 using System;

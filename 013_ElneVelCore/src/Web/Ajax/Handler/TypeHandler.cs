@@ -17,7 +17,7 @@ namespace ElneVel.Core.Web.Ajax.Handler {
     /// <summary>
     /// Stellt Proxy-Klassen für die generischen Ajax-Services bereit.
     /// </summary>
-    internal sealed class TypeHandler : IHttpHandler, IHttpHandlerRequestInfo {
+    internal sealed class TypeHandler : IHttpHandler, DORRATRO.Core.Web.IHttpHandlerRequestInfo {
         private readonly Type _type;
 
         #region Konstruktoren
