@@ -6,7 +6,6 @@ using ElneVel.Core.TypeScript.CodeGen;
 using ElneVel.Core.Web.Ajax;
 using ElneVel.Core.Web.Ajax.Handler;
 using ElneVel.Core.Web.Ajax.Processors;
-using ElneVel.Core.Web.Extensions;
 using DORRATRO.Core.Web.Res;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
