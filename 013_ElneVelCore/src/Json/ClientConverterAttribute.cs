@@ -1,6 +1,6 @@
 using System;
 using ElneVel.Core.Json.Converter;
-using ElneVel.Core.Json.Serialization.DefaultContractResolver;
+using static ElneVel.Core.Json.Serialization.DefaultContractResolver;
 using Newtonsoft.Json;
 
 namespace ElneVel.Core.Json

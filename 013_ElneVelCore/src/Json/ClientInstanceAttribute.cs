@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using ElneVel.Core.Extensions;
 using ElneVel.Core.Json.Converter;
-using ElneVel.Core.Json.Serialization.DefaultContractResolver;
+using static ElneVel.Core.Json.Serialization.DefaultContractResolver;
 using Newtonsoft.Json;
 
 namespace ElneVel.Core.Json

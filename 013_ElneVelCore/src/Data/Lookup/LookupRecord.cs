@@ -1,5 +1,4 @@
 using ElneVel.Core.PropertyModel;
-using ElneVel.Core.PropertyModel.Editors;
 using ElneVel.Core.TypeScript.CodeGen;
 using Newtonsoft.Json;
 namespace ElneVel.Core.Data.Lookup

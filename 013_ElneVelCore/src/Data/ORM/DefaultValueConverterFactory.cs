@@ -435,10 +435,16 @@ namespace ElneVel.Core.Data.ORM
         }
 
         /// <summary>
-        /// Only reads; a null column gives the default TrimmedString.
+        /// A null column gives the default TrimmedString; writing stores its text.
         /// </summary>
         internal sealed class TrimmedString : IConverter
         {
+            public object From(Object value)
+            {
+                if (value == null) return null;
+                return value.ToString();
+            }
+
             public object To(Object value)
             {
                 try

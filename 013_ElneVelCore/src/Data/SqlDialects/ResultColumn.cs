@@ -1,7 +1,7 @@
 using ElneVel.Core.Data.ORM;
 using ElneVel.Core.Data.Query;
 using System;
-using static ElneVel.DORRATRO.Mg.iXRH;
+using DORRATRO.Mg.iXRH;
 
 namespace ElneVel.Core.Data.SqlDialects {
 	/// <summary>

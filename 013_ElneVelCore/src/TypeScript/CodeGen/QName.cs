@@ -1,4 +1,3 @@
-using ElneVel.Core.TypeScript.TypeDefinitions;
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;

@@ -6,8 +6,6 @@ using System.Linq.Expressions;
 using ElneVel.Core.Reflection;
 using ElneVel.Core.Data.ORM.Impl;
 using Newtonsoft.Json;
-using ElneVel.Core.Util;
-using ElneVel.Core.Data.ORM.Converters;
 using ElneVel.Core.Data.SqlDialects;
 
 namespace ElneVel.Core.Data.ORM.Impl

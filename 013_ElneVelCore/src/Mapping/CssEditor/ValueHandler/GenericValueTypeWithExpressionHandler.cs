@@ -17,7 +17,11 @@ namespace ElneVel.Core.Mapping.CssEditor.ValueHandler
 	{
 		#region Construction
 
-		public GenericValueTypeWithExpressionHandlerConfigAttribut(Type dataType, bool isDataTypeMarker)
+		/// <remarks>
+		/// The flag is given under three names by callers of different versions (isDataTypeMarker,
+		/// canUsePreComputedExpression, isNullable); the configuration does not depend on it.
+		/// </remarks>
+		public GenericValueTypeWithExpressionHandlerConfigAttribut(Type dataType, bool isDataTypeMarker = false, bool canUsePreComputedExpression = false, bool isNullable = false)
 		{
 			// Nullable types are unwrapped to their underlying type, so int? maps the same as int.
 			if (dataType.IsGenericType && dataType.GetGenericTypeDefinition() == typeof(Nullable<>))

@@ -1,5 +1,4 @@
 using ElneVel.Core.Extensions;
-using ElneVel.Core.PropertyModel.ConfigurationParameters;
 using Newtonsoft.Json;
 using System;
 

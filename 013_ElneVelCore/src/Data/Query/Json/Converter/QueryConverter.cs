@@ -3,7 +3,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Linq;
 using ElneVel.Core.Json.Converter;
-using static ElneVel.DORRATRO.Mg.iXRH;
+using DORRATRO.Mg.iXRH;
 
 namespace ElneVel.Core.Data.Query.Json.Converter {
 	/// <summary>

@@ -1,4 +1,3 @@
-using ElneVel.Core.STEs;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

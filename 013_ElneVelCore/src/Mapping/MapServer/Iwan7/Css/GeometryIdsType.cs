@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using ElneVel.Core.STEs;
 using ElneVel.Core.TypeScript.CodeGen;
 using System;
 using System.Linq;

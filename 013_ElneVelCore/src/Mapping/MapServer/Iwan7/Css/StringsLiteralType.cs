@@ -1,4 +1,3 @@
-using ElneVel.Core.STEs;
 using Newtonsoft.Json;
 using ElneVel.Core.TypeScript.CodeGen;
 using System;

@@ -1,5 +1,4 @@
 using ElneVel.Core.TypeScript.CodeGen;
-using ElneVel.Core.STEs;
 using Newtonsoft.Json;
 
 namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using ElneVel.Core.STEs;
 using ElneVel.Core.TypeScript.CodeGen;
 
 namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using ElneVel.Core.Mapping.CssEditor.Json;
 using ElneVel.Core.TypeScript.CodeGen;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -1,7 +1,6 @@
 using ElneVel.Core.Extensions;
 using ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions.Base;
 using ElneVel.Core.Reflection;
-using ElneVel.Core.Values;
 using ElneVel.GeoLib.Net;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

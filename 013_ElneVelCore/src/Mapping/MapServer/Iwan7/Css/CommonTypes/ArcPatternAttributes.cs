@@ -1,7 +1,6 @@
 using System.Linq;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
 using Newtonsoft.Json;
-using ElneVel.Core.Mapping.StyleableChartEditor;
 using ElneVel.Core.Mapping.CssEditor.ValueHandler;
 using ElneVel.Core.PropertyModel;
 using ElneVel.Core.PropertyModel.Auto;

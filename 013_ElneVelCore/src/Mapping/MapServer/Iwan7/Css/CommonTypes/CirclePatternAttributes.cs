@@ -1,5 +1,3 @@
-using ElneVel.Core.GeoLib;
-using ElneVel.Core.Language;
 using ElneVel.Core.Mapping.CssEditor.ValueHandler;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
 using ElneVel.Core.PropertyModel;

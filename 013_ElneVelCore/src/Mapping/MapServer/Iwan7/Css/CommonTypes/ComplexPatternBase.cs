@@ -1,8 +1,6 @@
 using ElneVel.Core.PropertyModel;
 using ElneVel.Core.PropertyModel.Auto;
-using ElneVel.Core.Property;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
-using ElneVel.Core.Css;
 using Newtonsoft.Json;
 
 

@@ -1,7 +1,5 @@
-using ElneVel.Core.Css;
 using ElneVel.Core.Mapping.CssEditor.ValueHandler;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
-using ElneVel.Core.Mapping.MapServer.Iwan7.Css.ValueHandler;
 using ElneVel.Core.PropertyModel;
 using ElneVel.Core.PropertyModel.Auto;
 using Newtonsoft.Json;

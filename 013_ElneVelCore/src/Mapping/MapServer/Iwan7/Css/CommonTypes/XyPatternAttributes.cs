@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
-using ElneVel.Core.Mapping.MapServer.Iwan7.Css.QName;
 using ElneVel.Core.PropertyModel;
 using ElneVel.Core.PropertyModel.Auto;
 using ElneVel.Core.TypeScript.CodeGen;
@@ -11,7 +10,6 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.CommonTypes
 {
 	using Newtonsoft.Json;
 	using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
-	using ElneVel.Core.Mapping.MapServer.Iwan7.Css.QName;
 	using ElneVel.Core.PropertyModel;
 	using ElneVel.Core.PropertyModel.Auto;
 	using ElneVel.Core.TypeScript.CodeGen;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using ElneVel.Normalization;
-using ElneVel.Core.Common.Utils;
 using ElneVel.Core.PropertyModel;
 using Newtonsoft.Json;
 

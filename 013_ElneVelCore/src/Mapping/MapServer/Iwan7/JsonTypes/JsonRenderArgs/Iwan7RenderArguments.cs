@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using ElneVel.Core.TypeScript.CodeGen;
-using ElneVel.Core.STEs;
 
 namespace ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes.JsonRenderArgs
 {
