@@ -27,6 +27,19 @@ namespace ElneVel.Core.Extensions
         }
 
         /// <summary>
+        /// True when the text starts with one of the given prefixes (compared as given); false for null.
+        /// </summary>
+        public static bool StartsWithOneOf(this string str, StringComparison comparison, params string[] prefixes)
+        {
+            if (str == null || prefixes == null) return false;
+            foreach (var p in prefixes)
+            {
+                if (p != null && str.StartsWith(p, comparison)) return true;
+            }
+            return false;
+        }
+
+        /// <summary>
         /// The trimmed text; null when it is null, empty or only white space.
         /// </summary>
         public static string TrimSetNullIfEmpty(this string str)
