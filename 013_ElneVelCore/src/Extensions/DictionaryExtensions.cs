@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+
+namespace ElneVel.Core.Extensions
+{
+    public static class DictionaryExtensions
+    {
+        /// <summary>
+        /// Removes the entry of the key and gives its value; false (and the default value) when the
+        /// key is not there.
+        /// </summary>
+        public static bool TryRemove<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, out TValue value)
+        {
+            if (dictionary == null) throw new ArgumentNullException(nameof(dictionary));
+            if (dictionary.TryGetValue(key, out value))
+            {
+                dictionary.Remove(key);
+                return true;
+            }
+            value = default(TValue);
+            return false;
+        }
+    }
+}
