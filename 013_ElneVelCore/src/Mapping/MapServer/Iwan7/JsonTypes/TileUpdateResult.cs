@@ -1,3 +1,4 @@
+using TileExportState = DORRATRO.Core.Iwan7.JsonTypes.TileExportState;
 using ElneVel.Core.TypeScript.CodeGen;
 using Newtonsoft.Json;
 

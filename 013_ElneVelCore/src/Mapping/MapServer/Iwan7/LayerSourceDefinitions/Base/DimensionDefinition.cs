@@ -1,3 +1,4 @@
+using ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
