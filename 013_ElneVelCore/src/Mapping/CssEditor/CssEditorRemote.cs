@@ -1,3 +1,4 @@
+using ElneVel.Core.Mapping.MapServer.Iwan7;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,3 +1,6 @@
+using SupportedStyleType = DORRATRO.Core.Iwan7.JsonTypes.SupportedStyleType;
+using StorageClass = DORRATRO.Core.Iwan7.JsonTypes.StorageClass;
+using OgcDimensionFlags = DORRATRO.Core.Iwan7.JsonTypes.OgcDimensionFlags;
 using ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes;
 using ElneVel.Core.TypeScript.CodeGen;
 

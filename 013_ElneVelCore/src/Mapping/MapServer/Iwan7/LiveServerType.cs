@@ -1,3 +1,4 @@
+using ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes;
 using ElneVel.Core.TypeScript.CodeGen;
 
 using Newtonsoft.Json;

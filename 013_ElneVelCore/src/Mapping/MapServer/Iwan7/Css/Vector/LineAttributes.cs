@@ -1,6 +1,5 @@
 using System;
 
-using ElneVel.Core.Communication.Data;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
 using ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions;
 using DORRATRO.Xml.Auto;

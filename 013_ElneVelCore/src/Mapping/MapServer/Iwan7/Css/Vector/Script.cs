@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using ElneVel.Core.Script;
 using ElneVel.Core.Mapping.CssEditor;
 using ElneVel.Core.PropertyModel;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;

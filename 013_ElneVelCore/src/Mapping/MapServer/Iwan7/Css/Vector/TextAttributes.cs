@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using ElneVel.Core.Communication.Data;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
 using ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions;
 using DORRATRO.Xml.Auto;
