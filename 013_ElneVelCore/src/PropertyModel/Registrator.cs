@@ -1,4 +1,3 @@
-using IdO.Common;
 using DORRATRO.Core.Collections;
 using DORRATRO.Core.Web.Res;
 using ElneVel.Core.Extensions;
