@@ -34,7 +34,7 @@ using Newtonsoft.Json;
 namespace ElneVel.Core.Mapping.CssEditor;
 
 [AjaxClass]
-[HttpHandlerRequestInfo(Safety = SafetyRequirements.SafeMethod,
+[DORRATRO.Core.Web.HttpHandlerRequestInfo(Safety = SafetyRequirements.SafeMethod,
     RequestedContentType = RequestContentType.NotCompressible)]
 internal static class CssEditorRemote
 {

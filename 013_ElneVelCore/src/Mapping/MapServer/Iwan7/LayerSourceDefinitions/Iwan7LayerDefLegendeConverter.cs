@@ -9,6 +9,7 @@ using ElneVel.Core.Mapping.MapServer.Iwan7.Css;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.CommonTypes;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector;
+using Point = ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector.Point;
 using DORRATRO.GeoLib;
 using DORRATRO.LayerSources;
 using DORRATRO.Xml.Auto;
