@@ -138,7 +138,7 @@ namespace ElneVel.Core.Security.Ui.SAML
         protected internal ValueTuple<ResponseStatus, Response, string> ParseSamlToken(XmlDocument xmlDoc, bool expectSignatureOnSamlResponse = false)
         {
             XmlNamespaceManager nsmgr = Response.GetNamespaceManager(xmlDoc);
-            Response.ValidateSignature(xmlDoc, nsmgr, certificate: null, expectSignatureOnSamlResponse: expectSignatureOnSamlResponse);
+            Response.ValidateSignature(xmlDoc, nsmgr, forceSignatureValidation: expectSignatureOnSamlResponse);
 
             var statusCode = xmlDoc.SelectSingleNode("//saml2p:StatusCode", Response.GetNamespaceManager(xmlDoc));
             var result = statusCode.Attributes["Value"]?.Value;
