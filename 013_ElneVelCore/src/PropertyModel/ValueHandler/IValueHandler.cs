@@ -41,9 +41,9 @@ namespace ElneVel.Core.PropertyModel.ValueHandler
     }
 
     /// <summary>
-    /// Configuration of a value handler; it is sent to the client as JSON ("cfg").
+    /// A value handler with a configuration attribute that may be missing on the property.
     /// </summary>
-    public interface IValueHandlerConfig
+    public interface IValueHandlerWithOptionalConfigAttribute : IValueHandlerWithConfigAttribute
     {
     }
 }

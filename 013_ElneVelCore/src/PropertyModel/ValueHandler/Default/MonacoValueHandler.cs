@@ -25,7 +25,7 @@ namespace ElneVel.Core.PropertyModel.ValueHandler.Default
     /// whether the editor follows the size of its container.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = true)]
-    public sealed class MonacoConfigAttribute : Attribute, IValueHandlerConfig
+    public sealed class MonacoConfigAttribute : ValueHandlerConfigAttributeBase, IValueHandlerConfigReserveResolver
     {
         public MonacoConfigAttribute(string language, bool automaticLayout)
         {
@@ -38,6 +38,9 @@ namespace ElneVel.Core.PropertyModel.ValueHandler.Default
 
         [JsonProperty("automaticLayout")]
         public bool AutomaticLayout { get; }
+
+        /// <summary>The attribute belongs to the <see cref="MonacoValueHandler"/>.</summary>
+        public Type GetHandlerType() => typeof(MonacoValueHandler);
     }
 
     /// <summary>

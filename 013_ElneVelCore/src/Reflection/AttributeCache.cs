@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Concurrent;
+using System.Reflection;
+using ElneVel.Core.TypeScript.CodeGen;
+
+namespace ElneVel.Core.Reflection
+{
+	/// <summary>
+	/// Cached attribute lookups.
+	/// </summary>
+	public static class AttributeCache
+	{
+		private static readonly ConcurrentDictionary<(MemberInfo member, Type attributeType), Attribute> __cache =
+			new ConcurrentDictionary<(MemberInfo member, Type attributeType), Attribute>();
+
+		/// <summary>
+		/// The attribute of the member (with inheritance), else of the same property of the declaring
+		/// type's interfaces, else (for a type) of its interfaces; null when there is none. The result is
+		/// cached per member and attribute type.
+		/// </summary>
+		public static TAttributeType TryGetCachedAttributeRespectInterfaces<TAttributeType>(MemberInfo mi)
+			where TAttributeType : Attribute
+		{
+			if (mi == null) throw new ArgumentNullException(nameof(mi));
+			return (TAttributeType)__cache.GetOrAdd((mi, typeof(TAttributeType)), k => k.member.TryGetAttributeRespectInterfaces<TAttributeType>());
+		}
+	}
+}
