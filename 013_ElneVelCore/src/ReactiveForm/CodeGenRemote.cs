@@ -7,7 +7,6 @@ using ElneVel.Core.Web;
 using static ElneVel.Core.Reflection.AttributeCache;
 using static ElneVel.Core.Reflection.TypeUtil;
 using ElneVel.Core.PropertyModel.ValueHandler.Default;
-using ElneVel.Core.Translation;
 
 namespace ElneVel.Core.ReactiveForm
 {

@@ -1,5 +1,4 @@
 using DORRATRO.Core.Web.Res;
-using ElneVel.Core.BusinessData;
 using ElneVel.Core.Data.Filter;
 using ElneVel.Core.Extensions;
 using ElneVel.Core.TypeScript.CodeGen;
