@@ -1,3 +1,4 @@
+using PointLayerDriverType = DORRATRO.Core.Iwan7.JsonTypes.PointLayerDriverType;
 using ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions.Base;
 using ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes;
 using Newtonsoft.Json;

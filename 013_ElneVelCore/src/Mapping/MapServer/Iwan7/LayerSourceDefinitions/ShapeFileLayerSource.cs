@@ -1,3 +1,4 @@
+using RenderQuality = DORRATRO.Core.Iwan7.JsonTypes.RenderQuality;
 using ElneVel.Core.Json;
 using ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes;
 using ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions.Base;
