@@ -1,3 +1,4 @@
+using ElneVel.Core.Mapping.MapServer.Iwan7;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -33,7 +34,7 @@ using Newtonsoft.Json;
 namespace ElneVel.Core.Mapping.CssEditor;
 
 [AjaxClass]
-[HttpHandlerRequestInfo(Safety = SafetyRequirements.SafeMethod,
+[DORRATRO.Core.Web.HttpHandlerRequestInfo(Safety = SafetyRequirements.SafeMethod,
     RequestedContentType = RequestContentType.NotCompressible)]
 internal static class CssEditorRemote
 {
