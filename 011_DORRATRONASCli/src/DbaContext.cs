@@ -30,7 +30,7 @@ internal sealed class DbaContext : IDisposable
         DBHelper.DefaultCommandTimeoutMinTo(Db, Program.DatabaseTimeout);
         Msg = msg;
         Dba = new DBAttributeBased(Db);
-        Dba.GeomMode = GeomWriterMode.LegacyBytea;
+        Dba.GeomMode = GeomWriterMode.Default;
         Tdc = new DBAttributeTableCreator(Db);
 
         SchemaName = schemaName;

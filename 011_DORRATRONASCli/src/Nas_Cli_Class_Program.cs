@@ -41,7 +41,7 @@ namespace DORRATRO.NAS.Cli
 				using (DORRATRO.Basic.DisposeHelper dsh = new DORRATRO.Basic.DisposeHelper())
 				{
 					reader.LoadFeatures(
-						NASReaderBehavior.LoadInThread | (ctx.Validate ? NASReaderBehavior.Validate : 0),
+						ctx.Validate ? NASReaderBehavior.ValidateSchema : NASReaderBehavior.None,
 						DbContext.DbaInstance.Db, ctx.AllFileNames,
 						(string nasFileName) =>
 						{
@@ -187,7 +187,7 @@ namespace DORRATRO.NAS.Cli
 
 				try
 				{
-					reader.LoadFeatures(NASReaderBehavior.LoadInThread | (ctx.Validate ? NASReaderBehavior.Validate : 0),
+					reader.LoadFeatures(ctx.Validate ? NASReaderBehavior.ValidateSchema : NASReaderBehavior.None,
 						DbContext.DbaInstance.Db, ctx.AllFileNames,
 						(string nasFileName) => { reader.ImportTag = importTagByFileNames[nasFileName]; ctx.OnNextFile(nasFileName); },
 						(object feature, NasDeleteStatementBuilder delStmt, bool isReplace) =>
@@ -421,17 +421,17 @@ namespace DORRATRO.NAS.Cli
 					// Setzen des Endedatums, wenn nicht schon vorhanden.
 						string sql = string.Empty;
 						int cnt = 0;
-					// Alkis5x matches the GML id exactly, while Alkis7x matches it as a prefix
+					// Alkis and Atkis (6.0) match the GML id exactly, while Alkis7 and Atkis7 match it as a prefix
 					// with LIKE and a trailing '%', so that stored ids extended by the beginnt
 					// time are caught too. Any other mode is rejected when history is on.
-					if (CurrentType == AppSpecific.Mode.Alkis5x)
+					if (CurrentType == AppSpecific.Mode.Alkis || CurrentType == AppSpecific.Mode.Atkis)
 					{
 						sql = "UPDATE " + ctx.HistorySchemaName + "." + table_name + " SET LEBE_AA_L_ENDET = " +
 							DbContext.PpN + "0 WHERE GML_ID = " + DbContext.PpN + "1 AND LEBE_AA_L_ENDET IS NULL";
 						cnt = DBHelper.ExecuteNonQuery(DbContext.DbaInstance.Db, sql, new object[] { feature.lebenszeitintervall_AA_Lebenszeitintervall_beginnt,
 							affectedGmlIds[0].Defined });
 					}
-					else if (CurrentType == AppSpecific.Mode.Alkis7x)
+					else if (CurrentType == AppSpecific.Mode.Alkis7 || CurrentType == AppSpecific.Mode.Atkis7)
 					{ 
 						sql = "UPDATE " + ctx.HistorySchemaName + "." + table_name + " SET LEBE_AA_L_ENDET = " + 
 							DbContext.PpN + "0 WHERE GML_ID like " + DbContext.PpN + "1 AND LEBE_AA_L_ENDET IS NULL";

@@ -205,7 +205,7 @@ Geben Sie exit ein, um das Programm zu beenden", FileVersionInfo.GetVersionInfo(
 
 							while (true)
 							{
-								if (CurrentType == AppSpecific.Mode.Undefined)
+								if (CurrentType == AppSpecific.Mode.None)
 									Console.Write(@"nas: ");
 								else
 									Console.Write(@"{0}: ", CurrentType);
@@ -413,14 +413,14 @@ Geben Sie exit ein, um das Programm zu beenden", FileVersionInfo.GetVersionInfo(
 			// Modus Alkis7 - NAS-Operationen
 			LicHandler.LicInfo(AppSpecific.Mode.Alkis7);
 
-			// Modus XPlan 4.1.1 - NAS-Operationen
-			LicHandler.LicInfo(AppSpecific.Mode.XPlan411);
+			// Modus XPlan 4.1 - NAS-Operationen
+			LicHandler.LicInfo(AppSpecific.Mode.XPlan41);
 
-			// Modus XPlan 5.2 Raster - NAS-Operationen
-			LicHandler.LicInfo(AppSpecific.Mode.XPlan52RasterOnly);
+			// Modus XPlan 4.0 - NAS-Operationen
+			LicHandler.LicInfo(AppSpecific.Mode.XPlan40);
 
-			// Modus XPlan 5.2 Vektor - NAS-Operationen
-			LicHandler.LicInfo(AppSpecific.Mode.XPlan52VectorOnly);
+			// Modus Atkis7 - NAS-Operationen
+			LicHandler.LicInfo(AppSpecific.Mode.Atkis7);
 		}
 
 		[CliMethodAttribute(Desc = "Leert das Anzeigefenster")]

@@ -70,7 +70,7 @@ namespace DORRATRO.NAS.Cli
          var doc = new XmlDocument();
          switch (extension)
          {
-            case AppSpec.Extensions.Grenzgenauigkeit: 
+            case AppSpec.Extensions.AlkisGrenzgenauigkeit: 
                using (var stream = AlkisHelper.GetGrenzgenauigkeitLayerDefinitionStream(CurrentType, false))
                {
                   // The document is fully loaded before the stream is disposed at the end of the
@@ -78,7 +78,7 @@ namespace DORRATRO.NAS.Cli
                   doc.Load(stream);
                }
                break;
-            case AppSpec.Extensions.Bodenschaetzung:
+            case AppSpec.Extensions.AlkisBodenschaetzung:
                using (var stream = AlkisHelper.GetBodenschaetzungLayerDefinitionStream(CurrentType, false))
                {
                   doc.Load(stream);
@@ -418,9 +418,9 @@ namespace DORRATRO.NAS.Cli
          
          if (targetEpsg != null)
          {
-            // Adds the Transform bit without clearing other geometry modes. It is only set when a
+            // Adds the WriteSrid bit without clearing other geometry modes. It is only set when a
             // target EPSG could be created.
-            DbContext.DbaInstance.GeomMode |= GeomWriterMode.Transform;
+            DbContext.DbaInstance.GeomMode |= GeomWriterMode.WriteSrid;
          }
          using (DisposeHelper dsp = new DisposeHelper())
          {
@@ -501,7 +501,7 @@ namespace DORRATRO.NAS.Cli
                                         }
 
                                         // im Falle von SQlServer und Problemen bricht die NASLib eh ab deshalb ist hier nach keine Fehlerbehandlung nötig
-                                        if (DbContext.DbaInstance.Db.WellKnownDatabaseType == WellKnownDatabaseEngines.SqlServerDB)
+                                        if (DbContext.DbaInstance.Db.WellKnownDatabaseType == WellKnownDatabaseEngines.MsSqlServer)
                                         {
                                            throw;
                                         }
@@ -588,13 +588,13 @@ namespace DORRATRO.NAS.Cli
       static private INASReader GetNasReaderByMode(AppSpec.Mode mode)
       {
          string targetNamespace = GetNamespaceForMode(mode);
-         bool goq4Mode = false;
-         // Both Goq modes select the goq4 reader variant; all other modes pass false.
-         if (mode == AppSpec.Mode.Alkis7Goq4 || mode == AppSpec.Mode.Alkis7GoqDelta)
+         bool atkisMode = false;
+         // Both Atkis modes make the reader read ATKIS; all other modes pass false.
+         if (mode == AppSpec.Mode.Atkis || mode == AppSpec.Mode.Atkis7)
          {
-            goq4Mode = true;
+            atkisMode = true;
          }
-         return NasTypeDetector.AnalyseRootElementNs(targetNamespace, goq4Mode);
+         return NasTypeDetector.AnalyseRootElementNs(targetNamespace, atkisMode);
       }
       static private IEnumerable<NasReferencesType.NasTables> GetTablesForMode(AppSpec.Mode mode, bool checkBaseType)
       {
@@ -603,18 +603,18 @@ namespace DORRATRO.NAS.Cli
          switch (mode)
          {
             // Both modes share the same type list and base type.
-            case AppSpec.Mode.AlkisAdvOld: //für die alte Version 402 für Bayern
-            case AppSpec.Mode.Alkis6Adv:
+            case AppSpec.Mode.Atkis:
+            case AppSpec.Mode.Alkis:
                // Distinct drops table entries that occur more than once in the type name list.
                tablesToSchema = NasReferencesType.GetTableNames(NasUtils.ALKISADVNasTypeNames).Distinct().ToList();
                baseType = typeof(Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0.AA_ObjektType);
                break;
-            case AppSpec.Mode.Alkis7Adv:
-            case AppSpec.Mode.Alkis7WinLagis:
+            case AppSpec.Mode.Alkis7:
+            case AppSpec.Mode.Atkis7:
                tablesToSchema = NasReferencesType.GetTableNames(NasUtils.ALKIS7ADVNasTypeNames).Distinct().ToList();
                baseType = typeof(Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1.AA_ObjektType);
                break;
-            case AppSpec.Mode.XPlanGML:
+            case AppSpec.Mode.XPlan40:
                tablesToSchema = NasReferencesType.GetTableNames(NasUtils.XPLANNasTypeNames).Distinct().ToList();
                baseType = typeof(Auto.opengis.gml.v3_2.AbstractFeatureType);
                break;

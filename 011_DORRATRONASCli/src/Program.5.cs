@@ -28,16 +28,16 @@ namespace DORRATRO.NAS.Cli
         {
             switch (mode)
             {
-                case Mode.GeoInfoDok_5_2:
-                case Mode.GeoInfoDok_6_0:
+                case Mode.Alkis:
+                case Mode.Atkis:
                     return "http://www.adv-online.de/namespaces/adv/gid/6.0";
-                case Mode.GeoInfoDok_7_1_1:
-                case Mode.GeoInfoDok_7_1:
+                case Mode.Alkis7:
+                case Mode.Atkis7:
                     return "http://www.adv-online.de/namespaces/adv/gid/7.1";
 
-                case Mode.XPlanung_3_0:
+                case Mode.XPlan40:
                     return "http://www.xplanung.de/xplangml/4/0";
-                case Mode.XPlanung_4_0:
+                case Mode.XPlan41:
                     return "http://www.xplanung.de/xplangml/4/1";
                 default:
                     throw new Exception("GetNamespaceForMode: Unbehandelter Modus!");
@@ -55,7 +55,7 @@ namespace DORRATRO.NAS.Cli
         [CliArg(Name = "analyzeOnly", Desc = "Nur Analyze (statt vacuum) (false)")]
         static void VacuumAnalyze(ConsoleArgs cArgs)
         {
-            if (DbContext.DbaInstance.Db.WellKnownDatabaseType != WellKnownDatabaseEngines.PostgreSql)
+            if (DbContext.DbaInstance.Db.WellKnownDatabaseType != WellKnownDatabaseEngines.PostgreSqlServer)
             {
                 throw new ArgCtxEx("Vacuum kann nur in PostgreSQL Datenbanken verwendet werden.");
             }

@@ -40,7 +40,7 @@ namespace DORRATRO.NAS.Cli
 					{
                         using (var tr = new TransactionAutoWrapper(DbContext.DbaInstance.Db))
                         {
-                            Msg.Add(MessageType.Notice, $"Die Daten werden Initial in das History-Schema kopiert, dieser Vorgang kann eine Weile dauern.");
+                            Msg.Add(MessageType.Info, $"Die Daten werden Initial in das History-Schema kopiert, dieser Vorgang kann eine Weile dauern.");
 
                             var allTablesToCleanFromDuplicates = new List<string>();
 
@@ -238,7 +238,7 @@ namespace DORRATRO.NAS.Cli
 
 
 
-                foreach (var t in GetTablesForMode(AppSpecific.Mode.XPlanung41, true))
+                foreach (var t in GetTablesForMode(AppSpecific.Mode.XPlan41, true))
                 {
                     DbContext.OnNewType(t.NetDataType, false, true, SchemaType.Default, false, false);
                 }
@@ -288,7 +288,7 @@ namespace DORRATRO.NAS.Cli
 
 
 
-                foreach (var t in GetTablesForMode(AppSpecific.Mode.XPlanung40, true))
+                foreach (var t in GetTablesForMode(AppSpecific.Mode.XPlan40, true))
                 {
                     DbContext.OnNewType(t.NetDataType, false, true, SchemaType.Default, false, false);
                 }
@@ -323,14 +323,14 @@ namespace DORRATRO.NAS.Cli
             get
             {
                 // Any mode other than XPlanung40 uses the 4.1 type names.
-                return CurrentType == AppSpecific.Mode.XPlanung40 ? XPLANNasTypeNames : XPLAN41NasTypeNames;
+                return CurrentType == AppSpecific.Mode.XPlan40 ? XPLANNasTypeNames : XPLAN41NasTypeNames;
             }
         }
 
         static void CreateXPlanEnumViews(ConsoleArgs cArgs)
         {
 
-            var allViewQueries = GenerateViewWithJoinToEnum(DbContext.DbaInstance.Db, VdXPLANNasTypeNames, true, CurrentType == AppSpecific.Mode.XPlanung40);
+            var allViewQueries = GenerateViewWithJoinToEnum(DbContext.DbaInstance.Db, VdXPLANNasTypeNames, true, CurrentType == AppSpecific.Mode.XPlan40);
 
 
             foreach (var l in allViewQueries)
@@ -376,9 +376,9 @@ END");
 
             // XPlanung40 loads the 4.0 definitions, every other XPlan mode the 4.1 ones; each row
             // is inserted one by one.
-            foreach (var ins in CurrentType == AppSpecific.Mode.XPlanung40 ? NasUtils.LoadXPlan40EnumDefinitions(msg) : NasUtils.LoadXPlan41EnumDefinitions(msg))
+            foreach (var ins in CurrentType == AppSpecific.Mode.XPlan40 ? NasUtils.LoadXPlan40EnumDefinitions(msg) : NasUtils.LoadXPlan41EnumDefinitions(msg))
             {
-                DbContext.Insert(ins);
+                DbContext.Insert(ins, null);
             }
         }
     }

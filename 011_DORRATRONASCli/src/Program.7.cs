@@ -565,7 +565,7 @@ namespace DORRATRO.NAS.Cli
             }
             catch (Exception)
             {
-               Msg.Add(MessageType.W, $"Der Suchpfad konnte nicht auf {DbContext.SchemaName} zurückgesetzt werden");
+               Msg.Add(MessageType.Warning, $"Der Suchpfad konnte nicht auf {DbContext.SchemaName} zurückgesetzt werden");
                // ignored
             }
          }

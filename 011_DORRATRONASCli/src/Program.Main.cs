@@ -134,7 +134,7 @@ namespace DORRATRO.NAS.Cli
 
 			Epsg targetEpsg = string.IsNullOrWhiteSpace(targetEpsgParam) ? null : Epsg.TryCreate(targetEpsgParam, true);
 			if (targetEpsg != null)
-				DbContext.DbaInstance.GeomMode |= GeomWriterMode.Transform;
+				DbContext.DbaInstance.GeomMode |= GeomWriterMode.WriteSrid;
 
 			PrepareAlkisDatabaseSchema(cArgs);
 

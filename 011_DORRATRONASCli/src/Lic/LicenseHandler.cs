@@ -35,7 +35,7 @@ namespace DORRATRO.NAS.Cli.Lic
 
         bool IsXplan(Mode m)
         {
-            return m == Mode.Xplan40 || m == Mode.Xplan41;
+            return m == Mode.XPlan40 || m == Mode.XPlan41;
         }
 
         bool IsAlkisAtkis(Mode m)
@@ -79,8 +79,8 @@ namespace DORRATRO.NAS.Cli.Lic
                         CheckLicences(ATKIS7LicGuid, mi.Name);
                         break;
 
-                    case Mode.Xplan40:
-                    case Mode.Xplan41:
+                    case Mode.XPlan40:
+                    case Mode.XPlan41:
                         CheckLicences(XPLANLicGuid, mi.Name);
                         break;
                 }
@@ -222,11 +222,11 @@ namespace DORRATRO.NAS.Cli.Lic
                     model = "ATKIS (GeoInfoDok 7)";
                     licenseKey = LicenseHandler.ATKIS7LicGuid;
                     break;
-                case DORRATRO.NAS.AppSpecific.Mode.Xplan40:
+                case DORRATRO.NAS.AppSpecific.Mode.XPlan40:
                     model = "XPlan (4.0)";
                     licenseKey = LicenseHandler.XPLANLicGuid;
                     break;
-                case DORRATRO.NAS.AppSpecific.Mode.Xplan41:
+                case DORRATRO.NAS.AppSpecific.Mode.XPlan41:
                     model = "XPlan (4.1)";
                     licenseKey = LicenseHandler.XPLANLicGuid;
                     break;
