@@ -148,7 +148,7 @@ internal sealed class GmlIdCollector : IDisposable
 
     public void Dispose()
     {
-        _ranges.ForEach(r => r.Value.Dispose());
+        foreach (var r in _ranges) r.Value.Dispose();
         _ranges.Clear(); 
     }
 }
@@ -163,7 +163,7 @@ internal sealed class NasTypeTypeInfo
         InsertObject = insertObject;
         if (t != null)
         {
-            References = NasReferencesType.TryCreate(t);
+            References = NasReferencesType.TryCreate(t, null);
             Lookups = NasLookupValues.TryCreate(t, db);
         }
     }

@@ -256,13 +256,13 @@ namespace DORRATRO.NAS.Cli
 					}
 					else
 					{
-						string importTags = ctx.ImportTagForRun;
+						string importTags = ctx.ImportTagForRun?.Key;
 						//und wir überlassens hier der DB sich des Müllszu entledigen :)
 					}
 				}
 				catch
 				{
-					string importTags = ctx.ImportTagForRun;
+					string importTags = ctx.ImportTagForRun?.Key;
 					//und wir überlassens hier der DB sich des Müllszu entledigen :)
 					if (!String.IsNullOrWhiteSpace(ctx.ImportFileName))
 					{

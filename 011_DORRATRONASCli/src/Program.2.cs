@@ -352,9 +352,9 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
 
         private static void PrepareAlkisDatabaseSchema(ConsoleArgs cArgs)
         {
-	        // All table and view creation below runs between Begin and this call's matching
-	        // Commit, both without write-locking the ALKIS tables.
-	        DbContext.Begin(writeLockAlkisTables: false);
+	        // All table and view creation below runs between Begin and this method's matching
+	        // Commit.
+	        DbContext.Begin();
 	        
 
 	        Msg.Add(MessageType.Debug, "Prüfe das Vorhandensein der benötigten Tabellen ...");
@@ -390,7 +390,7 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
 			// collected table list.
 			CreateAlkisEnumViews(tableList, SchemaType.Default);
 
-			DbContext.Commit(writeLockAlkisTables: false);
+			DbContext.Commit();
         }
 
         private static void PrepareAlkisDbHistorySchema(string histSchemaName)

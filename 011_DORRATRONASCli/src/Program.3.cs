@@ -92,7 +92,7 @@ SendReport to:""to@me"" sender:""from@me"" serverName:""my.smtp""
 					{
 						try
 						{
-							System.IO.File.AppendAllText(batchDesc.LogFileName, Msg.GetDefaultHtmlOutput());
+							System.IO.File.AppendAllText(batchDesc.LogFileName, Msg.GetDefaultHtmlOutput(null, null));
 						}
 						catch { }
 					}
@@ -133,11 +133,11 @@ SendReport to:""to@me"" sender:""from@me"" serverName:""my.smtp""
 				return;
 			}
 
-			string msg = Msg.GetDefaultHtmlOutput();
+			string msg = Msg.GetDefaultHtmlOutput(null, null);
 
 			try
 			{
-				mailer.SendHtmlMessage(to, subject, msg);
+				mailer.SendHtmlMessage(to, subject, msg, false);
 				Msg.Add(MessageType.Info, "EMail an {0} erfolgreich versandt.", to);
 				if (lear)
 					Msg.Clear();

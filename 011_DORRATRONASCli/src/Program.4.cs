@@ -401,7 +401,7 @@ namespace DORRATRO.NAS.Cli
          cArgs.ThrowIfNonConsumedNonEmptyArgsExits();
 
          // Zielkoordinatensystem erzeugen
-         Epsg targetEpsg = string.IsNullOrWhiteSpace(targetEpsgParam) ? null : Epsg.TryCreate(targetEpsgParam, true);
+         Epsg targetEpsg = string.IsNullOrWhiteSpace(targetEpsgParam) ? null : Epsg.TryCreate(int.Parse(targetEpsgParam), true);
 
          // korrekten XPlan-Reader auswählen
          INASReader reader = GetNasReaderByMode(CurrentType);

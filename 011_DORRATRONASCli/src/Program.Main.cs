@@ -9,6 +9,7 @@ using DORRATRO.GeoLib;
 using DORRATRO.NAS.ALKIS;
 using DORRATRO.NAS.AppSpecific;
 using DORRATRO.NAS.Cli.Lic;
+using DORRATRO.NAS.TypeDetection;
 
 namespace DORRATRO.NAS.Cli
 {
@@ -132,7 +133,7 @@ namespace DORRATRO.NAS.Cli
 			if (abgaben.Length == 0)
 				throw new ArgCtxEx("In \"" + source + "\" wurden keine NAS-Dateien gefunden.");
 
-			Epsg targetEpsg = string.IsNullOrWhiteSpace(targetEpsgParam) ? null : Epsg.TryCreate(targetEpsgParam, true);
+			Epsg targetEpsg = string.IsNullOrWhiteSpace(targetEpsgParam) ? null : Epsg.TryCreate(int.Parse(targetEpsgParam), true);
 			if (targetEpsg != null)
 				DbContext.DbaInstance.GeomMode |= GeomWriterMode.WriteSrid;
 
