@@ -785,7 +785,7 @@ namespace DORRATRO.NAS
             ns.AddNamespace("gml", "http://www.opengis.net/gml/3.2");
             var allTypes = XPLAN41NasTypeNames;
 
-            foreach (string filename in Directory.EnumerateFiles(GetXmlAndSchemaFolder("XPlan41\\Definitions"), "*.xml", SearchOption.AllDirectories))
+            foreach (string filename in Directory.EnumerateFiles(GetXmlAndSchemaFolder(Path.Combine("XPlan41", "Definitions")), "*.xml", SearchOption.AllDirectories))
             {
 
                 xmlDoc.Load(filename);
