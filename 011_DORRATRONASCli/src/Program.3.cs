@@ -92,7 +92,7 @@ SendReport to:""to@me"" sender:""from@me"" serverName:""my.smtp""
 					{
 						try
 						{
-							System.IO.File.AppendAllText(batchDesc.LogFileName, Msg.GetDefaultHtmlOutput());
+							System.IO.File.AppendAllText(batchDesc.LogFileName, Msg.GetDefaultHtmlOutput(null, null));
 						}
 						catch { }
 					}
@@ -133,11 +133,11 @@ SendReport to:""to@me"" sender:""from@me"" serverName:""my.smtp""
 				return;
 			}
 
-			string msg = Msg.GetDefaultHtmlOutput();
+			string msg = Msg.GetDefaultHtmlOutput(null, null);
 
 			try
 			{
-				mailer.SendHtmlMessage(to, subject, msg);
+				mailer.SendHtmlMessage(to, subject, msg, false);
 				Msg.Add(MessageType.Info, "EMail an {0} erfolgreich versandt.", to);
 				if (lear)
 					Msg.Clear();
@@ -205,7 +205,7 @@ Geben Sie exit ein, um das Programm zu beenden", FileVersionInfo.GetVersionInfo(
 
 							while (true)
 							{
-								if (CurrentType == AppSpecific.Mode.Undefined)
+								if (CurrentType == AppSpecific.Mode.None)
 									Console.Write(@"nas: ");
 								else
 									Console.Write(@"{0}: ", CurrentType);
@@ -413,14 +413,14 @@ Geben Sie exit ein, um das Programm zu beenden", FileVersionInfo.GetVersionInfo(
 			// Modus Alkis7 - NAS-Operationen
 			LicHandler.LicInfo(AppSpecific.Mode.Alkis7);
 
-			// Modus XPlan 4.1.1 - NAS-Operationen
-			LicHandler.LicInfo(AppSpecific.Mode.XPlan411);
+			// Modus XPlan 4.1 - NAS-Operationen
+			LicHandler.LicInfo(AppSpecific.Mode.XPlan41);
 
-			// Modus XPlan 5.2 Raster - NAS-Operationen
-			LicHandler.LicInfo(AppSpecific.Mode.XPlan52RasterOnly);
+			// Modus XPlan 4.0 - NAS-Operationen
+			LicHandler.LicInfo(AppSpecific.Mode.XPlan40);
 
-			// Modus XPlan 5.2 Vektor - NAS-Operationen
-			LicHandler.LicInfo(AppSpecific.Mode.XPlan52VectorOnly);
+			// Modus Atkis7 - NAS-Operationen
+			LicHandler.LicInfo(AppSpecific.Mode.Atkis7);
 		}
 
 		[CliMethodAttribute(Desc = "Leert das Anzeigefenster")]
