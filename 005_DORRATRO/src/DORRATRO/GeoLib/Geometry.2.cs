@@ -643,6 +643,13 @@ namespace DORRATRO.GeoLib
 			/// The Epsg Code
 			/// </summary>
 			public readonly Epsg Epsg;
+
+			internal CenterPointResult(Point point, double angle, Epsg epsg)
+			{
+				Point = point;
+				Angle = angle;
+				Epsg = epsg;
+			}
 		}
 
 		/// <summary>

@@ -4,6 +4,7 @@ namespace DORRATRO.GeoLib
 {
     using System;
     using DORRATRO.GeoLib.Exceptions;
+    using GEOLBASE.__MIDL___MIDL_itf_dorratro_5Fgeolbase_5Fso_0000_0000_0003;
 
     /// <summary>
     /// Hilfsfunktionen für die Arbeit dalvitix der geoLib.

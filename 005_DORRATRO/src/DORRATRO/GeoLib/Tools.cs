@@ -17,7 +17,7 @@ namespace DORRATRO.GeoLib
 		{
 			// The mapping is delegated to Helper.MapColumnType, and its result is cast to the
 			// public enum.
-			return (IwanInternalDataType)DORRATRO.GeoLib.Data.Helper.MapColumnType(systemType);
+			return (IwanInternalDataType)DORRATRO.GeoLib.Helper.MapColumnType(systemType);
 		}
 		/// <summary>
 		/// try to find netframework equivalent
@@ -26,7 +26,7 @@ namespace DORRATRO.GeoLib
 		/// <returns>net framework equivalouten type or null</returns>
 		public static Type TryMapDataType(IwanInternalDataType internalTypeCode)
 		{
-			return DORRATRO.GeoLib.Data.Helper.MapColumnType((GEOLBASE.__MIDL___MIDL_itf_dorratro_5Fgeolbase_5Fso_0000_0000_0003.tag_glbDataTypes)internalTypeCode);
+			return DORRATRO.GeoLib.Helper.MapColumnType((GEOLBASE.__MIDL___MIDL_itf_dorratro_5Fgeolbase_5Fso_0000_0000_0003.tag_glbDataTypes)internalTypeCode);
 		}
 	}
 }
