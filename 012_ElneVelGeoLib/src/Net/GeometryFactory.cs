@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ElneVel.GeoLib.Core;
 using ElneVel.GeoLib.Core.Geometry;
-using ElneVel.GeoLib.Core.Geometry.Shapes;
 
 namespace ElneVel.GeoLib.Net
 {

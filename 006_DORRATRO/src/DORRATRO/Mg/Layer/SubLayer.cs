@@ -1,5 +1,7 @@
 using System;
 using System.Runtime.Serialization;
+using DORRATRO.Core.Iwan7.JsonTypes;
+using ElneVel.GeoLib.Core;
 
 namespace DORRATRO.Mg.Layer
 {
@@ -34,12 +36,12 @@ namespace DORRATRO.Mg.Layer
         private string StrType
         { // only to convert to enum
             get { return type.ToString(); }
-            set { type = (DataType)Enum.Parse(typeof(DataType), value, true); }
+            set { type = (DataTypeType)Enum.Parse(typeof(DataTypeType), value, true); }
         }
         /// <summary>
         /// Not a data member itself; it travels only through StrType.
         /// </summary>
-        public DataType type;
+        public DataTypeType type;
 
         [DataMember(Name = "flags")]
         private string StrFlag
