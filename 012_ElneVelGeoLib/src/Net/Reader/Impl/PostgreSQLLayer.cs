@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using ElneVel.GeoLib.Core;
+using Npgsql;
+
+namespace ElneVel.GeoLib.Net.Reader.Impl
+{
+	/// <summary>
+	/// A table, view or query of a PostgreSQL/PostGIS database read through Npgsql; PostGIS
+	/// geometry columns are fetched as EWKB and given as <see cref="Geometry"/>.
+	/// </summary>
+	internal sealed class PostgreSQLLayer : FeatureLayer
+	{
+		private readonly string _connectionString;
+		private readonly string _fromPart;
+		private readonly List<string> _selectList = new List<string>();
+
+		internal PostgreSQLLayer(string connectionString, string tableOrQuery, string layerName, int epsgCode)
+			: base(layerName, RemovePassword(connectionString), tableOrQuery)
+		{
+			if (string.IsNullOrWhiteSpace(tableOrQuery))
+				throw new ArgumentNullException("source", "Es ist keine Tabelle oder Abfrage angegeben.");
+			_connectionString = connectionString;
+			string s = tableOrQuery.Trim();
+			// A query is wrapped as a sub select; a table name may be given with its schema.
+			_fromPart = s.StartsWith("select ", StringComparison.OrdinalIgnoreCase) || s.StartsWith("with ", StringComparison.OrdinalIgnoreCase)
+				? "(" + s + ") AS q"
+				: QuoteQualified(s);
+			EpsgCode = epsgCode;
+			using (var cn = new NpgsqlConnection(_connectionString))
+			{
+				cn.Open();
+				using (var cmd = new NpgsqlCommand("SELECT * FROM " + _fromPart + " LIMIT 0", cn))
+				using (var r = cmd.ExecuteReader(System.Data.CommandBehavior.SchemaOnly))
+				{
+					for (int i = 0; i < r.FieldCount; i++)
+					{
+						string name = r.GetName(i);
+						string type = r.GetDataTypeName(i);
+						if (type == "geometry" || type.EndsWith(".geometry", StringComparison.Ordinal))
+						{
+							AddColumn(name, DataTypeType.Geom, null);
+							_selectList.Add("ST_AsEWKB(" + Quote(name) + ") AS " + Quote(name));
+						}
+						else
+						{
+							AddColumn(name, TypeOf(type), null);
+							_selectList.Add(Quote(name));
+						}
+					}
+				}
+				using (var cmd = new NpgsqlCommand("SELECT count(*) FROM " + _fromPart, cn))
+					FeatureCount = Convert.ToInt64(cmd.ExecuteScalar());
+			}
+		}
+
+		internal static string RemovePassword(string connectionString)
+		{
+			try
+			{
+				var b = new NpgsqlConnectionStringBuilder(connectionString);
+				b.Password = null;
+				return b.ConnectionString;
+			}
+			catch (ArgumentException)
+			{
+				return string.Empty;
+			}
+		}
+
+		internal static string Quote(string identifier)
+		{
+			return "\"" + identifier.Replace("\"", "\"\"") + "\"";
+		}
+
+		internal static string QuoteQualified(string name)
+		{
+			var parts = name.Split('.');
+			for (int i = 0; i < parts.Length; i++)
+			{
+				string p = parts[i].Trim();
+				parts[i] = p.StartsWith("\"", StringComparison.Ordinal) ? p : Quote(p);
+			}
+			return string.Join(".", parts);
+		}
+
+		internal static DataTypeType TypeOf(string pgType)
+		{
+			switch (pgType)
+			{
+				case "boolean": return DataTypeType.Boolean;
+				case "smallint": return DataTypeType.Int16;
+				case "integer": return DataTypeType.Int32;
+				case "bigint": return DataTypeType.Int64;
+				case "real":
+				case "double precision":
+				case "numeric": return DataTypeType.Double;
+				case "date":
+				case "timestamp without time zone":
+				case "timestamp with time zone": return DataTypeType.DateTime;
+				case "uuid": return DataTypeType.GuidType;
+				case "bytea": return DataTypeType.Binary;
+				default: return DataTypeType.Text;
+			}
+		}
+
+		protected override IEnumerable<object[]> ReadRows()
+		{
+			using (var cn = new NpgsqlConnection(_connectionString))
+			{
+				cn.Open();
+				using (var cmd = new NpgsqlCommand("SELECT " + string.Join(", ", _selectList) + " FROM " + _fromPart, cn))
+				using (var r = cmd.ExecuteReader())
+				{
+					int n = Columns.Count;
+					var wkb = new NetTopologySuite.IO.WKBReader();
+					while (r.Read())
+					{
+						var row = new object[n];
+						for (int i = 0; i < n; i++)
+						{
+							if (r.IsDBNull(i))
+								continue;
+							if (Columns[i].InternalDataType == DataTypeType.Geom)
+								row[i] = ToGeometry(wkb.Read((byte[])r.GetValue(i)));
+							else if (Columns[i].InternalDataType == DataTypeType.Text)
+								row[i] = Convert.ToString(r.GetValue(i), System.Globalization.CultureInfo.InvariantCulture);
+							else
+								row[i] = r.GetValue(i);
+						}
+						yield return row;
+					}
+				}
+			}
+		}
+	}
+}
