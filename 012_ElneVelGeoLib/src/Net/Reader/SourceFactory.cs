@@ -82,7 +82,7 @@ namespace ElneVel.GeoLib.Net.Reader
 						break;
 					case "postgreslayer":
 						{
-							var b = new Npgsql.NpgsqlConnectionStringBuilder(Required(def, "connectionString"));
+							var b = new Npgsql.NpgsqlConnectionStringBuilder(Writer.PostgreSQLWriter.ToNpgsql(Required(def, "connectionString")));
 							string user = (string)def["userName"];
 							if (!string.IsNullOrEmpty(user))
 								b.Username = user;
