@@ -79,7 +79,8 @@ namespace ElneVel.GeoLib.Net.Data
 		}
 
 		public IList<ColumnInfo> GetColumns() { return new List<ColumnInfo>(_columns); }
-		public bool GetValueSingleMode { get { return false; } }
+		/// <summary>True when each value of a row may be read only once (set by the creator)</summary>
+		public bool GetValueSingleMode { get; internal set; }
 		public DataTypeType GetInternalDataType(int ordinal) { return Column(ordinal).InternalDataType; }
 		public FieldAttributeFlagsType GetFieldAttributes(int ordinal) { return Column(ordinal).Flags; }
 		public int? GetFieldLength(int ordinal) { return Column(ordinal).Length; }
