@@ -119,11 +119,13 @@ namespace ElneVel.GeoLib.Net
 		}
 
 		/// <summary>
-		/// OGC well known binary; null for an empty geometry
+		/// OGC well known binary; null for an empty geometry. Setting reads WKB or EWKB (null
+		/// empties the geometry).
 		/// </summary>
 		public byte[] WellknownBinary
 		{
 			get { return IsEmpty ? null : new NetTopologySuite.IO.WKBWriter(NetTopologySuite.IO.ByteOrder.LittleEndian, false).Write(_geom); }
+			set { _geom = value == null || value.Length == 0 ? null : new NetTopologySuite.IO.WKBReader().Read(value); }
 		}
 
 		/// <summary>
