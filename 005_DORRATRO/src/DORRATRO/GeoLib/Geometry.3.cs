@@ -122,11 +122,22 @@ namespace DORRATRO.GeoLib
 		}
 
 		/// <summary>
-		/// The engine's type of the geometry
+		/// The type of the geometry
 		/// </summary>
-		public geolTypes GeomType
+		public GeolTypes GeomType
 		{
-			get { return Module1.GeomTypeOf(NtsGeometry); }
+			get
+			{
+				switch (Module1.GeomTypeOf(NtsGeometry))
+				{
+					case geolTypes.gPoint: return GeolTypes.Point;
+					case geolTypes.gMultiPoint: return GeolTypes.MultiPoint;
+					case geolTypes.gMultiLine: return GeolTypes.LineString;
+					case geolTypes.gMultiPolygon: return GeolTypes.Polygon;
+					case geolTypes.gCollection: return GeolTypes.GeometryCollection;
+					default: return GeolTypes.Null;
+				}
+			}
 		}
 
 		/// <summary>
@@ -257,11 +268,94 @@ namespace DORRATRO.GeoLib
 		}
 
 		/// <summary>
-		/// Number of single geometries
+		/// Number of parts: the points of a multi point, the lines of a line geometry, the rings
+		/// (exterior and holes) of a polygon geometry, the members of a collection
 		/// </summary>
 		public int NumParts
 		{
-			get { return IsEmpty ? 0 : NtsGeometry.NumGeometries; }
+			get { return Parts().Count; }
+		}
+
+		/// <summary>
+		/// The parts as coordinate lists (see <see cref="NumParts"/>)
+		/// </summary>
+		private List<Coordinate[]> Parts()
+		{
+			var parts = new List<Coordinate[]>();
+			NtsGeometry g = NtsGeometry;
+			if (g.IsEmpty)
+			{
+				return parts;
+			}
+			if (g.OgcGeometryType == NetTopologySuite.Geometries.OgcGeometryType.GeometryCollection)
+			{
+				for (int i = 0; i < g.NumGeometries; i++)
+				{
+					parts.Add(g.GetGeometryN(i).Coordinates);
+				}
+				return parts;
+			}
+			for (int i = 0; i < g.NumGeometries; i++)
+			{
+				NtsGeometry single = g.GetGeometryN(i);
+				if (single is NetTopologySuite.Geometries.Polygon poly)
+				{
+					parts.Add(poly.ExteriorRing.Coordinates);
+					foreach (var hole in poly.InteriorRings)
+					{
+						parts.Add(hole.Coordinates);
+					}
+				}
+				else
+				{
+					parts.Add(single.Coordinates);
+				}
+			}
+			return parts;
+		}
+
+		/// <summary>
+		/// All points of the geometry in their order
+		/// </summary>
+		public IList<Point> GetPoints()
+		{
+			var result = new List<Point>();
+			foreach (Coordinate c in NtsGeometry.Coordinates)
+			{
+				result.Add(new Point(c.X, c.Y));
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// The points of the part at the zero based index (see <see cref="NumParts"/>)
+		/// </summary>
+		public IList<Point> GetPoints(uint part)
+		{
+			var parts = Parts();
+			if (part >= parts.Count)
+			{
+				throw new IndexOutOfRangeException();
+			}
+			var result = new List<Point>();
+			foreach (Coordinate c in parts[(int)part])
+			{
+				result.Add(new Point(c.X, c.Y));
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// The point at the zero based index of all points
+		/// </summary>
+		public Point PointAt(uint index)
+		{
+			Coordinate[] coords = NtsGeometry.Coordinates;
+			if (index >= coords.Length)
+			{
+				throw new IndexOutOfRangeException();
+			}
+			return new Point(coords[index].X, coords[index].Y);
 		}
 
 		#endregion
@@ -668,6 +762,66 @@ namespace DORRATRO.GeoLib
 				c = g.InteriorPoint.Coordinate;
 			}
 			return new CenterPointResult(new Point(c.X, c.Y), 0.0, Epsg);
+		}
+
+		/// <summary>
+		/// Converts a collection whose members are all points, all lines or all polygons into the
+		/// multi geometry of that kind, as databases give them back. Other geometries stay as they
+		/// are.
+		/// </summary>
+		public void ConvertContentToBasicGeometryType()
+		{
+			NtsGeometry g = NtsGeometry;
+			if (g.IsEmpty || g.OgcGeometryType != NetTopologySuite.Geometries.OgcGeometryType.GeometryCollection)
+			{
+				return;
+			}
+			var points = new List<NetTopologySuite.Geometries.Point>();
+			var lines = new List<NetTopologySuite.Geometries.LineString>();
+			var polygons = new List<NetTopologySuite.Geometries.Polygon>();
+			var stack = new Stack<NtsGeometry>();
+			stack.Push(g);
+			while (stack.Count > 0)
+			{
+				NtsGeometry cur = stack.Pop();
+				if (cur is NetTopologySuite.Geometries.GeometryCollection)
+				{
+					for (int i = cur.NumGeometries - 1; i >= 0; i--)
+					{
+						stack.Push(cur.GetGeometryN(i));
+					}
+				}
+				else if (cur is NetTopologySuite.Geometries.Point p)
+				{
+					points.Add(p);
+				}
+				else if (cur is NetTopologySuite.Geometries.LineString l)
+				{
+					lines.Add(l);
+				}
+				else if (cur is NetTopologySuite.Geometries.Polygon poly)
+				{
+					polygons.Add(poly);
+				}
+			}
+			NtsGeometry result = null;
+			if (lines.Count == 0 && polygons.Count == 0 && points.Count > 0)
+			{
+				result = _factory.CreateMultiPoint(points.ToArray());
+			}
+			else if (points.Count == 0 && polygons.Count == 0 && lines.Count > 0)
+			{
+				result = _factory.CreateMultiLineString(lines.ToArray());
+			}
+			else if (points.Count == 0 && lines.Count == 0 && polygons.Count > 0)
+			{
+				result = _factory.CreateMultiPolygon(polygons.ToArray());
+			}
+			if (result != null)
+			{
+				result.SRID = g.SRID;
+				NtsGeometry = result;
+			}
 		}
 
 		/// <summary>
