@@ -1,0 +1,37 @@
+using System;
+using System.Globalization;
+
+namespace ElneVel.GeoLib.Net
+{
+	/// <summary>
+	/// A coordinate reference system given by its EPSG code (0 for an unknown system)
+	/// </summary>
+	public sealed class Crs
+	{
+		private Crs(int epsgCode)
+		{
+			EpsgCode = epsgCode;
+		}
+
+		/// <summary>
+		/// The EPSG code; 0 when unknown
+		/// </summary>
+		public int EpsgCode { get; private set; }
+
+		/// <summary>
+		/// The reference system of the EPSG code; 0 gives the unknown system. Throws for a code
+		/// the library does not know.
+		/// </summary>
+		public static Crs Create(int epsgCode)
+		{
+			if (epsgCode != 0 && EpsgTable.Find(epsgCode) == null)
+				throw new ArgumentException(epsgCode.ToString(CultureInfo.InvariantCulture) + " ist kein bekannter EPSG-Code.", "epsgCode");
+			return new Crs(epsgCode);
+		}
+
+		public override string ToString()
+		{
+			return "EPSG:" + EpsgCode.ToString(CultureInfo.InvariantCulture);
+		}
+	}
+}
