@@ -9,7 +9,7 @@ namespace ElneVel.Core.Extensions
 {
   public static class ExceptionExtension
   {
-    public static string GetExceptionMessage(this Exception ex, bool encodeAsHtml, bool applyLf2Br = false)
+    public static string GetExceptionMessage(this Exception ex, bool encodeAsHtml = false, bool applyLf2Br = false)
     {
       // Only wrapper types lead with the inner message, e.g. "inner text (outer text)"; others
       // show their own message only.

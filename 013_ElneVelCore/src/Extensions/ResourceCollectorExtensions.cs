@@ -2,7 +2,6 @@ namespace ElneVel.Core.Extensions
 {
   using System.Reflection;
   using DORRATRO.Core.Web.Res;
-  using ElneVel.Core.Basics;
 
   public static class ResourceCollectorExtensions
   {

@@ -73,7 +73,7 @@ namespace ElneVel.Core.Extensions
         /// The text in quotes, quote characters and backslashes inside escaped with a backslash:
         /// double quotes, or single quotes with <paramref name="useSingleQuotes"/>.
         /// </summary>
-        public static string QuoteString(this string str, bool useSingleQuotes)
+        public static string QuoteString(this string str, bool useSingleQuotes = false)
         {
             char q = useSingleQuotes ? '\'' : '"';
             var s = (str ?? string.Empty).Replace("\\", "\\\\").Replace(q.ToString(), "\\" + q);

@@ -1,5 +1,4 @@
 using DORRATRO;
-using DORRATRO.Basics;
 using DORRATRO.Core;
 using DORRATRO.Core.Web;
 using DORRATRO.DB;

@@ -1,5 +1,4 @@
 using GeoLib.CollectionsExtra;
-using DORRATRO.Basics;
 using ElneVel.Core.Annotations;
 using ElneVel.Core.TypeScript.CodeGen;
 using Newtonsoft.Json;

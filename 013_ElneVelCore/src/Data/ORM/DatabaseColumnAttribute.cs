@@ -80,6 +80,6 @@ namespace ElneVel.Core.Data.ORM
         /// <summary>
         /// Gibt an ob der Converter bei einem string "" der Wert NULL ist.
         /// </summary>
-        public bool ConvertEmptyStringToNull { get; set; }
+        public Bool ConvertEmptyStringToNull { get; set; }
     }
 }

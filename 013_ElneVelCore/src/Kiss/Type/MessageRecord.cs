@@ -37,7 +37,7 @@ namespace ElneVel.Core.Kiss.Type {
             // Fatal is folded into Error, because the client-side severity has no separate fatal
             // level.
             switch (m.Severity) {
-                case DORRATRO.Basic.MessageType.Default:
+                case DORRATRO.Basic.MessageType.Detail:
                     return new MessageRecord(ESeverity.Default, m.Creation, m.Message);
                 case DORRATRO.Basic.MessageType.Fatal:
                 case DORRATRO.Basic.MessageType.Error:

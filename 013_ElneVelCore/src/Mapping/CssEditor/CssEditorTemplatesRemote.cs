@@ -19,6 +19,7 @@ using ElneVel.GeoLib.Net;
 using ElneVel.GeoLib.Net.Style;
 using Newtonsoft.Json;
 using IOResources = ElneVel.Core.Properties.Resources;
+using BBox = ElneVel.Core.Mapping.MapServer.Iwan7.BBox;
 
 namespace ElneVel.Core.Mapping.CssEditor
 {

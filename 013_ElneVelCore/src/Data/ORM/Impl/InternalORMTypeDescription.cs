@@ -496,7 +496,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 
             internal ColDef(DORRATRO.DB.DBColumnAttribute ca, PropertyInfo pi, bool convertEmptyStringToNull)
-                : this(pi, pi.IsBool() ? ValueConverter.Bool : ValueConverter.None, convertEmptyStringToNull)
+                : this(pi, pi.IsBool() ? ValueConverter.BoolToNumber : ValueConverter.None, convertEmptyStringToNull)
             {
                 this.ColumnName = ca.ColumnName;
                 if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.IsPrimaryKey))

@@ -310,7 +310,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 				else {
 					ValueFragment = ParamName ?? String.Empty;
 
-					if(col.SpecialColumnType != SpecialColumType.None) {
+					if(col.SpecialColumnType != SpecialColumn.NoSpecialColumn) {
 						Set = (instance) => {
 							// For special columns the value is computed for the current operation
 							// and written back to the instance before it is sent, so the object

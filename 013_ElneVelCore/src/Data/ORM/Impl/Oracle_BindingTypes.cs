@@ -70,7 +70,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 						// Special columns may have values computed for the operation, which are
 						// copied back onto the object; plain columns are read only.
-						if (col.SpecialColumnType != SpecialColumnType.None)
+						if (col.SpecialColumnType != SpecialColumn.NoSpecialColumn)
 						{
 							this.Set = instance => {
 								object value = col.GetValueForDbOperation(instance, op);

@@ -81,7 +81,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 						// On insert, update and delete, special columns take their value from
 						// GetValueForDbOperation, and that value is also written back to the
 						// instance so the object matches what was stored.
-						if (op != DbOperation.Select && col.SpecialColumnType != SpecialColumnType.None) {
+						if (op != DbOperation.Select && col.SpecialColumnType != SpecialColumn.NoSpecialColumn) {
 							void SpecialColumnSetter(object instance) {
 								object value = col.GetValueForDbOperation(instance, op);
 								if (col.Setter != null) {

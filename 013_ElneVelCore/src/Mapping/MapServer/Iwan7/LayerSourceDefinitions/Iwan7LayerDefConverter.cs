@@ -14,6 +14,7 @@ using System.Linq;
 using System.Net;
 using static DORRATRO.DB.DBHelper;
 using StringEx = DORRATRO.Basic.StringEx;
+using PointLayerDriverType = DORRATRO.Core.Iwan7.JsonTypes.PointLayerDriverType;
 
 namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
 {
