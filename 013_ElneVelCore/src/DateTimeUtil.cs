@@ -138,7 +138,7 @@ public static class DateTimeUtil
 	/// </summary>
 	/// <param name="v">Irgendeine Instanz</param>
 	/// <returns><paramref name="v"/></returns>
-	public static object ConvertToLocalIfAnyDateType(object v)
+	public static object ConvertToLocalIfAnyDateType(this object v)
 	{
 		switch (v)
 		{

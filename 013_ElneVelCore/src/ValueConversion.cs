@@ -17,7 +17,7 @@ namespace ElneVel.Core
         /// Defaults turn enums into their underlying numbers and empty strings into null; the
         /// argument reader turns both off.
         /// </summary>
-        public static object ChangeType(object value, Type targetType, bool enumsAsBaseType = true, bool emptyStringsAsNull = true)
+        public static object ChangeType(this object value, Type targetType, bool enumsAsBaseType = true, bool emptyStringsAsNull = true)
         {
             // These minimal checks are redundatn with Convert.ChangeType, but also some additional cases that are fast to check here form the core of the algorithm
             if (targetType == null) throw new ArgumentNullException(nameof(targetType));

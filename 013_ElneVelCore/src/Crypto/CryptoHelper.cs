@@ -155,9 +155,9 @@ namespace ElneVel.Core.Crypto
             /// </summary>
             public const short KeyWrapperVersion = 1;
 
-            public static SafeByte GenerateSalt()
+            public static SafeByte GenerateSalt(int length = 32)
             {
-                var salt = new byte[32]; // 256 Bit salt
+                var salt = new byte[length]; // Vorgabe: 256 Bit salt
                 using (var rng = new RNGCryptoServiceProvider())
                 {
                     // Every salt byte is in the range 1 to 255. Zero never appears.

@@ -278,7 +278,7 @@ namespace ElneVel.Core.Data
 				// and any other hint throws.
 				if (this.DbSpecUpdaterVersion.TryGetValue(this.Database.WellKnownDatabaseType, out var verRequired) && verRequired > 1)
 				{
-					if (this.Database.WellKnownDatabaseType == WellKnownDatabaseEngines.Oracle && verRequired == 2)
+					if (this.Database.WellKnownDatabaseType == WellKnownDatabaseEngines.OracleDatabaseServer && verRequired == 2)
 						return new OraOleDBUpdateReaderV2();
 					else
 						throw new NotSupportedException(string.Format("Für die Datenbank {0} ist Version {1} des Updatehandlers nicht verfügbar.", this.Database.WellKnownDatabaseType, verRequired));
@@ -367,7 +367,7 @@ namespace ElneVel.Core.Data
 					handler.AddVar("LITERAL_TRUE", SQLLiterals.MsSqlServer.True);
 					handler.AddVar("LITERAL_FALSE", SQLLiterals.MsSqlServer.False);
 				}
-				else if (this.Db.WellKnownDatabaseType == WellKnownDatabaseEngines.Oracle)
+				else if (this.Db.WellKnownDatabaseType == WellKnownDatabaseEngines.OracleDatabaseServer)
 				{
 					handler.AddVar("LITERAL_TRUE", SQLLiterals.Oracle.True);
 					handler.AddVar("LITERAL_FALSE", SQLLiterals.Oracle.False);

@@ -103,12 +103,12 @@ namespace ElneVel.Core.Data
         {
             if (db == null)
                 throw new ArgumentNullException("db");
-            if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.Npgsql)
+            if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.PostgreSqlServer)
             {
                 Impl = new Postgres(db, DataSettings);
                 return;
             }
-            if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.MsSql)
+            if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.MsSqlServer)
             {
                 Impl = new MsSQL(db, DataSettings);
                 return;
@@ -142,6 +142,12 @@ namespace ElneVel.Core.Data
         public string ParameterPrefix =>
             Impl.DorratroDb?.ParameterPrefixName ?? ":";
 
+        /// <summary>
+        /// Number of the first SQL parameter: the DORRATRO database handlers number their parameters
+        /// from 0 (e.g. ":0", ":1").
+        /// </summary>
+        public int ParameterBaseIndex => 0;
+
         public IDataBaseHandler Db =>
             Impl.DorratroDb;
 
@@ -151,15 +157,14 @@ namespace ElneVel.Core.Data
         public ISqlDialect SqlDialect =>
             Impl as ISqlDialect;
 
-        public bool IsPostgreSQL => Impl.DorratroDb.WellKnownDatabaseType == WellKnownDatabaseEngines.Npgsql;
+        public bool IsPostgreSQL => Impl.DorratroDb.WellKnownDatabaseType == WellKnownDatabaseEngines.PostgreSqlServer;
 
         /// <summary>
-        /// True only for the OracleDirect engine type. Another Oracle handler type reports false
-        /// here even though the Oracle mapper was chosen.
+        /// True when the database reports the Oracle engine type.
         /// </summary>
-        public bool IsORACLE => Impl.DorratroDb.WellKnownDatabaseType == WellKnownDatabaseEngines.OracleDirect;
+        public bool IsORACLE => Impl.DorratroDb.WellKnownDatabaseType == WellKnownDatabaseEngines.OracleDatabaseServer;
 
-        public bool IsMSSQLServer => Impl.DorratroDb.WellKnownDatabaseType == WellKnownDatabaseEngines.MsSql;
+        public bool IsMSSQLServer => Impl.DorratroDb.WellKnownDatabaseType == WellKnownDatabaseEngines.MsSqlServer;
 
         public int ExecuteNonQuery(string sql, params object[] args) =>
             DBHelper.ExecuteNonQuery(Db, sql, args);

@@ -20,5 +20,13 @@ namespace ElneVel.Core.Extensions
             value = default(TValue);
             return false;
         }
+
+        /// <summary>
+        /// Sets the value under the key, adding the key or replacing its value.
+        /// </summary>
+        public static void AddOrReplace<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, TValue value)
+        {
+            dictionary[key] = value;
+        }
     }
 }

@@ -83,5 +83,29 @@ namespace ElneVel.Core.Extensions {
            i++)
         yield return enumerator.Current;
     }
+
+    /// <summary>
+    /// Index of the first element that matches, or -1.
+    /// </summary>
+    public static int FirstIndexOf<T>(this IEnumerable<T> self, Func<T, bool> predicate)
+    {
+      int idx = 0;
+      foreach (var item in self)
+      {
+        if (predicate(item))
+          return idx;
+        idx++;
+      }
+      return -1;
+    }
+
+    /// <summary>
+    /// Adds the item unless it is null.
+    /// </summary>
+    public static void AddIfNotNull<T>(this ICollection<T> self, T item) where T : class
+    {
+      if (item != null)
+        self.Add(item);
+    }
   }
 }

@@ -4,6 +4,7 @@ namespace ElneVel.Core.Extensions
   using System.Collections.Generic;
   using System.Linq;
   using System.IO;
+  using DORRATRO.Core.Extensions;
 
   using Newtonsoft.Json;
   using Newtonsoft.Json.Converters;

@@ -102,5 +102,104 @@ namespace ElneVel.Core.Extensions
             var s = str.Trim();
             return s.Length == 0 ? null : s;
         }
+
+        /// <summary>
+        /// True when the text equals one of the given values (compared as given); false for null.
+        /// </summary>
+        public static bool IsOneOf(this string str, StringComparison comparison, params string[] values)
+        {
+            if (str == null || values == null) return false;
+            foreach (var v in values)
+            {
+                if (string.Equals(str, v, comparison)) return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// True when the text contains one of the given values; false for null.
+        /// </summary>
+        public static bool ContainsOneOf(this string str, bool ignoreCase, params string[] values)
+        {
+            if (str == null || values == null) return false;
+            var comparison = ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal;
+            foreach (var v in values)
+            {
+                if (v != null && str.IndexOf(v, comparison) >= 0) return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// True when the text ends with one of the given suffixes (compared as given); false for null.
+        /// </summary>
+        public static bool EndsWithOneOf(this string str, StringComparison comparison, params string[] suffixes)
+        {
+            if (str == null || suffixes == null) return false;
+            foreach (var p in suffixes)
+            {
+                if (p != null && str.EndsWith(p, comparison)) return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Null for an empty text, else the text unchanged (not trimmed, see <see cref="TrimSetNullIfEmpty"/>).
+        /// </summary>
+        public static string SetNullIfEmpty(this string str)
+        {
+            return string.IsNullOrEmpty(str) ? null : str;
+        }
+
+        /// <summary>
+        /// The text cut to at most <paramref name="maxLength"/> characters; if it was cut and
+        /// <paramref name="appendSuffix"/> is set, <paramref name="suffix"/> is appended. Null stays null.
+        /// </summary>
+        public static string Shorten(this string str, int maxLength, bool appendSuffix = false, string suffix = "...")
+        {
+            if (str == null || str.Length <= maxLength) return str;
+            var s = str.Substring(0, Math.Max(0, maxLength));
+            return appendSuffix ? s + suffix : s;
+        }
+
+        /// <summary>
+        /// The text with its first character in lower case (invariant culture); null and "" stay as they are.
+        /// </summary>
+        public static string FirstCharLower(this string str)
+        {
+            if (string.IsNullOrEmpty(str)) return str;
+            return char.ToLowerInvariant(str[0]) + str.Substring(1);
+        }
+
+        /// <summary>
+        /// MD5 of the UTF-8 bytes of the text as 32 hex digits.
+        /// </summary>
+        public static string MD5HexString(this string str)
+        {
+            return DORRATRO.Basics.MD5(str);
+        }
+
+        /// <summary>
+        /// The bytes as hex digits, two per byte; null for null.
+        /// </summary>
+        public static string ToHexString(this byte[] bytes)
+        {
+            return DORRATRO.Basics.ToHexString(bytes);
+        }
+
+        /// <summary>
+        /// The bytes written as hex digits (two per byte, upper or lower case); null for null.
+        /// </summary>
+        public static byte[] FromHexString(this string hex)
+        {
+            if (hex == null) return null;
+            if (hex.Length % 2 != 0) throw new FormatException("Die Hex-Zeichenkette hat eine ungerade Länge.");
+            var bytes = new byte[hex.Length / 2];
+            for (int i = 0; i < bytes.Length; i++)
+            {
+                bytes[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
+            }
+            return bytes;
+        }
     }
 }

@@ -51,6 +51,9 @@ namespace ElneVel.Core.Collections.Tree
 
         public virtual bool IsRemoved => _isRemoved;
 
+        /// <summary>True when the node has no children.</summary>
+        public bool IsLeaf => _children.Count == 0;
+
         /// <summary>
         /// Adds a child node with the value under the id and returns it.
         /// </summary>

@@ -6,6 +6,7 @@ namespace ElneVel.Core.Web.Ajax.Security
     using ElneVel.Core.Crypto;
     using ElneVel.Core.Diagnostics;
     using ElneVel.Core.Extensions;
+    using DORRATRO.Core.Extensions;
     /// <summary>
     /// Instanzen dieser Klasse prüfen ob Aufrufe vom eigenen Server stammen und unterbinden sog.
     /// CSRF-Angriffe. Details zum Angriffstyp siehe https://de.wikipedia.org/wiki/Cross-Site-Request-Forgery .

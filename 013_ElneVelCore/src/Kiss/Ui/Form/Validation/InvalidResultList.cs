@@ -30,7 +30,7 @@ namespace ElneVel.Core.Kiss.Ui.Form.Validation
 		{
 			// A null argument counts as Error, while a null current level is taken over without
 			// comparison.
-			l = l ?? ValidationLevel.Error;
+			l = l ?? global::ElneVel.Core.Kiss.Ui.Form.Validation.ValidationLevel.Error;
 			if (this.ValidationLevel == null)
 			{
 				this.ValidationLevel = l;
