@@ -27,9 +27,9 @@ namespace ElneVel.Core
 				int orignalWidth = orignalImage.Width;
 				int orignalHeight = orignalImage.Height;
 
-				// ContainIntoDesired keeps the aspect ratio inside the target box; a null width or
+				// KeepRatioFitToSize keeps the aspect ratio inside the target box; a null width or
 				// height is passed through as unconstrained.
-				System.Drawing.Size newSize = BinaryResourceHandler.CalculateImageDrawSize(orignalWidth, orignalHeight, targetWidth, targetHeight, ImageSizingBehavior.ContainIntoDesired);
+				System.Drawing.Size newSize = BinaryResourceHandler.CalculateImageDrawSize(orignalWidth, orignalHeight, targetWidth, targetHeight, ImageSizingBehavior.KeepRatioFitToSize);
 
 				// The Bitmap constructor already scales the original to newSize, and the DrawImage
 				// below then repaints it with high-quality settings.

@@ -26,7 +26,7 @@ namespace ElneVel.Core.PropertyModel
         /// is read from the source file, so XML edits apply without rebuilding; both lookups throw
         /// if nothing is found.
         /// </summary>
-        public static LayoutType GetLayoutFromResource(string defaultNamespace, string sourceCodeBaseFolder, Assembly asm, string typeName, bool debug)
+        public static LayoutType GetLayoutFromResource(string defaultNamespace, string sourceCodeBaseFolder, Assembly asm, string typeName, bool debug = false)
         {
             LayoutType layout = null;
 

@@ -94,7 +94,7 @@ namespace ElneVel.Core.Web
             if (url.StartsWith("//"))
             {
                 string protocol = "http";
-                if (System.Web.HttpContext.Current != null) protocol = DORRATRO.Web.RequestInfo.Current.Scheme;
+                if (System.Web.HttpContext.Current != null) protocol = RequestInfo.Current.Scheme;
                 url = protocol + ":" + url;
             }
             return url;

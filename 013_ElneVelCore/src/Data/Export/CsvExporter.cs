@@ -13,7 +13,7 @@ namespace ElneVel.Core.Data.Export
         {
             ExportSettings ret = new ExportSettings(reader);
 
-            var columnNamer = new DORRATRO.Core.UniqueNameCreator(StringComparer.OrdinalIgnoreCase);
+            var columnNamer = new DORRATRO.Core.UniqueNameCreator(StringComparer.OrdinalIgnoreCase, null);
             for (int i = 0; i < reader.FieldCount; i++)
             {
                 var fieldName = columnNamer.GetUniqueName(reader.GetName(i));

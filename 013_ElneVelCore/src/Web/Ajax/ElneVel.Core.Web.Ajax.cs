@@ -962,7 +962,7 @@ namespace ElneVel.Core.Web.Ajax
 					extension = extension ?? string.Empty; // Schutz
 					if (!UniqueNamesPerRelativeDirectoryAndExtension.TryGetValue(extension, out var r))
 					{
-						r = new DORRATRO.Core.UniqueNameCreator(StringComparer.InvariantCultureIgnoreCase);
+						r = new DORRATRO.Core.UniqueNameCreator(StringComparer.InvariantCultureIgnoreCase, null);
 						UniqueNamesPerRelativeDirectoryAndExtension.Add(extension, r);
 					}
 					return r;
@@ -1118,7 +1118,7 @@ namespace ElneVel.Core.Web.Ajax
 				// The final argument leaves the memory stream open after the writer is disposed.
 				// The text is written as UTF-8 without a BOM, and null content becomes an empty
 				// file.
-				using( var sw = new StreamWriter(ContentStream, DORRATRO.Core.Constants.UtfEncodingWithoutBOM, 8192, true))
+				using( var sw = new StreamWriter(ContentStream, ElneVel.Core.Constants.UtfEncodingWithoutBOM, 8192, true))
 				{
 					sw.Write(content ?? string.Empty);
 					sw.Flush();

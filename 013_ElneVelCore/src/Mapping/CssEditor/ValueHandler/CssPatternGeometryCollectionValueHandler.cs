@@ -21,7 +21,7 @@ namespace ElneVel.Core.Mapping.CssEditor.ValueHandler
 		{
 			// Every creatable pattern geometry type is registered as a model, so the editor can
 			// offer each concrete implementation of the collection's items.
-			var types = TypeUtil.GetAllCreatableTypesWithBaseOf<ICssPatternGeometry>();
+			var types = TypeUtil.GetAllCreatableTypesWithBaseOf<ICssPatternGeometry>(null);
 			foreach (var t in types)
 			{
 				PropertyModel.Registrator.RegisterTypeAsModel(resourceCollector, t);

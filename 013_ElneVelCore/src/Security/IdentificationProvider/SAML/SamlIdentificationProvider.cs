@@ -58,7 +58,7 @@ namespace ElneVel.Core.Security.IdentificationProvider.SAML
 
                 if(samlResponse.IsExpired())
                 {
-                    throw new ReAuthenticationRequiredException(resumeFunctionAfterReauth: null);
+                    throw new ReAuthenticationRequiredException();
                 }
 
                 var usr = samlResponse.Settings.GetIdentifier(samlResponse);

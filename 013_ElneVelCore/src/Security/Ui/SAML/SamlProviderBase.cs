@@ -90,7 +90,7 @@ namespace ElneVel.Core.Security.Ui.SAML
         {
             get
             {
-                return ((WebServerUtils.GetAppRoot(fullyQualified: true) + this.LoginEndpoint)).ToLower();
+                return ((WebServerUtils.GetAppRoot(absolute: true) + this.LoginEndpoint)).ToLower();
             }
         }
         public void ProcessLoginPost(System.Web.HttpRequest request, AuthPostBackRouteHandler.IResourceCollector resourceCollector)

@@ -21,7 +21,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
 		{
 			// Raster uses a different driver type from the vector GeoPackage source, though both
 			// read the same file kind.
-			return DORRATRO.Xml.Auto.DriverType.GeoPackageRasterAdapter;
+			return DORRATRO.Xml.Auto.DriverType._IWAN7GEOPACKAGERASTER;
 		}
 
 		[JsonProperty("fileName")]

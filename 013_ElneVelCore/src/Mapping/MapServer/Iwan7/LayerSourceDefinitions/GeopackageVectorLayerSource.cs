@@ -28,7 +28,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
 		/// </summary>
 		public override DORRATRO.Xml.Auto.DriverType? GetDriverType()
 		{
-			return DORRATRO.Xml.Auto.DriverType.GeoPackageVector;
+			return DORRATRO.Xml.Auto.DriverType._IWAN7GEOPACKAGEVECTOR;
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.CommonTypes
         /// Hands the layout lookup to GetPropertyModelLayout using the given type name. The result
         /// depends only on that lookup, and this class adds no caching or checks.
         /// </summary>
-        public static ElneVel.Core.PropertyModel.Auto.LayoutType LAYOUT(string typeName) => ElneVel.Core.Mapping.AssemblySourceInfo.GetPropertyModelLayout(typeName);
+        public static ElneVel.Core.PropertyModel.Auto.LayoutType LAYOUT(string typeName) => ElneVel.Core.AssemblySourceInfo.GetPropertyModelLayout(typeName);
 
         /// <summary>
         /// The fixed name this type reports through the base ObjectName. Changing the string

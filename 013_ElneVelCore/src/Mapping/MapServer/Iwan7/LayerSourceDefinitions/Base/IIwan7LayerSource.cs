@@ -23,6 +23,16 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions.Base
 
 
     /// <summary>
+    /// Der Treibertyp dieser Quelle in einer Layerdefinition (<see cref="DORRATRO.Xml.Auto.DriverType"/>);
+    /// null, solange eine Quelle keinen zuordnet.
+    /// </summary>
+    public virtual DORRATRO.Xml.Auto.DriverType? GetDriverType()
+    {
+      return null;
+    }
+
+
+    /// <summary>
     /// Der Name einer Mapserver-Layer, wie dieser das im LAYER-Element vermerkt.
     /// Hierbei wird z.B. sowohl im Javascript-Mapfile-Enduser gucken, als auch beim Server.
     /// </summary>
