@@ -331,7 +331,7 @@ namespace ElneVel.Core.Data
 			{
 				// The current version is read under the prefixed key, then the changeset XML runs
 				// from it, as a dry run if asked.
-				var msgs = new List<string>(base._Run(GetCurrentVersion(AppKeyPrefix + AppKey, true), dryRun, SqlDesc.SqlChangeSetXml.InnerXml));
+				var msgs = new List<string>(base._Run(GetCurrentVersion(AppKeyPrefix + AppKey, true), dryRun, SqlDesc.SqlChangeSetXml.InnerXml, null, null));
 				SqlDesc.OnAfterUpdateSqlUpdate(this.Udb, msgs);
 				return msgs;
 			}

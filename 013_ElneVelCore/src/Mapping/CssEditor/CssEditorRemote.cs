@@ -383,7 +383,7 @@ order by 1
                     var contentType = response.ContentType;
                     var ext = FileTypeHelper.GetWellknownExtensionFromMimeType(contentType);
 
-                    if (ext != WellKnownFileExtensions.zip)
+                    if (ext != WellKnownFileExtensions.Zip)
                     {
                         if (!contentType.Contains("svg", StringComparison.InvariantCultureIgnoreCase) ||
                             !contentType.Contains("xml", StringComparison.InvariantCultureIgnoreCase))
@@ -395,7 +395,7 @@ order by 1
 
                     string path = tempFolder.SaveFile(response.GetResponseStream(), fileName);
 
-                    if (ext == WellKnownFileExtensions.zip)
+                    if (ext == WellKnownFileExtensions.Zip)
                     {
                         ZipFile.ExtractToDirectory(path, tempFolder.GetPath());
                     }
