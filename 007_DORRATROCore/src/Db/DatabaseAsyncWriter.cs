@@ -276,7 +276,7 @@ namespace DORRATRO.Core.Db
 			{
 				var qCount = this.Queue.Count;
 				var zeitanf = DateTime.Now;
-				this.Msg?.Add(MessageType.Verbose, $"Warte ein wenig, da {qCount} Elemente ausstehen...");
+				this.Msg?.Add(MessageType.Detail, $"Warte ein wenig, da {qCount} Elemente ausstehen...");
 				while (true)
 				{
 					Thread.Sleep(250);

@@ -200,7 +200,7 @@ namespace DORRATRO.Core.MultiMedia
 			}
 			else
 			{
-				msg.Add(MessageType.Notice, "Die Datei " + Path.GetFileName(targetFilename) + " ist bereits vorhanden.");
+				msg.Add(MessageType.Info, "Die Datei " + Path.GetFileName(targetFilename) + " ist bereits vorhanden.");
 			}
 
 			return targetFilename;

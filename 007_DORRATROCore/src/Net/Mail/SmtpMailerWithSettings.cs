@@ -12,7 +12,7 @@ using System.Text;
 
 namespace DORRATRO.Core.Net.Mail
 {
-    [PropertyGridSerializerHint(DORRATRO.Serialization.SerializationBehavior.THIS_ONLY)]
+    [PropertyGridSerializerHint(DORRATRO.Serialization.SerializationBehavior.AttributeForFields)]
     public class SmtpMailerWithSettings
     {
         #region Constructors
