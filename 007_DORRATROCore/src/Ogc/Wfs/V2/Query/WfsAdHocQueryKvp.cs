@@ -148,7 +148,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2.Query
                         }).Select(col => col.Name.Name).ToArray();
                     }
                     
-                    reqFeatures.Add(new RequestedFeature(typesWithProperties[i][0], IwanIxrhTypeUtil.CreateQueryReturnData(filter0[i].ToComparision(), propNames, includeGeom, count, ordered: false, idin: true), resulttype, propNames ));
+                    reqFeatures.Add(new RequestedFeature(typesWithProperties[i][0], IwanIxrhTypeUtil.CreateQueryReturnData(filter0[i].ToComparision(), propNames, includeGeom, count, mustKeepOrdering: false, idin: true), resulttype, propNames ));
                 }
                 else
                 {
