@@ -453,7 +453,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased
                         }
                         catch (KeyNotFoundException)
                         {
-                            throw new DORRATRO.Core.DataStructures.DocumentBased.Exceptions.ClassNotFoundException("Die Klasse \"" + (entity as DataModelComplexEntityBase).Class?.ToString() + "\", die von der Entität " + entity.EntityId + " in der Klasse " + entity.OwnerClass.ClassId + " verwendet wird, ist nicht in der Klassenauflistung definiert.", (entity as DataModelComplexEntityBase).Class.ClassId);
+                            throw new DORRATRO.Core.DataStructures.DocumentBased.ClassNotFoundException("Die Klasse \"" + (entity as DataModelComplexEntityBase).Class?.ToString() + "\", die von der Entität " + entity.EntityId + " in der Klasse " + entity.OwnerClass.ClassId + " verwendet wird, ist nicht in der Klassenauflistung definiert.", (entity as DataModelComplexEntityBase).Class.ClassId);
                         }
                     }
                     // Entities are collected in the class's own order. This happens after any
@@ -495,7 +495,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased
             // The class id is compared case-insensitively. Example: "order" finds "Order".
             DataModelClass cls = this.AllClasses.FirstOrDefault(cls2 => string.Compare(cls2.ClassId, classId, true)==0);
             if (cls == null)
-                throw new DORRATRO.Core.DataStructures.DocumentBased.Exceptions.ClassNotFoundException(classId);
+                throw new DORRATRO.Core.DataStructures.DocumentBased.ClassNotFoundException(classId);
             return cls;
         }
 

@@ -8,6 +8,7 @@ using System.Reflection;
 using AjaxPro;
 using System.Threading;
 using DORRATRO.Core.Web.BaseClasses;
+using DORRATRO.Core.Collections.Extensions;
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections.Concurrent;

@@ -78,28 +78,28 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
             public bool IsEmpty { get { return Ld == null; } }
 
             public void WriteToXml(XmlWriter writer, string opionalElementNamne, string optionalNamespaceName) {
-                writer.WriteStartElement(opionalElementNamne ?? "FeatureType", optionalNamespaceName ?? OgcV2XmlNamespaces.WfsNamespaceName);
+                writer.WriteStartElement(opionalElementNamne ?? "FeatureType", optionalNamespaceName ?? OgcV2XmlNamespaces.wfs);
                 // The element declares its own "cls" prefix bound to the layer namespace, so the
                 // prefixed Name below resolves inside this element.
                 writer.WriteAttributeString("xmlns", "cls", null, this.LayerNamespace);
-                writer.WriteElementString("Name", OgcV2XmlNamespaces.WfsNamespaceName, "cls:" + Ld.internalName);
+                writer.WriteElementString("Name", OgcV2XmlNamespaces.wfs, "cls:" + Ld.internalName);
 
                 if (!String.IsNullOrEmpty(Title)) {
-                    writer.WriteElementString("Title", OgcV2XmlNamespaces.WfsNamespaceName, Title);
+                    writer.WriteElementString("Title", OgcV2XmlNamespaces.wfs, Title);
                 }
                 if (!String.IsNullOrEmpty(Abstract)) {
-                    writer.WriteElementString("Abstract", OgcV2XmlNamespaces.WfsNamespaceName, Abstract);
+                    writer.WriteElementString("Abstract", OgcV2XmlNamespaces.wfs, Abstract);
                 }
                 if (!Keywords.IsEmpty) {
                     Keywords.WriteToXml(writer, "Keywords", null);
                 }
                 int defaultEpsg = Ld.Content.CursorGeometryEpsg;
-                writer.WriteElementString("DefaultCRS", OgcV2XmlNamespaces.WfsNamespaceName, "urn:ogc:def:crs:EPSG::" + defaultEpsg.ToString());
+                writer.WriteElementString("DefaultCRS", OgcV2XmlNamespaces.wfs, "urn:ogc:def:crs:EPSG::" + defaultEpsg.ToString());
                 if (AdditionalEpsgCodes != null && AdditionalEpsgCodes.Length > 0) {
                     // The default CRS is left out of OtherCRS, so it isn't listed twice.
                     // Duplicates among the additional codes are written as often as they occur.
                     AdditionalEpsgCodes.Where(epsg => epsg != defaultEpsg).ForEach(epsg => {
-                        writer.WriteElementString("OtherCRS", OgcV2XmlNamespaces.WfsNamespaceName, "urn:ogc:def:crs:EPSG::" + epsg.ToString());
+                        writer.WriteElementString("OtherCRS", OgcV2XmlNamespaces.wfs, "urn:ogc:def:crs:EPSG::" + epsg.ToString());
                     });
                 }
                 // The bounding box is written only when an extent exists and is valid. Otherwise
@@ -126,7 +126,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
         /// service sections, OperationsMetadata, FeatureTypeList and Filter_Capabilities.
         /// </summary>
         internal void Render(System.Xml.XmlNamespaceManager nsMgr, IEnumerable<WfsFeatureType> features, System.Xml.XmlWriter writer) {
-            writer.WriteStartElement("WFS_Capabilities", DORRATRO.Core.Ogc.Wfs.V2.OgcV2XmlNamespaces.WfsNamespaceName);
+            writer.WriteStartElement("WFS_Capabilities", DORRATRO.Core.Ogc.OgcV2XmlNamespaces.wfs);
             writer.WriteAttributeString("version", this.Version.ToString(3));
             List<string> schemaLocation = new List<string>();
             foreach (string prefix in nsMgr) {
@@ -173,7 +173,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
                 }
             }
             this.OperationsMetadata.WriteToXml(writer, "OperationsMetadata", null);
-            writer.WriteStartElement("FeatureTypeList", DORRATRO.Core.Ogc.Wfs.V2.OgcV2XmlNamespaces.WfsNamespaceName);
+            writer.WriteStartElement("FeatureTypeList", DORRATRO.Core.Ogc.OgcV2XmlNamespaces.wfs);
             foreach (WfsFeatureType feat in features) {
                 feat.WriteToXml(writer, "FeatureType", null);
             }
@@ -253,42 +253,42 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
             }
 
             public void WriteToXml(XmlWriter writer, string opionalElementNamne, string optionaNamespaceName) {
-                writer.WriteStartElement("Filter_Capabilities", OgcV2XmlNamespaces.FesNamespaceName);
+                writer.WriteStartElement("Filter_Capabilities", OgcV2XmlNamespaces.fes);
 
-                writer.WriteStartElement("Conformance", OgcV2XmlNamespaces.FesNamespaceName);
+                writer.WriteStartElement("Conformance", OgcV2XmlNamespaces.fes);
                 foreach (DomainDefaultValueType constr in this.Conformance) {
-                    constr.WriteToXml(writer, "Constraint", OgcV2XmlNamespaces.FesNamespaceName);
+                    constr.WriteToXml(writer, "Constraint", OgcV2XmlNamespaces.fes);
                 }
                 writer.WriteEndElement();
 
-                writer.WriteStartElement("Scalar_Capabilities", OgcV2XmlNamespaces.FesNamespaceName);
+                writer.WriteStartElement("Scalar_Capabilities", OgcV2XmlNamespaces.fes);
 
                 // LogicalOperators is written as an empty element.
-                writer.WriteStartElement("LogicalOperators", OgcV2XmlNamespaces.FesNamespaceName);
+                writer.WriteStartElement("LogicalOperators", OgcV2XmlNamespaces.fes);
                 writer.WriteEndElement();
 
-                writer.WriteStartElement("ComparisonOperators", OgcV2XmlNamespaces.FesNamespaceName);
+                writer.WriteStartElement("ComparisonOperators", OgcV2XmlNamespaces.fes);
                 foreach (string comOp in DORRATRO.Core.Ogc.Filter.V2.FilterPredicates.GetSupportedComparisonOperators()) {
-                    writer.WriteStartElement("ComparisonOperator", OgcV2XmlNamespaces.FesNamespaceName);
+                    writer.WriteStartElement("ComparisonOperator", OgcV2XmlNamespaces.fes);
                     writer.WriteAttributeString("name", comOp);
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();
                 writer.WriteEndElement();
 
-                writer.WriteStartElement("Spatial_Capabilities", OgcV2XmlNamespaces.FesNamespaceName);
+                writer.WriteStartElement("Spatial_Capabilities", OgcV2XmlNamespaces.fes);
 
-                writer.WriteStartElement("GeometryOperands", OgcV2XmlNamespaces.FesNamespaceName);
+                writer.WriteStartElement("GeometryOperands", OgcV2XmlNamespaces.fes);
                 foreach (string geomOp in DORRATRO.Core.Ogc.Filter.V2.FilterPredicates.GetSupportedGeometryOperandsGmlTypes()) {
-                    writer.WriteStartElement("GeometryOperand", OgcV2XmlNamespaces.FesNamespaceName);
+                    writer.WriteStartElement("GeometryOperand", OgcV2XmlNamespaces.fes);
                     writer.WriteAttributeString("name", "gml:" + geomOp);
                     writer.WriteEndElement();
                 }
                 writer.WriteEndElement();
 
-                writer.WriteStartElement("SpatialOperators", OgcV2XmlNamespaces.FesNamespaceName);
+                writer.WriteStartElement("SpatialOperators", OgcV2XmlNamespaces.fes);
                 foreach (string spOp in DORRATRO.Core.Ogc.Filter.V2.FilterPredicates.GetSupportedSpatialOperators()) {
-                    writer.WriteStartElement("SpatialOperator", OgcV2XmlNamespaces.FesNamespaceName);
+                    writer.WriteStartElement("SpatialOperator", OgcV2XmlNamespaces.fes);
                     writer.WriteAttributeString("name", spOp);
                     writer.WriteEndElement();
                 }
@@ -300,11 +300,11 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
                 // least one entry is supported.
                 var temporals = DORRATRO.Core.Ogc.Filter.V2.FilterPredicates.GetSupportedTemporalOperators().ToList();
                 if (temporals.Count > 0) {
-                    writer.WriteStartElement("Temporal_Capabilities", OgcV2XmlNamespaces.FesNamespaceName);
+                    writer.WriteStartElement("Temporal_Capabilities", OgcV2XmlNamespaces.fes);
 
-                    writer.WriteStartElement("TemporalOperands", OgcV2XmlNamespaces.FesNamespaceName);
+                    writer.WriteStartElement("TemporalOperands", OgcV2XmlNamespaces.fes);
                     foreach (var tempOp in temporals) {
-                        writer.WriteStartElement("TemporalOperand", OgcV2XmlNamespaces.FesNamespaceName);
+                        writer.WriteStartElement("TemporalOperand", OgcV2XmlNamespaces.fes);
                         writer.WriteAttributeString("name", "gml:" + tempOp);
                         writer.WriteEndElement();
                     }
@@ -315,16 +315,16 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
 
                 var functions = DORRATRO.Core.Ogc.Filter.V2.FilterPredicates.GetSupportedFunction().ToList();
                 if (functions.Count > 0) {
-                    writer.WriteStartElement("Functions", OgcV2XmlNamespaces.FesNamespaceName);
+                    writer.WriteStartElement("Functions", OgcV2XmlNamespaces.fes);
                     foreach (var func in functions) {
-                        writer.WriteStartElement("Function", OgcV2XmlNamespaces.FesNamespaceName);
+                        writer.WriteStartElement("Function", OgcV2XmlNamespaces.fes);
                         writer.WriteAttributeString("name", func.Key);
                         // Only Double and Decimal return types map to xsd:double. Any other type
                         // code throws, which aborts the whole capabilities response.
                         switch (func.Value) {
                             case TypeCode.Double:
                             case TypeCode.Decimal:
-                                writer.WriteElementString("Returns", OgcV2XmlNamespaces.FesNamespaceName, "xsd:double");
+                                writer.WriteElementString("Returns", OgcV2XmlNamespaces.fes, "xsd:double");
                                 break;
                             default:
                                 throw new ArgumentException("Unsupported Typecpde " + func.Value.ToString() + " for function " + func.Key);
