@@ -109,6 +109,31 @@ namespace DORRATRO.Core.Collections.Extensions
 			return result;
 		}
 
+		/// <summary>
+		/// The entries as URL query (without "?"): name=value joined with "&amp;", names and values
+		/// URL-encoded (UTF-8); a name with several values is repeated, a value without name stands
+		/// alone. HttpUtility.ParseQueryString reads it back.
+		/// </summary>
+		public static string ToQueryString(this NameValueCollection col)
+		{
+			var sb = new System.Text.StringBuilder();
+			foreach (string name in col.AllKeys)
+			{
+				var values = col.GetValues(name);
+				if (values == null)
+					continue;
+				foreach (var value in values)
+				{
+					if (sb.Length > 0)
+						sb.Append('&');
+					if (name != null)
+						sb.Append(System.Web.HttpUtility.UrlEncode(name)).Append('=');
+					sb.Append(System.Web.HttpUtility.UrlEncode(value ?? string.Empty));
+				}
+			}
+			return sb.ToString();
+		}
+
 		private static int ParseInt(string name, string value)
 		{
 			int result;

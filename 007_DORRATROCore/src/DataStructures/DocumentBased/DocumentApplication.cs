@@ -352,7 +352,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased
                 throw new System.ArgumentNullException("registrator");
 
             registrator.RegisterExtensionPack(new Enums(new DORRATRO.Core.Web.Enums.EnumHelper.IWebEnum[] {
-                DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<Common.DataTypes.ExtJsDataType>.Default,
+                DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<ExtJsDataType>.Default,
                 DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<EntityCardinality>.Default, 
                 DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<EntityUsageHint>.Default,
                 DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<ClassStorageType>.Default,
@@ -424,7 +424,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased
                 // A model is deferred while any class it depends on is not yet in alreadyRendered.
                 // It is retried on a later pass of the loop below, so the same call returns it
                 // unchanged for now.
-                if (mdl.DependsOns.Exists(c => alreadyRendered.Exists(r => r.Name == c) == false)) return mdl;
+                if (mdl.DependsOns.Any(c => alreadyRendered.Exists(r => r.Name == c) == false)) return mdl;
                 DataModelClass cls = model2cls[mdl];
                 // The model is marked as rendered before its entities are walked. Recursion back
                 // into it, for example through a self-reference, then returns at the Contains

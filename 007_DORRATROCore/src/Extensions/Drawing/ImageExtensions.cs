@@ -52,7 +52,7 @@ namespace DORRATRO.Core.Extensions.Drawing
             if(string.IsNullOrEmpty(fileNameOrExtension)) { return null; }
             // A name like "photo.JPG" is reduced to its extension, while ".jpg" or a bare "jpg" is
             // passed on unchanged; a leading dot skips GetExtension.
-            var e = FileTypeHelper.GetWellknownExtension(fileNameOrExtension.Contains('.') && !fileNameOrExtension.StartsWith(".") ? System.IO.Path.GetExtension(fileNameOrExtension) : fileNameOrExtension);
+            var e = FileTypeHelper.GetWellknownExtension(fileNameOrExtension.Contains(".") && !fileNameOrExtension.StartsWith(".") ? System.IO.Path.GetExtension(fileNameOrExtension) : fileNameOrExtension);
             switch (e)
             {
                 case WellKnownFileExtensions.Jpg:

@@ -547,16 +547,16 @@ namespace DORRATRO.Core.Xml.Xslt
             string fname = Guid.NewGuid().ToString();
             switch (mapRes.ImageInfo.ImageFormat)
             {
-                case IwanImageType.JPEG:
+                case IwanImageType.Jpg:
                     fname += ".jpg";
                     break;
-                case IwanImageType.PNG:
-                case IwanImageType.PNG_8:
-                case IwanImageType.PNG_16:
-                case IwanImageType.PNG_24:
+                case IwanImageType.Png:
+                case IwanImageType.Png8:
+                case IwanImageType.Png24:
+                case IwanImageType.Png32:
                     fname += ".png";
                     break;
-                case IwanImageType.GIF:
+                case IwanImageType.Gif:
                     fname += ".gif";
                     break;
                 default:
@@ -706,7 +706,7 @@ namespace DORRATRO.Core.Xml.Xslt
             double scaleDivider = bestScale / calcScale;
             double width = geomWidth * scaleDivider / 2;
             double height = geomHeigth * scaleDivider / 2;
-            Point center = new Point((boundingBox.xmin + boundingBox.xmax) / 2, (boundingBox.ymin + boundingBox.ymax) / 2);
+            DORRATRO.GeoLib.Point center = new DORRATRO.GeoLib.Point((boundingBox.xmin + boundingBox.xmax) / 2, (boundingBox.ymin + boundingBox.ymax) / 2);
 
             boundingBox.xmin = center.x - width;
             boundingBox.ymin = center.y - height;
@@ -839,7 +839,7 @@ namespace DORRATRO.Core.Xml.Xslt
         {
             var mapArgs = ConvertMapArguments(node);
             BoundingBox_Type boundingBox = mapArgs.BBox;
-            Point center = new Point((boundingBox.xmin + boundingBox.xmax) / 2, (boundingBox.ymin + boundingBox.ymax) / 2);
+            DORRATRO.GeoLib.Point center = new DORRATRO.GeoLib.Point((boundingBox.xmin + boundingBox.xmax) / 2, (boundingBox.ymin + boundingBox.ymax) / 2);
 
             double width = scale * mapArgs.imageWidth * 0.0003125;
             double height = scale * mapArgs.imageHeight * 0.0003125;

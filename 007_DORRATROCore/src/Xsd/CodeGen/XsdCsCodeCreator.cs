@@ -1251,7 +1251,7 @@ namespace DORRATRO.Core.Xsd.CodeGen
 				bld.Append("public enum " + NetType + "\r\n{");
                 // Member names are made unique ignoring case. Two values that differ only in case
                 // or in punctuation get distinct names.
-                UniqueNameCreator enumUniqueNameCreator = new UniqueNameCreator(StringComparer.OrdinalIgnoreCase);
+                UniqueNameCreator enumUniqueNameCreator = new UniqueNameCreator(StringComparer.OrdinalIgnoreCase, null);
 				// Member 0 is reserved, so that an unset field never looks like a real schema
 				// value.
 				bld.AppendLine("	UndefinedDefault = 0,");
@@ -1540,8 +1540,8 @@ namespace DORRATRO.Core.Xsd.CodeGen
 				// Die Spalten Namen müssen auch zwischen Ableitungen eindeutig sein, 
                 // deswegen alle die Felder, die im Base , schon vorkommen in einem Hashset, 
                 // falls dort ein Name zwei mal vorkommt, wird dieser fein inkrementiert
-                UniqueNameCreator uniqueFieldNames = new UniqueNameCreator( StringComparer.OrdinalIgnoreCase);
-				UniqueNameCreator uniqueDbaNames = new UniqueNameCreator(StringComparer.OrdinalIgnoreCase);
+                UniqueNameCreator uniqueFieldNames = new UniqueNameCreator( StringComparer.OrdinalIgnoreCase, null);
+				UniqueNameCreator uniqueDbaNames = new UniqueNameCreator(StringComparer.OrdinalIgnoreCase, null);
 				if (BaseType != null)
 				{
 					foreach (var baseFld in BaseType.AllFields())

@@ -29,7 +29,7 @@ namespace DORRATRO.Core.Ogc.Wfs.Formats {
           WellknowFormat = WfsGetFeatureFormatOutputFormat.Gml32;
 
         // Every format other than GML 3.2 ends here, so a constructed instance is never Undefined.
-        if (WellknowFormat == WfsGetFeatureFormatOutputFormat.Undefined)
+        if (WellknowFormat == WfsGetFeatureFormatOutputFormat.Unknown)
           throw new ArgumentException("Unsupported GetFeature Format \"" + formatName + "\"");
       }
     }
@@ -49,7 +49,7 @@ namespace DORRATRO.Core.Ogc.Wfs.Formats {
     /// </summary>
     public override string ToString() {
       // Unreachable after a successful constructor, since Undefined is rejected there.
-      if (WellknowFormat == WfsGetFeatureFormatOutputFormat.Undefined)
+      if (WellknowFormat == WfsGetFeatureFormatOutputFormat.Unknown)
         return "unknown:" + FormatName;
       else
         return WellknowFormat.ToString();

@@ -18,7 +18,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
     /// advertised with the value true.
     /// </summary>
     public class WfsGetCapabilitiesType : CapabilitiesBaseType {
-        public static WfsServiceBoolConstraints ImplementedServiceConstraints = WfsServiceBoolConstraints.ImplementsPaging | WfsServiceBoolConstraints.KvpEncoding;
+        public static WfsServiceBoolConstraints ImplementedServiceConstraints = WfsServiceBoolConstraints.ImplementsResultPaging | WfsServiceBoolConstraints.KVPEncoding;
         public static WfsServiceFilterBoolConstraints ImplementedServiceFilterConstraints = WfsServiceFilterBoolConstraints.ImplementsMinStandardFilter | WfsServiceFilterBoolConstraints.ImplementsStandardFilter;
 
         private readonly Filter_Capabilities FilterCapabilities;

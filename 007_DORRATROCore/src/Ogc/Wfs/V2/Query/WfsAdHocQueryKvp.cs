@@ -25,7 +25,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2.Query
         public IList<RequestedFeature> Parse()
         {
             // Unsupported parameters cause the request to be rejected rather than ignored.
-            var notImpl = ArgumentReader.ReturnNamesIfValueDefined("resolve", "resolvePath", "resolveDepth", "resolveTimeout", "resourceid", "featureversion", "sortby");
+            var notImpl = ArgumentReader.ReturnNamesIfValueDefined(new[] { "resolve", "resolvePath", "resolveDepth", "resolveTimeout", "resourceid", "featureversion", "sortby" });
             if (notImpl.Length > 0)
             {
                 throw new NotImplementedException("Not implementend arguments: " + string.Join(", ", notImpl));
@@ -124,7 +124,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2.Query
                     throw new ArgumentException("Join of feature types not supported");
                 }
 
-                if (resulttype == WfsGetFeatureResultType.results)
+                if (resulttype == WfsGetFeatureResultType.Results)
                 {
                     bool includeGeom = true;
 

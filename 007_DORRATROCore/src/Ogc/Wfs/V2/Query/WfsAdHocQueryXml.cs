@@ -26,7 +26,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2.Query
         {
             // Any of these parameters being present rejects the whole request rather than ignoring
             // it silently.
-            var notImpl = ArgumentReader.ReturnNamesIfValueDefined("resolve","resolvePath","resolveDepth","resolveTimeout","resourceid","featureversion","sortby");
+            var notImpl = ArgumentReader.ReturnNamesIfValueDefined(new[] { "resolve","resolvePath","resolveDepth","resolveTimeout","resourceid","featureversion","sortby" });
             if (notImpl.Length > 0)
             {
                 throw new NotImplementedException("Not implementend arguments: " + string.Join(", ",notImpl));
@@ -118,7 +118,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2.Query
                     throw new ArgumentException("Join of feature types not supported");
                 }
 
-                if (resulttype == WfsGetFeatureResultType.results)
+                if (resulttype == WfsGetFeatureResultType.Results)
                 {
                     bool includeGeom = true;
 

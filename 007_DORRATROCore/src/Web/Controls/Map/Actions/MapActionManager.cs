@@ -54,7 +54,7 @@ namespace DORRATRO.Core.Web.Controls.Map.Actions
 
 			foreach (AxICommandWithArgs command in commands)
 			{
-				if (command.MapAction == MapAction.UNKNOWN)
+				if (command.MapAction == MapAction.Undefined)
 					throw new ApplicationException("Unbekannter Mapserverbefehl " + command.MapAction.ToString());
 
 				switch (command.MapAction)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Web.UI;
+using AjaxPro;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.Grid.AxTypes;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.Grid.Attributes;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.PropertyModelControlBase;

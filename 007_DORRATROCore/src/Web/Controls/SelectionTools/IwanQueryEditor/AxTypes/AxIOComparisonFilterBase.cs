@@ -101,7 +101,7 @@ namespace DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor.AxTypes
             switch (this.CompareOperator)
             {
                 case CompareOperators.Equal:
-                case CompareOperators.Unequal:
+                case CompareOperators.NotEqual:
                 case CompareOperators.Greater:
                 case CompareOperators.GreaterEqual:
                 case CompareOperators.Less:
