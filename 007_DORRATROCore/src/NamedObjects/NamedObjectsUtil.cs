@@ -42,7 +42,7 @@ namespace DORRATRO.Core.NamedObjects
         throw new NamedObjectNotApplicableInContextException(obj, "Ein Extent kann nicht bestimmt werden.");
       }
 
-      var gc = content.FirstOrDefault( c => c.Meaning == FieldMeaning.PrimaryGeometry && c is NamedObjectFieldContent.GeometryContent) as NamedObjectFieldContent.GeometryContent;
+      var gc = content.FirstOrDefault( c => c.Meaning == Interfaces.FieldMeaning.PrimaryGeometry && c is Interfaces.NamedObjectFieldContent.GeometryContent) as Interfaces.NamedObjectFieldContent.GeometryContent;
       
       if(gc == null)
       {

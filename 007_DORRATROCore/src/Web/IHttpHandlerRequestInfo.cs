@@ -12,12 +12,33 @@ namespace DORRATRO.Core.Web
     {
         LoginRequired,
         LoginOnDemand,
-        LoginNotRequired
+        LoginNotRequired,
+
+        // The requirements the ElneVel.Core handlers and remote classes declare.
+        Anonymous,
+        Authenticated,
+        ReadOnly,
+        SafeMethod,
+        StateNeutral,
+        NonIdempotent,
+        ValidatedMinimum,
+        MITMProtection,
+        DirectRequirement,
+        OutOfApplicationCommunication
     }
 
     public enum RequestContentType
     {
         Default,
-        ResourceOrInformationRequest
+        ResourceOrInformationRequest,
+
+        // The content kinds the ElneVel.Core handlers and remote classes declare.
+        Unknown,
+        Json,
+        JavaScript,
+        File,
+        BinData,
+        NotCompressible,
+        AsXmlExit
     }
 }

@@ -45,6 +45,12 @@ namespace DORRATRO.Core.Web.LoONoH
     public string Message { get; set; }
 
     /// <summary>
+    /// Zusätzliche Daten zum Fortschritt (z. B. Teilergebnisse) für den Client.
+    /// </summary>
+    [AjaxProperty("additionalData")]
+    public object AdditionalData { get; set; }
+
+    /// <summary>
     /// Der in Prozent umgerechnete Wert.
     /// </summary>
     [AjaxProperty("percentValue")]

@@ -70,7 +70,7 @@ namespace DORRATRO.Core.Web.Controls.Map.Tiles
 		{
 			if (urls != null)
 			{
-				_urls.AddRange(urls.Select((a) => { return RequestInfo.ResolveProtocolRelativeUrl(a); }));
+				_urls.AddRange(urls.Select((a) => { return ElneVel.Core.Web.RequestInfo.ResolveProtocolRelativeUrl(a); }));
 			}
 
 			if (supportedProjections != null)

@@ -63,7 +63,7 @@ namespace DORRATRO.Core.Web.Controls.Map.Tiles
                     string scheme = "http";
 
                     if (HttpContext.Current != null)
-                        scheme = RequestInfo.Current.Scheme;
+                        scheme = ElneVel.Core.Web.RequestInfo.Current.Scheme;
 
                     _baseUrl = scheme + ":" + value;
                 }
