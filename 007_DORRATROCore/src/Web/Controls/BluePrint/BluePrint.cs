@@ -45,17 +45,17 @@ namespace DORRATRO.Core.Web.Controls.BluePrint
 		{
 			ViewportInfo.RegisterClientScripts(resourceCollector);
 
-			resourceCollector.RegisterJsUtilitiesInPage(JsUtilities.Observable);
+			JsUtilityHelper.RegisterJsUtilitiesInPage(resourceCollector, JsUtilities.Observable);
 
 			//JQuery benötigt
-			resourceCollector.RegisterJQueryInPage();
+			JQueryHelper.RegisterJQueryInPage(resourceCollector);
 
 			//GeoTypes
-			resourceCollector.RegisterGeoTypesInPage(GeoTypes.GeoTypes.Extent);
+			GeoTypeHelper.RegisterGeoTypesInPage(resourceCollector, GeoTypes.GeoTypes.Extent);
 
 			// PDF.js is loaded only when the Pdf flag is set, so pages showing image blueprints
 			// alone do not load it.
-			if (types.HasFlag(BluePrintType.Pdf)) resourceCollector.RegisterPdfJsInPage(PdfJsHelper.PdfLibFeatures.PdfCore);
+			if (types.HasFlag(BluePrintType.Pdf)) PdfJsHelper.RegisterPdfJsInPage(resourceCollector, PdfJsHelper.PdfLibFeatures.PdfCore);
 
 			Map.Map.RegisterSketchScripts(resourceCollector);
 

@@ -89,7 +89,7 @@ namespace DORRATRO.Core.Web.Controls.Sketch
 		public static void RegisterEditToolbarScripts(IExtJs4ClientScriptRegistrator registrator)
 		{
 			// Registers the shared icon in page, for icon usage.
-			registrator.ResourceCollector.RegisterIconCssInPage();
+			SharedImagesHelper.RegisterIconCssInPage(registrator.ResourceCollector);
 
 			// Same debug suffix rule as the editor, so the toolbar can be registered on its own
 			// with matching style sheets.

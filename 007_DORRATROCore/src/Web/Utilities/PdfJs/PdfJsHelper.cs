@@ -52,7 +52,7 @@ namespace DORRATRO.Core.Web.Utilities.PdfJs
 					PDFJS.workerSrc={0};
 				",
 				JavaScriptSerializer.Serialize(
-						"Web/Utilities/PdfJs/Resources/lib/pdf.worker.js".GetScriptResourceUrl(resourceCollector.IsRenderDebugVersion)
+						ResourceCollectorExtensions.GetScriptResourceUrl("Web/Utilities/PdfJs/Resources/lib/pdf.worker.js", resourceCollector.IsRenderDebugVersion)
 					))
 			);
 		}
