@@ -352,7 +352,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased
                 throw new System.ArgumentNullException("registrator");
 
             registrator.RegisterExtensionPack(new Enums(new DORRATRO.Core.Web.Enums.EnumHelper.IWebEnum[] {
-                DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<Common.DataTypes.ExtJsDataType>.Default,
+                DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<ExtJsDataType>.Default,
                 DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<EntityCardinality>.Default, 
                 DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<EntityUsageHint>.Default,
                 DORRATRO.Core.Web.Enums.EnumHelper.WebEnum<ClassStorageType>.Default,
@@ -424,7 +424,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased
                 // A model is deferred while any class it depends on is not yet in alreadyRendered.
                 // It is retried on a later pass of the loop below, so the same call returns it
                 // unchanged for now.
-                if (mdl.DependsOns.Exists(c => alreadyRendered.Exists(r => r.Name == c) == false)) return mdl;
+                if (mdl.DependsOns.Any(c => alreadyRendered.Exists(r => r.Name == c) == false)) return mdl;
                 DataModelClass cls = model2cls[mdl];
                 // The model is marked as rendered before its entities are walked. Recursion back
                 // into it, for example through a self-reference, then returns at the Contains
@@ -453,7 +453,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased
                         }
                         catch (KeyNotFoundException)
                         {
-                            throw new DORRATRO.Core.DataStructures.DocumentBased.Exceptions.ClassNotFoundException("Die Klasse \"" + (entity as DataModelComplexEntityBase).Class?.ToString() + "\", die von der Entität " + entity.EntityId + " in der Klasse " + entity.OwnerClass.ClassId + " verwendet wird, ist nicht in der Klassenauflistung definiert.", (entity as DataModelComplexEntityBase).Class.ClassId);
+                            throw new DORRATRO.Core.DataStructures.DocumentBased.ClassNotFoundException("Die Klasse \"" + (entity as DataModelComplexEntityBase).Class?.ToString() + "\", die von der Entität " + entity.EntityId + " in der Klasse " + entity.OwnerClass.ClassId + " verwendet wird, ist nicht in der Klassenauflistung definiert.", (entity as DataModelComplexEntityBase).Class.ClassId);
                         }
                     }
                     // Entities are collected in the class's own order. This happens after any
@@ -495,7 +495,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased
             // The class id is compared case-insensitively. Example: "order" finds "Order".
             DataModelClass cls = this.AllClasses.FirstOrDefault(cls2 => string.Compare(cls2.ClassId, classId, true)==0);
             if (cls == null)
-                throw new DORRATRO.Core.DataStructures.DocumentBased.Exceptions.ClassNotFoundException(classId);
+                throw new DORRATRO.Core.DataStructures.DocumentBased.ClassNotFoundException(classId);
             return cls;
         }
 
