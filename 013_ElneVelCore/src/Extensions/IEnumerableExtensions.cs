@@ -98,14 +98,5 @@ namespace ElneVel.Core.Extensions {
       }
       return -1;
     }
-
-    /// <summary>
-    /// Adds the item unless it is null.
-    /// </summary>
-    public static void AddIfNotNull<T>(this ICollection<T> self, T item) where T : class
-    {
-      if (item != null)
-        self.Add(item);
-    }
   }
 }

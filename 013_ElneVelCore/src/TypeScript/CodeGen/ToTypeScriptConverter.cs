@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Xml;
+using DORRATRO.Core.Collections.Extensions;
 using ElneVel.Core.Extensions;
 using ElneVel.Core.Json.Converter;
 using ElneVel.Core.Web.Ajax;
