@@ -291,7 +291,7 @@ namespace DORRATRO.DWV.MapHandler
                     true,
                     false,
                     null),
-                DORRATRO.Core.Iwan.MapRenderingErrorBehavior.DrawLayerErrorsToMap);
+                DORRATRO.Core.Iwan.MapRenderingErrorBehavior.DrawLayerErrorsToMap, null, null);
 
             // The "N" format gives 32 hex digits without hyphens, so the key is used as-is in the
             // follow-up request.
@@ -424,7 +424,7 @@ namespace DORRATRO.DWV.MapHandler
             if (args.LayerNames == null || args.LayerNames.Length != 1)
                 throw new ApplicationException("Nur für eine Ebene zur Zeit zulässig");
 
-            using (IGeoDataReader reader = MapServerConnector.OpenDataReader(null, query, args.LayerNames[0]))
+            using (IGeoDataReader reader = MapServerConnector.OpenDataReader(null, query, args.LayerNames[0], null))
             {
                 AxOCentroidResult res = new AxOCentroidResult(args.LayerNames[0]);
                 while (reader.Read())

@@ -78,8 +78,7 @@ namespace DORRATRO.ASPNet.AjaxResult
 
 		public DORRATRO.GeoLib.Extent ToGeoLibExtent()
 		{
-			Extent extent = new Extent(Min, Max);
-			extent.Epsg = Epsg;
+			Extent extent = new Extent(Min, Max, (object)Epsg == null ? 0 : Epsg.Code);
 			return extent;
 		}
 	}

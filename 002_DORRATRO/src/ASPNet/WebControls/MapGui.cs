@@ -564,7 +564,7 @@ namespace DORRATRO.ASPNet.WebControls
 				&& (Epsg.IsValid(mapControl.MapSettings.EpsgCode))
 				&& (this.Extent.Epsg.Code != mapControl.MapSettings.EpsgCode))
 			{
-				extent.Transform(this.Extent.Epsg.Code, mapControl.MapSettings.EpsgCode);
+				extent.Transform(this.Extent.Epsg, new Epsg(mapControl.MapSettings.EpsgCode));
 			}
 
 
@@ -663,14 +663,13 @@ namespace DORRATRO.ASPNet.WebControls
 
 					// An invalid code after ';' leaves the coordinates untransformed but still
 					// reformatted.
-					if (Epsg.IsValid(split[1]))
+					if (int.TryParse(split[1], out int extEpsgCode) && Epsg.IsValid(extEpsgCode))
 					{
-						// int.Parse runs only after IsValid accepted the text.
-						ext.Epsg = new Epsg(int.Parse(split[1]));
+						ext = new Extent(ext.Min, ext.Max, extEpsgCode);
 						if (Epsg.IsValid(EpsgCode)
 							&& EpsgCode != ext.Epsg.Code)
 						{
-							ext.Transform(ext.Epsg.Code, EpsgCode);
+							ext.Transform(new Epsg(EpsgCode));
 						}
 					}
 					// The returned form drops the ";epsg" part, since the coordinates are now in
@@ -716,13 +715,13 @@ namespace DORRATRO.ASPNet.WebControls
 						throw new ApplicationException("Der definierte Standard-Extent konnte nicht interpretiert werden.");
 					}
 
-					if (Epsg.IsValid(split[1]))
+					if (int.TryParse(split[1], out int extEpsgCode) && Epsg.IsValid(extEpsgCode))
 					{
-						ext.Epsg = new Epsg(int.Parse(split[1]));
+						ext = new Extent(ext.Min, ext.Max, extEpsgCode);
 						if (Epsg.IsValid(EpsgCode)
 							&& EpsgCode != ext.Epsg.Code)
 						{
-							ext.Transform(ext.Epsg.Code, EpsgCode);
+							ext.Transform(new Epsg(EpsgCode));
 						}
 					}
 					return string.Format("{0}|{1}|{2}|{3}", Format.ToString(ext.Min.x), Format.ToString(ext.Min.y), Format.ToString(ext.Max.x), Format.ToString(ext.Max.y));

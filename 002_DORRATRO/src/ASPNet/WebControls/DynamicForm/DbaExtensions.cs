@@ -140,7 +140,8 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                                 g.OgcWkb = (byte[])o;
                                 return g;
                             case GeomFormat.WKBT:
-                                g.OgcWkbText = o.ToString();
+                                // IwanGeometry's setter reads (E)WKB as hex text, too, and throws when it can't.
+                                g.IwanGeometry = o.ToString();
                                 return g;
                             default:
                                 throw new ArgumentException(String.Format("Das Geometrieformat {0} wird z.Z. nicht für GetValue Aktionen unterstüzt.", dba.Db.GeomPreferedInputFormat));

@@ -12,8 +12,6 @@ using DORRATRO.Basic;
 using DORRATRO.DB;
 using DORRATRO.DB.Catalog;
 using DORRATRO.DB.WebPages.Pages;
-using DORRATRO.DB.Filters.Query;
-using DORRATRO.DB.Filters.Query.Nodes;
 using DORRATRO.DB.Export;
 using DORRATRO.ASPNet.Config;
 using DORRATRO.ASPNet.BaseClasses;
@@ -654,7 +652,7 @@ table.qbtcss th{
 
             string result = "";
             QueryBuilderOperatorClass qboc = GetPossibleComparsionTypes(fieldType);
-            foreach (QueryBuilderOperatorClass qbocLoop in EnumValueAsListWithoutCombined(qboc, QueryBuilderOperatorClass.None))
+            foreach (QueryBuilderOperatorClass qbocLoop in qboc.EnumValueAsListWithoutCombined(QueryBuilderOperatorClass.None))
             {
                 if (result != "")
                 {

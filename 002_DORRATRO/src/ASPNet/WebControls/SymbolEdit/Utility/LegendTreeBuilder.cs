@@ -549,14 +549,10 @@ namespace DORRATRO.ASPNet.WebControls.SymbolEdit.Utility
 
             // Without ipalx content there is nothing to render, so the method returns with an
             // empty lookup.
-            int? palxContentIndex = palxResult.TryGetContentByExtension("ipalx");
-            
-            if (!palxContentIndex.HasValue)
+            if (!palxResult.TryGetWellknownFileContent(FileContentResult.WellknownFileContent.IwanIpalx, out string palxString))
             {
                 return;
             }
-
-            string palxString = palxResult.GetResultContent(palxContentIndex.Value);
             
             /* 
              * 3. Abrufen aller SymbolIDs aus der Legende und Konvertieren
