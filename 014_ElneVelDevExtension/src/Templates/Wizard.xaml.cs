@@ -9,6 +9,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using EnvDTE;
 using EnvDTE80;
+using Window = System.Windows.Window;
 
 namespace ElneVel.DevExtension.Templates
 {

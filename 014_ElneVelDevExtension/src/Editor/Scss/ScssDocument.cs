@@ -1,4 +1,3 @@
-using ConfOxide;
 using ElneVel.DevExtension.Helpers;
 using System.Collections.Generic;
 using System.IO;

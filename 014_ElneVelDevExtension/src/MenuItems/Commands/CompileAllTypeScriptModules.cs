@@ -3,6 +3,7 @@ using EnvDTE80;
 using ElneVel.DevExtension.Editor.TypeScript.Compilation;
 using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.Output;
+using Microsoft.VisualStudio.Shell;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Design;

@@ -15,7 +15,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Process = System.Diagnostics.Process;
 using Task = System.Threading.Tasks.Task;
-using ElneVel.DevExtension.Editor.Javascript.Lint;
 using ElneVel.DevExtension.Editor.Scss.Compilation.Helper;
 using ElneVel.DevExtension.Editor.Scss.Compilation.Tools.Debug;
 using ElneVel.DevExtension.Editor.Scss.Parsing;

@@ -1,4 +1,3 @@
-using Helpers;
 using ElneVel.DevExtension.Helpers;
 using System;
 using System.Collections.Generic;

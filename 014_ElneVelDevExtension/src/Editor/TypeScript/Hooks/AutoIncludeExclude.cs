@@ -4,6 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using EnvDTE;
 using EnvDTE80;
+using JetBrains.Annotations;
 using ElneVel.DevExtension.Helpers;
 using Newtonsoft.Json.Linq;
 

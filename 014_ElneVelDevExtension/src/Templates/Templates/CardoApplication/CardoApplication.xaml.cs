@@ -10,7 +10,6 @@ namespace ElneVel.DevExtension.Templates.Templates.CardoApplication
 
     using ElneVel.DevExtension.Helpers;
     using ElneVel.DevExtension.Templates.Validations;
-    using ElneVel.DevExtension.Templates.VisualStudio;
     using ElneVel.DevExtension.Templates.Items;
 
     using File = System.IO.File;

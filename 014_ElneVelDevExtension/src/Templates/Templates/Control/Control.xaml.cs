@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Controls;
 using ElneVel.DevExtension.Templates.Items;
 using ElneVel.DevExtension.Templates.Validations;
+using Project = EnvDTE.Project;
 
 namespace ElneVel.DevExtension.Templates.Templates.Control
 {

@@ -1,6 +1,7 @@
 using EnvDTE;
 using ElneVel.DevExtension.Templates.Items;
 using ElneVel.DevExtension.Helpers;
+using Project = EnvDTE.Project;
 
 namespace ElneVel.DevExtension.Templates.Templates.ResourcesFolder
 {
