@@ -17,7 +17,6 @@ namespace ElneVel.DevExtension
     /// and are loaded by the editor itself.
     /// </summary>
     [PackageRegistration(UseManagedResourcesOnly = true, AllowsBackgroundLoading = true)]
-    [ProvideMenuResource("Menus.ctmenu", 1)]
     [Guid(GuidList.guidElneVelDevExtensionsPkgString)]
     public sealed class ElneVelDevExtensionsPackage : AsyncPackage
     {

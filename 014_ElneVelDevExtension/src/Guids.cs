@@ -20,9 +20,9 @@ namespace ElneVel.DevExtension
     /// </summary>
     static class PkgCmdIDList
     {
-        public const uint cmdSetEmbeddedResource = 0x0004;
-        public const uint cmdUpdateLocalWebReference = 0x0005;
-        public const uint cmdTypeScriptConverter = 0x0006;
-        public const uint cmdUpdateFileVersion = 0x0007;
+        public const int cmdSetEmbeddedResource = 0x0004;
+        public const int cmdUpdateLocalWebReference = 0x0005;
+        public const int cmdTypeScriptConverter = 0x0006;
+        public const int cmdUpdateFileVersion = 0x0007;
     }
 }

@@ -50,7 +50,7 @@ namespace ElneVel.DevExtension
 
             foreach (string name in new[] { environmentVariableName, environmentVariableValueNoRuby })
             {
-                string value = solution.Globals.VariableExists[name] ? solution.Globals.VariableValue[name]?.ToString() : null;
+                string value = solution.Globals.VariableExists[name] ? solution.Globals[name]?.ToString() : null;
                 Environment.SetEnvironmentVariable(name, value);
             }
         }

@@ -71,24 +71,4 @@ namespace ElneVel.DevExtension.Settings
         [JsonProperty("configTemplateFile")]
         public string ConfigTemplateFile { get; set; }
     }
-
-    /// <summary>
-    /// Values of the compiler's --output-style argument.
-    /// </summary>
-    public enum ScssOutputStyle
-    {
-        Nested,
-        Expanded,
-        Compact,
-        Compressed
-    }
-
-    /// <summary>
-    /// Values of the compiler's --environment argument.
-    /// </summary>
-    public enum ScssEnvironment
-    {
-        Development,
-        Production
-    }
 }

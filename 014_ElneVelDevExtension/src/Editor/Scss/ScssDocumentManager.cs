@@ -2,6 +2,7 @@ using EnvDTE;
 using ElneVel.DevExtension.Editor.Scss;
 using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell.Interop;
 using System;

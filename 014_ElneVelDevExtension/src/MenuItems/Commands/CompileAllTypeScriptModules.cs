@@ -3,6 +3,7 @@ using EnvDTE80;
 using ElneVel.DevExtension.Editor.TypeScript.Compilation;
 using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using Microsoft.VisualStudio.Shell;
 using System;
 using System.Collections.Generic;

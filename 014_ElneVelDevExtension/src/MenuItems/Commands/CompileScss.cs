@@ -2,6 +2,7 @@ using EnvDTE;
 using ElneVel.DevExtension.Editor.Scss.Compilation.Helper;
 using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using Microsoft.VisualStudio.Shell;
 using System.Collections.Generic;
 using System.ComponentModel.Design;

@@ -12,6 +12,7 @@ using ElneVel.DevExtension.Editor.TypeScript.Compilation;
 using ElneVel.DevExtension.ExternalCommands;
 using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using ElneVel.DevExtension.Settings;
 using Microsoft.VisualStudio.Shell;
 
@@ -104,8 +105,8 @@ namespace ElneVel.DevExtension.MenuItems.Commands
 		{
 			if (vsProject.Globals.VariableExists[varName])
 			{
-				if (vsProject.Globals.VariableValue[varName]?.ToString() == "true" ||
-					vsProject.Globals.VariableValue[varName]?.ToString() == "1")
+				if (vsProject.Globals[varName]?.ToString() == "true" ||
+					vsProject.Globals[varName]?.ToString() == "1")
 				{
 					return true;
 				}

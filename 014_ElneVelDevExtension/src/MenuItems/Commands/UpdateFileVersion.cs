@@ -4,6 +4,7 @@ using System.Linq;
 using EnvDTE;
 using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using Microsoft.VisualStudio.Shell;
 using SharpSvn;
 

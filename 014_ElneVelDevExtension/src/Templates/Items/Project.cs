@@ -136,7 +136,7 @@ namespace ElneVel.DevExtension.Templates.Items
 
         internal sealed class ProjectConfiguration
         {
-            internal static ProjectConfiguration CreateDefaultDebug(string outputPath, IEnumerable<string> constants)
+            internal static ProjectConfiguration CreateDefaultDebug(string outputPath = null, IEnumerable<string> constants = null)
             {
                 // DEBUG and TRACE are added on top of any caller-supplied constants; the set
                 // ignores case, so duplicates collapse.
@@ -145,7 +145,7 @@ namespace ElneVel.DevExtension.Templates.Items
                     DefineConstants = { "TRACE", "DEBUG" }
                 };
             }
-            internal static ProjectConfiguration CreateDefaultRelease(string outputPath, IEnumerable<string> constants)
+            internal static ProjectConfiguration CreateDefaultRelease(string outputPath, IEnumerable<string> constants = null)
             {
                 return new ProjectConfiguration("Release", "AnyCPU", string.IsNullOrEmpty(outputPath) ? @"bin\Release" : outputPath, constants ?? new string[0], DebugType.None, true, false)
                 {

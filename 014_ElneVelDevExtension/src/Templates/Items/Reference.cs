@@ -13,7 +13,7 @@ namespace ElneVel.DevExtension.Templates.Items
         {
             return new SystemReference(name);
         }
-        public static ProjectReference CreateProject(string name, string relPath, bool copyLocal=true)
+        public static ProjectReference CreateProject(string name, string relPath = null, bool copyLocal=true)
         {
             return new ProjectReference(name, relPath, copyLocal);
         }

@@ -505,9 +505,9 @@ namespace ElneVel.DevExtension.Editor.Markdown.Compilation
     /// </summary>
     internal sealed class MyLinkInlineRenderer : LinkInlineRenderer
     {
-      public override bool Accept(RendererBase renderer, MarkdownObject obj)
+      public new bool Accept(RendererBase renderer, Type objectType)
       {
-        return base.Accept(renderer, obj);
+        return base.Accept(renderer, objectType);
       }
       public override void Write(RendererBase renderer, MarkdownObject obj)
       {

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using ElneVel.DevExtension.Helpers;
 using EnvDTE;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using Constants = Microsoft.VisualStudio.Shell.Interop.Constants;
 
 namespace ElneVel.DevExtension.Editor.Markdown.Compilation

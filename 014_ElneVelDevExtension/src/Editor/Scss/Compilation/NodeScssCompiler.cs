@@ -21,6 +21,7 @@ using ElneVel.DevExtension.Editor.Scss.Parsing;
 using ElneVel.DevExtension.ExternalCommands;
 using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using ElneVel.DevExtension.Settings;
 using Services = ElneVel.DevExtension.Helpers.Services;
 

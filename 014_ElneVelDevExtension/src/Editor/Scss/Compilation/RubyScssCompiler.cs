@@ -8,6 +8,7 @@ using ElneVel.DevExtension.Helpers;
 using EnvDTE;
 using ElneVel.DevExtension.Editor.Scss.Parsing;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using Microsoft.VisualStudio;
 using System.Threading.Tasks;
 using ElneVel.DevExtension.ExternalCommands;

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using EnvDTE;
 using ElneVel.DevExtension.ExternalCommands;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 
 namespace ElneVel.DevExtension.Editor.TypeScript.Compilation
 {

@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using EnvDTE;
 using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using JetBrains.Annotations;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Editor;

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using EnvDTE;
 using ElneVel.DevExtension.MenuItems.Commands;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 
 namespace ElneVel.DevExtension.Editor.Scss.Compilation.Helper;
 
