@@ -1,8 +1,14 @@
 using System;
 using System.Threading.Tasks;
 using Microsoft.VisualStudio;
+using Microsoft.VisualStudio.ComponentModelHost;
+using Microsoft.VisualStudio.Editor;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
+using Microsoft.VisualStudio.Text.Editor;
+using Microsoft.VisualStudio.TextManager.Interop;
+using Microsoft.VisualStudio.Utilities;
+using ElneVel.DevExtension.Editor.Output.Classification;
 using ElneVel.DevExtension.Helpers;
 
 namespace ElneVel.DevExtension.Output
@@ -21,6 +27,7 @@ namespace ElneVel.DevExtension.Output
         private const string _paneTitle = "ElneVel DevExtensions";
 
         private static IVsOutputWindowPane _pane;
+        private static bool _contentTypeSet;
         private static readonly object _lock = new object();
 
         /// <summary>
@@ -56,6 +63,27 @@ namespace ElneVel.DevExtension.Output
         {
             Services.DTE?.Windows.Item(EnvDTE.Constants.vsWindowKindOutput).Activate();
             Pane?.Activate();
+            SetContentType();
+        }
+
+        /// <summary>
+        /// Gives the pane's text buffer the extension's output content type, so that
+        /// OutputClassifier colours its lines. The pane has a text view only once it has been
+        /// shown, so this is tried on each activation until it succeeds.
+        /// </summary>
+        private static void SetContentType()
+        {
+            if (_contentTypeSet || !(_pane is IVsUserData userData))
+                return;
+            Guid viewHostGuid = Microsoft.VisualStudio.Editor.DefGuidList.guidIWpfTextViewHost;
+            if (userData.GetData(ref viewHostGuid, out object host) != VSConstants.S_OK || !(host is IWpfTextViewHost viewHost))
+                return;
+            IComponentModel componentModel = ServiceProvider.GlobalProvider.GetService(typeof(SComponentModel)) as IComponentModel;
+            IContentType contentType = componentModel?.GetService<IContentTypeRegistryService>().GetContentType(OutputContentTypeDefinition.OutputContentType);
+            if (contentType == null)
+                return;
+            viewHost.TextView.TextBuffer.ChangeContentType(contentType, null);
+            _contentTypeSet = true;
         }
 
         public static void Clear()
