@@ -15,13 +15,13 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Process = System.Diagnostics.Process;
 using Task = System.Threading.Tasks.Task;
-using ElneVel.DevExtension.Editor.Javascript.Lint;
 using ElneVel.DevExtension.Editor.Scss.Compilation.Helper;
 using ElneVel.DevExtension.Editor.Scss.Compilation.Tools.Debug;
 using ElneVel.DevExtension.Editor.Scss.Parsing;
 using ElneVel.DevExtension.ExternalCommands;
 using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.Output;
+using OutputWindow = ElneVel.DevExtension.Output.OutputWindow;
 using ElneVel.DevExtension.Settings;
 using Services = ElneVel.DevExtension.Helpers.Services;
 
