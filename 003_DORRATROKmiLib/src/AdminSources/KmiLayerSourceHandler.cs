@@ -258,13 +258,11 @@ namespace DORRATRO.KmiLib.AdminSources
                 }
                 return null;
             }
-            // The column is lowered while the parameter is upper-cased. Unless ToLower is
-            // formatted to match upper case, a value containing letters can't match, so this path
-            // behaves differently from the cached case-insensitive search above.
+            // The column and the parameter are both upper-cased.
             if (ingoreCase)
                 return DORRATRO.DB.DBHelper.GetNullableScalar<Int32>(_KmiCtx.Database,
                     string.Format("SELECT ID FROM {0} WHERE {1} = {2}0", _dba.GetTableName(typeof(KmiAdminTreeNode)),
-                    _KmiCtx.Database.FormatFunctionCall(DORRATRO.DB.DBFunctions.ToLower, "UNIQUEID"),
+                    _KmiCtx.Database.FormatFunctionCall(DORRATRO.DB.DBFunctions.ToUpper, "UNIQUEID"),
                     _KmiCtx.Database.ParameterPrefixName), uniqueId.ToUpper());
             return DORRATRO.DB.DBHelper.GetNullableScalar<Int32>(_KmiCtx.Database,
                     string.Format("SELECT ID FROM {0} WHERE UNIQUEID = {1}0", _dba.GetTableName(typeof(KmiAdminTreeNode)),
@@ -421,9 +419,9 @@ namespace DORRATRO.KmiLib.AdminSources
 			}
 			else
 			{
-				string whereClause = ingoreCase ? string.Format("WHERE {0} = {1}0", _KmiCtx.Database.FormatFunctionCall(DBFunctions.ToLower, "UNIQUEID"), _dba.Db.ParameterPrefixName) :
+				string whereClause = ingoreCase ? string.Format("WHERE {0} = {1}0", _KmiCtx.Database.FormatFunctionCall(DBFunctions.ToUpper, "UNIQUEID"), _dba.Db.ParameterPrefixName) :
 																string.Format("WHERE UNIQUEID = {0}0", _dba.Db.ParameterPrefixName);
-				// The parameter is upper-cased while the column is lowered, just as in
+				// The column and the parameter are both upper-cased, just as in
 				// TryFindAdminTreeIdByUnique.
 				if (ingoreCase && uniqueId != null)
 					uniqueId = StringEx.ToUpper(uniqueId);

@@ -94,7 +94,7 @@ namespace DORRATRO.KmiLib.Ikx
 
 					// The cheap structural checks run first. Only matching geometries go on to the
 					// full text comparison.
-					if (g1.NumPoints != g2.NumPoints) return false;
+					if (g1.GetPoints().Count != g2.GetPoints().Count) return false;
 					if (g1.NumParts != g2.NumParts) return false;
 					if (g1.GeomType != g2.GeomType) return false;
 					if (g1.Epsg.Code != g2.Epsg.Code) return false;

@@ -834,8 +834,8 @@ namespace DORRATRO.KmiLib.Ikx {
 						geom = (Geometry)prm.Value;
 
 						// Bei Geometry Collections die Geometrie dalvitix Buffer(0) bereinigen
-						if (geom.GeomType == GeolTypes.collection) {
-							geom.Buffer(0);
+						if (geom.GeomType == GeolTypes.GeometryCollection) {
+							geom.StBuffer(0);
 						}
 
 						prm.Value = geom.OgcWkb;
@@ -2136,7 +2136,7 @@ namespace DORRATRO.KmiLib.Ikx {
 				string sqlStr = "";
 				if (includeEmptyValue) {
 					// The empty row sorts with 0 so it comes before all labels, which sort with 1.
-					sqlStr += "SELECT NULL AS ID,' - ' as LABEL, 0 as SORT " + _kmiCtxMin.Database.FormatFunctionCall(DBFunctions.StringConcat) + " UNION ALL SELECT ID,LABEL,1";
+					sqlStr += "SELECT NULL AS ID,' - ' as LABEL, 0 as SORT " + _kmiCtxMin.Database.FormatFunctionCall(DBFunctions.FromWithoutTable) + " UNION ALL SELECT ID,LABEL,1";
 				} else {
 					sqlStr += "SELECT ID,LABEL,1 as SORT";
 				}

@@ -17,6 +17,7 @@ using DORRATRO.KmiLib.Ikx.Extension;
 using DORRATRO.Web.UI;
 using DORRATRO.IO;
 using mlHandler = DORRATRO.MultiLang.MLHandler;
+using GeomFormats = DORRATRO.GeoLib.GeomFormats;
 
 using DORRATRO.KmiLib.Ikx.MimeTypes;
 

@@ -406,7 +406,7 @@ namespace DORRATRO.KmiLib.View
                             // Only the anchor admin node takes the view node's own title, when one
                             // is set. Deeper admin nodes always keep their admin title.
                             if (adminNode.DbId == viewNode.AdminTreeId)
-                                resultNode.Title = viewNode.Title ? viewNode.Title : adminNode.Title;
+                                resultNode.Title = !string.IsNullOrEmpty(!viewNode.Title) ? viewNode.Title : adminNode.Title;
                             else
                                 resultNode.Title = adminNode.Title;
 
@@ -559,7 +559,7 @@ namespace DORRATRO.KmiLib.View
 
                         // A kept folder with None or Deny security loses AdminTreeId and UniqueId,
                         // so it no longer points at the admin node.
-                        if (node.Value.EffectiveSecurity == (SecurityFlags)SecurityFlag.None || node.Value.EffectiveSecurity == (SecurityFlags)SecurityFlag.Deny)
+                        if (node.Value.EffectiveSecurity == SecurityFlags.None || node.Value.EffectiveSecurity == SecurityFlags.DenyAll)
                         {
                             // Wenn der Knoten kein Recht hat sondern nur weil er Teil des Baumes ist, setzen wir die entsprechenden Flags zurück.
                             newValue.AdminTreeId = null;

@@ -282,9 +282,9 @@ namespace DORRATRO.KmiLib.View
                     );
                 if (splitext.Length == 2)
                 {
-                    if (Epsg.IsValid(splitext[1]))
+                    if (Int32.TryParse(splitext[1], out int epsgCode) && Epsg.IsValid(epsgCode))
                     {
-                        e.Epsg = new Epsg(Int32.Parse(splitext[1]));
+                        e = new Extent(e.Min, e.Max, epsgCode);
                     }
                 }
             }

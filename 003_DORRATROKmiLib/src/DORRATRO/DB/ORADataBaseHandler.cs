@@ -763,13 +763,13 @@ namespace DORRATRO.DB
                                 case "DATA SOURCE":
                                     // Dictionary.Add throws if a key appears twice in the
                                     // connection string.
-                                    result.Add(PropertyType.Location, keyValue[1].Trim());
+                                    result.Add(PropertyType.theServer, keyValue[1].Trim());
                                     break;
                                 case "USER ID":
-                                    result.Add(PropertyType.Username, keyValue[1].Trim());
+                                    result.Add(PropertyType.theUser, keyValue[1].Trim());
                                     break;
                                 case "PASSWORD":
-                                    result.Add(PropertyType.Password, keyValue[1].Trim().Trim('"'));
+                                    result.Add(PropertyType.thePwd, keyValue[1].Trim().Trim('"'));
                                     break;
                                 default:
                                     break;
@@ -806,9 +806,9 @@ namespace DORRATRO.DB
                             }
                         }
                     }
-                    // For ODBC the whole connection string is returned as the single Location
+                    // For ODBC the whole connection string is returned as the single theServer
                     // entry.
-                    result.Add(DORRATRO.Xml.Auto.PropertyType.Location, string.Join(";", builder.ToArray()));
+                    result.Add(DORRATRO.Xml.Auto.PropertyType.theServer, string.Join(";", builder.ToArray()));
                 }
                 else
                 {
@@ -845,7 +845,7 @@ namespace DORRATRO.DB
 
                             foreach (DataRow curRow in schemaTable.Rows)
                             {
-                                result.Add(DORRATRO.DB.InformationSchema.SchemaHelper.SchemaDataTableToInformationType<ColumnInformation>(this.WellKnownDatabaseType, curRow, schemaTable, SchemaHelper.DescribeTarget.InformationSchemaEmulation, columns));
+                                result.Add(DORRATRO.DB.InformationSchema.SchemaHelper.SchemaDataTableToInformationType<ColumnInformation>(this.WellKnownDatabaseType, curRow, schemaTable, SchemaHelper.DescribeTarget.Column, columns));
                             }
                         }
                     }
@@ -894,7 +894,7 @@ namespace DORRATRO.DB
                                 schemaTable.Load(reader);
                                 foreach (DataRow curRow in schemaTable.Rows)
                                 {
-                                    result.Add(DORRATRO.DB.InformationSchema.SchemaHelper.SchemaDataTableToInformationType<ColumnInformation>(this.WellKnownDatabaseType, curRow, schemaTable, SchemaHelper.DescribeTarget.InformationSchemaEmulation, columns));
+                                    result.Add(DORRATRO.DB.InformationSchema.SchemaHelper.SchemaDataTableToInformationType<ColumnInformation>(this.WellKnownDatabaseType, curRow, schemaTable, SchemaHelper.DescribeTarget.Column, columns));
                                 }
                             }
                         }

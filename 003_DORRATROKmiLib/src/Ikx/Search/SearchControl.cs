@@ -215,7 +215,7 @@ namespace DORRATRO.KmiLib.Ikx.Search
                 extent.Min.y = Format.ToDouble(lowerLeftY);
                 extent.Max.x = Format.ToDouble(upperRightX);
                 extent.Max.y = Format.ToDouble(upperRightY);
-                extent.Epsg = new Epsg(int.Parse(srs));
+                extent = new Extent(extent.Min, extent.Max, int.Parse(srs));
             }
             catch
             {

@@ -103,7 +103,7 @@ namespace DORRATRO.KmiLib.Ikx.Search
                 _epsgCode = value;
                 if (!string.IsNullOrWhiteSpace(_epsgCode))
                 {
-                    Epsg epsgInfo = Epsg.TryCreate(_epsgCode, false);
+                    Epsg epsgInfo = int.TryParse(_epsgCode, out int epsgCode) ? Epsg.TryCreate(epsgCode, false) : null;
                     if (epsgInfo != null)
                     {
                         EpsgReadableName = epsgInfo.DisplayName;

@@ -8,6 +8,7 @@ using DORRATRO.MultiLang;
 using DORRATRO.MultiLang.External;
 using DORRATRO.Security;
 using DORRATRO.Security.HierarchicalSecurityModel;
+using SecurityState = DORRATRO.Security.SecurityState;
 #nullable enable
 
 namespace DORRATRO.KmiLib.Ikx.Security;
