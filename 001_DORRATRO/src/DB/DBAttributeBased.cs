@@ -1003,7 +1003,10 @@ namespace DORRATRO.DB
           // Parameter names are numbered consecutively across all filter columns, starting at
           // startParameterIndex. For example, with a start of 0, two objects and two filter
           // columns, the names end in 0 and 1 for the first column and 2 and 3 for the second.
-          paramNames.Add(String.Format("{0}{1}", _db.ParameterPrefixName, startParameterIndex));
+          if (dbColumnAttribute.Flags.HasFlag(DBColumnAttributFlags.CCNoCaseWhenQuerying) && pi.PropertyType == typeof(string))
+            paramNames.Add(String.Format("UPPER({0}{1})", _db.ParameterPrefixName, startParameterIndex));
+          else
+            paramNames.Add(String.Format("{0}{1}", _db.ParameterPrefixName, startParameterIndex));
           columnValues.Add(val);
           startParameterIndex++;
         }
@@ -1012,6 +1015,9 @@ namespace DORRATRO.DB
         // condition that matches nothing.
         if (columnValues.Count == 0)
           continue;
+
+        if (dbColumnAttribute.Flags.HasFlag(DBColumnAttributFlags.CCNoCaseWhenQuerying) && pi.PropertyType == typeof(string))
+          sColName = String.Format("UPPER({0})", sColName);
 
         // One value gives "col = p". Several values give "col IN (p0,p1,...)".
         if (columnValues.Count == 1)

@@ -16,7 +16,15 @@ namespace DORRATRO.DB
         {
             None,
             Default,
-            Unique
+            Unique,
+            /// <summary>
+            /// Alle so markierten Spalten einer Tabelle bilden gemeinsam einen Index.
+            /// </summary>
+            MultiColumnIndex,
+            /// <summary>
+            /// Die Spalte gehört zum Primärschlüssel.
+            /// </summary>
+            Primary
         }
 
         public DBAttributeTableCreator(IDataBaseHandler db)
@@ -108,6 +116,7 @@ namespace DORRATRO.DB
             tableDef.shortNameForInternalUse = alternativTableShortname ?? StringEx.TrimSetNullIfEmpty(DBAttributeBased.TryGetTableFromType(dbaType).TcShortName) ?? dbaType.Name.ToLower();
 
             int NoOfGeomColumns = 0;
+            DefineIndexType multiColumnIndex = null;
 
             // Static and non-public properties are scanned too; only properties carrying a column
             // attribute become columns, in reflection order.
@@ -170,6 +179,14 @@ namespace DORRATRO.DB
                     columnDef.Description = column.TcDescription;
                 }
 
+                if (column.Flags.HasFlag(DBColumnAttributFlags.ColumClobForced) && columnDef.columnDataType != ColumnDataType.Identity)
+                    columnDef.columnDataType = ColumnDataType.CLob;
+
+                if (column.Flags.HasFlag(DBColumnAttributFlags.NotNull) || column.Flags.HasFlag(DBColumnAttributFlags.IsNonEmptyString))
+                    columnDef.notNull = true;
+                else if (column.Flags.HasFlag(DBColumnAttributFlags.AllowNull))
+                    columnDef.notNull = false;
+
                 //Geometrie? dann Spatial Index erzeugen
                 if (columnDef.columnDataType == ColumnDataType.Geometry)
                 {
@@ -206,7 +223,7 @@ namespace DORRATRO.DB
 
                 // Several key-flagged properties combine into one composite key, columns joined in
                 // property order, e.g. "id,lang".
-                if (column.Flags.HasFlag(DBColumnAttributFlags.IsPrimaryKey))
+                if (column.Flags.HasFlag(DBColumnAttributFlags.IsPrimaryKey) || column.TcIndex == TcIndexType.Primary)
                 {
                     if (pkc == null)
                     {
@@ -229,19 +246,37 @@ namespace DORRATRO.DB
 
                 // Index names: "uix_" or "idx_", then short name, underscore, column name, e.g.
                 // idx_addr_city.
-                switch (column.TcIndex)
+                TcIndexType indexType = column.TcIndex;
+                if (indexType == TcIndexType.None && column.Flags.HasFlag(DBColumnAttributFlags.Unique))
+                    indexType = TcIndexType.Unique;
+                else if (indexType == TcIndexType.None && column.Flags.HasFlag(DBColumnAttributFlags.Index))
+                    indexType = TcIndexType.Default;
+
+                switch (indexType)
                 {
                     case TcIndexType.Default:
                     case TcIndexType.Unique:
                         {
                             DefineIndexType d = new DefineIndexType();
                             d.columnNames = columnDef.name;
-                            d.unique = column.TcIndex == TcIndexType.Unique;
-                            d.name = (column.TcIndex == TcIndexType.Unique ? "uix_" : "idx_") + tableDef.shortNameForInternalUse + "_" + columnDef.name;
+                            d.unique = indexType == TcIndexType.Unique;
+                            d.name = (indexType == TcIndexType.Unique ? "uix_" : "idx_") + tableDef.shortNameForInternalUse + "_" + columnDef.name;
                             d.columnNames = columnDef.name;
                             d.tableName = tableDef.name;
                             idx.Add(d);
                         }
+                        break;
+                    case TcIndexType.MultiColumnIndex:
+                        if (multiColumnIndex == null)
+                        {
+                            multiColumnIndex = new DefineIndexType();
+                            multiColumnIndex.name = "midx_" + tableDef.shortNameForInternalUse;
+                            multiColumnIndex.columnNames = columnDef.name;
+                            multiColumnIndex.tableName = tableDef.name;
+                            idx.Add(multiColumnIndex);
+                        }
+                        else
+                            multiColumnIndex.columnNames += "," + columnDef.name;
                         break;
                 }
                 columns.Add(columnDef);

@@ -33,6 +33,19 @@ namespace DORRATRO.DB
         /// <summary>
         /// <see cref="DBAttributeBased"/> column attributes at properties are [AttributeUsage(AttributeTargets.Property, Inherited = false, AllowMultiple = false)]
         /// </summary>
-        ForceColumnAttributeInheritanceOnDerivedClasses = 8
+        ForceColumnAttributeInheritanceOnDerivedClasses = 8,
+        /// <summary>
+        /// Die Tabelle verwendet Identity-Spalten (<see cref="DBColumnAttributFlags.IsAutoValue"/>).
+        /// </summary>
+        EnableIdentity = 16,
+        /// <summary>
+        /// Keine Property ist als Schlüsselspalte (<see cref="DBColumnAttributFlags.IsPrimaryKey"/>) markiert.
+        /// </summary>
+        NoKeyField = 32,
+        CanSelect = 64,
+        CanUpdate = 128,
+        AutoRWCopy = 256,
+        AutoRWCreator = 512,
+        SkipXmlAndCreationLoaded = 1024
     }
 }

@@ -15,6 +15,10 @@ namespace DORRATRO.DB
         Decimal = 1 | 4,
         Boolean = 1 << 5,
         String = 1 << 6,
-        Date = 1 << 7
+        Date = 1 << 7,
+        /// <summary>
+        /// Der Typ wurde durch die Zuordnung nicht verändert (keine Familie ermittelt).
+        /// </summary>
+        NotModified = 1 << 8
     }
 }

@@ -182,7 +182,15 @@ namespace DORRATRO.DB
         /// <summary>
         /// https://www.sqlite.org/
         /// </summary>
-        SQLite = 6
+        SQLite = 6,
+        /// <summary>
+        /// IBM DB2
+        /// </summary>
+        DB2 = 7,
+        /// <summary>
+        /// Eine über ODBC angebundene Datenbank, deren Art nicht bestimmt ist.
+        /// </summary>
+        ODBC = 8
     }
 
 

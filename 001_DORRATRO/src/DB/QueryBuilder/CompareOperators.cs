@@ -13,7 +13,12 @@ namespace DORRATRO.DB.QueryBuilder
     {
         Default = 0,
         CompareStringsCaseInSensitiv = 1,
-        CompareCollectionsWithAnd = 2
+        CompareCollectionsWithAnd = 2,
+        /// <summary>
+        /// Zeichenfolgen werden ohne nachfolgende Leerzeichen verglichen (RTRIM der Spalte, TrimEnd der Werte).
+        /// </summary>
+        StringTrimmEnd = 4,
+        MatchAllWildChars = 8
     }
 
     /// <summary>

@@ -155,6 +155,12 @@ namespace DORRATRO.DB.QueryBuilder
                     }
                 }
 
+                if ((behavior & CompareBehavior.StringTrimmEnd) == CompareBehavior.StringTrimmEnd && (valueType == null || valueType == typeof(string)))
+                {
+                    columnName = string.Format("RTRIM({0})", columnName);
+                    valueCollection = valueCollection.Select(v => v is string ? ((string)v).TrimEnd() : v).ToList();
+                }
+
                 // For the plain operators each value yields its own "column op param" term. The
                 // terms are joined by OR, or by AND when CompareCollectionsWithAnd is set. With
                 // values 1 and 2 and Greater the result is "(col > @0 OR col > @1)". Parentheses

@@ -112,7 +112,8 @@ namespace DORRATRO.Geo.WebMap
     public enum RedlineType
     {
         Add,
-        Replace
+        Replace,
+        Highlight
     }
 
     public enum Rop2Code
