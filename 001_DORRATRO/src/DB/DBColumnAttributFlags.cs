@@ -45,7 +45,7 @@ namespace DORRATRO.DB
         IsNonEmptyString = 1 << 16,
         /// <summary>
         /// Die Spalte wird nur geschrieben, wenn der Datensatz aktualisiert wird, nicht beim Einfügen
-        /// (gleichbedeutend dalvitix <see cref="IgnoreOnInsert"/>).
+        /// (gleichbedeutend mit <see cref="IgnoreOnInsert"/>).
         /// </summary>
         UpdateOnly = IgnoreOnInsert,
         /// <summary>

@@ -30,7 +30,7 @@ namespace DORRATRO.DB
 		/// <param name="db"></param>
 		/// <param name="tm"></param>
 		/// <returns>Den im Fall der Zeitüberschreitung gültigen Wert</returns>
-		public static int? DefaultCommandTimeoutMinTo(IDataBaseHandler db, TimeSpan tm)
+		public static int? DefaultCommandTimeoutMinTo(this IDataBaseHandler db, TimeSpan tm)
 		{
 			// A null handler yields null and nothing is changed. The previous value is returned so
 			// the caller can restore it afterwards.

@@ -14,6 +14,7 @@ using DORRATRO.Logging;
 using DORRATRO.Win32;
 using DORRATRO.Web;
 using DORRATRO.GeoLib;
+using Epsg = DORRATRO.GeoLib.Epsg;
 
 namespace DORRATRO.Geo.WebMap
 {

@@ -1,6 +1,7 @@
 using DORRATRO.Exeptions;
 using DORRATRO.Geo.Basic;
 using DORRATRO.GeoLib;
+using Epsg = DORRATRO.GeoLib.Epsg;
 using DORRATRO.Xml.Auto;
 using System;
 using System.Collections.Generic;
