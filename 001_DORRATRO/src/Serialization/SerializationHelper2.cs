@@ -255,12 +255,12 @@ namespace DORRATRO.Serialization
         /// <typeparam name="TObjectType"></typeparam>
         /// <param name="xmlDoc"></param>
         /// <returns></returns>
-        public static TObjectType DeserializeFromXml<TObjectType>(XmlDocument xmlDoc) where TObjectType : class
+        public static TObjectType DeserializeFromXml<TObjectType>(this XmlDocument xmlDoc) where TObjectType : class
         {
             return DeserializeFromXml(typeof(TObjectType), xmlDoc) as TObjectType;
         }
 
-        public static TObjectType DeserializeFromXml<TObjectType>(XmlNode xmlNode) where TObjectType : class
+        public static TObjectType DeserializeFromXml<TObjectType>(this XmlNode xmlNode) where TObjectType : class
         {
             return DeserializeFromXml(typeof(TObjectType), xmlNode, null) as TObjectType;
         }
@@ -392,7 +392,7 @@ namespace DORRATRO.Serialization
         /// <typeparam name="TObjectType"></typeparam>
         /// <param name="pXmlizedString"></param>
         /// <returns></returns>
-        public static TObjectType DeserializeFromXmlString<TObjectType>(string pXmlizedString) where TObjectType : class
+        public static TObjectType DeserializeFromXmlString<TObjectType>(this string pXmlizedString) where TObjectType : class
         {
             XmlSerializer xs = null;
             try

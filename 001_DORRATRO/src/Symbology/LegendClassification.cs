@@ -336,6 +336,11 @@ namespace DORRATRO.Symbology {
 
     private RangeFormatType _rangeFormat;
 
+    public RangeClassification(string columnName, RangeLegendPropertyType props, _RangeValueLegendTypeEntry[] entries, DefaultEntryType defaultEntry, NullValuesEntryType nullValuesEntry, _RangeLegendFormatType format)
+      : base(columnName, props, entries, defaultEntry, nullValuesEntry) {
+      _rangeFormat = format == _RangeLegendFormatType.FLOAT ? RangeFormatType.FLOAT : RangeFormatType.LONG;
+    }
+
     protected override void GenerateClassificationHeader(StringBuilder sb) {
       base.GenerateClassificationHeader(sb);
       // The number format goes on its own line after the column name.
@@ -404,6 +409,10 @@ namespace DORRATRO.Symbology {
   }
 
   public partial class UniqueClassification : LegendClassification {
+
+    public UniqueClassification(string columnName, UniqueLegendPropertyType props, _UniqueValueLegendTypeEntry[] entries, DefaultEntryType defaultEntry, NullValuesEntryType nullValuesEntry)
+      : base(columnName, props, entries, defaultEntry, nullValuesEntry) {
+    }
 
     protected override string GetClassificationValue(IClassificationLegendEntry entry) {
       _UniqueValueLegendTypeEntry valEntry = entry as _UniqueValueLegendTypeEntry;

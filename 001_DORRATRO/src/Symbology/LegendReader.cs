@@ -24,12 +24,12 @@ namespace DORRATRO.Symbology {
     /// This constructor skips the schema base setup and any XML validation; it is valid exactly
     /// when a legend object is given.
     /// </summary>
-    public LegendReader(Legend legend) {
+    public LegendReader(DORRATRO.Xml.Auto.Legend legend) {
       _legend = legend;
       this._isValid = _legend != null;
     }
 
-    Legend _legend;
+    DORRATRO.Xml.Auto.Legend _legend;
 
     public XmlDocument Document {
       get { return _xmlDoc; }
@@ -52,7 +52,7 @@ namespace DORRATRO.Symbology {
       _isValid = false;
       // The validation handler fills _loadErrors; any error makes the document invalid and is
       // raised as one ArgumentException.
-      _xmlDoc.Schemas.Add(GetXmlSchemaSet(true));
+      _xmlDoc.Schemas.Add(GetXmlSchemaSet(true, null));
       _xmlDoc.Validate(ValidationHandler);
       if (_loadErrors != null)
         throw new ArgumentException(Basics.Arr2Str(_loadErrors.ToArray()));
@@ -68,7 +68,7 @@ namespace DORRATRO.Symbology {
       if (!_isValid)
         throw new Exception("Ungültig");
       // A supplied Legend object wins over the XML document.
-      Legend legend = _legend ?? SerializationHelper2.DeserializeFromXml<Legend>(_xmlDoc);
+      DORRATRO.Xml.Auto.Legend legend = _legend ?? SerializationHelper2.DeserializeFromXml<DORRATRO.Xml.Auto.Legend>(_xmlDoc);
       var leg = legend.Item;
 
       FileContentResult result = null;

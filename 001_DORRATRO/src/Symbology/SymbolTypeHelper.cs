@@ -25,13 +25,13 @@ namespace DORRATRO.Symbology {
       schema = _schema;
       return true;
     }
-    static public XmlDocument ConvertLegendToXmlDocument(Legend legend) {
-      return SerializationHelper<Legend>.SerializeToXml(legend);
+    static public XmlDocument ConvertLegendToXmlDocument(DORRATRO.Xml.Auto.Legend legend) {
+      return SerializationHelper<DORRATRO.Xml.Auto.Legend>.SerializeToXml(legend);
     }
     /// <summary>
     /// lädt (optional: validiert) ein XML-DOkument in eine Legende
     /// </summary>
-    static public Legend ConvertLegendXmlDocumentToLegend(string xmlDocumentContent) {
+    static public DORRATRO.Xml.Auto.Legend ConvertLegendXmlDocumentToLegend(string xmlDocumentContent) {
       XmlDocument doc = new XmlDocument();
       try {
         doc.LoadXml(xmlDocumentContent);
@@ -43,7 +43,7 @@ namespace DORRATRO.Symbology {
     /// <summary>
     /// lädt (optional: validiert) ein XML-DOkument in eine Legende
     /// </summary>
-    static public Legend ConvertLegendXmlDocumentToLegend(XmlDocument xmlDocument) {
+    static public DORRATRO.Xml.Auto.Legend ConvertLegendXmlDocumentToLegend(XmlDocument xmlDocument) {
       // Constructing the reader validates the document and throws ArgumentException on schema
       // errors, so deserialization only runs on valid XML.
       try {
@@ -52,9 +52,9 @@ namespace DORRATRO.Symbology {
       } catch {
         throw;
       }
-      XmlSerializer serializer = new XmlSerializer(typeof(Legend));
+      XmlSerializer serializer = new XmlSerializer(typeof(DORRATRO.Xml.Auto.Legend));
       // Returns null when the root does not deserialize to a Legend.
-      return (serializer.Deserialize(xmlDocument.CreateNavigator().ReadSubtree()) as Legend);
+      return (serializer.Deserialize(xmlDocument.CreateNavigator().ReadSubtree()) as DORRATRO.Xml.Auto.Legend);
     }
 
     /// <summary>

@@ -5,7 +5,7 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Xml.Schema;
-using Basics = DORRATRO.Basic.Basics;
+using Basics = DORRATRO.Basics;
 using Format = DORRATRO.Format;
 
 namespace DORRATRO.Xml

@@ -2,6 +2,7 @@ using DORRATRO.Exeptions;
 using DORRATRO.Serialization;
 using DORRATRO.Symbology;
 using DORRATRO.Xml.Auto;
+using Legend = DORRATRO.Xml.Auto.Legend;
 
 using System;
 using System.Xml;

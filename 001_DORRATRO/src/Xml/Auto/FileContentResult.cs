@@ -67,6 +67,27 @@ namespace DORRATRO.Xml.Auto
 				e.Suffix = suffix;
 		}
 
+		/// <summary>
+		/// true, wenn ein Inhalt mit der Dateierweiterung (ohne Beachtung der Groß-/Kleinschreibung) vorhanden ist.
+		/// </summary>
+		public bool Contains(string extension)
+		{
+			return TryGetContentByExtension(extension).HasValue;
+		}
+
+		/// <summary>
+		/// Der Index des ersten Inhalts mit der Dateierweiterung; null, wenn es keinen gibt.
+		/// </summary>
+		public int? TryGetContentByExtension(string extension)
+		{
+			for (int i = 0; i < _entries.Count; i++)
+			{
+				if (string.Compare(_entries[i].Extension, extension, StringComparison.OrdinalIgnoreCase) == 0)
+					return i;
+			}
+			return null;
+		}
+
 		public string GetResultContent(int index)
 		{
 			return _entries[index].Content;
