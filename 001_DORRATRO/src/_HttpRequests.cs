@@ -120,15 +120,15 @@ namespace DORRATRO
             if (current == null) return null;
 
             // The first collection chosen by order is tried first. Any order other than
-            // GetThenPost reads the form first.
+            // QueryStringFirst reads the form first.
             string resultValue = TryGetValueFromNameValueCollection(valueName,
-                        order == RequestTypeOrder.GetThenPost ? current.Request.QueryString : current.Request.Form
+                        order == RequestTypeOrder.QueryStringFirst ? current.Request.QueryString : current.Request.Form
                         );
             // An empty value in the first collection counts as missing and falls through to the
             // second, so "?id=" does not hide a posted id.
             if (String.IsNullOrEmpty(resultValue))
                 resultValue = TryGetValueFromNameValueCollection(valueName,
-                        order == RequestTypeOrder.GetThenPost ? current.Request.Form : current.Request.QueryString
+                        order == RequestTypeOrder.QueryStringFirst ? current.Request.Form : current.Request.QueryString
                         );
 
             return resultValue;
@@ -190,11 +190,11 @@ namespace DORRATRO
             if (request == null) return null;
 
             string resultValue = TryGetValueFromNameValueCollection(valueName,
-                        order == RequestTypeOrder.GetThenPost ? request.QueryString : request.Form
+                        order == RequestTypeOrder.QueryStringFirst ? request.QueryString : request.Form
                         );
             if (String.IsNullOrEmpty(resultValue))
                 resultValue = TryGetValueFromNameValueCollection(valueName,
-                        order == RequestTypeOrder.GetThenPost ? request.Form : request.QueryString
+                        order == RequestTypeOrder.QueryStringFirst ? request.Form : request.QueryString
                         );
 
             return resultValue;

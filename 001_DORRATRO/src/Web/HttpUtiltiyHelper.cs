@@ -31,5 +31,18 @@ namespace DORRATRO.Web
         {
             return HttpUtility.JavaScriptStringEncode(value);
         }
+
+        /// <summary>
+        /// Der Inhaltstyp der Antwort ohne Parameter und in Kleinbuchstaben, z.B. "text/xml" für
+        /// "text/xml; charset=utf-8"; null, wenn die Antwort keinen Inhaltstyp angibt.
+        /// </summary>
+        public static string GetPlainContentType(this System.Net.HttpWebResponse response)
+        {
+            string contentType = response.ContentType;
+            if (string.IsNullOrEmpty(contentType))
+                return null;
+            int i = contentType.IndexOf(';');
+            return (i >= 0 ? contentType.Substring(0, i) : contentType).Trim().ToLowerInvariant();
+        }
     }
 }

@@ -51,9 +51,9 @@ namespace DORRATRO.Geo.Basic
 
 	public void SetLoadError(string errorMsg) {
 	    this._lastLoadError = errorMsg;
-	    // A null message means success and sets Ok. Any other message, even an empty one, sets
+	    // A null message means success and sets Loaded. Any other message, even an empty one, sets
 	    // Error.
-	    this._loadState = (errorMsg == null) ? LayerLoadState.Ok : LayerLoadState.Error;
+	    this._loadState = (errorMsg == null) ? LayerLoadState.Loaded : LayerLoadState.Error;
 	}
 
 	[DataMemberAttribute()]

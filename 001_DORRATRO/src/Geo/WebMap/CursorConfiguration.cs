@@ -14,7 +14,7 @@ namespace DORRATRO.Geo.WebMap
 		internal int? XmlPrefetchCount { get; set; }
 
 		public static CursorConfiguration Create(bool withGeometries) {
-			return Create((withGeometries ? CursorGeometryFunction.GeomOutput : CursorGeometryFunction.None));
+			return Create((withGeometries ? CursorGeometryFunction.Origin : CursorGeometryFunction.NoGeometry));
 		}
 
 		public static CursorConfiguration Create(CursorGeometryFunction format) {

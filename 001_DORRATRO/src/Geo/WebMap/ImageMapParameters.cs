@@ -11,7 +11,7 @@ namespace DORRATRO.Geo.WebMap
 		public readonly string ActionFormat;
 		public ImageMapParameters(string layerName, string actionFormat, IEnumerable<string> contentColumnNames) {
 			// The layer name must be non-empty; ActionFormat is not checked.
-			if (layerName.IsNullOrEmpty())
+			if (string.IsNullOrEmpty(layerName))
 				throw new ArgumentException("Der LayerName für ImageMapParameters darf nicht null oder leer sein.");
 			this.LayerName = layerName;
 			this.ActionFormat = actionFormat;

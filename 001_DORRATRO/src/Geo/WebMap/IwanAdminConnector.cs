@@ -122,7 +122,7 @@ namespace DORRATRO.Geo.WebMap
 
             //request machen und xml Dokument aus Antwort erzeugen, dieses wird an den Konstruktur von LayerDesc übergeben
             using (HttpWebResponse response = HttpRequestHelper.PostData(new HttpRequestData(
-                HttpRequestHelper.BuildUrl(_baseUrl, "Admin/loadlayer.xml.iws"), postData, headers, _credentials)))
+                HttpRequestHelper.BuildUrl(_baseUrl, "Admin/loadlayer.xml.iws"), postData, headers, _credentials, null)))
             {
                 using (Stream stream = response.GetResponseStream())
                 {

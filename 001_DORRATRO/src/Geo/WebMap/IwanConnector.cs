@@ -1153,7 +1153,7 @@ namespace DORRATRO.Geo.WebMap
 				}
 				else if (reader.IsStartElement("attribute"))
 				{
-					Attribute a = new Attribute();
+					DORRATRO.Geo.Basic.Attribute a = new DORRATRO.Geo.Basic.Attribute();
 					a.Alias = reader.GetAttribute("internalName");
 					a.Type = (FieldTypes)Enum.Parse(typeof(FieldTypes), reader.GetAttribute("type"));
 					a.Name = reader.ReadString();

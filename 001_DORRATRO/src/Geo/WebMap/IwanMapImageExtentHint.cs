@@ -9,7 +9,8 @@ namespace DORRATRO.Geo.WebMap
 		public enum ExtentHintUnit {
 			Meters, //0
 			Map, //1
-			Percent //2
+			Percent, //2
+			Pixel //3
 		};
 
 		/// <summary>

@@ -178,7 +178,7 @@ namespace DORRATRO.Xml.Auto {
             set {
                 if (string.IsNullOrEmpty(value)) {
                     FeatureTypeHintSpecified = false;
-                    FeatureTypeHint = FeatureTypeHintType.ND;
+                    FeatureTypeHint = FeatureTypeHintType.none;
                 }
                 else {
                     FeatureTypeHintType ftht;
@@ -187,7 +187,7 @@ namespace DORRATRO.Xml.Auto {
                         FeatureTypeHintSpecified = true;
                     }
                     else {
-                        FeatureTypeHint = FeatureTypeHintType.ND;
+                        FeatureTypeHint = FeatureTypeHintType.none;
                         FeatureTypeHintSpecified = true;
                     }
                     

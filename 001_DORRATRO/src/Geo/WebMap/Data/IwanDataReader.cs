@@ -16,7 +16,7 @@ namespace DORRATRO.Geo.WebMap.Data
         /// Columns are fixed at construction. Every chunk read later must deliver rows in this same
         /// field order.
         /// </summary>
-        readonly Iwan.FieldInfo[] _columns;
+        readonly DORRATRO.GeoLib.Iwan.FieldInfo[] _columns;
         readonly string[]         _columNamesUnique;
         private  IwanAdminConnector.FastReaderResult _reader;
         readonly IwanAdminConnector _ac;
@@ -272,7 +272,7 @@ namespace DORRATRO.Geo.WebMap.Data
 
         public Type GetFieldType(int i)
         {
-            Iwan.FieldInfo info = GetField(i);
+            DORRATRO.GeoLib.Iwan.FieldInfo info = GetField(i);
             switch (info.DataType)
             {
                 case Iwan.FieldDataType.BOOLEAN: return typeof(bool);
@@ -416,7 +416,7 @@ namespace DORRATRO.Geo.WebMap.Data
             return _columNamesUnique[columnIndex];
         }
 
-        public Iwan.FieldInfo GetField(int columnIndex)
+        public DORRATRO.GeoLib.Iwan.FieldInfo GetField(int columnIndex)
         {
             if (columnIndex < 0 || columnIndex >= _columns.Length)
                 throw new IndexOutOfRangeException(string.Format("Der Spaltenindex {0} ist außerhalb des Bereichs für diese IwanDataReader", columnIndex));

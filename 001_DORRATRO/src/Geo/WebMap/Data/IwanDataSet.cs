@@ -34,9 +34,9 @@ namespace DORRATRO.Geo.WebMap.Data
         /// <param name="optionalISql">optionaler SQL-Ausdruck: Ist der String NULL oder leer wird der gesamte Layer geöffnet.</param>
         /// <param name="returnGeometries">true = falls der Layer Geometriewerte hat, werden sie abgerufen und gespeichert. Sonst false.</param>
         public void Open(string layerName, string optionalISql, bool returnGeometries){
-            // Without geometries the cursor is opened with Unspecified, which BeforeFirstFetch
+            // Without geometries the cursor is opened with NoGeometry, which BeforeFirstFetch
             // treats as no geometry output.
-            Open(layerName, optionalISql, CursorConfiguration.Create(returnGeometries ? CursorGeometryFunction.Origin : CursorGeometryFunction.Unspecified));
+            Open(layerName, optionalISql, CursorConfiguration.Create(returnGeometries ? CursorGeometryFunction.Origin : CursorGeometryFunction.NoGeometry));
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace DORRATRO.Geo.WebMap.Data
 
 			// Without an SQL expression the reader is set up for the complete layer; with one,
 			// initialization is delayed.
-			base.BeforeFirstFetch(optionalConfiguration.GeomOutput != CursorGeometryFunction.Unspecified, _layerDesc.Content.GeometryType, _layerDesc.Content.CursorGeometryEpsg, String.IsNullOrEmpty(optionalISql) ? ReaderInitializationType.BasedOnCompleteLayer : ReaderInitializationType.DelayedNonCompleteLayer);
+			base.BeforeFirstFetch(optionalConfiguration.GeomOutput != CursorGeometryFunction.NoGeometry, _layerDesc.Content.GeometryType, _layerDesc.Content.CursorGeometryEpsg, String.IsNullOrEmpty(optionalISql) ? ReaderInitializationType.BasedOnCompleteLayer : ReaderInitializationType.DelayedNonCompleteLayer);
 			base.Fetch(true);
         }
 
@@ -86,7 +86,7 @@ namespace DORRATRO.Geo.WebMap.Data
             _cursorName = String.Format("DS_SELECTION");
 			_layerDesc = _mc.CreateSelectionDataCursor(_cursorName, optionalConfiguration);
 			
-			base.BeforeFirstFetch(optionalConfiguration.GeomOutput != CursorGeometryFunction.Unspecified, _layerDesc.Content.GeometryType, _layerDesc.Content.CursorGeometryEpsg, ReaderInitializationType.BasedOnExistingSelection);
+			base.BeforeFirstFetch(optionalConfiguration.GeomOutput != CursorGeometryFunction.NoGeometry, _layerDesc.Content.GeometryType, _layerDesc.Content.CursorGeometryEpsg, ReaderInitializationType.BasedOnExistingSelection);
 			base.Fetch(true);
 		}
 
