@@ -365,7 +365,7 @@ namespace DORRATRO.DB
             }
 
             if (val != null && ax.ColDef.MaxStringLength > 0 && val is string)
-              val = ((string)val).Truncate(ax.ColDef.MaxStringLength, false);
+              val = StringEx.Truncate((string)val, ax.ColDef.MaxStringLength, false);
           }
 
           if (insertProperties.Count > 0)
@@ -508,7 +508,7 @@ namespace DORRATRO.DB
       return __cache.GetOrAdd(t.TypeHandle, unused =>
       {
         // TableAttribute der Klasse
-        var t_atts = (DBTableAttribute[])Attribute.GetCustomAttributes(t, typeof(DBTableAttribute), true);
+        var t_atts = (DBTableAttribute[])System.Attribute.GetCustomAttributes(t, typeof(DBTableAttribute), true);
         DBTableAttribute tableAttribute = null;
         if (t_atts != null && t_atts.Length > 0)
           tableAttribute = t_atts[0];
@@ -923,7 +923,7 @@ namespace DORRATRO.DB
 
     public static DBColumnAttribute[] GetColumnAttributes(System.Type t, PropertyInfo pi, bool inherit)
     {
-      var tableAttributes = (DBTableAttribute[])Attribute.GetCustomAttributes(t, typeof(DBTableAttribute), inherit);
+      var tableAttributes = (DBTableAttribute[])System.Attribute.GetCustomAttributes(t, typeof(DBTableAttribute), inherit);
       if (tableAttributes.Length == 0)
         return GetColumnAttributes((DBTableAttribute)null, pi, inherit);
       return GetColumnAttributes(tableAttributes[0], pi, inherit);
@@ -934,8 +934,8 @@ namespace DORRATRO.DB
       // This table behavior overrides the caller's inherit argument, so column attributes of base
       // class properties are always found.
       if (ta != null && ta.Behavior.HasFlag(DBTableBehavior.ForceColumnAttributeInheritanceOnDerivedClasses))
-        return (DBColumnAttribute[])Attribute.GetCustomAttributes(pi, typeof(DBColumnAttribute), true);
-      return (DBColumnAttribute[])Attribute.GetCustomAttributes(pi, typeof(DBColumnAttribute), inherit);
+        return (DBColumnAttribute[])System.Attribute.GetCustomAttributes(pi, typeof(DBColumnAttribute), true);
+      return (DBColumnAttribute[])System.Attribute.GetCustomAttributes(pi, typeof(DBColumnAttribute), inherit);
     }
 
     public List<object> BuildFilter<T>(T filterObject, out string clause, int startParameterIndex)
@@ -2484,7 +2484,7 @@ namespace DORRATRO.DB
         stHlp dgt = new stHlp(pi, dbColumnAttribute);
 
         if (val != null && dbColumnAttribute.MaxStringLength > 0 && val is string)
-          val = ((string)val).Truncate(dbColumnAttribute.MaxStringLength, false);
+          val = StringEx.Truncate((string)val, dbColumnAttribute.MaxStringLength, false);
 
         dgt.value = val;
 
@@ -2597,7 +2597,7 @@ namespace DORRATRO.DB
           dgt = new stHlp(pi, dbColumnAttribute);
 
           if (val != null && dbColumnAttribute.MaxStringLength > 0 && val is string)
-            val = ((string)val).Truncate(dbColumnAttribute.MaxStringLength, false);
+            val = StringEx.Truncate((string)val, dbColumnAttribute.MaxStringLength, false);
 
           dgt.value = val;
           dgt.CalculatetColumnName = GetColumnName(dbColumnAttribute, classToStore, Method.Update);

@@ -18,7 +18,8 @@ namespace DORRATRO.MultiLang
             { MLLanguages.Cs, CultureInfo.GetCultureInfo("CS") },
             { MLLanguages.Ru, CultureInfo.GetCultureInfo("RU") },
             { MLLanguages.Dsb, CultureInfo.GetCultureInfo("DSB") },
-            { MLLanguages.Hsb, CultureInfo.GetCultureInfo("HSB") }
+            { MLLanguages.Hsb, CultureInfo.GetCultureInfo("HSB") },
+            { MLLanguages.Norwegian, CultureInfo.GetCultureInfo("NB") }
         };
         #endregion
 

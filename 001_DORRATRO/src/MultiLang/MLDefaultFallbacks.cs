@@ -13,7 +13,8 @@ namespace DORRATRO.MultiLang
                                                                                              new MLLanguages[] { MLLanguages.Ru, MLLanguages.En, MLLanguages.Pl, MLLanguages.De, MLLanguages.Cs },
                                                                                              new MLLanguages[] { MLLanguages.Cs, MLLanguages.En, MLLanguages.Pl, MLLanguages.De, MLLanguages.Ru },
                                                                                              new MLLanguages[] { MLLanguages.Dsb, MLLanguages.Hsb, MLLanguages.De, MLLanguages.En },
-                                                                                             new MLLanguages[] { MLLanguages.Hsb, MLLanguages.Dsb, MLLanguages.De, MLLanguages.En }};
+                                                                                             new MLLanguages[] { MLLanguages.Hsb, MLLanguages.Dsb, MLLanguages.De, MLLanguages.En },
+                                                                                             new MLLanguages[] { MLLanguages.Norwegian, MLLanguages.En, MLLanguages.De }};
 
         /// <summary>
         /// Returns the shared array itself, so callers must not modify it; an enum value without a

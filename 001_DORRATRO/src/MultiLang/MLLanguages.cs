@@ -17,7 +17,11 @@ namespace DORRATRO.MultiLang
         /// <summary>
         /// Obersorbisch
         /// </summary>
-        Hsb = 6
+        Hsb = 6,
+        /// <summary>
+        /// Norwegisch (Bokmål)
+        /// </summary>
+        Norwegian = 7
     }
 
     /// <summary>

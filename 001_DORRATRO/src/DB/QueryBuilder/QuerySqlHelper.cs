@@ -6,6 +6,7 @@ using System.Text;
 using DORRATRO.Basic.Attributes;
 using DORRATRO.DB.QueryBuilder;
 using DORRATRO.GeoLib;
+using Epsg = DORRATRO.GeoLib.Epsg;
 using DORRATRO.Geo.Basic;
 using DORRATRO.LayerSources;
 using DORRATRO.Exeptions;
@@ -951,7 +952,7 @@ namespace DORRATRO.DB.QueryBuilder
                 {
                     if (!_geom.TryParse(o.ToString()))
                     {
-                        throw new FormatException(string.Format("Der Wert \"{0}\" kann nicht als Geometrie interpretiert werden.", o.ToString().Truncate(255, true)));
+                        throw new FormatException(string.Format("Der Wert \"{0}\" kann nicht als Geometrie interpretiert werden.", StringEx.Truncate(o.ToString(), 255, true)));
                     }
 
                 }

@@ -708,7 +708,7 @@ namespace DORRATRO.Geo.WebMap
             }
 
 
-            Dictionary<string, object> dictParams = DORRATRO.Basic.Basics.ToDict("SOURCE", symbolSetFileNameOrIpalxInlineCode, "SMBS", string.Join(",", idxParts.ToArray()));
+            Dictionary<string, object> dictParams = DORRATRO.Basics.ToDict("SOURCE", symbolSetFileNameOrIpalxInlineCode, "SMBS", string.Join(",", idxParts.ToArray()));
             if (optionalConfiguration != null)
             {
                 // Only configuration fields with a value are sent; null fields keep the server
@@ -725,14 +725,14 @@ namespace DORRATRO.Geo.WebMap
         public IwanFilterResultList SetFilter(string layerName, string iSqlWhereStmt, bool clearSel)
         {
             // clearSel is sent as "1" or "0".
-            Dictionary<string, object> dictParams = DORRATRO.Basic.Basics.ToDict("LAYER", layerName, "ISQL", iSqlWhereStmt, "CLEARSEL", clearSel ? "1" : "0");
+            Dictionary<string, object> dictParams = DORRATRO.Basics.ToDict("LAYER", layerName, "ISQL", iSqlWhereStmt, "CLEARSEL", clearSel ? "1" : "0");
             XmlDocument result = SendInformationRequest(true, "HandleLayerFilter", dictParams);
             return DORRATRO.Serialization.SerializationHelper<IwanFilterResultList>.DeserializeFromXml(result);
         }
 
         public IwanLegendFileDescription GetLegendFileDescription(string ilfFileNameOrInline)
         {
-            XmlDocument result = SendInformationRequest(true, "Ilf", DORRATRO.Basic.Basics.ToDict("FILENAME", ilfFileNameOrInline));
+            XmlDocument result = SendInformationRequest(true, "Ilf", DORRATRO.Basics.ToDict("FILENAME", ilfFileNameOrInline));
             return DORRATRO.Serialization.SerializationHelper<IwanLegendFileDescription>.DeserializeFromXml(result);
         }
 
@@ -936,12 +936,12 @@ namespace DORRATRO.Geo.WebMap
 
         public void CloseDataCursor(string optionalCursorName)
         {
-            XmlDocument result = SendInformationRequest(true, "CursorOperation", DORRATRO.Basic.Basics.ToDict("CURSORNAME", optionalCursorName, "CLOSE", true));
+            XmlDocument result = SendInformationRequest(true, "CursorOperation", DORRATRO.Basics.ToDict("CURSORNAME", optionalCursorName, "CLOSE", true));
         }
 
         public string FetchJSONFromDataCursor(string optionalCursorName, int recordsToFetch)
         {
-            XmlDocument result = SendInformationRequest(true, "CursorOperation", DORRATRO.Basic.Basics.ToDict("CURSORNAME", optionalCursorName, "FETCH", true, "FETCHCOUNT", recordsToFetch));
+            XmlDocument result = SendInformationRequest(true, "CursorOperation", DORRATRO.Basics.ToDict("CURSORNAME", optionalCursorName, "FETCH", true, "FETCHCOUNT", recordsToFetch));
             return result.SelectSingleNode("Cursor/CursorResultDataJSON/text()").Value;
         }
 
@@ -966,7 +966,7 @@ namespace DORRATRO.Geo.WebMap
 
             // "XMLRAW" is the format that deserializes directly into an IwanCursorDataSet, unlike
             // the JSON result read by FetchJSONFromDataCursor.
-            XmlDocument doc = SendInformationRequest(true, "CursorOperation", DORRATRO.Basic.Basics.ToDict("CURSORNAME", optionalCursorName, "FETCH", true, "FETCHCOUNT", recordsToFetch, "FORMAT", "XMLRAW"));
+            XmlDocument doc = SendInformationRequest(true, "CursorOperation", DORRATRO.Basics.ToDict("CURSORNAME", optionalCursorName, "FETCH", true, "FETCHCOUNT", recordsToFetch, "FORMAT", "XMLRAW"));
             result = SerializationHelper<IwanCursorDataSet>.DeserializeFromXml(doc);
 
             return result;

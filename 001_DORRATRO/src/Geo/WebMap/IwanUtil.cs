@@ -1,5 +1,6 @@
 using DORRATRO.Geo.Basic;
 using DORRATRO.GeoLib;
+using Epsg = DORRATRO.GeoLib.Epsg;
  
 namespace DORRATRO.Geo.WebMap
 {

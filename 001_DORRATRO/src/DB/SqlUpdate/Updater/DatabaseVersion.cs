@@ -17,11 +17,11 @@ namespace DORRATRO.DB.SqlUpdate.Updater
         {
             get
             {
-                return _component.ToUpper(true);
+                return StringEx.ToUpper(_component);
             }
             set
             {
-                _component = value.ToUpper(true);
+                _component = StringEx.ToUpper(value);
             }
         }
 

@@ -9,6 +9,7 @@ using DORRATRO.Geo.Basic;
 using DORRATRO.Geo.WebMap.Auto;
 using IwanSimpleTypes = DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes;
 using DORRATRO.GeoLib;
+using Epsg = DORRATRO.GeoLib.Epsg;
 
 namespace DORRATRO.Geo.WebMap.Data
 {
