@@ -275,17 +275,17 @@ namespace DORRATRO.Geo.WebMap.Data
             DORRATRO.GeoLib.Iwan.FieldInfo info = GetField(i);
             switch (info.DataType)
             {
-                case Iwan.FieldDataType.BOOLEAN: return typeof(bool);
-                case Iwan.FieldDataType.BYTEARRAY: return typeof(byte[]);
-                case Iwan.FieldDataType.DATETIME: return typeof(DateTime);
-                case Iwan.FieldDataType.DECIMAL: return typeof(decimal);
-                case Iwan.FieldDataType.DOUBLE: return typeof(double);
-                case Iwan.FieldDataType.GEOMETRY: return typeof(Geometry);
-                case Iwan.FieldDataType.INT32: return typeof(int);
-                case Iwan.FieldDataType.INT64: return typeof(long);
-                case Iwan.FieldDataType.STRING: return typeof(string);
-                case Iwan.FieldDataType.UINT32: return typeof(uint);
-                case Iwan.FieldDataType.VOID: return typeof(object);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.BOOLEAN: return typeof(bool);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.BYTEARRAY: return typeof(byte[]);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.DATETIME: return typeof(DateTime);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.DECIMAL: return typeof(decimal);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.DOUBLE: return typeof(double);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.GEOMETRY: return typeof(Geometry);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.INT32: return typeof(int);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.INT64: return typeof(long);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.STRING: return typeof(string);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.UINT32: return typeof(uint);
+                case DORRATRO.GeoLib.Iwan.FieldDataType.VOID: return typeof(object);
                 default: throw new Exception("Der Enum Wert ist neuer als die Routine GetFieldType");
             }
         }

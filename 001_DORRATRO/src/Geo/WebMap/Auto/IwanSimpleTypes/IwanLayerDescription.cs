@@ -122,6 +122,16 @@ namespace DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes {
         public int FeatureCount { get; set; }
 
         /// <summary>
+        /// Die Ausdehnung im Koordinatensystem des Layers; null, wenn nicht angegeben.
+        /// </summary>
+        public _BoundingBoxType BoundingBox { get; set; }
+
+        /// <summary>
+        /// Die geographische Ausdehnung; null, wenn nicht angegeben.
+        /// </summary>
+        public _LatLonBoundingBoxType LatLonBoundingBox { get; set; }
+
+        /// <summary>
         /// EPSG-Code der Geometrien eines Daten-Cursors; null, wenn nicht angegeben.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
