@@ -15,7 +15,7 @@ namespace DORRATRO.Geo.WebMap.Auto.IwanSimpleTypes
 
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCode("xsd", "4.8.4161.0")]
-    [System.Xml.Serialization.XmlType(Namespace = "http://schemas.example/iwan/informationTypes", IncludeInSchema = false)]
+    [System.Xml.Serialization.XmlType(Namespace = "http://schemas.webs.dorratro.example/iwan/informationTypes", IncludeInSchema = false)]
     public enum ItemsChoiceType
     {
         Lower,
