@@ -12,6 +12,7 @@ using DORRATRO.GeoLib;
 using DORRATRO.Basic.Structures;
 using DORRATRO.MultiLang;
 using ElneVel.GeoLib.Net;
+using Geometry = DORRATRO.GeoLib.Geometry;
 using System.IO;
 
 /// <Vers>7</Vers>

@@ -56,13 +56,13 @@ namespace DORRATRO.Geo.Basic
 
 			// If either system is not a valid EPSG code the vertex is returned unchanged, with no
 			// error.
-			if (!Epsg.IsValid((int)source) || !Epsg.IsValid((int)target))
+			if (!DORRATRO.GeoLib.Epsg.IsValid((int)source) || !DORRATRO.GeoLib.Epsg.IsValid((int)target))
 			{
 
 			}
 			else
 			{
-				DORRATRO.GeoLib.Point p = Geometry.Transform(point, Epsg.TryCreate((int)source, true), Epsg.TryCreate((int)target, true));
+				DORRATRO.GeoLib.Point p = Geometry.Transform(point, DORRATRO.GeoLib.Epsg.TryCreate((int)source, true), DORRATRO.GeoLib.Epsg.TryCreate((int)target, true));
 				io.X = p.x;
 				io.Y = p.y;
 			}
@@ -106,12 +106,12 @@ namespace DORRATRO.Geo.Basic
 				case GeomFormat.WKBT:
 					return g.OgcWkbText;
 				case GeomFormat.WKT:
-					return g.ToString(GeomFormats.Wkt);
+					return g.ToString(GeomFormats.WKT);
 				case GeomFormat.GML2:
 					// GML2 output is produced as Gml3 and ORA output as Gml2, as mapped here.
-					return g.ToString(GeomFormats.Gml3);
+					return g.ToString(GeomFormats.GML3);
 				case GeomFormat.ORA:
-					return g.ToString(GeomFormats.Gml2);
+					return g.ToString(GeomFormats.GML2);
 				default:
 					throw new System.NotSupportedException("Das Format " + targetFmt.ToString() + " ist nicht als Ausgabe für eine Geometry zulässsig");
 			}

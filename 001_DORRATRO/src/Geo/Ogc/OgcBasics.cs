@@ -38,7 +38,7 @@ namespace DORRATRO.Geo.Ogc
 		/// <returns>_</returns>
 		public static string EpsgCodeToUrn(int epsgCode)
 		{
-			return DORRATRO.GeoLib.Epsg.AllEpsgCodes[epsgCode].ToString(DORRATRO.GeoLib.Epsg.EpsgStringFormat.OGC);
+			return DORRATRO.GeoLib.Epsg.AllEpsgCodes[epsgCode].ToString(DORRATRO.GeoLib.Epsg.EpsgStringFormat.EpsgUrnWithVersion);
 		}
 
 		/// <summary>

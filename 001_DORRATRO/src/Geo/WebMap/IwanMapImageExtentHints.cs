@@ -100,8 +100,8 @@ namespace DORRATRO.Geo.WebMap
 			Func<IwanMapImageExtentHint, RenderMapDrawExtentHintRecord_Type> convert = h => new RenderMapDrawExtentHintRecord_Type()
 			{
 				offsetValue = h.Value,
-				unit = (h.Unit == IwanMapImageExtentHint.ExtentHintUnit.Map ? Units.mu :
-				h.Unit == IwanMapImageExtentHint.ExtentHintUnit.Pixel ? Units.pixel : Units.percent),
+				unit = (h.Unit == IwanMapImageExtentHint.ExtentHintUnit.Map ? Units.MapUnits :
+				h.Unit == IwanMapImageExtentHint.ExtentHintUnit.Pixel ? Units.Pixel : Units.Percent),
 				pointFactor = this._pointFactor,
 				linePolyFactor = this._linePolyFactor,
 				annoFactor = this._annoFactor,

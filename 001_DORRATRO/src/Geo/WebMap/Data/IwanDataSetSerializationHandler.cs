@@ -382,14 +382,14 @@ namespace DORRATRO.Geo.WebMap.Data {
 				// back as a cleared geometry.
 				if (geom != null && !geom.IsEmpty) {
 					// fix for IWA-135 and IWA-188
-					if (geom.GeomType != GeolTypes.Polyline && geom.GeomType != GeolTypes.Polygon) {
+					if (geom.GeomType != GeolTypes.LineString && geom.GeomType != GeolTypes.Polygon) {
 						using (var dotNetGeometry = ElneVel.GeoLib.Net.GeometryFactory.CreateGeometryFromAnyString(geom.OgcEWkt)) {
 							using (var valid = dotNetGeometry.ST_MakeValid()) {
-								if (valid.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.Collection) {
+								if (valid.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.GeometryCollection) {
 									// If repair yields a collection, only its polygon and polyline
 									// parts are kept and joined; a collection without such parts
 									// throws and aborts the write.
-									var geometryCollection = valid.DumpCollection().Where(g => g.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.Polygon || g.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.Polyline).ToList();
+									var geometryCollection = valid.DumpCollection().Where(g => g.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.Polygon || g.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.LineString).ToList();
 									if (geometryCollection.Count > 0) {
 										var unjoinedGeometry = ElneVel.GeoLib.Net.GeometryFactory.CreateUnion(geometryCollection);
 										geom.OgcEWkt = unjoinedGeometry.ExtendedWellknownText;
