@@ -75,7 +75,14 @@ namespace DORRATRO.DB.QueryBuilder
         IsNull = 11,
         [Description("is not null")]
         [AttributeCompareOperator("ist nicht NULL", "is not null", Token = "!null", Comment = "Prüft, ob das DB-Feld nicht leer ist. Dieser Operator benötigt keinen Wert.")]
-        IsNotNull = 12
+        IsNotNull = 12,
+        /// <summary>
+        /// Any, Not and Rewrite sind keine direkten Vergleiche: sie haben kein SQL-Symbol und werden
+        /// nicht zur Auswahl angeboten.
+        /// </summary>
+        Any = 13,
+        Not = 14,
+        Rewrite = 15
     }
 
     /// <summary>
