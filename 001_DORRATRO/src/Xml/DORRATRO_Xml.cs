@@ -536,7 +536,7 @@ namespace DORRATRO.Xml
         /// <summary>
         /// Symbologie-Namespace
         /// </summary>
-        public static string SymbologyNsUri = "http://schemas.geobasics.example/iwan/symbology";
+        public static string SymbologyNsUri = "http://schemas.webs.dorratro.de/iwan/symbology";
 
         /// <summary>
         /// Symbologie-Namespace dalvitix Standardprefix
