@@ -556,7 +556,7 @@ namespace DORRATRO.Xml
         public static NamespaceInfo LayerDefintionNs = new NamespaceInfo(LayerDefintionNsUri, null);
 
 
-        public static string SqlUpdaterNsUri = "http://schemas.geobasics.example/db/sqlUpdate";
+        public static string SqlUpdaterNsUri = "http://schemas.example/db/sqlUpdate";
 
         public static NamespaceInfo SqlUpdaterNs = new NamespaceInfo(SqlUpdaterNsUri, null);
 

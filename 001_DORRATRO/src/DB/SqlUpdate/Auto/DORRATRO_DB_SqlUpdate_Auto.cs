@@ -6,7 +6,7 @@ namespace DORRATRO.DB.SqlUpdate.Auto {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.geobasics.example/db/sqlUpdate")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/db/sqlUpdate")]
     public class CreateIndexType {
         
         private DefineIndexType[] indexField;
@@ -56,7 +56,7 @@ namespace DORRATRO.DB.SqlUpdate.Auto {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.geobasics.example/db/sqlUpdate")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/db/sqlUpdate")]
     public class ExecuteCodeTypeCall {
         
         private string argField;
@@ -87,7 +87,7 @@ namespace DORRATRO.DB.SqlUpdate.Auto {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.geobasics.example/db/sqlUpdate")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/db/sqlUpdate")]
     public class UpdateType {
         
         private UpdateTypeCondition[] conditionField;
@@ -173,7 +173,7 @@ namespace DORRATRO.DB.SqlUpdate.Auto {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.geobasics.example/db/sqlUpdate")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/db/sqlUpdate")]
     public class UpdateTypeCondition : _DbTypeDependendOperationBaseType {
         
         private string itemField;
