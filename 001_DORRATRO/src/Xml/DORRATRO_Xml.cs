@@ -548,7 +548,7 @@ namespace DORRATRO.Xml
         /// <summary>
         /// Layerdefinition-Namespace
         /// </summary>
-        public static string LayerDefintionNsUri = "http://schemas.geobasics.example/iwan/layerdefinition";
+        public static string LayerDefintionNsUri = "http://schemas.webs.dorratro.de/iwan/layerdefinition";
 
         /// <summary>
         /// Layerdefinition-Namespace dalvitix Standardprefix
@@ -564,7 +564,7 @@ namespace DORRATRO.Xml
         /// <summary>
         /// Layerdefinition-Namespace
         /// </summary>
-        public static string CardoLayerDefintionNsUri = "http://schemas.geobasics.example/cardo3/layerdefinition";
+        public static string CardoLayerDefintionNsUri = "http://schemas.webs.dorratro.de/cardo3/layerdefinition";
 
         /// <summary>
         /// Layerdefinition-Namespace dalvitix Standardprefix
