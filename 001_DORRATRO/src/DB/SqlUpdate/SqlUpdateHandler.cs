@@ -655,6 +655,10 @@ namespace DORRATRO.DB.SqlUpdate
 		/// <returns>true, falls ja</returns>
 		public bool IsApplicableToCurrentDb(TargetDatabase[] dbTypes)
 		{
+			// Without the attribute its default applies (Independent); Mono's XmlSerializer leaves a
+			// missing list attribute null instead of keeping the constructor's default.
+			if (dbTypes == null)
+				return true;
 			// An empty array yields false, so the item is skipped.
 			foreach (TargetDatabase tdb in dbTypes)
 				if (IsApplicableToCurrentDb(tdb)) return true;
