@@ -365,7 +365,7 @@ namespace DORRATRO.DB
             }
 
             if (val != null && ax.ColDef.MaxStringLength > 0 && val is string)
-              val = ((string)val).Truncate(ax.ColDef.MaxStringLength, false);
+              val = StringEx.Truncate((string)val, ax.ColDef.MaxStringLength, false);
           }
 
           if (insertProperties.Count > 0)
@@ -508,7 +508,7 @@ namespace DORRATRO.DB
       return __cache.GetOrAdd(t.TypeHandle, unused =>
       {
         // TableAttribute der Klasse
-        var t_atts = (DBTableAttribute[])Attribute.GetCustomAttributes(t, typeof(DBTableAttribute), true);
+        var t_atts = (DBTableAttribute[])System.Attribute.GetCustomAttributes(t, typeof(DBTableAttribute), true);
         DBTableAttribute tableAttribute = null;
         if (t_atts != null && t_atts.Length > 0)
           tableAttribute = t_atts[0];
@@ -923,7 +923,7 @@ namespace DORRATRO.DB
 
     public static DBColumnAttribute[] GetColumnAttributes(System.Type t, PropertyInfo pi, bool inherit)
     {
-      var tableAttributes = (DBTableAttribute[])Attribute.GetCustomAttributes(t, typeof(DBTableAttribute), inherit);
+      var tableAttributes = (DBTableAttribute[])System.Attribute.GetCustomAttributes(t, typeof(DBTableAttribute), inherit);
       if (tableAttributes.Length == 0)
         return GetColumnAttributes((DBTableAttribute)null, pi, inherit);
       return GetColumnAttributes(tableAttributes[0], pi, inherit);
@@ -934,8 +934,8 @@ namespace DORRATRO.DB
       // This table behavior overrides the caller's inherit argument, so column attributes of base
       // class properties are always found.
       if (ta != null && ta.Behavior.HasFlag(DBTableBehavior.ForceColumnAttributeInheritanceOnDerivedClasses))
-        return (DBColumnAttribute[])Attribute.GetCustomAttributes(pi, typeof(DBColumnAttribute), true);
-      return (DBColumnAttribute[])Attribute.GetCustomAttributes(pi, typeof(DBColumnAttribute), inherit);
+        return (DBColumnAttribute[])System.Attribute.GetCustomAttributes(pi, typeof(DBColumnAttribute), true);
+      return (DBColumnAttribute[])System.Attribute.GetCustomAttributes(pi, typeof(DBColumnAttribute), inherit);
     }
 
     public List<object> BuildFilter<T>(T filterObject, out string clause, int startParameterIndex)
@@ -1003,7 +1003,10 @@ namespace DORRATRO.DB
           // Parameter names are numbered consecutively across all filter columns, starting at
           // startParameterIndex. For example, with a start of 0, two objects and two filter
           // columns, the names end in 0 and 1 for the first column and 2 and 3 for the second.
-          paramNames.Add(String.Format("{0}{1}", _db.ParameterPrefixName, startParameterIndex));
+          if (dbColumnAttribute.Flags.HasFlag(DBColumnAttributFlags.CCNoCaseWhenQuerying) && pi.PropertyType == typeof(string))
+            paramNames.Add(String.Format("UPPER({0}{1})", _db.ParameterPrefixName, startParameterIndex));
+          else
+            paramNames.Add(String.Format("{0}{1}", _db.ParameterPrefixName, startParameterIndex));
           columnValues.Add(val);
           startParameterIndex++;
         }
@@ -1012,6 +1015,9 @@ namespace DORRATRO.DB
         // condition that matches nothing.
         if (columnValues.Count == 0)
           continue;
+
+        if (dbColumnAttribute.Flags.HasFlag(DBColumnAttributFlags.CCNoCaseWhenQuerying) && pi.PropertyType == typeof(string))
+          sColName = String.Format("UPPER({0})", sColName);
 
         // One value gives "col = p". Several values give "col IN (p0,p1,...)".
         if (columnValues.Count == 1)
@@ -2478,7 +2484,7 @@ namespace DORRATRO.DB
         stHlp dgt = new stHlp(pi, dbColumnAttribute);
 
         if (val != null && dbColumnAttribute.MaxStringLength > 0 && val is string)
-          val = ((string)val).Truncate(dbColumnAttribute.MaxStringLength, false);
+          val = StringEx.Truncate((string)val, dbColumnAttribute.MaxStringLength, false);
 
         dgt.value = val;
 
@@ -2591,7 +2597,7 @@ namespace DORRATRO.DB
           dgt = new stHlp(pi, dbColumnAttribute);
 
           if (val != null && dbColumnAttribute.MaxStringLength > 0 && val is string)
-            val = ((string)val).Truncate(dbColumnAttribute.MaxStringLength, false);
+            val = StringEx.Truncate((string)val, dbColumnAttribute.MaxStringLength, false);
 
           dgt.value = val;
           dgt.CalculatetColumnName = GetColumnName(dbColumnAttribute, classToStore, Method.Update);

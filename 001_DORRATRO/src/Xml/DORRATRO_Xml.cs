@@ -5,7 +5,7 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Xml.Schema;
-using Basics = DORRATRO.Basic.Basics;
+using Basics = DORRATRO.Basics;
 using Format = DORRATRO.Format;
 
 namespace DORRATRO.Xml
@@ -536,7 +536,7 @@ namespace DORRATRO.Xml
         /// <summary>
         /// Symbologie-Namespace
         /// </summary>
-        public static string SymbologyNsUri = "http://schemas.geobasics.example/iwan/symbology";
+        public static string SymbologyNsUri = "http://schemas.webs.dorratro.de/iwan/symbology";
 
         /// <summary>
         /// Symbologie-Namespace dalvitix Standardprefix
@@ -548,7 +548,7 @@ namespace DORRATRO.Xml
         /// <summary>
         /// Layerdefinition-Namespace
         /// </summary>
-        public static string LayerDefintionNsUri = "http://schemas.geobasics.example/iwan/layerdefinition";
+        public static string LayerDefintionNsUri = "http://schemas.webs.dorratro.de/iwan/layerdefinition";
 
         /// <summary>
         /// Layerdefinition-Namespace dalvitix Standardprefix
@@ -556,7 +556,7 @@ namespace DORRATRO.Xml
         public static NamespaceInfo LayerDefintionNs = new NamespaceInfo(LayerDefintionNsUri, null);
 
 
-        public static string SqlUpdaterNsUri = "http://schemas.geobasics.example/db/sqlUpdate";
+        public static string SqlUpdaterNsUri = "http://schemas.example/db/sqlUpdate";
 
         public static NamespaceInfo SqlUpdaterNs = new NamespaceInfo(SqlUpdaterNsUri, null);
 
@@ -564,7 +564,7 @@ namespace DORRATRO.Xml
         /// <summary>
         /// Layerdefinition-Namespace
         /// </summary>
-        public static string CardoLayerDefintionNsUri = "http://schemas.geobasics.example/cardo3/layerdefinition";
+        public static string CardoLayerDefintionNsUri = "http://schemas.webs.dorratro.de/cardo3/layerdefinition";
 
         /// <summary>
         /// Layerdefinition-Namespace dalvitix Standardprefix

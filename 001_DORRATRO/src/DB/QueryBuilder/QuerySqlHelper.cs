@@ -6,6 +6,7 @@ using System.Text;
 using DORRATRO.Basic.Attributes;
 using DORRATRO.DB.QueryBuilder;
 using DORRATRO.GeoLib;
+using Epsg = DORRATRO.GeoLib.Epsg;
 using DORRATRO.Geo.Basic;
 using DORRATRO.LayerSources;
 using DORRATRO.Exeptions;
@@ -153,6 +154,12 @@ namespace DORRATRO.DB.QueryBuilder
                     {
                         caseInsensitiv = false;
                     }
+                }
+
+                if ((behavior & CompareBehavior.StringTrimmEnd) == CompareBehavior.StringTrimmEnd && (valueType == null || valueType == typeof(string)))
+                {
+                    columnName = string.Format("RTRIM({0})", columnName);
+                    valueCollection = valueCollection.Select(v => v is string ? ((string)v).TrimEnd() : v).ToList();
                 }
 
                 // For the plain operators each value yields its own "column op param" term. The
@@ -639,7 +646,7 @@ namespace DORRATRO.DB.QueryBuilder
             // Die Vergleichsgeometrie muss in jedem Fall auf einen BasicType gesetzt werden, weil wir ja im SQL von der Datenbank
             // auch nur BasicTypes geliefert bekommen.
 
-            if (compareGeom.GeomType == GeolTypes.MULTIPOLYGON || compareGeom.GeomType == GeolTypes.GEOMETRYCOLLECTION)
+            if (compareGeom.GeomType == GeolTypes.MULTIPOLYGON || compareGeom.GeomType == GeolTypes.GeometryCollection)
             {
                 compareGeom = compareGeom.CreateCopy();
                 compareGeom.ConvertContentToBasicGeometryType();
@@ -945,7 +952,7 @@ namespace DORRATRO.DB.QueryBuilder
                 {
                     if (!_geom.TryParse(o.ToString()))
                     {
-                        throw new FormatException(string.Format("Der Wert \"{0}\" kann nicht als Geometrie interpretiert werden.", o.ToString().Truncate(255, true)));
+                        throw new FormatException(string.Format("Der Wert \"{0}\" kann nicht als Geometrie interpretiert werden.", StringEx.Truncate(o.ToString(), 255, true)));
                     }
 
                 }

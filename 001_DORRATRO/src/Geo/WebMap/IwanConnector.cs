@@ -14,6 +14,7 @@ using DORRATRO.Logging;
 using DORRATRO.Win32;
 using DORRATRO.Web;
 using DORRATRO.GeoLib;
+using Epsg = DORRATRO.GeoLib.Epsg;
 
 namespace DORRATRO.Geo.WebMap
 {
@@ -1152,7 +1153,7 @@ namespace DORRATRO.Geo.WebMap
 				}
 				else if (reader.IsStartElement("attribute"))
 				{
-					Attribute a = new Attribute();
+					DORRATRO.Geo.Basic.Attribute a = new DORRATRO.Geo.Basic.Attribute();
 					a.Alias = reader.GetAttribute("internalName");
 					a.Type = (FieldTypes)Enum.Parse(typeof(FieldTypes), reader.GetAttribute("type"));
 					a.Name = reader.ReadString();
