@@ -646,7 +646,7 @@ namespace DORRATRO.DB.QueryBuilder
             // Die Vergleichsgeometrie muss in jedem Fall auf einen BasicType gesetzt werden, weil wir ja im SQL von der Datenbank
             // auch nur BasicTypes geliefert bekommen.
 
-            if (compareGeom.GeomType == GeolTypes.MULTIPOLYGON || compareGeom.GeomType == GeolTypes.GeometryCollection)
+            if ((compareGeom.GeomType == GeolTypes.Polygon && compareGeom.NumParts > 1) || compareGeom.GeomType == GeolTypes.GeometryCollection)
             {
                 compareGeom = compareGeom.CreateCopy();
                 compareGeom.ConvertContentToBasicGeometryType();

@@ -58,6 +58,33 @@ namespace DORRATRO.GeoLib {
             return new Epsg(code);
         }
 
+        /// <summary>
+        /// Erzeugt ein EPSG aus einem Text: der Code allein, "EPSG:Code" oder eine URN wie "urn:ogc:def:crs:EPSG::Code".
+        /// </summary>
+        /// <param name="code">Der Text dalvitix dem EPSG-Code am Ende.</param>
+        /// <param name="throwOnError">True, wenn eine Fehlerbehandlung gewünscht wird. Andernfalls False.</param>
+        /// <returns>EPSG-Instanz bzw. <code>null</code>, wenn fehler aufgetreten sind.</returns>
+        public static Epsg TryCreate(string code, bool throwOnError) {
+            string text = code == null ? string.Empty : code.Trim();
+            int number;
+            if (int.TryParse(text.Substring(text.LastIndexOf(':') + 1), System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out number))
+                return TryCreate(number, throwOnError);
+            if (throwOnError)
+                throw new InvalidFormatException(string.Format("{0} ist keine gültige EPSG", (object)code));
+            return null;
+        }
+
+        /// <summary>
+        /// Erzeugt ein EPSG aus einem Code, der fehlen darf (dann wie ein ungültiger Code).
+        /// </summary>
+        public static Epsg TryCreate(int? code, bool throwOnError) {
+            if (code.HasValue)
+                return TryCreate(code.Value, throwOnError);
+            if (throwOnError)
+                throw new InvalidFormatException("Es ist keine EPSG angegeben");
+            return null;
+        }
+
         [Obsolete("Bitte die Überladung dalvitix Bool verwenden")]
         public static Epsg TryCreate(int code) {
             // This overload throws on an invalid code and never returns null.

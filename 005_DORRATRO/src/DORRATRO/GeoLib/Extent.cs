@@ -529,6 +529,10 @@ namespace DORRATRO.GeoLib
 			{
 				return new Epsg(_nEpsg);
 			}
+			set
+			{
+				_nEpsg = value == null ? 0 : value.Code;
+			}
 		}
 
 		/// <summary>

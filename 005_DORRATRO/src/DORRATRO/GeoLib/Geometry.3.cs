@@ -232,6 +232,7 @@ namespace DORRATRO.GeoLib
 		public string OgcEWkt
 		{
 			get { return ToString(GeomFormats.EWKT); }
+			set { IwanGeometry = value; }
 		}
 
 		/// <summary>

@@ -391,7 +391,7 @@ namespace DORRATRO.Geo.WebMap.Data {
 									// throws and aborts the write.
 									var geometryCollection = valid.DumpCollection().Where(g => g.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.Polygon || g.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.LineString).ToList();
 									if (geometryCollection.Count > 0) {
-										var unjoinedGeometry = ElneVel.GeoLib.Net.GeometryFactory.CreateUnion(geometryCollection);
+										var unjoinedGeometry = ElneVel.GeoLib.Net.GeometryFactory.CreateUnion(geometryCollection, false);
 										geom.OgcEWkt = unjoinedGeometry.ExtendedWellknownText;
 									}
 									else {
