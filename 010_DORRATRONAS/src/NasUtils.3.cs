@@ -766,13 +766,13 @@ WHERE
 								string geomwhere = "(";
 								switch (item.Key)
 								{
-									case GeolTypes.polyline:
+									case GeolTypes.LineString:
 										geomwhere += firstGeomColTypeName + " IN ('LINESTRING')";
 										break;
-									case GeolTypes.polygon:
+									case GeolTypes.Polygon:
 										geomwhere += firstGeomColTypeName + " IN ('POLYGON')";
 										break;
-									case GeolTypes.point:
+									case GeolTypes.Point:
 										geomwhere += firstGeomColTypeName + " IN ('POINT')";
 										break;
 									default:

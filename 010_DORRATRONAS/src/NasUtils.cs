@@ -295,14 +295,14 @@ namespace DORRATRO.NAS
                         // number decides below whether the geometry type must act as an extra
                         // filter column.
                         size.Add(kind.Name);
-                        GeolTypes type = GeolTypes.None;
+                        GeolTypes type = GeolTypes.Null;
                         if (kind.Name == "PlanzFlaechenDarst")
                         {
                             type = GeolTypes.Polygon;
                         }
                         else if (kind.Name == "PlanzLinienDarst")
                         {
-                            type = GeolTypes.Line;
+                            type = GeolTypes.LineString;
                         }
                         else if (kind.Name == "PlanzPunktDarst")
                         {

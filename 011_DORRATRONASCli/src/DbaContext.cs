@@ -155,9 +155,9 @@ internal sealed class DbaContext : IDisposable
                 cols.Insert(0, new DatabaseColumnDescription() { 
                     name = "HIST_OP", 
                     Description = "History: Art des Vorgangs, INITIAL,INSERT, REPLACE, ENDET oder UPDATE", 
-                    columnDataType = ColumnDataType.VARCHAR, 
+                    columnDataType = ColumnDataType.Varchar, 
                     sizeSpecified = true, size = 10, notNull = false,
-                    DefaultValue = new VariantType() { Item = "INSERT", ItemElementName = ItemChoiceType.Varchar } 
+                    DefaultValue = new VariantType() { Item = "INSERT", ItemElementName = ItemChoiceType.StringValue } 
                 });
                 result.TableDef.Contraints = result.TableDef.Contraints ?? new CreateConstraintType();
                 // This replaces any primary key CreateTableDef produced, so history rows are keyed

@@ -621,7 +621,7 @@ namespace DORRATRO.NAS.Cli
 
 			string deleteSql = "DELETE FROM nas_references WHERE "; //Ohne LEFT/RIGHT JOIN
 			List<object> args = new List<object>();
-			deleteSql += QuerySqlHelper.CreateExpressionWithParameter("source_identifier", CompareOperator.Like, gmlIdAsIdentifierList, args, CompareBehavior.OrWithinGroup, db);
+			deleteSql += QuerySqlHelper.CreateExpressionWithParameter("source_identifier", CompareOperator.Like, gmlIdAsIdentifierList, args, CompareBehavior.Default, db);
 
 
 			return DBHelper.ExecuteNonQuery(DbContext.DbaInstance.Db, deleteSql, args.ToArray());
