@@ -33,9 +33,9 @@ namespace DORRATRO.Core.Db
 
             switch (sourceDb.WellKnownDatabaseType)
             {
-                case WellKnownDatabaseEngines.SqlServer:
-                case WellKnownDatabaseEngines.Postgres:
-                case WellKnownDatabaseEngines.MySql: break;
+                case WellKnownDatabaseEngines.MsSqlServer:
+                case WellKnownDatabaseEngines.PostgreSqlServer:
+                case WellKnownDatabaseEngines.MySqlServer: break;
                 // Geometry columns are only kept for SQL Server, PostgreSQL and MySQL sources;
                 // elsewhere they are left out of the copy.
                 default: columns.RemoveAll(col => col.columnDataType == ColumnDataType.Geometry); break;
@@ -75,7 +75,7 @@ namespace DORRATRO.Core.Db
                     {
                         // An existing table is emptied, not dropped, so its structure must already
                         // match the copied columns.
-                        targetDb.ExecuteNonQuery("DELETE FROM " + targetTableDef.name);
+                        targetDb.Execute("DELETE FROM " + targetTableDef.name);
                     }
 
                     string selectStmt = $"SELECT {string.Join(",", sourceSelectColumns)} FROM {sourceName.ToString()}";
@@ -83,7 +83,7 @@ namespace DORRATRO.Core.Db
                     int colIdx = 0;
                     // Parameters are numbered 0, 1, 2 in column order, matching the index used
                     // when values are assigned per row.
-                    List<QuerySqlHelper.InsertFragment> insCols = targetTableDef.Columns.Select(c => QuerySqlHelper.CreateInsertValueFragment((colIdx++).ToString(), Conn.InformationHandlerFactory.MapColumnDataTypeToNetType(c.columnDataType), targetDb).AssignColumnName(c.name)).ToList();
+                    List<QuerySqlHelper.InsertFragment> insCols = targetTableDef.Columns.Select(c => QuerySqlHelper.CreateInsertValueFragment((colIdx++).ToString(), Conn.InformationHandlerFactory.MapColumnDataTypeToNetType(c.columnDataType), targetDb, GeomWriterMode.Default, true).AssignColumnName(c.name)).ToList();
 
                     string insertCmd = $"INSERT INTO {targetName.ToString()} ({string.Join(",", insCols.Select(c => c.ColumnName))}) VALUES ({string.Join(",", insCols.Select(c => c.Expression))})";
                     int copied = 0;
@@ -108,7 +108,7 @@ namespace DORRATRO.Core.Db
                                 int typedValueAccCount = typedValueAccessors.Count;
                                 foreach (QuerySqlHelper.InsertFragment c in insCols)
                                 {
-                                    IDataParameter parameter = targetDb.GetParameter(c.ParameterName, c.ValueType);
+                                    IDataParameter parameter = targetDb.GetParameter(c.ParameterName, c.ValueType, DBNull.Value);
                                     insertTargetCmd.Parameters.Add(parameter);
                                     targetParams.Add(parameter);
                                 }

@@ -6,7 +6,7 @@ namespace DORRATRO.Core.Extensions {
 		/// <summary>
 		/// With these <see cref="Version.Parse"/> can't parse v=50,00.01,0 (don't ask pls)
 		/// </summary>
-		public static Version ParseEx(string v) {
+		public static Version ParseEx(this string v) {
 			// A comma counts as a dot, and empty segments are dropped. "50,00.01,0" gives
 			// 50.0.1.0. A non-numeric segment throws, and a null input throws on Trim.
 			var parts=v.Trim().Replace(',', '.').Split('.').Where(c => !string.IsNullOrWhiteSpace(c)).Select(c => {

@@ -13,42 +13,42 @@ namespace DORRATRO.Core.Db.Conn
 	public static class InformationHandlerFactory
 	{
 		/// <summary>
-		/// Mapping of column types to .NET types; TINYINT is treated as bool, INT_OR_LONG as int,
+		/// Mapping of column types to .NET types; Bit is treated as bool, IdentityColumnDataType as int,
 		/// and any unlisted type falls back to string.
 		/// </summary>
 		public static Type MapColumnDataTypeToNetType(ColumnDataType cd)
 		{
 			switch (cd)
 			{
-				case ColumnDataType.BLOB:
+				case ColumnDataType.BLob:
 					return typeof(byte[]);
-				case ColumnDataType.BOOLEAN:
-				case ColumnDataType.TINYINT:
+				case ColumnDataType.Boolean:
+				case ColumnDataType.Bit:
 					return typeof(bool);
-				case ColumnDataType.DATE:
-				case ColumnDataType.DATETIME:
+				case ColumnDataType.Date:
+				case ColumnDataType.DateTime:
 					return typeof(DateTime);
-				case ColumnDataType.DOUBLE:
+				case ColumnDataType.Double:
 					return typeof(double);
-				case ColumnDataType.GEOMETRY:
+				case ColumnDataType.Geometry:
 					return typeof(Geometry);
-				case ColumnDataType.INT:
+				case ColumnDataType.Int4:
 					return typeof(int);
-				case ColumnDataType.INT_IDENTITY:
+				case ColumnDataType.Identity:
 					return typeof(int);
-				case ColumnDataType.INT_OR_LONG:
+				case ColumnDataType.IdentityColumnDataType:
 					return typeof(int);
-				case ColumnDataType.LONG:
+				case ColumnDataType.Int8:
 					return typeof(long);
-				case ColumnDataType.NUMERIC:
+				case ColumnDataType.Numeric:
 					return typeof(decimal);
-				case ColumnDataType.SHORT:
+				case ColumnDataType.Int2:
 					return typeof(short);
-				case ColumnDataType.TIME:
+				case ColumnDataType.Time:
 					return typeof(TimeSpan);
-				case ColumnDataType.UNIQUEID:
+				case ColumnDataType.UUID:
 					return typeof(Guid);
-				case ColumnDataType.VARCHAR:
+				case ColumnDataType.Varchar:
 				default:
 					return typeof(string);
 			}
@@ -76,11 +76,11 @@ namespace DORRATRO.Core.Db.Conn
             {
                 return new MsJETSqlInformation(db as JetOleDbDataBaseHandler);
             }
-            else if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.Oracle)
+            else if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.OracleDatabaseServer)
             {
                 return new OracleSqlInformation(db);
             }
-            else if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.MsSQL)
+            else if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.MsSqlServer)
             {
                 // The product version string has the form major.minor.build.revision, e.g.
                 // "8.00.2039" gives 8.0.2039 and selects the ODBC reader.
@@ -215,16 +215,16 @@ namespace DORRATRO.Core.Db.Conn
                         switch (dtname.ToUpper())
                         {
                             case "INT IDENTITY":
-                                dsc.columnDataType = ColumnDataType.INT_IDENTITY;
+                                dsc.columnDataType = ColumnDataType.Identity;
                                 break;
                             case "IMAGE":
-                                dsc.columnDataType = ColumnDataType.BLOB;
+                                dsc.columnDataType = ColumnDataType.BLob;
                                 break;
-                            // Single-precision types are widened to DOUBLE since there is no
+                            // Single-precision types are widened to Double since there is no
                             // separate float type.
                             case "REAL":
                             case "SINGLE":
-                                dsc.columnDataType = ColumnDataType.DOUBLE;
+                                dsc.columnDataType = ColumnDataType.Double;
                                 break;
                         }
                     }
@@ -249,81 +249,81 @@ namespace DORRATRO.Core.Db.Conn
             switch (oleType)
             {
                 case OleDbType.BigInt:
-                    return ColumnDataType.LONG;
+                    return ColumnDataType.Int8;
 
                 case OleDbType.Binary:
                 case OleDbType.VarBinary:
                 case OleDbType.LongVarBinary:
-                    return ColumnDataType.BLOB;
+                    return ColumnDataType.BLob;
 
                 case OleDbType.Boolean:
-                    return ColumnDataType.BOOLEAN;
+                    return ColumnDataType.Boolean;
 
                 case OleDbType.BSTR:
                 case OleDbType.Char:
-                    return ColumnDataType.VARCHAR;
+                    return ColumnDataType.Varchar;
 
                 case OleDbType.Currency:
-                    return ColumnDataType.NUMERIC;
+                    return ColumnDataType.Numeric;
 
                 case OleDbType.Date:
                 case OleDbType.DBDate:
-                    return ColumnDataType.DATE;
+                    return ColumnDataType.Date;
 
                 case OleDbType.Filetime:
                 case OleDbType.DBTime:
                 case OleDbType.DBTimeStamp:
-                    return ColumnDataType.DATETIME;
+                    return ColumnDataType.DateTime;
 
                 case OleDbType.Decimal:
                 case OleDbType.Numeric:
-                    return ColumnDataType.NUMERIC;
+                    return ColumnDataType.Numeric;
 
                 case OleDbType.Double:
-                    return ColumnDataType.DOUBLE;
+                    return ColumnDataType.Double;
 
                 case OleDbType.Empty:
                 case OleDbType.Error:
-                    return ColumnDataType.VARCHAR;
+                    return ColumnDataType.Varchar;
 
                 case OleDbType.Integer:
-                    return ColumnDataType.INT;
+                    return ColumnDataType.Int4;
 
-                // Long text types map to MEMO, while fixed Char and BSTR map to VARCHAR and the
-                // wide types to NVARCHAR.
+                // Long text types map to CLob, while fixed Char and BSTR map to Varchar and the
+                // wide types to NVarchar.
                 case OleDbType.LongVarChar:
                 case OleDbType.LongVarWChar:
-                    return ColumnDataType.MEMO;
+                    return ColumnDataType.CLob;
 
                 case OleDbType.Single:
-                    return ColumnDataType.DOUBLE;
+                    return ColumnDataType.Double;
 
                 case OleDbType.SmallInt:
                 case OleDbType.TinyInt:
                 case OleDbType.UnsignedTinyInt:
                 case OleDbType.UnsignedSmallInt:
-                    return ColumnDataType.SHORT;
+                    return ColumnDataType.Int2;
 
                 case OleDbType.UnsignedInt:
                 case OleDbType.UnsignedBigInt:
-                    return ColumnDataType.LONG;
+                    return ColumnDataType.Int8;
 
                 case OleDbType.VarNumeric:
-                    return ColumnDataType.NUMERIC;
+                    return ColumnDataType.Numeric;
 
                 case OleDbType.Variant:
                 case OleDbType.WChar:
                 case OleDbType.VarChar:
                 case OleDbType.VarWChar:
-                    return ColumnDataType.NVARCHAR;
+                    return ColumnDataType.NVarchar;
 
                 case OleDbType.IDispatch:
                 case OleDbType.IUnknown:
                 case OleDbType.PropVariant:
-                    return ColumnDataType.BLOB;
+                    return ColumnDataType.BLob;
 
                 case OleDbType.Guid:
-                    return ColumnDataType.UNIQUEID;
+                    return ColumnDataType.UUID;
 
                 default:
                     throw new NotImplementedException("Keine Konvertierung des OleDb-Typ " + oleType.ToString() + " verfügbar.");

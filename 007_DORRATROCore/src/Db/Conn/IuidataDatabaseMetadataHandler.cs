@@ -46,15 +46,15 @@ namespace DORRATRO.Core.Db.Conn
 				foreach (DataRow row in columnsRowSchemaTable.Rows)
 				{
 					var colName = row["COLUMN_NAME"].ToString();
-					var oleType = row["DATA_TYPE"].ChangeType<OleDbType>();
+					var oleType = DBHelper.ChangeType<OleDbType>(row["DATA_TYPE"]);
 					// The OLE DB flag says whether nulls are allowed, so it is negated to get
 					// notNull. A missing value counts as NOT NULL.
-					var nullable = !row["IS_NULLABLE"].ChangeNullableType<bool>();
-					var ordinalPos = row["ORDINAL_POSITION"].ChangeNullableType<int>();
+					var nullable = !DBHelper.ChangeNullableType<bool>(row["IS_NULLABLE"]);
+					var ordinalPos = DBHelper.ChangeNullableType<int>(row["ORDINAL_POSITION"]);
 					var description = string.Format("{0}", row["DESCRIPTION"]);
-					var charMaxLen = row["CHARACTER_MAXIMUM_LENGTH"].ChangeNullableType<short>();
-					var numericPrecision = row["NUMERIC_PRECISION"].ChangeNullableType<short>();
-					var numericScale = row["NUMERIC_SCALE"].ChangeNullableType<short>();
+					var charMaxLen = DBHelper.ChangeNullableType<short>(row["CHARACTER_MAXIMUM_LENGTH"]);
+					var numericPrecision = DBHelper.ChangeNullableType<short>(row["NUMERIC_PRECISION"]);
+					var numericScale = DBHelper.ChangeNullableType<short>(row["NUMERIC_SCALE"]);
 
 					DatabaseColumnDescription columnDescr = new DatabaseColumnDescription()
 					{
@@ -89,18 +89,18 @@ namespace DORRATRO.Core.Db.Conn
 			switch (oleType)
 			{
 				case OleDbType.BigInt:
-					return ColumnDataType.Int64;
+					return ColumnDataType.Int8;
 				case OleDbType.Binary:
 				case OleDbType.VarBinary:
 				case OleDbType.LongVarBinary:
-					return ColumnDataType.Blob;
+					return ColumnDataType.BLob;
 				case OleDbType.Boolean:
 					return ColumnDataType.Boolean;
 				case OleDbType.BSTR:
 				case OleDbType.Char:
-					return ColumnDataType.String;
+					return ColumnDataType.Varchar;
 				case OleDbType.Currency:
-					return ColumnDataType.DoubleNumber;
+					return ColumnDataType.Double;
 
 				case OleDbType.Date:
 				case OleDbType.DBDate:
@@ -111,37 +111,37 @@ namespace DORRATRO.Core.Db.Conn
 					return ColumnDataType.DateTime;
 				case OleDbType.Decimal:
 				case OleDbType.Numeric:
-					return ColumnDataType.DoubleNumber;
+					return ColumnDataType.Double;
 				case OleDbType.Double:
-					return ColumnDataType.FloatNumber;
+					return ColumnDataType.Double;
 				case OleDbType.Empty:
 				case OleDbType.Error:
-					return ColumnDataType.String;
+					return ColumnDataType.Varchar;
 
 				case OleDbType.Guid:
-					return ColumnDataType.Guid;
+					return ColumnDataType.UUID;
 				case OleDbType.Integer:
-					return ColumnDataType.Int32;
+					return ColumnDataType.Int4;
 				case OleDbType.LongVarChar:
 				case OleDbType.LongVarWChar:
-					return ColumnDataType.Text;
+					return ColumnDataType.NCLob;
 				case OleDbType.Single:
-					return ColumnDataType.FloatNumber;
+					return ColumnDataType.Double;
 				case OleDbType.SmallInt:
 				case OleDbType.TinyInt:
 				case OleDbType.UnsignedTinyInt:
 				case OleDbType.UnsignedSmallInt:
-					return ColumnDataType.Int16;
+					return ColumnDataType.Int2;
 				case OleDbType.UnsignedInt:
 				case OleDbType.UnsignedBigInt:
-					return ColumnDataType.Int64;
+					return ColumnDataType.Int8;
 				case OleDbType.VarNumeric:
-					return ColumnDataType.DoubleNumber;
+					return ColumnDataType.Double;
 				case OleDbType.Variant:
 				case OleDbType.WChar:
 				case OleDbType.VarChar:
 				case OleDbType.VarWChar:
-					return ColumnDataType.AnsiString;
+					return ColumnDataType.NVarchar;
 
 				// OLE object columns are read as binary data.
 				case OleDbType.IDispatch:
@@ -150,7 +150,7 @@ namespace DORRATRO.Core.Db.Conn
 					//See: https://msdn.microsoft.com/en-us/library/ms403509.aspx section:
 					// OLE_OBJECT
 					// DBTYPE_IDISPATCH, DBTYPE_IUNKNOWN or DBTYPE_PROP_VARIANT
-					return ColumnDataType.Blob;
+					return ColumnDataType.BLob;
 				default:
 					throw new NotImplementedException("Keine Konvertierung des OleDb-Typ " + oleType.ToString() + " verfügbar.");
 
@@ -209,7 +209,7 @@ namespace DORRATRO.Core.Db.Conn
 			// Names are uppercased because Oracle stores unquoted names in upper case. The
 			// parameter order matches placeholders 0 and 1.
 			var parameters = qViewOrTableName.HasSchemaName() ? new[] { qViewOrTableName.ObjectName.ToUpper(), qViewOrTableName.SchemaName.ToUpper() } : new[] { qViewOrTableName.ObjectName.ToUpper() };
-			using (NullableDataReader reader = _oraDb.GetDataReader(info+" AND object_type IN('VIEW','TABLE')", parameters))
+			using (NullableDataReader reader = DBHelper.GetDataReader(_oraDb, info+" AND object_type IN('VIEW','TABLE')", parameters))
 			{
 				// Only the first row is used.
 				if (reader.Read())
@@ -292,7 +292,7 @@ namespace DORRATRO.Core.Db.Conn
 			// and :1 layout.
 			var parameters = string.IsNullOrEmpty(qViewOrTableName.SchemaName) ? new[] { objectName } : new[] { objectName, schemaName };
 			List<DatabaseColumnDescription> ret = new List<DatabaseColumnDescription>();
-			using (NullableDataReader reader = _oraDb.GetDataReader(info, parameters))
+			using (NullableDataReader reader = DBHelper.GetDataReader(_oraDb, info, parameters))
 			{
 				while (reader.Read())
 				{
@@ -353,7 +353,7 @@ namespace DORRATRO.Core.Db.Conn
 																	(string.IsNullOrEmpty(qViewOrTableName.SchemaName) ? "USER" : "ALL"),
 																	(!string.IsNullOrEmpty(qViewOrTableName.SchemaName) ? "AND trgs.owner = :1" : string.Empty));
 
-				using (NullableDataReader reader = _oraDb.GetDataReader(typetabletriggerInfo, parameters))
+				using (NullableDataReader reader = DBHelper.GetDataReader(_oraDb, typetabletriggerInfo, parameters))
 				{
 					while (reader.Read())
 					{
@@ -401,7 +401,7 @@ namespace DORRATRO.Core.Db.Conn
 			// Geometry columns without a metadata row keep ExGeomSridInfo unset.
 			if (ret.Where(c => c.columnDataType == ColumnDataType.Geometry).ToList().Count > 0)
 			{
-				using (NullableDataReader reader = _oraDb.GetDataReader(geomColQuery, parameters))
+				using (NullableDataReader reader = DBHelper.GetDataReader(_oraDb, geomColQuery, parameters))
 				{
 					while (reader.Read())
 					{
@@ -434,27 +434,27 @@ namespace DORRATRO.Core.Db.Conn
 				case "TIMESTAMP":
 					return ColumnDataType.DateTime;
 				case "FLOAT":
-					return ColumnDataType.FloatNumber;
+					return ColumnDataType.Double;
 				case "BLOB":
-					return ColumnDataType.Blob;
+					return ColumnDataType.BLob;
 				case "CLOB":
-					return ColumnDataType.AnsiText;
+					return ColumnDataType.CLob;
 				case "NCLOB":
-					return ColumnDataType.Text;
+					return ColumnDataType.NCLob;
 				case "LONG RAW":
-					return ColumnDataType.Blob;
+					return ColumnDataType.BLob;
 				case "LONG":
-					return ColumnDataType.AnsiText;
+					return ColumnDataType.CLob;
 				case "CHAR":
-					return ColumnDataType.String;
+					return ColumnDataType.Varchar;
 				case "NCHAR":
-					return ColumnDataType.AnsiString;
+					return ColumnDataType.NVarchar;
 				case "VARCHAR2":
-					return ColumnDataType.String;
+					return ColumnDataType.Varchar;
 				case "NVARCHAR2":
-					return ColumnDataType.AnsiString;
+					return ColumnDataType.NVarchar;
 				case "NUMBER":
-					return ColumnDataType.DoubleNumber;
+					return ColumnDataType.Double;
 				case "SDO_GEOMETRY":
 					return ColumnDataType.Geometry;
 				default:
@@ -465,7 +465,7 @@ namespace DORRATRO.Core.Db.Conn
 		public List<string> GetAllSchemaNames()
 		{
 			// UNION removes owners that have both tables and views.
-			return _oraDb.GetStringVector("SELECT DISTINCT owner FROM all_tables union select DISTINCT owner from all_views");
+			return DBHelper.GetStringVector(_oraDb, "SELECT DISTINCT owner FROM all_tables union select DISTINCT owner from all_views");
 		}
 
 		public List<QDbObjectName> GetAllTableNames()

@@ -225,7 +225,7 @@ order by c.column_id asc
                     // Identity columns become the autoincrement kind whatever their SQL type is,
                     // so the type-name mapping is skipped for them.
                     if(isSerial)
-                        column.columnDataType = ColumnDataType.integerAutoincrementColumnKind;
+                        column.columnDataType = ColumnDataType.Identity;
                     else
                     { 
                         var converted = MapInternalSqlColumTypenameToColType(typeName);
@@ -242,11 +242,11 @@ order by c.column_id asc
 
                     column.ExIsPrimaryKey = isPrimaryKey;
 
-                    if ( column.columnDataType == ColumnDataType.stringColumnKind //var(x)-type::
-                        || column.columnDataType == ColumnDataType.textColumnKind )
+                    if ( column.columnDataType == ColumnDataType.Varchar //var(x)-type::
+                        || column.columnDataType == ColumnDataType.NVarchar )
                     {
                         // SQL Server reports max_length -1 for (n)varchar(max), so a null Size
-                        // means unbounded; only string and text kinds are checked because charlen
+                        // means unbounded; only Varchar and NVarchar kinds are checked because charlen
                         // is filled only for char-like types.
                         if ((int?)column.Size == (-1))  //MSSQL does indeed report -1 for "nvarchar(max) ..."
                             column.Size = null;
@@ -292,40 +292,40 @@ order by c.column_id asc
         {
             switch (typeName)
             {
-                case "bigint": return ColumnDataType.int64ColumnKind;
-                case "binary": return ColumnDataType.blobColumnKind;
-                case "bit": return ColumnDataType.booleanColumnKind;
-                case "char": return ColumnDataType.stringColumnKind;
-                case "date": return ColumnDataType.dateColumnKind;
-                case "datetime": return ColumnDataType.dateTimeColumnKind;
-                case "datetime2": return ColumnDataType.dateTimeColumnKind;
-                case "datetimeoffset": return ColumnDataType.dateTimeColumnKind;
-                case "decimal": return ColumnDataType.doubleColumnKind;
-                case "float": return ColumnDataType.doubleColumnKind;
-                case "geography": return ColumnDataType.geometryColumnKind;
-                case "geometry": return ColumnDataType.geometryColumnKind;
-                case "hierarchyid": return ColumnDataType.int32ColumnKind;
-                case "image": return ColumnDataType.blobColumnKind;
-                case "int": return ColumnDataType.int32ColumnKind;
-                case "money": return ColumnDataType.doubleColumnKind;
-                case "nchar": return ColumnDataType.textColumnKind;
-                case "ntext": return ColumnDataType.lobColumnKind;
-                case "numeric": return ColumnDataType.numericColumnKind;
-                case "nvarchar": return ColumnDataType.textColumnKind;
-                case "real": return ColumnDataType.doubleColumnKind;
+                case "bigint": return ColumnDataType.Int8;
+                case "binary": return ColumnDataType.BLob;
+                case "bit": return ColumnDataType.Boolean;
+                case "char": return ColumnDataType.Varchar;
+                case "date": return ColumnDataType.Date;
+                case "datetime": return ColumnDataType.DateTime;
+                case "datetime2": return ColumnDataType.DateTime;
+                case "datetimeoffset": return ColumnDataType.DateTime;
+                case "decimal": return ColumnDataType.Double;
+                case "float": return ColumnDataType.Double;
+                case "geography": return ColumnDataType.Geometry;
+                case "geometry": return ColumnDataType.Geometry;
+                case "hierarchyid": return ColumnDataType.Int4;
+                case "image": return ColumnDataType.BLob;
+                case "int": return ColumnDataType.Int4;
+                case "money": return ColumnDataType.Double;
+                case "nchar": return ColumnDataType.NVarchar;
+                case "ntext": return ColumnDataType.CLob;
+                case "numeric": return ColumnDataType.Numeric;
+                case "nvarchar": return ColumnDataType.NVarchar;
+                case "real": return ColumnDataType.Double;
                 case "rowversion": return null;
-                case "smalldatetime": return ColumnDataType.dateTimeColumnKind;
-                case "smallint": return ColumnDataType.int16ColumnKind;
-                case "smallmoney": return ColumnDataType.doubleColumnKind;
-                case "sql_variant": return ColumnDataType.stringColumnKind;
-                case "sysname": return ColumnDataType.textColumnKind;
-                case "text": return ColumnDataType.lobColumnKind;
-                case "time": return ColumnDataType.dateTimeColumnKind;
+                case "smalldatetime": return ColumnDataType.DateTime;
+                case "smallint": return ColumnDataType.Int2;
+                case "smallmoney": return ColumnDataType.Double;
+                case "sql_variant": return ColumnDataType.Varchar;
+                case "sysname": return ColumnDataType.NVarchar;
+                case "text": return ColumnDataType.CLob;
+                case "time": return ColumnDataType.DateTime;
                 case "timestamp": return null;
-                case "tinyint": return ColumnDataType.int16ColumnKind;
-                case "uniqueidentifier": return ColumnDataType.uniqueidentifierColumnKind;
-                case "varbinary": return ColumnDataType.blobColumnKind ;
-                case "varchar": return ColumnDataType.stringColumnKind;
+                case "tinyint": return ColumnDataType.Int2;
+                case "uniqueidentifier": return ColumnDataType.UUID;
+                case "varbinary": return ColumnDataType.BLob ;
+                case "varchar": return ColumnDataType.Varchar;
                 // xml falls through to the exception below, like unknown type names.
                 case "xml": break;
             }

@@ -119,7 +119,7 @@ namespace DORRATRO.Core.Db.Conn
 								and relnamespace = any (select oid from pg_namespace where nspname=lower(:1))	
 							) then 1 else 0 end
 						";
-					return _pgDb.GetScalar<int>(sql, qViewOrTableName.ObjectName, qViewOrTableName.SchemaName) > 0;
+					return DBHelper.GetScalar<int>(_pgDb, sql, qViewOrTableName.ObjectName, qViewOrTableName.SchemaName) > 0;
 				}
 				else
 				{
@@ -133,7 +133,7 @@ namespace DORRATRO.Core.Db.Conn
 								and relnamespace = any (select oid from pg_namespace where nspname = ANY((select current_schemas(true))::text[]))
 							) then 1 else 0 end
 						";
-					return _pgDb.GetScalar<int>(sql, qViewOrTableName.ObjectName) > 0;
+					return DBHelper.GetScalar<int>(_pgDb, sql, qViewOrTableName.ObjectName) > 0;
 				}
 			}
 
@@ -142,11 +142,11 @@ namespace DORRATRO.Core.Db.Conn
 			{
 				// to_regclass returns null instead of raising an error for an unknown name, and it
 				// resolves a name without a schema through the search path.
-				return _pgDb.GetScalar<int>(@"select case when to_regclass(:0::cstring) is null then 0 else 1 end", qViewOrTableName.ToString(DbNameComponents.BaseName | DbNameComponents.SchemaName)) > 0;
+				return DBHelper.GetScalar<int>(_pgDb, @"select case when to_regclass(:0::cstring) is null then 0 else 1 end", qViewOrTableName.ToString(DbNameComponents.ObjectName | DbNameComponents.SchemaName)) > 0;
 			}
 			else
 			{
-				return _pgDb.GetScalar<int>(@"select case when to_regclass(:0::text) is null then 0 else 1 end", qViewOrTableName.ToString(DbNameComponents.BaseName | DbNameComponents.SchemaName)) > 0;
+				return DBHelper.GetScalar<int>(_pgDb, @"select case when to_regclass(:0::text) is null then 0 else 1 end", qViewOrTableName.ToString(DbNameComponents.ObjectName | DbNameComponents.SchemaName)) > 0;
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace DORRATRO.Core.Db.Conn
 				   ORDER BY a.attnum
 			)atts	";
 
-			using (var dr = _pgDb.GetDataReader(sqlColumnDetails, schemaName, viewOrTableBaseName))
+			using (var dr = DBHelper.GetDataReader(_pgDb, sqlColumnDetails, schemaName, viewOrTableBaseName))
 			{
 				var result = new List<DatabaseColumnDescription>();
 				// ExOrdinal counts from 1 in the order of attnum. Dropped columns are filtered
@@ -332,7 +332,7 @@ namespace DORRATRO.Core.Db.Conn
 						Size = charsize ?? numeric_precision,
 						Precision = numeric_scale,
 						ExOrdinal = ++exOrdinal,
-						columnDataType = (is_serial == true) ? ColumnDataType.AutoID : MapInternalPgColumTypenameToColType(basetypname),
+						columnDataType = (is_serial == true) ? ColumnDataType.Identity : MapInternalPgColumTypenameToColType(basetypname),
 						ExIsPrimaryKey = is_pk,
 					};
 
@@ -409,21 +409,21 @@ namespace DORRATRO.Core.Db.Conn
 				case "_char":
 				case "_cstring":
 				case "_varchar":
-					return ColumnDataType.String;
+					return ColumnDataType.Varchar;
 
 				case "int2":
 				case "_int2":
-					return ColumnDataType.SmallInt;
+					return ColumnDataType.Int2;
 
 				case "int4":
 				case "_int4":
-					return ColumnDataType.Int;
+					return ColumnDataType.Int4;
 
 				case "oid":          //maybe not all values will be converted to long. Just the ones affiliated with bytea and blob content
 				case "_oid":
 				case "int8":
 				case "_int8":
-					return ColumnDataType.Int64;
+					return ColumnDataType.Int8;
 
 				case "numeric":
 				case "_numeric":
@@ -435,15 +435,15 @@ namespace DORRATRO.Core.Db.Conn
 				case "_float4":
 				case "float8":
 				case "_float8":
-					return ColumnDataType.Float;
+					return ColumnDataType.Double;
 
 				case "text":
 				case "_text":
-					return ColumnDataType.Text;
+					return ColumnDataType.CLob;
 
 				case "bytea":
 				case "_bytea":
-					return ColumnDataType.Blob;
+					return ColumnDataType.BLob;
 
 				// Only the scalar geometry type is mapped; _geometry arrays throw.
 				case "geometry":
@@ -451,12 +451,12 @@ namespace DORRATRO.Core.Db.Conn
 
 				case "uuid":
 				case "_uuid":
-					return ColumnDataType.Uuid;
+					return ColumnDataType.UUID;
 
 				// _json and _jsonb are not listed, so array columns of these types throw.
 				case "json":
 				case "jsonb":
-					return ColumnDataType.Json;
+					return ColumnDataType.JSON;
 
 				//Hint: this method is used to MAP the columns of an existing table to CS types to determine the colum type for dorratro CS code.
 

@@ -6,6 +6,8 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using DORRATRO.DB;
+using ElneVel.GeoLib.Core;
+using ElneVel.GeoLib.Core.Geometry.GeomDetails.Type;
 using ElneVel.GeoLib.DataSource;
 using ElneVel.GeoLib.Net;
 using ElneVel.GeoLib.Net.Data;
@@ -95,7 +97,7 @@ namespace DORRATRO.Core.Ogc.KML.Writer
             Writer.WriteAttributeString("name", "s1");
             Writer.WriteAttributeString("id", "s1");
 
-            // Null, array, unsigned 64-bit and geometry columns are skipped with continue, so they
+            // Null, unsigned 64-bit and geometry columns are skipped with continue, so they
             // get neither a SimpleField nor a value writer.
             for (int fld = 0; fld < reader.FieldCount; fld++)
             {
@@ -103,17 +105,9 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                 string simpleType = "";
                 switch (reader.GetInternalDataType(fld))
                 {
-                    case DataTypeType.NULL:
+                    case DataTypeType.DbNull:
                         continue;
-                    case DataTypeType.STRING_ARRAY:
-                        continue;
-                    case DataTypeType.INT_ARRAY:
-                        continue;
-                    case DataTypeType.UINT_ARRAY:
-                        continue;
-                    case DataTypeType.DOUBLE_ARRAY:
-                        continue;
-                    case DataTypeType.BOOLEAN:
+                    case DataTypeType.Boolean:
                         simpleType = "bool";
                         fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>,int, string>((r,i,f ) =>
                         {
@@ -127,10 +121,10 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                             }
                         }, fld, fldName));
                         break;
-                    case DataTypeType.INT16:
-                    case DataTypeType.INT32:
-                    case DataTypeType.INT8:
-                    case DataTypeType.INT64:
+                    case DataTypeType.Int16:
+                    case DataTypeType.Int32:
+                    case DataTypeType.SingleByte:
+                    case DataTypeType.Int64:
                         simpleType = "int";
                         fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
                         {
@@ -146,9 +140,8 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                             }
                         }, fld, fldName));
                         break;
-                    case DataTypeType.UINT16:
-                    case DataTypeType.UINT32:
-                    case DataTypeType.UINT8:
+                    case DataTypeType.UInt16:
+                    case DataTypeType.UInt32:
                         simpleType = "uint";
                         fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
                         {
@@ -162,9 +155,9 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                             }
                         }, fld, fldName));
                         break;
-                    case DataTypeType.UINT64:
+                    case DataTypeType.UInt64:
                         continue;
-                    case DataTypeType.REAL:
+                    case DataTypeType.Double:
                         simpleType = "double";
                         fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
                         {
@@ -180,9 +173,8 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                             }
                         }, fld, fldName));
                         break;
-                    case DataTypeType.TEXT:
-                    case DataTypeType.BLOB:
-                    case DataTypeType.UNKNOWN:
+                    case DataTypeType.Text:
+                    case DataTypeType.Binary:
                         fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
                         {
                             if (r.IsDBNull(i))
@@ -196,7 +188,7 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                         }, fld, fldName));
                         simpleType = "string";
                         break;
-                    case DataTypeType.GEOMETRY:
+                    case DataTypeType.Geom:
                         continue;
                     // An unlisted type still writes a SimpleField with an empty type but gets no
                     // value writer.
@@ -236,10 +228,10 @@ namespace DORRATRO.Core.Ogc.KML.Writer
             {
                 // Only the first geometry column is used; if several key columns are flagged, the
                 // last one wins.
-                if (geomFld == -1 && reader.GetInternalDataType(fld) == DataTypeType.GEOMETRY)
+                if (geomFld == -1 && reader.GetInternalDataType(fld) == DataTypeType.Geom)
                     geomFld = fld;
 
-                if (reader.GetFieldAttributes(fld).HasFlag(FieldAttributeFlagsType.IS_KEYFIELD))
+                if (reader.GetFieldAttributes(fld).HasFlag(FieldAttributeFlagsType.IsPrimary))
                     keyFld = fld;
             }
 
@@ -286,9 +278,9 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                         bool isCollection = false;
                         switch (g.GeometryType)
                         {
-                            case DetailTypeType.MULTIPOINT:
-                            case DetailTypeType.MULTILINESTRING:
-                            case DetailTypeType.MULTIPOLYGON:
+                            case DetailTypeType.MultiPoint:
+                            case DetailTypeType.MultiLineString:
+                            case DetailTypeType.MultiPolygon:
                                 isCollection = true;
                                 break;
                             default:
@@ -301,10 +293,10 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                         // Only POINT/LINESTRING/POLYGON no collection
                         foreach (var r in g.Dump())
                         {
-                            var isPolygon = r.GeometryType == DetailTypeType.POLYGON;
+                            var isPolygon = r.GeometryType == DetailTypeType.Polygon;
                             switch (r.GeometryType)
                             {
-                                case DetailTypeType.POINT:
+                                case DetailTypeType.Point:
                                     Writer.WriteStartElement("Point", NsMgr.LookupNamespace("kml"));
                                     Writer.WriteStartElement("coordinates", NsMgr.LookupNamespace("kml"));
                                     var coord = r.GetAllVertices()[0];
@@ -316,8 +308,8 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                                     Writer.WriteEndElement();
                                     Writer.WriteEndElement();
                                     break;
-                                case DetailTypeType.LINESTRING:
-                                case DetailTypeType.POLYGON:
+                                case DetailTypeType.LineString:
+                                case DetailTypeType.Polygon:
 
                                     if (isPolygon)
                                         Writer.WriteStartElement("Polygon", NsMgr.LookupNamespace("kml"));

@@ -190,7 +190,7 @@ namespace DORRATRO.Core.Web.Controls.Sketch
 										// the area so all parts are kept as one multi-part
 										// geometry; otherwise a single polygon geometry is built
 										// locally.
-										if (optionalPgDB != null && optionalPgDB.WellKnownDatabaseType == WellKnownDatabaseEngines.PostgreSQL && polys.Count > 1) //Fix für ViewManager, hier ist die Polygon-Handhabung im Cardo2-Stil falsch. Bei Mehrfachpolys so gehen alle bis auf ein Poly verloren!
+										if (optionalPgDB != null && optionalPgDB.WellKnownDatabaseType == WellKnownDatabaseEngines.PostgreSqlServer && polys.Count > 1) //Fix für ViewManager, hier ist die Polygon-Handhabung im Cardo2-Stil falsch. Bei Mehrfachpolys so gehen alle bis auf ein Poly verloren!
 										{
 											//C4-Style Muliti-Poly
 											var subTool = new DORRATRO.GeoLib.Geometry.PolygonBuilder();
@@ -226,8 +226,7 @@ namespace DORRATRO.Core.Web.Controls.Sketch
 
 										// The resulting geometry is checked again and made valid
 										// if needed, whichever branch built it.
-										style.geom = new ElneVel.GeoLib.Net.Geometry();
-										style.geom.WellknownText = geomWkt;
+										style.geom = ElneVel.GeoLib.Net.GeometryFactory.CreateGeometryFromAnyString(geomWkt, new ElneVel.GeoLib.Net.GeometryFactory.GeomFromStringArgs());
 										//HACK: Sicherung weil geoJSon nicht mehr parst
 										if (!style.geom.ST_IsValid())
 										{
