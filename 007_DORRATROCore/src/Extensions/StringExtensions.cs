@@ -131,6 +131,19 @@ namespace DORRATRO.Core.Extensions
         }
 
         /// <summary>
+        /// Schreibt den ersten Buchstaben eines Strings groß -> hallo = Hallo
+        /// </summary>
+        /// <param name="self"></param>
+        /// <returns></returns>
+        public static string? Capitalize(this string self)
+        {
+            if (string.IsNullOrWhiteSpace(self) || char.IsUpper(self[0]))
+                return self;
+
+            return char.ToUpper(self[0]) + self.Substring(1);
+        }
+
+        /// <summary>
         /// Ersetzt in einen String zwischen geschweiften Klammern {} die als Parameter übergebenen Dictionaries durch einen gewünschten Wert und
         /// prüft zugleich ob die Klammern doppelt vorhanden sind und ersetzt doppelte geschweifte Klammern {{ }}
         /// </summary>

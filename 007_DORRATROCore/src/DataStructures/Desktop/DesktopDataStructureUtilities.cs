@@ -30,7 +30,7 @@ namespace DORRATRO.Core.DataStructures.Desktop
 			}
 
 			// register extension packs:
-			registrator.RegisterExtensionPack(new Enums(null, Enums.Features.EnumComboBox));
+			registrator.RegisterExtensionPack(new Enums((Type)null, Enums.Features.EnumComboBox));
 			registrator.RegisterExtensionPack(new MultiLang(MultiLang.Features.MultilangTriggerField));
 
 			// font awesome

@@ -14,7 +14,7 @@ namespace DORRATRO.Core.DataStructures.Extensions
 		/// </summary>
 		/// <param name="netDataType">.NET type</param>
 		/// <returns>Returns an extjs data type or <c>ExtJsDataType.Unknown</c>.</returns>
-		public static ExtJsDataType FromNetType(Type netDataType)
+		public static ExtJsDataType FromNetType(this Type netDataType)
 		{
 			if (netDataType == null)
 			{

@@ -193,7 +193,7 @@ namespace DORRATRO.Core.DataStructures.PropertyModel
 						}
 						// An ExtJsDataType set on the property takes precedence; the type-level
 						// value is only a fallback for unknown.
-						if (mr.ExtJsDataType == ExtJsDataType.unknown && ta != null)
+						if (mr.ExtJsDataType == ExtJsDataType.Unknown && ta != null)
 							mr.ExtJsDataType = ta.ExtJsDataType;
 
 

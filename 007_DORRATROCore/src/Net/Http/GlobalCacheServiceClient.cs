@@ -85,9 +85,9 @@ namespace DORRATRO.Core.Net.Http
                 foreach (var record in records)
                 {
                     var key = Encoding.Default.GetBytes(record.Key);
-                    ms.Write(BitConverter.GetBytes(key.Length));
-                    ms.Write(key);
-                    ms.Write(BitConverter.GetBytes((int)(record.Value?.Length ?? 0)));
+                    ms.Write(BitConverter.GetBytes(key.Length), 0, sizeof(int));
+                    ms.Write(key, 0, key.Length);
+                    ms.Write(BitConverter.GetBytes((int)(record.Value?.Length ?? 0)), 0, sizeof(int));
                     if (record.Value != null)
                     {
                         record.Value.CopyTo(ms);

@@ -46,7 +46,7 @@ namespace DORRATRO.Core.Ogc.GML
 
             switch (geom.GeomType)
             {
-                case GeoLib.GeolTypes.POINT:
+                case GeoLib.GeolTypes.Point:
                     {
                         writer.WriteStartElement("Point", GmlNamespace);
                         RenderDefaultAtt(geom, gmlId, writer);
@@ -55,7 +55,7 @@ namespace DORRATRO.Core.Ogc.GML
                     }
                     break;
 
-                case GeoLib.GeolTypes.MULTIPOINT:
+                case GeoLib.GeolTypes.MultiPoint:
                     {
                         writer.WriteStartElement("MultiPoint", GmlNamespace);
                         RenderDefaultAtt(geom, gmlId, writer);
@@ -69,7 +69,7 @@ namespace DORRATRO.Core.Ogc.GML
                     }
                     break;
 
-                case GeoLib.GeolTypes.LINESTRING:
+                case GeoLib.GeolTypes.LineString:
                     {
                         // NumParts below 1 is taken as a single LineString; one or more parts
                         // always yields a MultiCurve, even with exactly one part.
@@ -97,7 +97,7 @@ namespace DORRATRO.Core.Ogc.GML
                     }
                     break;
 
-                case GeoLib.GeolTypes.POLYGON:
+                case GeoLib.GeolTypes.Polygon:
                     {
                         // Zero or one part goes out as a single exterior ring. Two or more parts,
                         // such as a polygon with holes, go through the external GeoLib GML export

@@ -66,7 +66,7 @@ namespace DORRATRO.Core.Web.Enums
                 }
                 JavaScriptSerializer.Serialize(names[i], codeDescriptionBullder);
                 codeDescriptionBullder.Append(":");
-                JavaScriptSerializer.Serialize(enumValue.MLGetEnumDescription(), codeDescriptionBullder);
+                JavaScriptSerializer.Serialize(Basics.MLGetEnumDescription(enumValue), codeDescriptionBullder);
 
                 i++;
             }
@@ -108,7 +108,7 @@ namespace DORRATRO.Core.Web.Enums
                 }
                 JavaScriptSerializer.Serialize(names[i], codeDescriptionBullder);
                 codeDescriptionBullder.Append(":");
-                JavaScriptSerializer.Serialize(~enumValue.MLGetEnumDescription(), codeDescriptionBullder);
+                JavaScriptSerializer.Serialize(~Basics.MLGetEnumDescription(enumValue), codeDescriptionBullder);
 
                 i++;
             }

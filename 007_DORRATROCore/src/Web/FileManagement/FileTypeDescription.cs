@@ -51,7 +51,7 @@ namespace DORRATRO.Core.Web.FileManagement
                 // next read.
                 if (_typeDescription == null)
                 {
-                    _typeDescription = WellknownType.GetEnumDescription();
+                    _typeDescription = Basics.GetEnumDescription(WellknownType);
                 }
                 return _typeDescription;
             }

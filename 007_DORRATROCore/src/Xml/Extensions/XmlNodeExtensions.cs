@@ -18,7 +18,7 @@ namespace DORRATRO.Core.Xml.Extensions
         /// <param name="defaultvalue">Der Defaultwert</param>
         /// <remarks>
         /// <see cref="Convert.ChangeType(object, Type, IFormatProvider)"/> dalvitix 
-        /// <see cref="DORRATRO.Basic.Format.NumberProvider"/> als Format-Provider.
+        /// <see cref="DORRATRO.Format.NumberProvider"/> als Format-Provider.
         /// </remarks>
         public static T GetAttributeValue<T>(this XmlNode node, string name, T? defaultvalue)
             where T : struct
@@ -49,7 +49,7 @@ namespace DORRATRO.Core.Xml.Extensions
                 // XmlAttributeValueTypeArgumentException.
                 var val = (typeof(T).IsEnum)
                     ? (T)Enum.Parse(typeof(T), rawValue, true)
-                    : (T)Convert.ChangeType(rawValue, typeof(T), DORRATRO.Basic.Format.NumberProvider);
+                    : (T)Convert.ChangeType(rawValue, typeof(T), DORRATRO.Format.NumberProvider);
                 return val;
             }
             catch
@@ -82,7 +82,7 @@ namespace DORRATRO.Core.Xml.Extensions
             {
                 var val = (typeof(T).IsEnum)
                     ? (T)Enum.Parse(typeof(T), rawValue, true)
-                    : (T)Convert.ChangeType(rawValue, typeof(T), DORRATRO.Basic.Format.NumberProvider);
+                    : (T)Convert.ChangeType(rawValue, typeof(T), DORRATRO.Format.NumberProvider);
                 return val;
             }
             catch

@@ -202,7 +202,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased.Layout {
         /// </summary>
         public override string ToString() {
             return string.Format("{0} \"{1}\" dalvitix den Kind-Elementen: {2}", 
-                ContainerType.GetEnumDescription(), 
+                Basics.GetEnumDescription(ContainerType), 
                 Title, 
                 Children == null || Children.Count == 0 ?
                     string.Empty : 

@@ -1,4 +1,5 @@
 using DORRATRO.Basic;
+using DORRATRO.Core.Extensions;
 using DORRATRO.Core.Security.HierarchicalSecurityModel;
 using System;
 

@@ -185,8 +185,8 @@ namespace DORRATRO.Core.Ogc.Filter.V2
 			{
 				// Attributes override the constructor defaults; matchAction is read but not used
 				// when building the comparison.
-				this.matchCase = node.GetAttributeValue("matchCase", true);
-				this.matchAction = node.GetAttributeValue("matchAction", MatchActionType.Any);
+				this.matchCase = node.GetAttributeValue<bool>("matchCase", true);
+				this.matchAction = node.GetAttributeValue<MatchActionType>("matchAction", MatchActionType.Any);
 				// ChildNodes counts every node, so whitespace or comment nodes between the
 				// operands make this check fail.
 				if (node.ChildNodes.Count != 2)
@@ -685,7 +685,7 @@ namespace DORRATRO.Core.Ogc.Filter.V2
 					r.Items = new object[] { colOrVal };
 				else
 					r.Items = (colOrVal as Value_Type).Items;
-				r.Is = GeomOperatorType.Intersect;
+				r.Is = GeomOperatorType.Intersects;
 				return r;
 			}
 
@@ -705,7 +705,7 @@ namespace DORRATRO.Core.Ogc.Filter.V2
 					r.Items = new object[] { colOrVal };
 				else
 					r.Items = (colOrVal as Value_Type).Items;
-				r.Is = GeomOperatorType.BoundingBox;
+				r.Is = GeomOperatorType.BBoxCompare;
 				return r;
 			}
 
@@ -727,7 +727,7 @@ namespace DORRATRO.Core.Ogc.Filter.V2
 				{ "PropertyIsEqualTo",                            () => new PropertyCompare(OperatorType.Equal)},
 
 				{ "PropertyIsNotEqualTo",                         () => new PropertyCompare(OperatorType.NotEqual) },
-				{ "PropertyIsLessThan",                           () => new PropertyCompare(OperatorType.Lesser) },
+				{ "PropertyIsLessThan",                           () => new PropertyCompare(OperatorType.Less) },
 				{ "PropertyIsGreaterThan",                        () => new PropertyCompare(OperatorType.Greater) },
 				{ "PropertyIsLessThanOrEqualTo",                  () => new PropertyCompare(OperatorType.LessEqual) },
 				{ "PropertyIsGreaterThanOrEqualTo",               () => new PropertyCompare(OperatorType.GreaterEqual) },

@@ -110,7 +110,7 @@ namespace DORRATRO.Core.DataStructures.PropertyModel.Editor.Default
             // Passing null with the Grid feature registers only the grid part of the property
             // model pack, which the list dialog depends on.
             registrator.RegisterExtensionPack(
-                new DORRATRO.Core.Web.Sencha.ExtJs4.ExtensionPacks.PropertyModel(null, DORRATRO.Core.Web.Sencha.ExtJs4.ExtensionPacks.PropertyModel.Features.Grid));
+                new DORRATRO.Core.Web.Sencha.ExtJs4.ExtensionPacks.PropertyModel((Type)null, DORRATRO.Core.Web.Sencha.ExtJs4.ExtensionPacks.PropertyModel.Features.Grid));
 
             registrator.ResourceCollector.AddStyleSheetsFromResourceCore(
                 @"DataStructures/PropertyModel/Editor/Default/Resources/assets/css/IEnumerableEditor.css");

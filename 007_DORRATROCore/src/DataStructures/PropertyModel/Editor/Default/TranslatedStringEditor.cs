@@ -75,7 +75,7 @@ namespace DORRATRO.Core.DataStructures.PropertyModel.Editor.Default
             // Registers only the multilingual trigger field feature of the MultiLang pack, which
             // this editor needs on the client.
             registrator.RegisterExtensionPack(
-                new MultiLang(MultiLang.Features.MultilangTriggerField));
+                new Web.Sencha.Common.ExtensionPacks.MultiLang(Web.Sencha.Common.ExtensionPacks.MultiLang.Features.MultilangTriggerField));
         }
     }
 }

@@ -25,7 +25,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2.Filter
         public ComparisonBaseType ToComparision()
         {
             // _bbox must not be null here, although ToString allows null.
-            return IwanIxrhTypeUtil.CreateColumGeometryComparison(GeomOperatorType.overlapsOperator, _bbox.Polygon, false);
+            return IwanIxrhTypeUtil.CreateColumGeometryComparison(GeomOperatorType.BBoxCompare, _bbox.Polygon, false);
         }
     }
 

@@ -6,6 +6,7 @@ using DORRATRO.Core.Collections;
 using DORRATRO.Core.DataStructures.DocumentBased.Controls.Desktop;
 using DORRATRO.Core.Web.BaseClasses;
 using static DORRATRO.Core.Web.Enums.EnumHelper;
+using DORRATRO.Core.Web.Sencha.BaseClasses;
 using DORRATRO.Core.Web.Sencha.Common.ExtensionPacks;
 
 namespace DORRATRO.Core.DataStructures.DocumentBased.Controls.Desktop.WebPortalEditor

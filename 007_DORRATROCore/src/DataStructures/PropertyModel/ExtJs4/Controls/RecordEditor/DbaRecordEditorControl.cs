@@ -94,7 +94,7 @@ namespace DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.RecordEdito
 					{
 						// Properties without a column attribute are skipped, so they sort on the
 						// client only.
-						var prop = DBAttributeBased.TryGetColumnAttribute(rec.Item1, includeInherited: true);
+						var prop = DBAttributeBased.TryGetColumnAttribute(rec.Item1, inherit: true);
 						if (prop != null)
 						{
 							// Each entry ends with a comma, e.g. " Name ASC, Age DESC," before

@@ -188,7 +188,7 @@ namespace DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor.AxTypes
                             new DORRATRO.Mg.iXRH.SingleComparisonType()
                             {
                                 Item = new DORRATRO.Mg.iXRH.ColumnName_Type() { Value = this.ColumnName },
-                                Is = DORRATRO.Mg.iXRH.OperatorType.Unequal,
+                                Is = DORRATRO.Mg.iXRH.OperatorType.NotEqual,
                                 Item1 = iwanDefaultValueType
                             }
                         };

@@ -26,7 +26,7 @@ namespace DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor.AxTypes
             }
             else if (this.CompareOperator == CompareOperators.GeomDefaultRelate8Stars)
             {
-                comparison.Is = DORRATRO.Mg.iXRH.GeomOperatorType.DefaultRelate8Stars;
+                comparison.Is = DORRATRO.Mg.iXRH.GeomOperatorType.DefaultRelateT8Stars;
             }
             else if (this.CompareOperator == CompareOperators.GeomIntersects)
             {

@@ -23,7 +23,7 @@ namespace DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor.AxTypes
             {
                 var singleComparisonType = comparisonBaseType as DORRATRO.Mg.iXRH.SingleComparisonType;
                 var compareBehaviors = new HashSet<DORRATRO.Mg.iXRH.CompareBehaviorType>(singleComparisonType.compareBehavior ?? new DORRATRO.Mg.iXRH.CompareBehaviorType[] { });
-                compareBehaviors.Add(DORRATRO.Mg.iXRH.CompareBehaviorType.caseInSensitive);
+                compareBehaviors.Add(DORRATRO.Mg.iXRH.CompareBehaviorType.CompareStringsCaseInSensitiv);
                 singleComparisonType.compareBehavior = compareBehaviors.ToArray();
             }
             return comparisonBaseType;
