@@ -217,7 +217,7 @@ namespace DORRATRO.Core.Security.RoleSecurityModel
                     {
                         if (tDic.TryGetValue(r.EnumTypeFullName, out Type t) == false)
                         {
-                            t = ReflectionTools.Instance.TryFindType(r.EnumTypeFullName);
+                            t = DORRATRO.Reflection.ReflectionTools.Instance.TryFindType(r.EnumTypeFullName);
                             tDic.Add(r.EnumTypeFullName, t);
                         }
                         mdic.Add(t.TypeHandle, r);

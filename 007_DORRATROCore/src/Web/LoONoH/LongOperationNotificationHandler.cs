@@ -331,7 +331,7 @@ namespace DORRATRO.Core.Web.LoONoH
           if (methodName == null)
             throw new MissingArgumentException("methodName");
           // Typ suchen anhand des Namens
-          var type = Type.GetType(typeName, false) ?? ReflectionTools.Instance.TryFindType(typeName);
+          var type = Type.GetType(typeName, false) ?? DORRATRO.Reflection.ReflectionTools.Instance.TryFindType(typeName);
           if (type == null)
             throw new ArgumentException(string.Concat("Der Typ '", typeName, "' konnte nicht geladen werden."));
           // Sichergehen das die Methode vorhanden ist

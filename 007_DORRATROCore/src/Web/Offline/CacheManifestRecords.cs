@@ -52,7 +52,7 @@ namespace DORRATRO.Core.Web.Offline
         {
             this.CacheableResources.AddRange(
                 AjaxPro.Utility.GetCommonAjaxScriptIdAndUris()
-                .Select(idAndUri => idAndUri.Value));
+                .Select(idAndUri => new Uri(idAndUri.Value, UriKind.RelativeOrAbsolute)));
 
             var allRes = ResourceCollector.Current.GetAllResourceUris(true).ToList();
 

@@ -45,7 +45,7 @@ namespace DORRATRO.Core.Ogc.Ows.V1
                 // empty.
                 var noKeyword = new LanguageStringType();
                 noKeyword.Value = new TranslatedString("- leider kein Keyword vorhanden -");
-                noKeyword.Value[MLLanguages.en] = "- sorry, we have no keyword -";
+                noKeyword.Value[MLLanguages.En] = "- sorry, we have no keyword -";
                 noKeyword.WriteToXml(writer, "Keyword", null);
             }
             

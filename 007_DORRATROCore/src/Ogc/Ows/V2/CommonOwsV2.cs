@@ -67,7 +67,7 @@ namespace DORRATRO.Core.Ogc.Ows.V2
 			{
 				var emptyKeyword = new Common.LanguageStringType();
 				emptyKeyword.Value = new MultiLang.TranslatedString("- leider kein Keyword vorhanden -");
-				emptyKeyword.Value[MultiLang.MLLanguages.en] = "- sorry, we have no keyword -";
+				emptyKeyword.Value[MultiLang.MLLanguages.En] = "- sorry, we have no keyword -";
 				emptyKeyword.WriteToXml(writer, "Keyword", null);
 			}
 			

@@ -90,7 +90,7 @@ namespace DORRATRO.Core.Ogc.Wfs.Schema {
       foreach (IwanLayerDescriptionBasic ld in lds.Distinct(new LayerDescEQComp())) {
         // Any non-vector layer aborts the whole call, even when earlier layers were already added
         // to the schema.
-        if (ld.Content.LayerContentType != _LayerContentTypeTypeLayerContentType.VECTOR)
+        if (ld.Content.LayerContentType != _LayerContentTypeTypeLayerContentType.Vector)
           throw new ArgumentException("Layer typ \"" + ld.Content.LayerContentType.ToString() + "\" not supported for WFS");
 
         String internalLayerName = ld.internalName;
@@ -159,7 +159,7 @@ namespace DORRATRO.Core.Ogc.Wfs.Schema {
       List<_LayerAttributesTypeAttribute> attrs = ld.LayerAttributes.ToList();
       // A geometry attribute named PrimaryGeometry is always placed first, so every feature type
       // starts with its main geometry.
-      attrs.Insert(0, new _LayerAttributesTypeAttribute() { dataType = _IwanDataTypes.GEOMETRY, Value = "PrimaryGeometry" });
+      attrs.Insert(0, new _LayerAttributesTypeAttribute() { dataType = _IwanDataTypes.Geometry, Value = "PrimaryGeometry" });
       foreach (_LayerAttributesTypeAttribute layerAttrib in attrs) {
         String attrName = layerAttrib.Value;
         String attrNameMangled = Xml.XmlNameConverter.MangleNCName(layerAttrib.Value);
@@ -170,34 +170,33 @@ namespace DORRATRO.Core.Ogc.Wfs.Schema {
         XmlSchemaElement curElement = new XmlSchemaElement();
         // A data type with no case here leaves the element without a type.
         switch (layerAttrib.dataType) {
-          case _IwanDataTypes.BINARY:
+          case _IwanDataTypes.Binary:
             curElement.SchemaTypeName = new XmlQualifiedName("base64Binary", "http://www.w3.org/2001/XMLSchema");
             break;
-          case _IwanDataTypes.BOOLEAN:
+          case _IwanDataTypes.Boolean:
             curElement.SchemaTypeName = new XmlQualifiedName("boolean", "http://www.w3.org/2001/XMLSchema");
             break;
-          case _IwanDataTypes.DATETIME:
+          case _IwanDataTypes.Date:
             curElement.SchemaTypeName = new XmlQualifiedName("dateTime", "http://www.w3.org/2001/XMLSchema");
             break;
-          case _IwanDataTypes.FLOAT:
+          case _IwanDataTypes.Double:
             curElement.SchemaTypeName = new XmlQualifiedName("decimal", "http://www.w3.org/2001/XMLSchema");
             break;
-          case _IwanDataTypes.GEOMETRY:
+          case _IwanDataTypes.Geometry:
             curElement.SchemaTypeName = new XmlQualifiedName("GeometryPropertyType", "http://www.opengis.net/gml/3.2");
             break;
-          case _IwanDataTypes.INTEGER:
-          // Identifiers share xsd:int with integers, so values beyond the 32-bit range do not fit
-          // the declared type.
-          case _IwanDataTypes.IDENTIFIER:
+          case _IwanDataTypes.Long:
+          // Short values share xsd:int with Long ones.
+          case _IwanDataTypes.Short:
             curElement.SchemaTypeName = new XmlQualifiedName("int", "http://www.w3.org/2001/XMLSchema");
             break;
-          case _IwanDataTypes.LONG:
+          case _IwanDataTypes.Int64:
             curElement.SchemaTypeName = new XmlQualifiedName("long", "http://www.w3.org/2001/XMLSchema");
             break;
-          case _IwanDataTypes.STRING:
+          case _IwanDataTypes.Text:
             curElement.SchemaTypeName = new XmlQualifiedName("string", "http://www.w3.org/2001/XMLSchema");
             break;
-          case _IwanDataTypes.UNDEFINED:
+          case _IwanDataTypes.Unknown:
             curElement.SchemaTypeName = new XmlQualifiedName("string", "http://www.w3.org/2001/XMLSchema");
             break;
         }

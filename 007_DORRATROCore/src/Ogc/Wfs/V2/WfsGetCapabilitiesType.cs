@@ -93,7 +93,7 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
                 if (!Keywords.IsEmpty) {
                     Keywords.WriteToXml(writer, "Keywords", null);
                 }
-                int defaultEpsg = Ld.Content.CursorGeometryEpsg;
+                int defaultEpsg = Ld.Content.CursorGeometryEpsgValue;
                 writer.WriteElementString("DefaultCRS", OgcV2XmlNamespaces.wfs, "urn:ogc:def:crs:EPSG::" + defaultEpsg.ToString());
                 if (AdditionalEpsgCodes != null && AdditionalEpsgCodes.Length > 0) {
                     // The default CRS is left out of OtherCRS, so it isn't listed twice.

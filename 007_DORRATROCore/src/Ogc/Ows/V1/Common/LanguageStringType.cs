@@ -25,7 +25,7 @@ namespace DORRATRO.Core.Ogc.Ows.V1.Common
 
         public TranslatedString Value { get; set; }
 
-        public bool IsEmpty => Value == null || Value.NothingDefined;
+        public bool IsEmpty => Value == null || System.Linq.Enumerable.All(Value.Strings, s => string.IsNullOrEmpty(s.Item2));
 
         public void WriteToXml(XmlWriter writer, string opionalElementNamne, string optionalNamespaceName)
         {

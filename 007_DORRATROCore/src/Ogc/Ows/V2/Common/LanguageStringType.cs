@@ -28,7 +28,7 @@ namespace DORRATRO.Core.Ogc.Ows.V2.Common
 
 			public bool IsEmpty
 			{
-				get { return this.Value == null || this.Value.NothingDefined; }
+				get { return this.Value == null || System.Linq.Enumerable.All(this.Value.Strings, s => string.IsNullOrEmpty(s.Item2)); }
 			}
 
 			public void WriteToXml(XmlWriter writer, string opionalElementNamne, string optionalNamespaceName)

@@ -72,7 +72,7 @@ namespace DORRATRO.Core.Web.Controls.Map.Handler
 
 			try
 			{
-				string jsonEncodedCommands = (context.Request.HttpMethod == "GET") ? context.Request["commands"] : Basic.Basics.ConvertStreamToString(context.Request.InputStream);
+				string jsonEncodedCommands = (context.Request.HttpMethod == "GET") ? context.Request["commands"] : Basics.ConvertStreamToString(context.Request.InputStream);
 				if (string.IsNullOrWhiteSpace(jsonEncodedCommands))
 					throw new ApplicationException("Es wurden keine Commands übergeben");
 

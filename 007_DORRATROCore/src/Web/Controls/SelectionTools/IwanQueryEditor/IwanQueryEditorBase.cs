@@ -192,7 +192,7 @@ namespace DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor {
             // Every layer with geometry gets one geometry pseudo-field with the same fixed name.
             // Because of this, the merge keeps the geometry entry only if all layers have
             // geometry.
-            if (layerDesc.Value.Content.GeometryType != _LayerContentTypeTypeGeometryType.GeometryType_None) {
+            if (layerDesc.Value.Content.GeometryType != _LayerContentTypeTypeGeometryType.None) {
                results.Add(new AxOSearchableField("$unusedPrimaryGeomName", "Geometrie", ValueTypes.Geom, CompareOperators.GeomComparisons, PreviewBehavior.NoPreview));
             }
 
@@ -250,20 +250,20 @@ namespace DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor {
       #region Ajax
 
       /// <summary>
-      /// Integer, number and float families all map to Number. Any other family becomes Unknown,
+      /// Integer, number and decimal families all map to Number. Any other family becomes Unknown,
       /// which the client handles with its Unknown value field.
       /// </summary>
       public static ValueTypes GetValueTypeFromDbTypeFamily(DbTypeFamily typeFamily) {
          switch (typeFamily) {
-            case DbTypeFamily.TypeFamilyBool:
+            case DbTypeFamily.Boolean:
                return ValueTypes.Boolean;
-            case DbTypeFamily.TypeFamilyDateTime:
+            case DbTypeFamily.Date:
                return ValueTypes.Date;
-            case DbTypeFamily.TypeFamilyInt:
-            case DbTypeFamily.TypeFamilyNumber:
-            case DbTypeFamily.TypeFamilyFloat:
+            case DbTypeFamily.Integer:
+            case DbTypeFamily.Number:
+            case DbTypeFamily.Decimal:
                return ValueTypes.Number;
-            case DbTypeFamily.TypeFamilyText:
+            case DbTypeFamily.String:
                return ValueTypes.String;
             default:
                return ValueTypes.Unknown;

@@ -422,7 +422,7 @@ namespace DORRATRO.Core.Web.Security.UserRightsEditor.ExtJs4
             public AxOAvailableRight(Enum right)
             {
                 this.Value = Convert.ToInt64(right);
-                this.DisplayName = Basic.Basics.GetEnumDescription(right);
+                this.DisplayName = Basics.GetEnumDescription(right);
 
                 UserRightEditorConfigAttribute configAttr = (UserRightEditorConfigAttribute)Attribute.GetCustomAttribute(right.GetType().GetField(right.ToString()), typeof(UserRightEditorConfigAttribute), false);
                 if (configAttr != null)

@@ -171,10 +171,7 @@ namespace DORRATRO.Core.Web.Sencha.ExtJs4.BaseClasses
 			{
 				switch (locale.Value)
 				{
-					// Norwegian leaves locLang null, so no locale file is loaded.
-					case MLLanguages.Norwegian:
-						break;
-					case MLLanguages.LowerSorbian:
+					case MLLanguages.Dsb:
 						locLang = "dsb";
 						break;
 					default:
