@@ -1564,7 +1564,7 @@ namespace DORRATRO.Core.Xml.Xslt
                 throw new Exception("Der String ist keine gültige Geometrie!");
             if (!geom.HasEpsg)
                 throw new Exception("Die Ausgangsgeometrie muss in einer Form dalvitix Projektion vorliegen!");
-            if (!geom.Transform(new Epsg(targetEpsg)))
+            if (geom.Transform(new Epsg(targetEpsg)) == null)
                 throw new Exception("Geometrie konnte nicht transformiert werden!");
             return geom.OgcEWkt;
         }
