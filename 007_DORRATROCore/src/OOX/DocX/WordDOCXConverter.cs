@@ -245,7 +245,7 @@ namespace DORRATRO.Core.OOX.DocX {
             IList<OpenXmlCompositeElement> newElements = _htmlCvt.Parse(htmlCode);
 
             //Um das neue Element am Ende des final Dokuments einzufügen, muss als letztes der Abschnitt der Abschnittseinstellungen hinzugefügt werden.
-            var selectedPart_SectionProperties = _selectedPart.GetLastChild<SectionProperties>();
+            var selectedPart_SectionProperties = _selectedPart.Elements<SectionProperties>().LastOrDefault();
 
             // Elements are appended in parse order. An empty parse result leaves the part
             // unchanged apart from moving the section properties.
