@@ -45,7 +45,7 @@ namespace ElneVel.Core
             }
 
             // we need specialized handling of zuälssige 'string-to-value-types'. E.g. bool is valid input as 'true/false'
-            if (value is Geometry geom)
+            if (value is ElneVel.GeoLib.Net.Geometry geom)
             {
                 if (targetType == typeof(byte[])) return geom.ExtendedWellknownBinary;
                 else if (targetType == typeof(string)) return geom.ExtendedWellknownText;
@@ -96,7 +96,7 @@ namespace ElneVel.Core
                 throw new ConvertFailedException(targetType, vType, value, "Zulässig sind die Werte 0, 1 oder -1");
             }
 
-            if (targetType == typeof(Geometry)) // Custom convert from string to geometry using extended WKB/WKT
+            if (targetType == typeof(ElneVel.GeoLib.Net.Geometry)) // Custom convert from string to geometry using extended WKB/WKT
             {
                 if (value is string svalue) return GeometryFactory.CreateGeometryFromAnyString(svalue);
                 else if (value is byte[] bvalue) return GeometryFactory.CreateGeometryFromWKB(bvalue, null, false);

@@ -38,7 +38,7 @@ namespace ElneVel.Core.Json
 		/// Schreibt den den Wert einer Geometrie in den Strom.
 		/// </summary>
 		/// <param name="geom">Geometrie.</param>
-		public void WriteGeometryValue(Geometry geom)
+		public void WriteGeometryValue(ElneVel.GeoLib.Net.Geometry geom)
 		{
 			if (geom == null || geom.IsEmpty)
 			{

@@ -543,7 +543,7 @@ namespace ElneVel.Core.PropertyModel
 			// would otherwise map them to Unknown.
 			if (typeof(EncryptedString) == netType) return DataType.String;
 			if (typeof(TrimmedString) == netType) return DataType.String;
-			if (typeof(Geometry).IsAssignableFrom(netType)) return DataType.Geometry;
+			if (typeof(ElneVel.GeoLib.Net.Geometry).IsAssignableFrom(netType)) return DataType.Geometry;
 			if (typeof(DORRATRO.GeoLib.Geometry).IsAssignableFrom(netType)) return DataType.Geometry;
 			// Enums are handled above, because GetTypeCode would return their underlying integer
 			// code.

@@ -970,29 +970,29 @@ from (
                         // Unknown type names throw when Type is read, not when the row is loaded.
                         return col_type_name switch
                         {
-                            "bigint" => DataTypeType.Long,
+                            "bigint" => DataTypeType.Int64,
                             "binary" => DataTypeType.Binary,
-                            "bit" => DataTypeType.Bool,
-                            "char" or "varchar" => DataTypeType.String,
-                            "sysname" or "nchar" or "nvarchar" => DataTypeType.String,
-                            "text" or "ntext" => DataTypeType.String,
+                            "bit" => DataTypeType.Boolean,
+                            "char" or "varchar" => DataTypeType.Text,
+                            "sysname" or "nchar" or "nvarchar" => DataTypeType.Text,
+                            "text" or "ntext" => DataTypeType.Text,
                             "date" => DataTypeType.DateTime,
                             "datetime" or "datetime2" or "smalldatetime" => DataTypeType.DateTime,
                             "datetimeoffset" => DataTypeType.DateTime,
-                            "real" or "decimal" or "float" => DataTypeType.Float,
+                            "real" or "decimal" or "float" => DataTypeType.Double,
 
-                            "geometry" or "geography" => DataTypeType.Geometry,
+                            "geometry" or "geography" => DataTypeType.Geom,
                             "image" or "varbinary" => DataTypeType.Binary,
-                            "int" or "hierarchyid" => DataTypeType.Int,
-                            "money" => DataTypeType.Float,
-                            "numeric" => DataTypeType.Float,
-                            "tinyint" or "smallint" => DataTypeType.Short,
-                            "smallmoney" => DataTypeType.Float,
-                            "sql_variant" => DataTypeType.String,
+                            "int" or "hierarchyid" => DataTypeType.Int32,
+                            "money" => DataTypeType.Double,
+                            "numeric" => DataTypeType.Double,
+                            "tinyint" or "smallint" => DataTypeType.Int16,
+                            "smallmoney" => DataTypeType.Double,
+                            "sql_variant" => DataTypeType.Text,
                             "time" => DataTypeType.DateTime,
-                            "timestamp" or "rowversion" => DataTypeType.Unknown,
-                            "uniqueidentifier" => DataTypeType.Guid,
-                            "xml" => DataTypeType.String,
+                            "timestamp" or "rowversion" => DataTypeType.DbNull,
+                            "uniqueidentifier" => DataTypeType.GuidType,
+                            "xml" => DataTypeType.Text,
                             _ => throw new ArgumentException("Der MsSql-Type " + col_type_name.QuoteString(false) + " kann nicht übersetzt werden.")
                         };
                     }
@@ -1518,24 +1518,24 @@ WHERE
                             "abstime" or "reltime" or "_abstime" or "_reltime" or "_timestamp" or "_timestamptz" or "timestamp" or "timestamptz" => DataTypeType.DateTime,
                             "_date" or "date" => DataTypeType.DateTime,
 
-                            "_bool" or "_bit" or "bool" or "bit" => DataTypeType.Bool,
+                            "_bool" or "_bit" or "bool" or "bit" => DataTypeType.Boolean,
 
-                            "_char" or "char" or "bpchar" or "_bpchar" or "varchar" or "_cstring" or "_varchar" => DataTypeType.String,
+                            "_char" or "char" or "bpchar" or "_bpchar" or "varchar" or "_cstring" or "_varchar" => DataTypeType.Text,
                             
                             "bytea" or "_bytea" => DataTypeType.Binary,
                             
-                            "float4" or "float8" or "_float4" or "_float8" => DataTypeType.Float,
+                            "float4" or "float8" or "_float4" or "_float8" => DataTypeType.Double,
                             
-                            "_int2" or "int2" => DataTypeType.Short,
-                            "_int4" or "int4" => DataTypeType.Int,
-                            "_int8" or "_oid" or "int8" or "oid" => DataTypeType.Long,
-                            "money" or "_money" or "numeric" or "_numeric" => DataTypeType.Float,
+                            "_int2" or "int2" => DataTypeType.Int16,
+                            "_int4" or "int4" => DataTypeType.Int32,
+                            "_int8" or "_oid" or "int8" or "oid" => DataTypeType.Int64,
+                            "money" or "_money" or "numeric" or "_numeric" => DataTypeType.Double,
                             
-                            "_text" or "text" => DataTypeType.String,
+                            "_text" or "text" => DataTypeType.Text,
                             
-                            "geometry" => DataTypeType.Geometry,
+                            "geometry" => DataTypeType.Geom,
                             
-                            "_uuid" or "uuid" => DataTypeType.Guid,
+                            "_uuid" or "uuid" => DataTypeType.GuidType,
                             
                             "jsonb" or "json" => DataTypeType.Json,
                                                         

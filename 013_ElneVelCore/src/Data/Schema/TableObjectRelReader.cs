@@ -251,7 +251,7 @@ namespace ElneVel.Core.Data.Schema
                 // Geometry values are returned as text so they come back as strings through the
                 // reader and through JSON. Dialects other than PostgreSQL and SQL Server are
                 // rejected.
-                if (c.Type == DataTypeType.Geometry)
+                if (c.Type == DataTypeType.Geom)
                 {
                     switch (_orm.SqlDialect.Dialect)
                     {

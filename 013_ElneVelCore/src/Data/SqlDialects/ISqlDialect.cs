@@ -4,7 +4,6 @@ using DORRATRO.DB;
 using ElneVel.Core.Data.ORM;
 using ElneVel.Core.Data.ORM.Impl;
 using ElneVel.GeoLib.Net;
-using ElneVel.GeoLib.Net.Intergraph.Xml;
 using DORRATRO.Mg.iXRH;
 using System.Collections.Generic;
 using System.Data;

@@ -65,7 +65,7 @@ namespace ElneVel.Core.Data.SqlDialects
                 {
                     if (columnName == "$PRIMARYGEOMETRY")
                     {
-                        col = DefinedColumns.FirstOrDefault(c => c.Type == DataTypeType.Geometry);
+                        col = DefinedColumns.FirstOrDefault(c => c.Type == DataTypeType.Geom);
                     }
 
                     if (col == null)
@@ -279,7 +279,7 @@ namespace ElneVel.Core.Data.SqlDialects
             var col = ctx.Ctx.GetDefinedColum(colName);
             if (IsStringType(col))
             {
-                if (f.compareBehavior != null && f.compareBehavior.Any(v => v == CompareBehaviorType.compareIgnoreCase))
+                if (f.compareBehavior != null && f.compareBehavior.Any(v => v == CompareBehaviorType.CompareStringsCaseInSensitiv))
                 {
                     colNameWithExp = "UPPER(" + colName + ")";
                     makeUpper = true;
@@ -307,18 +307,18 @@ namespace ElneVel.Core.Data.SqlDialects
             {
                 switch (op)
                 {
-                    case OperatorType.equal:
-                        op = OperatorType.inOperator;
+                    case OperatorType.Equal:
+                        op = OperatorType.In;
                         break;
-                    case OperatorType.unequal:
-                        op = OperatorType.notInOperator;
+                    case OperatorType.NotEqual:
+                        op = OperatorType.NotIn;
                         break;
-                    case OperatorType.less:
-                    case OperatorType.lessOrEqual:
-                    case OperatorType.more:
-                    case OperatorType.moreOrEqual:
-                    case OperatorType.like:
-                    case OperatorType.notLike:
+                    case OperatorType.Less:
+                    case OperatorType.LessEqual:
+                    case OperatorType.Greater:
+                    case OperatorType.GreaterEqual:
+                    case OperatorType.Like:
+                    case OperatorType.NotLike:
                         var orCond = new CombinedComparisonOrType();
                         orCond.Items = val.Select(v => new SingleComparisonType() { Item = f.Item, Is = f.Is, negateExpression = f.negateExpression, Item1 = new Value_Type() { Items = new object[] { v } } }).ToArray();
                         return HandleFilter(ctx, orCond);
@@ -330,31 +330,31 @@ namespace ElneVel.Core.Data.SqlDialects
                 var i = 0;
                 switch (op)
                 {
-                    case OperatorType.between:
+                    case OperatorType.Between:
                         return $"{colNameWithExp} BETWEEN {getParam(0)} AND {getParam(1)}";
-                    case OperatorType.equal:
+                    case OperatorType.Equal:
                         return $"{colNameWithExp} = {getParam(0)}";
-                    case OperatorType.more:
+                    case OperatorType.Greater:
                         return $"{colNameWithExp} > {getParam(0)}";
-                    case OperatorType.moreOrEqual:
+                    case OperatorType.GreaterEqual:
                         return $"{colNameWithExp} >= {getParam(0)}";
-                    case OperatorType.isNotNull:
+                    case OperatorType.IsNotNull:
                         return $"NOT {colNameWithExp} IS NULL";
-                    case OperatorType.isNull:
+                    case OperatorType.IsNull:
                         return $"{colNameWithExp} IS NULL";
-                    case OperatorType.less:
+                    case OperatorType.Less:
                         return $"{colNameWithExp} < {getParam(0)}";
-                    case OperatorType.lessOrEqual:
+                    case OperatorType.LessEqual:
                         return $"{colNameWithExp} <= {getParam(0)}";
-                    case OperatorType.like:
+                    case OperatorType.Like:
                         return $"{colNameWithExp} LIKE {getParam(0)}";
-                    case OperatorType.unequal:
+                    case OperatorType.NotEqual:
                         return $"{colNameWithExp} != {getParam(0)}";
-                    case OperatorType.notLike:
+                    case OperatorType.NotLike:
                         return $"{colNameWithExp} NOT LIKE {getParam(0)}";
-                    case OperatorType.notInOperator:
+                    case OperatorType.NotIn:
                         return $"{colNameWithExp} NOT IN ({String.Join(",", val.Select(v => getParam(i++)))})";
-                    case OperatorType.inOperator:
+                    case OperatorType.In:
                         return $"{colNameWithExp} IN ({String.Join(",", val.Select(v => getParam(i++)))})";
                     default:
                         throw new System.NotSupportedException($"{f.Is} ist nicht implementiert.");
@@ -487,7 +487,7 @@ namespace ElneVel.Core.Data.SqlDialects
 
         private bool IsStringType(IDatabaseColumnDefinitionDescription col)
         {
-            return col.Type == DataTypeType.String;
+            return col.Type == DataTypeType.Text;
         }
     }
 }

@@ -199,7 +199,7 @@ namespace ElneVel.Core.Data.Xlsx
                     else
                     {
                         var t = row[i].GetType().MapDataTypeToEnum();
-                        if (t == DataTypeType.String)
+                        if (t == DataTypeType.Text)
                         {
                             string s = row[i].ToString();
                             if (string.IsNullOrEmpty(s))
@@ -216,7 +216,7 @@ namespace ElneVel.Core.Data.Xlsx
                                     XlsxReader.ParseValue(s, out t, false);
                                 }
 
-                                if (t == DataTypeType.String)
+                                if (t == DataTypeType.Text)
                                 {
                                     _fields[i].MaxStringLength = Math.Max(_fields[i].MaxStringLength.GetValueOrDefault(), s.Length);
                                 }
@@ -475,7 +475,7 @@ namespace ElneVel.Core.Data.Xlsx
                         if (t != null)
                         {
                             _currentRowData[i] = _currentRowData[i].ChangeType(t);
-                            if (_tableInfo.Fields[i].Type == DataTypeType.String)
+                            if (_tableInfo.Fields[i].Type == DataTypeType.Text)
                             {
                                 if (string.IsNullOrEmpty(_currentRowData[i]?.ToString()))
                                 {
@@ -829,7 +829,7 @@ namespace ElneVel.Core.Data.Xlsx
                 }
                 else
                 {
-                    t = DataTypeType.String;
+                    t = DataTypeType.Text;
                     return str;
                 }
             }
@@ -842,7 +842,7 @@ namespace ElneVel.Core.Data.Xlsx
                 }
                 else
                 {
-                    t = DataTypeType.String;
+                    t = DataTypeType.Text;
                     return str;
                 }
             }
@@ -856,7 +856,7 @@ namespace ElneVel.Core.Data.Xlsx
                 t = DataTypeType.DateTime;
                 return dt;
             }
-            t = DataTypeType.String;
+            t = DataTypeType.Text;
             return str;
         }
 

@@ -64,7 +64,7 @@ namespace ElneVel.Core.Web.Router
                     context,
                     this._asmName,
                     this._res,
-                    ResourceDeliverKind.Default);
+                    ResourceDeliverKind.Single);
             }
         }
 

@@ -180,7 +180,7 @@ namespace ElneVel.Core.Data.ORM.Impl
         for (int i = 0; i < FieldCount; i++)
         {
           // Counts columns reported as Geometry, including columns a converter remaps to Geometry.
-          if (GetFieldType (i) == typeof (Geometry))
+          if (GetFieldType (i) == typeof (ElneVel.GeoLib.Net.Geometry))
             n++;
         }
         return n;

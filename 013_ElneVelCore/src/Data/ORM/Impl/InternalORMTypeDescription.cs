@@ -321,60 +321,60 @@ namespace ElneVel.Core.Data.ORM.Impl
                 switch (col.columnDataType)
                 {
                     case ColumnDataType.ByteArray:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.BYTES;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Binary;
                         break;
                     case ColumnDataType.Clob:
                         this.IsLOB = true;
-                        Type = ElneVel.GeoLib.Core.DataTypeType.OBJECT;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Object;
                         break;
                     case ColumnDataType.Boolean:
                         // Boolean is mapped to BYTES here.
-                        Type = ElneVel.GeoLib.Core.DataTypeType.BYTES;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Binary;
                         break;
                     case ColumnDataType.Date:
                     case ColumnDataType.DateTime:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.DATETIME;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.DateTime;
                         break;
                     case ColumnDataType.Decimal:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.DOUBLE;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Double;
                         break;
                     case ColumnDataType.Geometry:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.GEOMETRY;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Geom;
                         break;
                     case ColumnDataType.Currency:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.FLOAT;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Double;
                         break;
                     case ColumnDataType.Int32:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.INTEGER;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Int32;
                         break;
                     case ColumnDataType.Int64:
                     case ColumnDataType.Serial:
                     case ColumnDataType.UInt32:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.LONG;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Int64;
                         break;
                     case ColumnDataType.Guid:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.UUID;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.GuidType;
                         break;
                     case ColumnDataType.Double:
                         // Double with precision 0 is treated as an integer (LONG). Without a
                         // precision, or with any other precision, it stays DOUBLE.
                         if (!col.precisionSpecified)
-                            Type = ElneVel.GeoLib.Core.DataTypeType.DOUBLE;
+                            Type = ElneVel.GeoLib.Core.DataTypeType.Double;
                         else if (col.precision == 0)
-                            Type = ElneVel.GeoLib.Core.DataTypeType.LONG;
+                            Type = ElneVel.GeoLib.Core.DataTypeType.Int64;
                         else
-                            Type = ElneVel.GeoLib.Core.DataTypeType.DOUBLE;
+                            Type = ElneVel.GeoLib.Core.DataTypeType.Double;
                         break;
                     case ColumnDataType.Xml:
                     case ColumnDataType.Json:
                         this.IsLOB = true;
                         if (col.sizeSpecified)
                             this.MaxStringLength = (int)col.size;
-                        Type = ElneVel.GeoLib.Core.DataTypeType.STRING;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Text;
                         break;
                     case ColumnDataType.AsciiString:
                     case ColumnDataType.String:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.STRING;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.Text;
                         if (col.sizeSpecified)
                             this.MaxStringLength = (int)col.size;
                         break;
@@ -384,7 +384,7 @@ namespace ElneVel.Core.Data.ORM.Impl
                 }
 
                 // An SRID without an Id makes DataSettings write a NULL SRID.
-                if (this.Type == ElneVel.GeoLib.Core.DataTypeType.GEOMETRY && col.ExGeomSridInfo != null)
+                if (this.Type == ElneVel.GeoLib.Core.DataTypeType.Geom && col.ExGeomSridInfo != null)
                     DataSettings = new DataSettings(!col.ExGeomSridInfo.SridId.HasValue) { DatabaseGeometryStoreCRSEpsgCode = col.ExGeomSridInfo.SridId };
                 //geomtype ist dann durch col typ erzeugt worden z.B. point
             }
@@ -450,7 +450,7 @@ namespace ElneVel.Core.Data.ORM.Impl
                 this.ValueConverter = cvtHint;
                 Type = ElneVel.GeoLib.Net.NetUtils.MapDataTypeToEnum(underlyingType);
                 if (underlyingType == typeof(DORRATRO.GeoLib.Geometry))
-                    Type = ElneVel.GeoLib.Core.DataTypeType.GEOMETRY;
+                    Type = ElneVel.GeoLib.Core.DataTypeType.Geom;
                 var setter = pi.GetSetMethod(true);
 
                 var cvt = DefaultValueConverterFactory.TryGet(cvtHint, underlyingType,convertEmptyStringToNull);
@@ -566,9 +566,9 @@ namespace ElneVel.Core.Data.ORM.Impl
             {
                 if (this.Attributes.HasFlag(ColumnAttributs.IsSerial))
                 {
-                    // Relies on the enum order: a Serial type must lie strictly between FLOAT and
-                    // DOUBLE.
-                    if (Type <= ElneVel.GeoLib.Core.DataTypeType.FLOAT || Type >= ElneVel.GeoLib.Core.DataTypeType.DOUBLE)
+                    // Relies on the enum order: a Serial type must lie strictly between Boolean and
+                    // Double (the integer types).
+                    if (Type <= ElneVel.GeoLib.Core.DataTypeType.Boolean || Type >= ElneVel.GeoLib.Core.DataTypeType.Double)
                         throw new InvalidORMDefinitionException("Die Eigenschaft \"" + pi.Name + "\", Spalte \"" + ColumnName + "\", ist als Serial markiert, aber der Datentyp ist nicht numerisch.", pi.DeclaringType);
                 }
 
@@ -593,13 +593,13 @@ namespace ElneVel.Core.Data.ORM.Impl
                     {
                         case SpecialColumn.CreatedTimestamp:
                         case SpecialColumn.ModifiedTimestamp:
-                            if (Type != ElneVel.GeoLib.Core.DataTypeType.DATETIME)
+                            if (Type != ElneVel.GeoLib.Core.DataTypeType.DateTime)
                                throw new InvalidORMDefinitionException("Die Eigenschaft \"" + pi.Name + "\", Spalte \"" + ColumnName + "\", muss vom Typ DateTime sein", pi.DeclaringType);
                             break;
 
                         case SpecialColumn.CreatorColumn:
                         case SpecialColumn.Modifier:
-                            if (Type != ElneVel.GeoLib.Core.DataTypeType.STRING)
+                            if (Type != ElneVel.GeoLib.Core.DataTypeType.Text)
                                 throw new InvalidORMDefinitionException("Die Eigenschaft \"" + pi.Name + "\", Spalte \"" + ColumnName + "\", muss vom Typ Text sein", pi.DeclaringType);
                             break;
                     }

@@ -77,22 +77,22 @@ namespace ElneVel.Core.Data.ORM.Impl
 							if(col.ValueConverter == ValueConverter.BoolToNumber) { return col.ColumnName + " INT"; }
 							if(col.ValueConverter == ValueConverter.EnumToString) { return col.ColumnName + " NVARCHAR(255)"; }
 							break;
-						case DataTypeType.Bool: return col.ColumnName + " BIT";
-						case DataTypeType.Int:
-						case DataTypeType.UInt:
+						case DataTypeType.Boolean: return col.ColumnName + " BIT";
+						case DataTypeType.Int32:
+						case DataTypeType.UInt32:
 						case DataTypeType.NullableInt:
 						case DataTypeType.NullableUInt:
 							return col.ColumnName + " INT";
-						case DataTypeType.BigInt:
+						case DataTypeType.Int64:
 						case DataTypeType.NullableBigInt:
 						case DataTypeType.Identity32:
 							return col.ColumnName + " BIGINT";
 						case DataTypeType.Double: return col.ColumnName + " FLOAT";
 						case DataTypeType.DateTime: return col.ColumnName + " DATETIME";
-						case DataTypeType.String: return col.ColumnName + " VARCHAR(max)";
+						case DataTypeType.Text: return col.ColumnName + " VARCHAR(max)";
 						case DataTypeType.Binary: return col.ColumnName + " VARBINARY(max)";
-						case DataTypeType.Geometry: return col.ColumnName + " GEOMETRY";
-						case DataTypeType.GUID: return col.ColumnName + " VARCHAR(255)";
+						case DataTypeType.Geom: return col.ColumnName + " GEOMETRY";
+						case DataTypeType.GuidType: return col.ColumnName + " VARCHAR(255)";
 					}
 
 					throw new Exception("Interner Fehler: " + col.ColumnName + " kann nicht als output verwendet werden, der Typ ist unbestimmt.");
@@ -142,11 +142,11 @@ namespace ElneVel.Core.Data.ORM.Impl
 			string appendBoolComp = !asBoolCompExpr ? String.Empty : " = 1";
 
 			switch(op) {
-				case DORRATRO.Mg.iXRH.GeomOperatorType.On: return geomExpr0 + ".Filter(" + geomExpr1 + ")" + appendBoolComp;
+				case DORRATRO.Mg.iXRH.GeomOperatorType.BBoxCompare: return geomExpr0 + ".Filter(" + geomExpr1 + ")" + appendBoolComp;
 				// The DE-9IM pattern 'T********' only requires the interiors of the two geometries
 				// to intersect. All other matrix cells are left unconstrained.
-				case DORRATRO.Mg.iXRH.GeomOperatorType.Strelate: return geomExpr0 + ".STRelate(" + geomExpr1 + ",'T********')" + appendBoolComp;
-				case DORRATRO.Mg.iXRH.GeomOperatorType.Intersect: return geomExpr0 + ".STIntersects(" + geomExpr1 + ")" + appendBoolComp;
+				case DORRATRO.Mg.iXRH.GeomOperatorType.DefaultRelateT8Stars: return geomExpr0 + ".STRelate(" + geomExpr1 + ",'T********')" + appendBoolComp;
+				case DORRATRO.Mg.iXRH.GeomOperatorType.Intersects: return geomExpr0 + ".STIntersects(" + geomExpr1 + ")" + appendBoolComp;
 			}
 
 			throw new NotSupportedException("Typ " + op.ToString() + " in " + this.GetType() + "  nicht implementiert.");
@@ -157,8 +157,8 @@ namespace ElneVel.Core.Data.ORM.Impl
 		{
 			// EUER Geometry, From Gemometry das varbinary lesen
 
-			if(col.Type == DataTypeType.Geometry) {
-				var ColType = new DataColumnWithOrmAttributs(optionalAs ?? col.Name, DataTypeType.Geometry, null);
+			if(col.Type == DataTypeType.Geom) {
+				var ColType = new DataColumnWithOrmAttributs(optionalAs ?? col.Name, DataTypeType.Geom, null);
 				var colSettings = col.GetDataSettings() ?? DataSettings;
 
 				return new ResultColumn() {
@@ -297,7 +297,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 				Col = col;
 
-				if(col.Type == DataTypeType.Geometry) {
+				if(col.Type == DataTypeType.Geom) {
 					// Geometry values travel as native binary and are cast back to geometry in the
 					// statement. This is why the fragment differs from the plain parameter name.
 					ValueFragment = "(cast(" + ParamName + " as geometry)).MakeValid()";
@@ -364,7 +364,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 				string colName = alternativeSourceColumnName ?? col.ColumnName;
 
-				if(col.Type == DataTypeType.Geometry) {
+				if(col.Type == DataTypeType.Geom) {
 					var settings = col.DataSettings ?? impl.DataSettings;
 
 					RemappedType = typeof(ElneVel.GeoLib.Net.Geometry);

@@ -77,14 +77,14 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 			switch (op)
 			{
-				case GeomOperatorType.Contains:
+				case GeomOperatorType.BBoxCompare:
 					return $"SDO_FILTER({geomExpr0},{geomExpr1},'querytype=WINDOW'){boolComp}";
-				case GeomOperatorType.Within:
+				case GeomOperatorType.DefaultRelateT8Stars:
 					// SDO_RELATE with several masks yields the name of the matching mask or
 					// 'FALSE', so only "not FALSE" means a hit, not "= 'TRUE'".
 					boolComp = asBoolCompExpr ? " <> 'FALSE'" : string.Empty;
 					return $"SDO_RELATE({geomExpr0},{geomExpr1},'mask=contains+coveredby+covers+inside+on+overlapbdydisjoint+overlapbdyintersect+equal querytype=WINDOW'){boolComp}";
-				case GeomOperatorType.Overlap:
+				case GeomOperatorType.Intersects:
 					return $"SDO_RELATE({geomExpr0},{geomExpr1},'mask=anyinteract querytype=WINDOW'){boolComp}";
 				default:
 					throw new NotSupportedException($"Typ {op} in {GetType()?.ToString()}  nicht implementiert.");
@@ -95,9 +95,9 @@ namespace ElneVel.Core.Data.ORM.Impl
 		{
 			// Only geometry columns get a special result column; every other type yields null so
 			// the caller falls back to its default handling.
-			if (col.Type == ElneVel.GeoLib.Core.DataTypeType.Geometry)
+			if (col.Type == ElneVel.GeoLib.Core.DataTypeType.Geom)
 			{
-				var colType = new DataColumnWithOrmAttributs(optionalAs ?? col.Name, ElneVel.GeoLib.Core.DataTypeType.Geometry, null);
+				var colType = new DataColumnWithOrmAttributs(optionalAs ?? col.Name, ElneVel.GeoLib.Core.DataTypeType.Geom, null);
 				// Column-level settings win over the mapper-wide settings.
 				var settings = col.GetDataSettings() ?? this.DataSettings;
 
@@ -111,7 +111,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 							return null;
 						}
 
-						var geom = (Geometry)obj;
+						var geom = (ElneVel.GeoLib.Net.Geometry)obj;
 						settings?.ApplyOnGeometryAfterRead(geom);
 						return geom;
 					},
@@ -122,7 +122,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 			return null;
 		}
 
-		public string BindGeometryValue(IDatabaseColumnDefinitionDescription? col, Geometry? geom, List<object> args)
+		public string BindGeometryValue(IDatabaseColumnDefinitionDescription? col, ElneVel.GeoLib.Net.Geometry? geom, List<object> args)
 		{
 			// Placeholder numbers start at the connection's base index, so with base 1 and two
 			// args already present the new name is ":3".
@@ -131,7 +131,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 			settings?.ApplyOnGeometryToWrite(geom);
 			// A null geometry is still bound as an empty Geometry so the placeholder always has a
 			// typed value.
-			args.Add(geom ?? new Geometry());
+			args.Add(geom ?? new ElneVel.GeoLib.Net.Geometry());
 			return ":" + index;
 		}
 

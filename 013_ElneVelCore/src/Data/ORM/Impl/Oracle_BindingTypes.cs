@@ -39,7 +39,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 				switch (col.Type)
 				{
-					case DataTypeType.Bool:
+					case DataTypeType.Boolean:
 						this.Set = (instance) => {
 							var value = col.GetValueForDbOperation(instance, op);
 
@@ -56,7 +56,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 							args[index] = value;
 						};
 						break;
-					case DataTypeType.Geometry:
+					case DataTypeType.Geom:
 						var settings = col.DataSettings ?? impl.DataSettings;
 						this.Set = instance => { 
 							var geom = SqlHandlerBase.ConvertObjectToGeometry(col.Getter(instance));
@@ -111,7 +111,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 				switch (col.Type)
 				{
-					case DataTypeType.Geometry:
+					case DataTypeType.Geom:
 						this.RemappedType = typeof(ElneVel.GeoLib.Net.Geometry);
 						this.ValueFragment = colName ?? "";
 						var settings = col.DataSettings ?? impl.DataSettings;

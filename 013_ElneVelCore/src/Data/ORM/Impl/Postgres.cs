@@ -37,7 +37,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 				Col = col;
 
 				switch (col.Type) {
-					case DataTypeType.GEOMETRY:
+					case DataTypeType.Geom:
 						// The value is sent as extended WKB bytes and cast through bytea to
 						// geometry; ST_MakeValid repairs invalid shapes on the server before they
 						// are stored.
@@ -46,7 +46,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 							param.Value = impl.GetGeometryForStoreInDbValue(col, instance) ?? DBNull.Value;
 						};
 						break;
-					case DataTypeType.UUID:
+					case DataTypeType.GuidType:
 						ValueFragment = ":" + name + "::uuid";
 						// Accepts a Guid as is, turns a null or empty string into SQL NULL and
 						// parses any other value's text as a Guid, so a malformed string throws
@@ -119,8 +119,8 @@ namespace ElneVel.Core.Data.ORM.Impl
 				Ordinal = ordinal;
 				string valueFragment = alternativeSourceColumnName ?? col.ColumnName;
 
-				if (col.Type == DataTypeType.GEOMETRY) {
-					RemappedType = typeof(Geometry);
+				if (col.Type == DataTypeType.Geom) {
+					RemappedType = typeof(ElneVel.GeoLib.Net.Geometry);
 					var ds = col.DataSettings ?? impl.DataSettings;
 					// Geometry is read as bytea under the original or given alias so the reader
 					// returns raw WKB bytes that GetObject can parse.
@@ -504,15 +504,15 @@ namespace ElneVel.Core.Data.ORM.Impl
 		
 		public string CreateGeometryComparisionExpression(GeomOperatorType op, string geomExpr0, string geomExpr1, bool asBoolCompExpr) {
 			switch (op) {
-				case GeomOperatorType.INTERSECTS:
-					// && only compares bounding boxes; INTERSECTSACTUALLY uses ST_Intersects for
+				case GeomOperatorType.BBoxCompare:
+					// && only compares bounding boxes; Intersects uses ST_Intersects for
 					// an exact test.
 					return geomExpr0 + " && " + geomExpr1;
-				case GeomOperatorType.TOUCHINTERIOR:
+				case GeomOperatorType.DefaultRelateT8Stars:
 					// The pattern 'T********' holds only when the interiors of the two geometries
 					// intersect.
 					return "ST_Relate(" + geomExpr0 + "," + geomExpr1 + ",'T********')";
-				case GeomOperatorType.INTERSECTSACTUALLY:
+				case GeomOperatorType.Intersects:
 					return "ST_Intersects(" + geomExpr0 + "," + geomExpr1 + ")";
 				default:
 					throw new NotSupportedException("Typ " + op + " in " + GetType() + "  nicht implementiert.");
@@ -521,8 +521,8 @@ namespace ElneVel.Core.Data.ORM.Impl
 		}
 
 		public ResultColumn CreateResultColumn(IDatabaseColumnDefinitionDescription col, string optionalAs) {
-			if (col.Type == DataTypeType.GEOMETRY) {
-				var columnType =new DataColumnWithOrmAttributs(optionalAs ?? col.Name, DataTypeType.GEOMETRY, null);
+			if (col.Type == DataTypeType.Geom) {
+				var columnType =new DataColumnWithOrmAttributs(optionalAs ?? col.Name, DataTypeType.Geom, null);
 				var ds = col.GetDataSettings() ?? DataSettings;
 				return new ResultColumn {
 					SqlFragment = col.Name + "::bytea AS " + (optionalAs ?? col.Name),
@@ -555,7 +555,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 			}
 		}
 
-		public string BindGeometryValue(IDatabaseColumnDefinitionDescription col, Geometry geom, List<object> args) {
+		public string BindGeometryValue(IDatabaseColumnDefinitionDescription col, ElneVel.GeoLib.Net.Geometry geom, List<object> args) {
 			// The name is the index the value will have in args, so args must not change between
 			// taking the count and the Add.
 			string parameterName = args.Count.ToString();

@@ -44,8 +44,8 @@ namespace ElneVel.Core.Geometry.Json.Converter
             JToken jObject = JObject.Load(reader);
 
             int crs = jObject.Value<int>("crs");
-            // Epsg.TryCreate is called with true as its second argument; the Extent path stores
-            // the result directly, while the Box path reads epsg.Code from it.
+            // Epsg.TryCreate is called with true as its second argument, so it never returns null;
+            // both the Extent and the Box path read epsg.Code from it.
             Epsg epsg = Epsg.TryCreate(crs, true);
 
             // SelectToken with errorWhenNoMatch true throws when "min.x" or any other corner path
@@ -56,8 +56,7 @@ namespace ElneVel.Core.Geometry.Json.Converter
             double maxX = jObject.SelectToken("max.x", true).Value<double>();
             double maxY = jObject.SelectToken("max.y", true).Value<double>();
 
-            // The same JSON shape feeds both target types; Box takes the raw CRS code, Extent
-            // takes the Epsg object.
+            // The same JSON shape feeds both target types; both take the validated EPSG code.
             if (objectType == typeof(DORRATROBox))
             {
                 var box = new DORRATROBox(minX, minY, maxX, maxY, epsg.Code);
@@ -68,12 +67,7 @@ namespace ElneVel.Core.Geometry.Json.Converter
             Point lowerLeft = new(minX, minY);
             Point upperRight = new(maxX, maxY);
 
-            Extent extent = new()
-            {
-                Min = lowerLeft,
-                Max = upperRight,
-                Epsg = epsg,
-            };
+            Extent extent = new(lowerLeft, upperRight, epsg.Code);
 
             return extent;
         }

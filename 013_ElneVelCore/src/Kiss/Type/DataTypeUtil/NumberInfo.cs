@@ -54,16 +54,16 @@ namespace ElneVel.Core.Kiss.Type.DataTypeUtil {
 
             switch (t) {
                 case DataTypeType.GeoInt8: return new NumericRange { MinInclusive = i8Min, MaxInclusive = i8Max, AllowFloatingPoint = false };
-                case DataTypeType.GeoInt16: return new NumericRange { MinInclusive = i16Min, MaxInclusive = i16Max, AllowFloatingPoint = false };
-                case DataTypeType.GeoInt32: return new NumericRange { MinInclusive = i32Min, MaxInclusive = i32Max, AllowFloatingPoint = false };
-                case DataTypeType.GeoInt64: return new NumericRange { MinInclusive = i64Min, MaxInclusive = i64Max, AllowFloatingPoint = false };
-                case DataTypeType.GeoUInt16: return new NumericRange { MinInclusive = u16Min, MaxInclusive = u16Max, AllowFloatingPoint = false };
-                case DataTypeType.GeoUInt32: return new NumericRange { MinInclusive = u32Min, MaxInclusive = u32Max, AllowFloatingPoint = false };
+                case DataTypeType.Int16: return new NumericRange { MinInclusive = i16Min, MaxInclusive = i16Max, AllowFloatingPoint = false };
+                case DataTypeType.Int32: return new NumericRange { MinInclusive = i32Min, MaxInclusive = i32Max, AllowFloatingPoint = false };
+                case DataTypeType.Int64: return new NumericRange { MinInclusive = i64Min, MaxInclusive = i64Max, AllowFloatingPoint = false };
+                case DataTypeType.UInt16: return new NumericRange { MinInclusive = u16Min, MaxInclusive = u16Max, AllowFloatingPoint = false };
+                case DataTypeType.UInt32: return new NumericRange { MinInclusive = u32Min, MaxInclusive = u32Max, AllowFloatingPoint = false };
                 // The upper limit stays null, because GetRange gives no maximum for this type.
-                case DataTypeType.GeoUInt64: return new NumericRange { MinInclusive = UInt64.MinValue, MaxInclusive = null, AllowFloatingPoint = false };
+                case DataTypeType.UInt64: return new NumericRange { MinInclusive = UInt64.MinValue, MaxInclusive = null, AllowFloatingPoint = false };
                 // For floats both limits are null, so only the source type itself restricts the
                 // value.
-                case DataTypeType.GeoFloat: return new NumericRange { MinInclusive = null, MaxInclusive = null, AllowFloatingPoint = true };
+                case DataTypeType.Double: return new NumericRange { MinInclusive = null, MaxInclusive = null, AllowFloatingPoint = true };
             }
 
             // Any type not listed here is treated as non-numeric and throws, so new numeric types

@@ -74,7 +74,7 @@ namespace ElneVel.Core.Libs.MonacoEditor.Routing
 				}
 
 				GenericResourceUtil.Deliver(context, Assembly.GetExecutingAssembly().GetName().Name,
-				                            $"ElneVel.Core/Libs/MonacoEditor/{_res}", ResourceDeliverKind.Normal);
+				                            $"ElneVel.Core/Libs/MonacoEditor/{_res}", ResourceDeliverKind.Single);
 
 
 				if (wrap)

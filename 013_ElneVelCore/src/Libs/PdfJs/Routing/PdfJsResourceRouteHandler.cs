@@ -45,7 +45,7 @@ namespace ElneVel.Core.Libs.PdfJs.Routing
 			{
 				// Example: "web/viewer.html" maps to
 				// "ElneVel.Core/Libs/PdfJs/Resources/web/viewer.html".
-				GenericResourceUtil.Deliver(context, "ElneVel.Core", "ElneVel.Core/Libs/PdfJs/Resources/" + _res, ResourceDeliverKind.Content);
+				GenericResourceUtil.Deliver(context, "ElneVel.Core", "ElneVel.Core/Libs/PdfJs/Resources/" + _res, ResourceDeliverKind.Single);
 			}
 		}
 	}

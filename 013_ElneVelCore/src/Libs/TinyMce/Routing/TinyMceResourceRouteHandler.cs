@@ -57,7 +57,7 @@ namespace ElneVel.Core.Libs.TinyMce.Routing
 					context.Response.StatusCode = 404;
 				}
 				else
-					GenericResourceUtil.Deliver(context, "ElneVel.Core", "ElneVel.Core/Libs/TinyMce/Resources/lib/" + _res, ResourceDeliverKind.Content);
+					GenericResourceUtil.Deliver(context, "ElneVel.Core", "ElneVel.Core/Libs/TinyMce/Resources/lib/" + _res, ResourceDeliverKind.Single);
 			}
 		}
 	}

@@ -213,7 +213,7 @@ namespace ElneVel.Core.Web.Ajax.Processors
             args = RetreiveParameters( out var allowDispose );
 
             if( allowDispose && args != null ) // if disposable, dispose when done
-              args.ForEach( p => dsl.AddIfDisposable( p ) );
+              ElneVel.Core.Extensions.IEnumerableExtensions.ForEach( args, p => dsl.AddIfDisposable( p ) );
           }
           catch( Exception ex )
           {

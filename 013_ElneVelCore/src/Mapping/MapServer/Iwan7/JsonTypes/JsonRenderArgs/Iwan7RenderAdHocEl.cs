@@ -10,7 +10,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes.JsonRenderArgs
     /// </summary>
     public sealed class Iwan7RenderAdHocEl
     {
-        public Geometry? Geom { get; set; }
+        public ElneVel.GeoLib.Net.Geometry? Geom { get; set; }
 
         [JsonProperty( "geom" )]
         public string Geomwkt
