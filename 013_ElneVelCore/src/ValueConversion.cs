@@ -47,7 +47,7 @@ namespace ElneVel.Core
             // we need specialized handling of zuälssige 'string-to-value-types'. E.g. bool is valid input as 'true/false'
             if (value is ElneVel.GeoLib.Net.Geometry geom)
             {
-                if (targetType == typeof(byte[])) return geom.ExtendedWellknownBinary;
+                if (targetType == typeof(byte[])) return geom.OgcEWkb;
                 else if (targetType == typeof(string)) return geom.ExtendedWellknownText;
                 else new ConvertFailedException(targetType, vType, value);
             }
@@ -99,7 +99,7 @@ namespace ElneVel.Core
             if (targetType == typeof(ElneVel.GeoLib.Net.Geometry)) // Custom convert from string to geometry using extended WKB/WKT
             {
                 if (value is string svalue) return GeometryFactory.CreateGeometryFromAnyString(svalue);
-                else if (value is byte[] bvalue) return GeometryFactory.CreateGeometryFromWKB(bvalue, null, false);
+                else if (value is byte[] bvalue) return GeometryFactory.CreateGeometryFromWKB(bvalue);
                 else throw new ConvertFailedException(targetType, vType, value);
             }
             else if (targetType == typeof(EncryptedString))

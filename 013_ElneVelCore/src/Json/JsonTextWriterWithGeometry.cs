@@ -52,7 +52,7 @@ namespace ElneVel.Core.Json
             // Text buffered in the JSON writer has to reach the stream before the geometry bytes,
             // or the output would come out of order.
             Flush();
-			geom.WriteGeoJson(BaseStream.BaseStream, GeoJSONCrsFormat.None);
+			BaseStream.Write(geom.GeoJSON); BaseStream.Flush(); // GeoJSON geometry object without crs
             
 			this.BaseStream.BaseStream.Flush();
 			// The closing state change would normally write "}". The flag suppresses it in

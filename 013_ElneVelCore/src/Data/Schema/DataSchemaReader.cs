@@ -620,7 +620,7 @@ INNER JOIN sys.schemas c_schema
                 if (knwonType == SchemaTypes.DatabaseObjectType.View || knwonType == SchemaTypes.DatabaseObjectType.MaterializedView || knwonType == SchemaTypes.DatabaseObjectType.None)
                     candidats.Add($"select {SchemaTypes.DatabaseObjectType.View.GetHashCode()} as type,schema_id,name,object_id,create_date,modify_date from sys.views");
 
-                var wh = orm.CreateWhereBuilder();
+                var wh = orm.CreateWhereBuilder(new List<object>());
 
                 var where = new List<string>();
 
@@ -1069,7 +1069,7 @@ where
                 if (knwonType == SchemaTypes.DatabaseObjectType.MaterializedView || knwonType == SchemaTypes.DatabaseObjectType.None)
                     candidats.Add("'m'");
 
-                var wh = orm.CreateWhereBuilder();
+                var wh = orm.CreateWhereBuilder(new List<object>());
 
                 var where = new List<string>();
 

@@ -440,6 +440,65 @@ namespace ElneVel.Core.Data.SqlDialects
             return ctx.Dialect.AppendArgumentReturnParameterName(val, ctx.Ctx.Arguments);
         }
 
+        /// <summary>
+        /// Result columns of the SELECT: the listed columns (with their alias) or, without a list,
+        /// all defined columns; the primary key columns and the primary geometry are added where
+        /// the hint asks to embed them.
+        /// </summary>
+        private IList<ResultColumn> GetSelectColumnNames(ConvertCtx ctx, Query_OutputHint query)
+        {
+            if (query?.Item != null && !(query.Item is Query_OutputHintRecords))
+            {
+                throw new NotSupportedException("Die Rückgabe " + query.Item.GetType().Name + " ist nicht implementiert.");
+            }
+
+            var hint = (query?.Item as Query_OutputHintRecords)?.Item;
+            var result = new List<ResultColumn>();
+            var added = new HashSet<IDatabaseColumnDefinitionDescription>();
+            Action<IDatabaseColumnDefinitionDescription, string> add = (col, alias) =>
+            {
+                if (col != null && (added.Add(col) || alias != null))
+                {
+                    result.Add(ctx.Dialect.CreateResultColumn(col, alias));
+                }
+            };
+
+            if (hint == null || hint is Query_OutputHintRecordsAllColumns)
+            {
+                foreach (var col in ctx.Ctx.DefinedColumns)
+                {
+                    add(col, null);
+                }
+
+                return result;
+            }
+
+            foreach (var c in (hint as Query_OutputHintRecordsColumns)?.Col ?? new ColumnName_Type[0])
+            {
+                if (c.functionSpecified)
+                {
+                    throw new NotSupportedException("Die Spaltenfunktion " + c.function + " ist nicht implementiert.");
+                }
+
+                add(ctx.Ctx.GetDefinedColum(c.Value), string.IsNullOrEmpty(c.alias) ? null : c.alias);
+            }
+
+            if (hint.embedRowIdColumns)
+            {
+                foreach (var col in ctx.Ctx.DefinedColumns.Where(c => c.Flags.HasFlag(ColumnAttributs.IsPrimaryKey)))
+                {
+                    add(col, null);
+                }
+            }
+
+            if (hint.embedPrimaryGeometry)
+            {
+                add(ctx.Ctx.DefinedColumns.FirstOrDefault(c => c.Type == DataTypeType.Geom), null);
+            }
+
+            return result;
+        }
+
         private bool IsDistinct(ConvertCtx ctx, Query_OutputHint query)
         {
             return ((query?.Item as Query_OutputHintRecords)?.distinct).GetValueOrDefault(false);

@@ -169,7 +169,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 						byte[] nativBytes = obj as byte[];
 						if(nativBytes == null) { return null; }
 
-						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(nativBytes);
+						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(nativBytes, 0);
 						colSettings?.ApplyOnGeometryAfterRead(geom);
 						return geom;
 					}
@@ -375,7 +375,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 						byte[] nativBytes = obj as byte[];
 						if(nativBytes == null) { return null; }
 
-						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(nativBytes);
+						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(nativBytes, 0);
 						settings?.ApplyOnGeometryAfterRead(geom);
 						return geom;
 					};
@@ -387,7 +387,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 							return null;
 						}
 
-						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(reader.GetValue(Ordinal) as byte[]);
+						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(reader.GetValue(Ordinal) as byte[], 0);
 						settings?.ApplyOnGeometryAfterRead(geom);
 						return geom;
 					};

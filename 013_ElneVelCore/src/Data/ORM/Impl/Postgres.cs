@@ -464,7 +464,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 			var geom = SqlHandlerBase.ConvertObjectToGeometry(value);
 			(col.DataSettings ?? DataSettings)?.ApplyOnGeometryToWrite(geom);
 			// Geometry settings are applied before serialization, so they affect the stored bytes.
-			return geom.ExtendedWellknownBinary;
+			return geom.OgcEWkb;
 		}
 		
 		public IDMLBinding CreateInsertBinding(InternalORMTypeDescription r) {
@@ -560,7 +560,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 			// taking the count and the Add.
 			string parameterName = args.Count.ToString();
 			(col?.GetDataSettings() ?? DataSettings)?.ApplyOnGeometryToWrite(geom);
-			args.Add(geom.ExtendedWellknownBinary);
+			args.Add(geom.OgcEWkb);
 			return "ST_MakeValid(:" + parameterName + "::bytea::geometry)";
 		}
 		public string AppendArgumentReturnParameterName(object value, List<object> target) {
