@@ -7,10 +7,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DORRATRO.DB;
 using ElneVel.Core.Data.ORM.Exp;
-using DORRATRO.Database;
 using DORRATRO.Core.Security;
 using ElneVel.Core.Data.ORM.Impl;
-using ElneVel.Core.CRS;
 using ElneVel.Core.Data.SqlDialects;
 using ElneVel.Core.Json;
 using ElneVel.GeoLib.Net.Data.Oracle;
@@ -118,7 +116,7 @@ namespace ElneVel.Core.Data
             var oraDB = db as GeoLibOracleDatabaseHandler;
             if (oraDB != null)
             {
-                Impl = new Oracle(oraDB, DataSettings);
+                Impl = new ORM.Impl.Oracle(oraDB, DataSettings);
                 return;
             }
             throw new DataFeatureNotImplementedException("Der ElneVel ORM Mapper ist derzeit nicht für " + db.WellKnownDatabaseType.ToString() + " implementiert");
@@ -131,7 +129,7 @@ namespace ElneVel.Core.Data
         {
             if (db == null)
                 throw new ArgumentNullException("db");
-            Impl = new Oracle(db, DataSettings);
+            Impl = new ORM.Impl.Oracle(db, DataSettings);
         }
 
         internal readonly IDbOrmMapper Impl;

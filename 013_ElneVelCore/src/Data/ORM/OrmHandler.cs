@@ -1,5 +1,4 @@
 using WellKnownDatabase = DORRATRO.DB.WellKnownDatabaseEngines;
-using ElneVel.GeoLib.NET;
 using ElneVel.GeoLib.Net.Data.Oracle;
 using DORRATRO.DB;
 using ElneVel.Core.Data.ORM.Exp;
@@ -16,7 +15,6 @@ using System.Linq.Expressions;
 using System.Reflection;
 using System.Text;
 using DORRATRO.Core;
-using ElneVel.Core.Data.ORM.Impl.R;
 
 namespace ElneVel.Core.Data.ORM {
 
@@ -172,7 +170,7 @@ namespace ElneVel.Core.Data.ORM {
 
             // Returns null when no row exists, so only a value of exactly 1 counts as present.
             // This method cannot be used with composite keys.
-            var s = Impl.DorratroDb.GetNullableScalar<int>($"SELECT 1 FROM {t.GetQueryableSource(SqlDialect.Dialect)} WHERE {t.PrimaryColumn.ColumnName} = {Impl.DorratroDb.ParameterPrefixName}0", pkValue);
+            var s = DBHelper.GetNullableScalar<int>(Impl.DorratroDb, $"SELECT 1 FROM {t.GetQueryableSource(SqlDialect.Dialect)} WHERE {t.PrimaryColumn.ColumnName} = {Impl.DorratroDb.ParameterPrefixName}0", pkValue);
 
             return s == 1;
         }
@@ -184,7 +182,7 @@ namespace ElneVel.Core.Data.ORM {
             var t = TypeInfo(type);
             // A type without a primary column counts rows with COUNT(*).
             var selCol = t.HasPrimaryColumn ? t.PrimaryColumn.ColumnName : "*";
-            return Impl.DorratroDb.GetScalar<int>($"SELECT COUNT({selCol}) FROM {t.GetQueryableSource(SqlDialect.Dialect)}");
+            return DBHelper.GetScalar<int>(Impl.DorratroDb, $"SELECT COUNT({selCol}) FROM {t.GetQueryableSource(SqlDialect.Dialect)}");
         }
 
 
@@ -202,7 +200,7 @@ namespace ElneVel.Core.Data.ORM {
             var where = string.Join(" AND ", t.PrimaryColumns.Select(col => $"{col.ColumnName} = {Impl.DorratroDb.ParameterPrefixName}{idx++}")); ;
 
             // No row yields null, which becomes 0 and is reported as not found.
-            var s = Impl.DorratroDb.GetNullableScalar<int>($"SELECT 1 FROM {t.GetQueryableSource(SqlDialect.Dialect)} WHERE {where}", values).GetValueOrDefault();
+            var s = DBHelper.GetNullableScalar<int>(Impl.DorratroDb, $"SELECT 1 FROM {t.GetQueryableSource(SqlDialect.Dialect)} WHERE {where}", values).GetValueOrDefault();
 
             switch (s) {
                 case 1:
@@ -343,7 +341,7 @@ namespace ElneVel.Core.Data.ORM {
                 sb.Append(config?.PostSQL);
             }
             // deliver data
-            using (var reader = Impl.DorratroDb.GetDataReader(sb.ToString(), args)) {
+            using (var reader = DBHelper.GetDataReader(Impl.DorratroDb, sb.ToString(), args)) {
                 while (reader.Read()) {
                     var cr = tis.Select(ti => {
                         // check ob schon was gefüllt ist
@@ -527,7 +525,7 @@ namespace ElneVel.Core.Data.ORM {
                 sql += "\r\nWHERE \r\n\t" + wherePart.Sql;
             }
 
-            using (var reader = Db.GetDataReader(sql, args)) {
+            using (var reader = DBHelper.GetDataReader(Db, sql, args)) {
                 var argsLength = pis.Length;
                 var values = new object[argsLength];
                 // The values buffer is reused for every row. In the single-property case the first
@@ -632,7 +630,7 @@ namespace ElneVel.Core.Data.ORM {
             // keyword.
             var sql = $"SELECT\t{(distinct ? "DISTINCT" : string.Empty)}\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t{binding.ValueFragment} \r\n\t\t\t\t\t\tFROM \r\n\t\t\t\t\t\t\t{ti.TableName} \r\n\t\t\t\t\t\t{postSql}";
 
-            using (var reader = Impl.DorratroDb.GetDataReader(sql, args)) {
+            using (var reader = DBHelper.GetDataReader(Impl.DorratroDb, sql, args)) {
                 while (reader.Read()) {
                     if (reader.IsDBNull(0))
                         yield return default(TValue);
@@ -816,7 +814,7 @@ namespace ElneVel.Core.Data.ORM {
             // Commit runs only on the 0 and 1 branches. A count above 1 throws before Commit, so
             // the wrapper is disposed uncommitted.
             using (var trans = new TransactionAutoWrapper(this.Impl)) {
-                var affected = Impl.DorratroDb.ExecuteNonQuery(sql, pkValue);
+                var affected = DBHelper.ExecuteNonQuery(Impl.DorratroDb, sql, pkValue);
                 switch (affected) {
                     case 1:
                         trans.Commit();

@@ -9,7 +9,6 @@ using DORRATRO.DB;
 using DORRATRO.DB.SqlUpdate.Auto;
 using DORRATRO.Mg.iXRH;
 using ElneVel.Core.Data.ORM;
-using ElneVel.Core.Data.ORM.Binding;
 using ElneVel.Core.Data.ORM.Impl;
 using ElneVel.GeoLib.Net;
 using ElneVel.GeoLib.Net.Data.Oracle;

@@ -249,7 +249,7 @@ namespace ElneVel.Core.Data.Xlsx
         /// <summary>
         /// Reader nach dem Aufruf von OpenReaderForSheet verwenden, nicht diese Klasse.
         /// </summary>
-        private sealed partial class XlsxDataReader : IXlsxDataReader, IDataReader, IDisposable, IDataRecord, IGeoLibSpecificReaderProperties
+        private sealed partial class XlsxDataReader : IXlsxDataReader, System.Data.IDataReader, IDisposable, IDataRecord, IGeoLibSpecificReaderProperties
         {
             public void AddComputedColumn<T>(Func<object[], IComputedColumnRowTag, T> func, string name)
             {
@@ -304,7 +304,7 @@ namespace ElneVel.Core.Data.Xlsx
                 throw new NotSupportedException();
             }
 
-            public IDataReader GetData(int i)
+            public System.Data.IDataReader GetData(int i)
             {
                 throw new NotSupportedException();
             }

@@ -1753,18 +1753,17 @@ namespace ElneVel.Core.TypeScript.CodeGen
 														case DORRATRO.DB.DbTypeFamily.Boolean:
 															dataModelTypeDeclation = "new Kiss.Data.Type.Boolean";
 															break;
-														case DORRATRO.DB.DbTypeFamily.FloatingPoint:
-														case DORRATRO.DB.DbTypeFamily.NumberOrdinary:
-														case DORRATRO.DB.DbTypeFamily.NumberRelative:
+														case DORRATRO.DB.DbTypeFamily.Decimal:
+														case DORRATRO.DB.DbTypeFamily.Number:
 															dataModelTypeDeclation = "new Kiss.Data.Type.Number";
 															break;
-														case DORRATRO.DB.DbTypeFamily.NumberInteger:
+														case DORRATRO.DB.DbTypeFamily.Integer:
 															dataModelTypeDeclation = "new Kiss.Data.Type.Integer";
 															break;
-														case DORRATRO.DB.DbTypeFamily.CharacterAndString:
+														case DORRATRO.DB.DbTypeFamily.String:
 															dataModelTypeDeclation = "new Kiss.Data.Type.String";
 															break;
-														case DORRATRO.DB.DbTypeFamily.DateAndTime:
+														case DORRATRO.DB.DbTypeFamily.Date:
 															dataModelTypeDeclation = "new Kiss.Data.Type.Date";
 															break;
 													}

@@ -5,7 +5,6 @@ using System.Data;
 using IDataReader = System.Data.IDataReader;
 using static ElneVel.Core.Data.ORM.Impl.InternalORMTypeDescription;
 using ElneVel.GeoLib.Net;
-using ElneVel.Core.Data.ORM.Impl.Converters;
 using ElneVel.GeoLib.Net.Data;
 using ElneVel.GeoLib.DataSource;
 

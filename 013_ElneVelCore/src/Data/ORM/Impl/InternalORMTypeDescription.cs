@@ -61,7 +61,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
         public InternalORMTypeDescription(ICollection<DatabaseColumnDescription> cols, string sourceName,IList<(DatabaseJoinTableAttribute, ICollection<DatabaseColumnDescription>)> joins = null)
         {
-            PrimaryTableName = new DbTypeSpecificObjectName(sourceName);
+            PrimaryTableName = new DbTypeSpecificObjectName(sourceName, null);
             this.Columns = cols.Select(c => new ColDef(c)).ToArray();
 
             if(joins != null && joins.Count > 0)
@@ -78,7 +78,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
         public InternalORMTypeDescription(ICollection<IDatabaseColumnDefinitionDescription> cols, string sourceName, IList<(DatabaseJoinTableAttribute, ICollection<IDatabaseColumnDefinitionDescription>)> joins = null)
         {
-            PrimaryTableName = new DbTypeSpecificObjectName(sourceName);
+            PrimaryTableName = new DbTypeSpecificObjectName(sourceName, null);
             this.Columns = cols.Select(c => new ColDef(c)).ToArray();
             if (joins != null && joins.Count > 0)
             {
@@ -248,7 +248,7 @@ namespace ElneVel.Core.Data.ORM.Impl
                     {
                         if (ormattrib_intern == null)
                             ormattrib_intern = Attribute.GetCustomAttribute(typeWithOrmAttributs, typeof(DORRATRO.DB.DBTableAttribute)) as DORRATRO.DB.DBTableAttribute;
-                        solvedcols.Add(new ColDef(att_intern, pi, ormattrib_intern != null && ormattrib_intern.Behavior.HasFlag(DORRATRO.DB.DBTableAttributBehavior.ConvertEmptyStringToNull)));
+                        solvedcols.Add(new ColDef(att_intern, pi, ormattrib_intern != null && ormattrib_intern.Behavior.HasFlag(DORRATRO.DB.DBTableBehavior.HandleEmptyStringAsNull)));
                         continue;
                     }
                 }
@@ -294,7 +294,7 @@ namespace ElneVel.Core.Data.ORM.Impl
                 if (col.ExIsPrimaryKey == true)
                     this.Attributes |= ColumnAttributs.IsPrimaryKey;
 
-                if (col.columnDataType == ColumnDataType.Serial)
+                if (col.columnDataType == ColumnDataType.Identity)
                     this.Attributes |= ColumnAttributs.IsSerial;
 
                 // Serial values come from the database, so they are never written on insert or
@@ -320,10 +320,10 @@ namespace ElneVel.Core.Data.ORM.Impl
 
                 switch (col.columnDataType)
                 {
-                    case ColumnDataType.ByteArray:
+                    case ColumnDataType.BLob:
                         Type = ElneVel.GeoLib.Core.DataTypeType.Binary;
                         break;
-                    case ColumnDataType.Clob:
+                    case ColumnDataType.CLob:
                         this.IsLOB = true;
                         Type = ElneVel.GeoLib.Core.DataTypeType.Object;
                         break;
@@ -335,7 +335,7 @@ namespace ElneVel.Core.Data.ORM.Impl
                     case ColumnDataType.DateTime:
                         Type = ElneVel.GeoLib.Core.DataTypeType.DateTime;
                         break;
-                    case ColumnDataType.Decimal:
+                    case ColumnDataType.Numeric:
                         Type = ElneVel.GeoLib.Core.DataTypeType.Double;
                         break;
                     case ColumnDataType.Geometry:
@@ -344,15 +344,15 @@ namespace ElneVel.Core.Data.ORM.Impl
                     case ColumnDataType.Currency:
                         Type = ElneVel.GeoLib.Core.DataTypeType.Double;
                         break;
-                    case ColumnDataType.Int32:
+                    case ColumnDataType.Int4:
                         Type = ElneVel.GeoLib.Core.DataTypeType.Int32;
                         break;
-                    case ColumnDataType.Int64:
-                    case ColumnDataType.Serial:
+                    case ColumnDataType.Int8:
+                    case ColumnDataType.Identity:
                     case ColumnDataType.UInt32:
                         Type = ElneVel.GeoLib.Core.DataTypeType.Int64;
                         break;
-                    case ColumnDataType.Guid:
+                    case ColumnDataType.UUID:
                         Type = ElneVel.GeoLib.Core.DataTypeType.GuidType;
                         break;
                     case ColumnDataType.Double:
@@ -366,14 +366,14 @@ namespace ElneVel.Core.Data.ORM.Impl
                             Type = ElneVel.GeoLib.Core.DataTypeType.Double;
                         break;
                     case ColumnDataType.Xml:
-                    case ColumnDataType.Json:
+                    case ColumnDataType.JSON:
                         this.IsLOB = true;
                         if (col.sizeSpecified)
                             this.MaxStringLength = (int)col.size;
                         Type = ElneVel.GeoLib.Core.DataTypeType.Text;
                         break;
-                    case ColumnDataType.AsciiString:
-                    case ColumnDataType.String:
+                    case ColumnDataType.Varchar:
+                    case ColumnDataType.NVarchar:
                         Type = ElneVel.GeoLib.Core.DataTypeType.Text;
                         if (col.sizeSpecified)
                             this.MaxStringLength = (int)col.size;
@@ -502,16 +502,16 @@ namespace ElneVel.Core.Data.ORM.Impl
                 if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.IsPrimaryKey))
                     this.Attributes |= ColumnAttributs.IsPrimaryKey;
                 
-                if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.IsSerial))
+                if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.IsAutoValue))
                     this.Attributes |= ColumnAttributs.IsSerial;
 
-                if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.ColumnIsNotNeededOnINSERT))
+                if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.IgnoreOnInsert))
                     this.Attributes |= ColumnAttributs.IgnoreOnInsert;
 
-                if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.ColumnIsNotNeededOnSELECT))
+                if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.IgnoreOnSelect))
                     this.Attributes |= ColumnAttributs.IgnoreOnSelect;
 
-                if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.ColumnIsNotNeededOnUpdate))
+                if (ca.Flags.HasFlag(DORRATRO.DB.DBColumnAttributFlags.IgnoreOnUpdate))
                     this.Attributes |= ColumnAttributs.IgnoreOnUpdate;
 
                 if (ca.MaxStringLength > 0)
