@@ -374,40 +374,39 @@ namespace ElneVel.Core.Data.ORM.CodeGen
             // enum name is reported separately through the out parameter.
             switch (col.columnDataType)
             {
-                case ColumnDataType.bit:
-                case ColumnDataType.boolean:
+                case ColumnDataType.Bit:
+                case ColumnDataType.Boolean:
                     return typeof(bool);
-                case ColumnDataType.blob:
+                case ColumnDataType.BLob:
                     return typeof(byte[]);
-                case ColumnDataType.geometry:
+                case ColumnDataType.Geometry:
                     return typeof(ElneVel.GeoLib.Net.Geometry);
-                case ColumnDataType.date:
+                case ColumnDataType.Date:
                     return typeof(DateTime);
-                case ColumnDataType.datetime:
+                case ColumnDataType.DateTime:
                     return typeof(DateTime);
-                case ColumnDataType.time:
+                case ColumnDataType.Time:
                     return typeof(TimeSpan);
-                case ColumnDataType.@float:
+                case ColumnDataType.Double:
                     return typeof(double);
-                case ColumnDataType.@decimal:
+                case ColumnDataType.Numeric:
                     return typeof(decimal);
-                case ColumnDataType.serial:
-                case ColumnDataType.serial8:
+                case ColumnDataType.Identity:
                     return typeof(Int32);
-                case ColumnDataType.@long:
+                case ColumnDataType.Int4:
                     return typeof(Int32);
-                case ColumnDataType.smallint:
+                case ColumnDataType.Int2:
                     return typeof(Int16);
-                case ColumnDataType.bigint:
+                case ColumnDataType.Int8:
                     return typeof(Int64);
-                case ColumnDataType.varchar:
-                case ColumnDataType.nvarchar:
-                case ColumnDataType.ntext:
-                case ColumnDataType.text:
+                case ColumnDataType.Varchar:
+                case ColumnDataType.NVarchar:
+                case ColumnDataType.NCLob:
+                case ColumnDataType.CLob:
                     return typeof(string);
-                case ColumnDataType.uuid:
+                case ColumnDataType.UUID:
                     return typeof(Guid);
-                case ColumnDataType.json:
+                case ColumnDataType.JSON:
                     // JSON columns use the callback's type if one is given; otherwise they become
                     // object. Any type not listed here throws.
                     return LookupObjectColumnType?.Invoke(col, tableName) ?? typeof(object);
@@ -504,7 +503,7 @@ namespace ElneVel.Core.Data.ORM.CodeGen
             args.Add("\"" + col.name + "\"");
 
             var addin = new List<string>();
-            if (col.columnDataType == ColumnDataType.serial)
+            if (col.columnDataType == ColumnDataType.Identity)
                 addin.Add("ElneVel.Core.Data.ORM.ColumnAttributs.IsSerial");
 
             // PiB objects never get the primary key flag, even when the column is a key.
@@ -513,7 +512,7 @@ namespace ElneVel.Core.Data.ORM.CodeGen
             if (addin.Count > 0)
                 args.Add("Flags = " + string.Join(" | ", addin));
 
-            if (col.columnDataType == ColumnDataType.json)
+            if (col.columnDataType == ColumnDataType.JSON)
                 args.Add("Converter = ElneVel.Core.Data.ORM.ValueConverter.JsonText");
 
             if (UseSpecialColumns)
@@ -546,7 +545,7 @@ namespace ElneVel.Core.Data.ORM.CodeGen
                 csClass.Append(new string('\t', indent) + "[Newtonsoft.Json.JsonProperty(\"" + GetName(col.name, true) + "\")]\r\n");
 
                 // Serial columns and ds_* audit columns are never editable in the property model.
-                if (col.columnDataType == ColumnDataType.serial || (UseSpecialColumns &&
+                if (col.columnDataType == ColumnDataType.Identity || (UseSpecialColumns &&
                     col.name.IsOneOf(StringComparison.CurrentCultureIgnoreCase, "ds_created", "ds_creator", "ds_modified", "ds_modifier")))
                 {
                     if (MakePropertyModelClass)
@@ -565,21 +564,21 @@ namespace ElneVel.Core.Data.ORM.CodeGen
                     }
                     else
                     {
-                        if (col.columnDataType == ColumnDataType.geometry)
+                        if (col.columnDataType == ColumnDataType.Geometry)
                         {
                             pmargs.Add("ValueHandlerType = typeof(ElneVel.cardo.Core.CoreModules.Mapping.Ui.ValueHandler.GeometryValueHandler)");
                             colattrs.Add(new string('\t', indent) + "[ElneVel.cardo.Core.CoreModules.Mapping.Ui.ValueHandler.GeometryValueHandlerConfig()]\r\n");
                         }
-                        else if (col.columnDataType == ColumnDataType.date)
+                        else if (col.columnDataType == ColumnDataType.Date)
                         {
                             colattrs.Add(new string('\t', indent) + "[Core.PropertyModel.Format.DateTimeFormat(Format = \"dd.MM.yyyy\")]\r\n");
                         }
 
                         csClass.Append(new string('\t', indent) + "[ElneVel.Core.PropertyModel.PropertyModelProperty(" + string.Join(", ", pmargs) + ")]\r\n");
-                        var isString = col.columnDataType == ColumnDataType.ntext || col.columnDataType == ColumnDataType.text || col.columnDataType == ColumnDataType.varchar || col.columnDataType == ColumnDataType.nvarchar;
+                        var isString = col.columnDataType == ColumnDataType.NCLob || col.columnDataType == ColumnDataType.CLob || col.columnDataType == ColumnDataType.Varchar || col.columnDataType == ColumnDataType.NVarchar;
                         // Text and ntext columns, and sized strings longer than 255, get a
                         // multi-line editor. varchar(256) is multi-line; varchar(255) is not.
-                        var needMultiEditor = isString && (col.columnDataType == ColumnDataType.ntext || col.columnDataType == ColumnDataType.text || (col.Size ?? 0) > 255);
+                        var needMultiEditor = isString && (col.columnDataType == ColumnDataType.NCLob || col.columnDataType == ColumnDataType.CLob || (col.Size ?? 0) > 255);
                         if (isString)
                         {
                             var sargs = new List<string>();
@@ -672,7 +671,7 @@ namespace ElneVel.Core.Data.ORM.CodeGen
                 // The layout skips exactly the columns the class marks as ignored: serial, audit
                 // columns, pibOId for PiB objects, and columns whose override contains
                 // PropertyModelIgnore.
-                if (col.columnDataType == ColumnDataType.serial)
+                if (col.columnDataType == ColumnDataType.Identity)
                     continue;
                 // For non-PiB classes the fifth name is a placeholder that no real column is
                 // expected to use, so only the four ds_* names apply.
@@ -897,7 +896,7 @@ public static ElneVel.Core.PropertyModel.Auto.LayoutType LAYOUT(string typeName)
                 {
                     // Serial, id, pibOId and the ds_* audit columns are never constructor
                     // parameters.
-                    if (crctor.columnDataType == ColumnDataType.serial || crctor.name.IsOneOf(StringComparison.CurrentCultureIgnoreCase, "pibOId", "id", "ds_created","ds_creator","ds_modified","ds_modifier"))
+                    if (crctor.columnDataType == ColumnDataType.Identity || crctor.name.IsOneOf(StringComparison.CurrentCultureIgnoreCase, "pibOId", "id", "ds_created","ds_creator","ds_modified","ds_modifier"))
                         continue;
                     ir.ColumnOverrides.TryGetValue(crctor.name, out var over);
                     var name = GetName(crctor.name);
@@ -988,10 +987,10 @@ public PiB.ObjectModel.Files.FileCollection Attachments { get; set; }";
         {
             switch (c)
             {
-                case ColumnDataType.varchar:
-                case ColumnDataType.nvarchar:
-                case ColumnDataType.text:
-                case ColumnDataType.ntext:
+                case ColumnDataType.Varchar:
+                case ColumnDataType.NVarchar:
+                case ColumnDataType.CLob:
+                case ColumnDataType.NCLob:
                     return true;
             }
             return false;

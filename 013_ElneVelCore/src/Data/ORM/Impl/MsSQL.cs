@@ -494,7 +494,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 			/// </summary>
 			public void Create(string tableName, IEnumerable<InternalORMTypeDescription.ColDef> insertCols, IEnumerable<InternalORMTypeDescription.ColDef> returningCols, MsSQL impl)
 			{
-				_cmd = impl.DorratroDb.GetCommand();
+				_cmd = impl.DorratroDb.GetCommand(null);
 				_cmd.CommandType = CommandType.Text;
 
 				_colBindings = insertCols.Select(c => new ValueToDbBinding(c, _cmd, DbOperation.Insert, impl)).ToArray();
@@ -587,7 +587,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 				MsSQL impl
 			)
 			{
-				this._cmd = impl.DorratroDb.GetCommand();
+				this._cmd = impl.DorratroDb.GetCommand(null);
 				this._cmd.CommandType = CommandType.Text;
 
 				List<ValueToDbBinding> colBindings = updateCols.Select(c => new ValueToDbBinding(c, this._cmd, DbOperation.Update, impl)).ToList();
@@ -672,7 +672,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 		{
 			public DeleteBinding(InternalORMTypeDescription r, MsSQL impl) : base("DELETE")
 			{
-				this._cmd = impl.DorratroDb.GetCommand();
+				this._cmd = impl.DorratroDb.GetCommand(null);
 				this._cmd.CommandType = CommandType.Text;
 				// The key bindings both fill the parameters and build the WHERE clause, so key
 				// columns and parameters stay in the same order.
@@ -707,7 +707,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 			public SelectBinding(InternalORMTypeDescription r, MsSQL impl) : base(r, impl)
 			{
-				_cmd = impl.DorratroDb.GetCommand();
+				_cmd = impl.DorratroDb.GetCommand(null);
 				_cmd.CommandType = CommandType.Text;
 				_pkColBindings = r.PrimaryColumns.Select(pkCol => new ValueToDbBinding(pkCol, this._cmd, DbOperation.Select, impl)).ToArray();
 				_cmd.CommandText =
