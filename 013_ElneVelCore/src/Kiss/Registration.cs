@@ -34,7 +34,7 @@ namespace ElneVel.Core.Kiss
       Web.Ajax.Registration.RegisterAjaxClass(typeof(RegistrationRemote), resourceCollector);
       Libs.MonacoEditor.Registration.RegisterScripts(resourceCollector);
       resourceCollector.AddScriptsFromResourceCore("Libs/eligrey.FileSaver/FileSaver.js");
-      Data.Registrator.RegisterScripts(resourceCollector);
+      Core.Data.Query.Registration.RegisterScripts(resourceCollector);
 
       // The structure sheet is added before the theme so theme rules come later.
       resourceCollector.AddStyleSheetsFromResourceCore("Kiss/Resources/css/structure/Structure.css");

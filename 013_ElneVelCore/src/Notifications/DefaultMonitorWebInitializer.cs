@@ -225,9 +225,9 @@ namespace ElneVel.Core.Notifications
                                             ? ">= " + range.FromMs
                                             : range.FromMs + "-" + range.ToMs;
 
-                                    // Parameters are only included from MEDIUM severity upward,
+                                    // Parameters are only included from Warning severity upward,
                                     // even when storing them is enabled.
-                                    var labels = GetAjaxArgsForMonitor(methodeArgs, mi, Monitor_StoreAjaxParameters && severity >= ESeverity.MEDIUM);
+                                    var labels = GetAjaxArgsForMonitor(methodeArgs, mi, Monitor_StoreAjaxParameters && severity >= ESeverity.Warning);
                                     labels.Add("durationMs", durationMs);
                                     // A range starting at 0 means a normal call; only ranges above
                                     // 0 are reported as a reached threshold.

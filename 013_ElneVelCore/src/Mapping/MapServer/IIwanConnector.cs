@@ -53,7 +53,7 @@ namespace ElneVel.Core.Mapping.MapServer
 			_errorFlags = errorFlags;
 		}
 
-		IwanMapImage IIwanConnector.CreateMap(DORRATRO.Mg.iXRH.RenderMapArguments_Type args, string cancelToken)
+		DORRATRO.Geo.WebMap.IwanMapImage IIwanConnector.CreateMap(DORRATRO.Mg.iXRH.RenderMapArguments_Type args, string cancelToken)
 		{
 			// Only args, the error flags and the cancel token are passed; the other base
 			// parameters are given as null.
