@@ -423,7 +423,7 @@ namespace ElneVel.Core.Data.Export
                 case TypeCode.DateTime:
                     // Local times have their kind cleared before conversion so the written value
                     // keeps the wall-clock time shown in the reader.
-                    cv.GetValue = new Func<object, String>(o => { var value = Convert.ToDateTime(o); return DateTimeValue.FromDateTime(value.Kind == DateTimeKind.Local ? value.SetKind(DateTimeKind.Unspecified) : value); });
+                    cv.GetValue = new Func<object, String>(o => { var value = Convert.ToDateTime(o); return DateTimeValue.FromDateTime(value.Kind == DateTimeKind.Local ? DateTimeUtil.SetKind(value, DateTimeKind.Unspecified) : value); });
                     cv.DataType = CellValues.Date;
                     cv.StyleIndex = StyleIndexDate;
                     break;
