@@ -47,7 +47,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 							{
 								// Booleans are stored as integers using the dialect's true and
 								// false literals.
-								value = boolVal ? int.Parse(DORRATRO.Core.SQLLiterals.Oracle.True) : int.Parse(DORRATRO.Core.SQLLiterals.Oracle.False);
+								value = boolVal ? int.Parse(ElneVel.Core.Data.ORM.SQLLiterals.Oracle.True) : int.Parse(ElneVel.Core.Data.ORM.SQLLiterals.Oracle.False);
 							}
 
 							// The value from GetValueForDbOperation is also written back to the
