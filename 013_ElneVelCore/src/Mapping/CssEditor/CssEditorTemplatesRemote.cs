@@ -20,6 +20,7 @@ using ElneVel.GeoLib.Net.Style;
 using Newtonsoft.Json;
 using IOResources = ElneVel.Core.Properties.Resources;
 using BBox = ElneVel.Core.Mapping.MapServer.Iwan7.BBox;
+using Point2D = ElneVel.GeoLib.Net.Point2D;
 
 namespace ElneVel.Core.Mapping.CssEditor
 {
@@ -42,7 +43,7 @@ namespace ElneVel.Core.Mapping.CssEditor
 		{
 			Catalogs Catalogs = GetDefaultStyleTemplate();
 			CssCatalogInfo RetVal = new CssCatalogInfo();
-			Catalogs.Items.ForEach(it =>
+			ElneVel.Core.Extensions.IEnumerableExtensions.ForEach(Catalogs.Items, it =>
 			{
 				if(!(it is VectorTemplateCatalogType TemplateCatalogElement))
 					return;
@@ -200,7 +201,7 @@ namespace ElneVel.Core.Mapping.CssEditor
 							});
 							break;
 						case "point":
-							geom = GeometryFactory.CreatePointGeometry(new Point2D(CurrentLowerLeft.x + pixelWidthPerEl / 2, CurrentLowerLeft.y + pixelHeightPerEl / 2));
+							geom = GeometryFactory.CreatePointGeometry(new Point2D(CurrentLowerLeft.x + pixelWidthPerEl / 2, CurrentLowerLeft.y + pixelHeightPerEl / 2), 0);
 							break;
 						default:
 							throw new Exception(objectName + " ist hier nicht zulässig");
