@@ -177,6 +177,20 @@ namespace ElneVel.Core.Data
         public List<T> GetVector<T>(string sql, params object[] args) where T : struct =>
             DBHelper.GetVector<T>(Db, sql, args);
 
+        /// <summary>
+        /// The values of the first column as the reader gives them, unconverted; database nulls
+        /// come back as null.
+        /// </summary>
+        public List<object> GetVector(string sql, params object[] args)
+        {
+            using (var reader = DBHelper.GetDataReader(Db, sql, args))
+            {
+                var l = new List<object>();
+                while (reader.Read()) l.Add(reader.GetNullSafeValue(0));
+                return l;
+            }
+        }
+
         public List<string> GetStringVector(string sql, params object[] args) =>
             DBHelper.GetStringVector(Db, sql, args);
 

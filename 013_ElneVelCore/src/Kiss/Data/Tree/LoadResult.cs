@@ -77,6 +77,12 @@ namespace ElneVel.Core.Kiss.Data.Tree
 		public TData Data { get; set; }
 
 		/// <summary>
+		/// Kennung des Knotens (z. B. die Id des Baumknotens, aus dem er erzeugt wurde); null, wenn keine vergeben ist.
+		/// </summary>
+		[JsonProperty("id", NullValueHandling = NullValueHandling.Ignore)]
+		public object ID { get; set; }
+
+		/// <summary>
 		/// Gibt an, ob der Knoten ein Blatt des Trees ist.
 		/// </summary>
 		[JsonProperty("isLeaf", NullValueHandling = NullValueHandling.Ignore)]
