@@ -990,7 +990,7 @@ from (
                             "smallmoney" => DataTypeType.Double,
                             "sql_variant" => DataTypeType.Text,
                             "time" => DataTypeType.DateTime,
-                            "timestamp" or "rowversion" => DataTypeType.DbNull,
+                            "timestamp" or "rowversion" => DataTypeType.Unknown,
                             "uniqueidentifier" => DataTypeType.GuidType,
                             "xml" => DataTypeType.Text,
                             _ => throw new ArgumentException("Der MsSql-Type " + col_type_name.QuoteString(false) + " kann nicht übersetzt werden.")

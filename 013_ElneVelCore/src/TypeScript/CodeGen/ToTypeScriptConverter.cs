@@ -2256,12 +2256,12 @@ namespace ElneVel.Core.TypeScript.CodeGen
 
 			public override string ToString()
 			{
-				return $"{PropertyName} {((Type != DataTypeType.DbNull) ? ((object)Type) : ((object)(TypeString ?? "{}")))}{((isNullable ? "?" : ""))}{((isCollection ? "[]" : ""))} {Comment}";
+				return $"{PropertyName} {((Type != DataTypeType.Unknown) ? ((object)Type) : ((object)(TypeString ?? "{}")))}{((isNullable ? "?" : ""))}{((isCollection ? "[]" : ""))} {Comment}";
 			}
 
 			public string ToDesc()
 			{
-				return $"{((Type != DataTypeType.DbNull) ? ((object)Type) : ((object)(TypeString ?? "{}")))}{((isNullable ? "?" : ""))}{((isCollection ? "[]" : ""))}";
+				return $"{((Type != DataTypeType.Unknown) ? ((object)Type) : ((object)(TypeString ?? "{}")))}{((isNullable ? "?" : ""))}{((isCollection ? "[]" : ""))}";
 			}
 		}
 
@@ -2331,7 +2331,7 @@ namespace ElneVel.Core.TypeScript.CodeGen
 						pt.Comment = sb.ToString().Trim();
 						pt.Type = fType.MapDataTypeToEnum(); //kann ggf. enum sein, dann muss der Type gehandled werden
 
-						if (pt.Type == DataTypeType.DbNull)
+						if (pt.Type == DataTypeType.Unknown)
 						{
 							if (fType.IsEnum)
 							{

@@ -80,12 +80,8 @@ namespace ElneVel.Core.Data.ORM.Impl
 						case DataTypeType.Boolean: return col.ColumnName + " BIT";
 						case DataTypeType.Int32:
 						case DataTypeType.UInt32:
-						case DataTypeType.NullableInt:
-						case DataTypeType.NullableUInt:
 							return col.ColumnName + " INT";
 						case DataTypeType.Int64:
-						case DataTypeType.NullableBigInt:
-						case DataTypeType.Identity32:
 							return col.ColumnName + " BIGINT";
 						case DataTypeType.Double: return col.ColumnName + " FLOAT";
 						case DataTypeType.DateTime: return col.ColumnName + " DATETIME";

@@ -537,8 +537,8 @@ namespace ElneVel.Core.Data.ORM.Impl
 					},
 					ResultColumnType = columnType
 				};
-			} else if (col.Type == DataTypeType.JSON) {
-				var columnType = new DataColumnWithOrmAttributs(optionalAs ?? col.Name, DataTypeType.JSON, null);
+			} else if (col.Type == DataTypeType.Json) {
+				var columnType = new DataColumnWithOrmAttributs(optionalAs ?? col.Name, DataTypeType.Json, null);
 				return new ResultColumn {
 					SqlFragment = col.Name + "::json AS " + (optionalAs ?? col.Name),
 					Converter = delegate(object obj) {

@@ -53,7 +53,7 @@ namespace ElneVel.Core.Kiss.Type.DataTypeUtil {
             UInt32 u32Max = uint.MaxValue;
 
             switch (t) {
-                case DataTypeType.GeoInt8: return new NumericRange { MinInclusive = i8Min, MaxInclusive = i8Max, AllowFloatingPoint = false };
+                case DataTypeType.Int8: return new NumericRange { MinInclusive = i8Min, MaxInclusive = i8Max, AllowFloatingPoint = false };
                 case DataTypeType.Int16: return new NumericRange { MinInclusive = i16Min, MaxInclusive = i16Max, AllowFloatingPoint = false };
                 case DataTypeType.Int32: return new NumericRange { MinInclusive = i32Min, MaxInclusive = i32Max, AllowFloatingPoint = false };
                 case DataTypeType.Int64: return new NumericRange { MinInclusive = i64Min, MaxInclusive = i64Max, AllowFloatingPoint = false };
