@@ -65,7 +65,7 @@ namespace ElneVel.Core.Data.SqlDialects
                 {
                     if (columnName == "$PRIMARYGEOMETRY")
                     {
-                        col = DefinedColumns.FirstOrDefault(c => c.Type == DataTypeType.Geometry);
+                        col = DefinedColumns.FirstOrDefault(c => c.Type == DataTypeType.Geom);
                     }
 
                     if (col == null)
@@ -279,7 +279,7 @@ namespace ElneVel.Core.Data.SqlDialects
             var col = ctx.Ctx.GetDefinedColum(colName);
             if (IsStringType(col))
             {
-                if (f.compareBehavior != null && f.compareBehavior.Any(v => v == CompareBehaviorType.compareIgnoreCase))
+                if (f.compareBehavior != null && f.compareBehavior.Any(v => v == CompareBehaviorType.CompareStringsCaseInSensitiv))
                 {
                     colNameWithExp = "UPPER(" + colName + ")";
                     makeUpper = true;
@@ -307,18 +307,18 @@ namespace ElneVel.Core.Data.SqlDialects
             {
                 switch (op)
                 {
-                    case OperatorType.equal:
-                        op = OperatorType.inOperator;
+                    case OperatorType.Equal:
+                        op = OperatorType.In;
                         break;
-                    case OperatorType.unequal:
-                        op = OperatorType.notInOperator;
+                    case OperatorType.NotEqual:
+                        op = OperatorType.NotIn;
                         break;
-                    case OperatorType.less:
-                    case OperatorType.lessOrEqual:
-                    case OperatorType.more:
-                    case OperatorType.moreOrEqual:
-                    case OperatorType.like:
-                    case OperatorType.notLike:
+                    case OperatorType.Less:
+                    case OperatorType.LessEqual:
+                    case OperatorType.Greater:
+                    case OperatorType.GreaterEqual:
+                    case OperatorType.Like:
+                    case OperatorType.NotLike:
                         var orCond = new CombinedComparisonOrType();
                         orCond.Items = val.Select(v => new SingleComparisonType() { Item = f.Item, Is = f.Is, negateExpression = f.negateExpression, Item1 = new Value_Type() { Items = new object[] { v } } }).ToArray();
                         return HandleFilter(ctx, orCond);
@@ -330,31 +330,31 @@ namespace ElneVel.Core.Data.SqlDialects
                 var i = 0;
                 switch (op)
                 {
-                    case OperatorType.between:
+                    case OperatorType.Between:
                         return $"{colNameWithExp} BETWEEN {getParam(0)} AND {getParam(1)}";
-                    case OperatorType.equal:
+                    case OperatorType.Equal:
                         return $"{colNameWithExp} = {getParam(0)}";
-                    case OperatorType.more:
+                    case OperatorType.Greater:
                         return $"{colNameWithExp} > {getParam(0)}";
-                    case OperatorType.moreOrEqual:
+                    case OperatorType.GreaterEqual:
                         return $"{colNameWithExp} >= {getParam(0)}";
-                    case OperatorType.isNotNull:
+                    case OperatorType.IsNotNull:
                         return $"NOT {colNameWithExp} IS NULL";
-                    case OperatorType.isNull:
+                    case OperatorType.IsNull:
                         return $"{colNameWithExp} IS NULL";
-                    case OperatorType.less:
+                    case OperatorType.Less:
                         return $"{colNameWithExp} < {getParam(0)}";
-                    case OperatorType.lessOrEqual:
+                    case OperatorType.LessEqual:
                         return $"{colNameWithExp} <= {getParam(0)}";
-                    case OperatorType.like:
+                    case OperatorType.Like:
                         return $"{colNameWithExp} LIKE {getParam(0)}";
-                    case OperatorType.unequal:
+                    case OperatorType.NotEqual:
                         return $"{colNameWithExp} != {getParam(0)}";
-                    case OperatorType.notLike:
+                    case OperatorType.NotLike:
                         return $"{colNameWithExp} NOT LIKE {getParam(0)}";
-                    case OperatorType.notInOperator:
+                    case OperatorType.NotIn:
                         return $"{colNameWithExp} NOT IN ({String.Join(",", val.Select(v => getParam(i++)))})";
-                    case OperatorType.inOperator:
+                    case OperatorType.In:
                         return $"{colNameWithExp} IN ({String.Join(",", val.Select(v => getParam(i++)))})";
                     default:
                         throw new System.NotSupportedException($"{f.Is} ist nicht implementiert.");
@@ -440,6 +440,65 @@ namespace ElneVel.Core.Data.SqlDialects
             return ctx.Dialect.AppendArgumentReturnParameterName(val, ctx.Ctx.Arguments);
         }
 
+        /// <summary>
+        /// Result columns of the SELECT: the listed columns (with their alias) or, without a list,
+        /// all defined columns; the primary key columns and the primary geometry are added where
+        /// the hint asks to embed them.
+        /// </summary>
+        private IList<ResultColumn> GetSelectColumnNames(ConvertCtx ctx, Query_OutputHint query)
+        {
+            if (query?.Item != null && !(query.Item is Query_OutputHintRecords))
+            {
+                throw new NotSupportedException("Die Rückgabe " + query.Item.GetType().Name + " ist nicht implementiert.");
+            }
+
+            var hint = (query?.Item as Query_OutputHintRecords)?.Item;
+            var result = new List<ResultColumn>();
+            var added = new HashSet<IDatabaseColumnDefinitionDescription>();
+            Action<IDatabaseColumnDefinitionDescription, string> add = (col, alias) =>
+            {
+                if (col != null && (added.Add(col) || alias != null))
+                {
+                    result.Add(ctx.Dialect.CreateResultColumn(col, alias));
+                }
+            };
+
+            if (hint == null || hint is Query_OutputHintRecordsAllColumns)
+            {
+                foreach (var col in ctx.Ctx.DefinedColumns)
+                {
+                    add(col, null);
+                }
+
+                return result;
+            }
+
+            foreach (var c in (hint as Query_OutputHintRecordsColumns)?.Col ?? new ColumnName_Type[0])
+            {
+                if (c.functionSpecified)
+                {
+                    throw new NotSupportedException("Die Spaltenfunktion " + c.function + " ist nicht implementiert.");
+                }
+
+                add(ctx.Ctx.GetDefinedColum(c.Value), string.IsNullOrEmpty(c.alias) ? null : c.alias);
+            }
+
+            if (hint.embedRowIdColumns)
+            {
+                foreach (var col in ctx.Ctx.DefinedColumns.Where(c => c.Flags.HasFlag(ColumnAttributs.IsPrimaryKey)))
+                {
+                    add(col, null);
+                }
+            }
+
+            if (hint.embedPrimaryGeometry)
+            {
+                add(ctx.Ctx.DefinedColumns.FirstOrDefault(c => c.Type == DataTypeType.Geom), null);
+            }
+
+            return result;
+        }
+
         private bool IsDistinct(ConvertCtx ctx, Query_OutputHint query)
         {
             return ((query?.Item as Query_OutputHintRecords)?.distinct).GetValueOrDefault(false);
@@ -487,7 +546,7 @@ namespace ElneVel.Core.Data.SqlDialects
 
         private bool IsStringType(IDatabaseColumnDefinitionDescription col)
         {
-            return col.Type == DataTypeType.String;
+            return col.Type == DataTypeType.Text;
         }
     }
 }

@@ -5,7 +5,6 @@ using System.Data;
 using IDataReader = System.Data.IDataReader;
 using static ElneVel.Core.Data.ORM.Impl.InternalORMTypeDescription;
 using ElneVel.GeoLib.Net;
-using ElneVel.Core.Data.ORM.Impl.Converters;
 using ElneVel.GeoLib.Net.Data;
 using ElneVel.GeoLib.DataSource;
 
@@ -180,7 +179,7 @@ namespace ElneVel.Core.Data.ORM.Impl
         for (int i = 0; i < FieldCount; i++)
         {
           // Counts columns reported as Geometry, including columns a converter remaps to Geometry.
-          if (GetFieldType (i) == typeof (Geometry))
+          if (GetFieldType (i) == typeof (ElneVel.GeoLib.Net.Geometry))
             n++;
         }
         return n;

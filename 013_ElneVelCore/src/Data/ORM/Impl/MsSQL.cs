@@ -77,22 +77,18 @@ namespace ElneVel.Core.Data.ORM.Impl
 							if(col.ValueConverter == ValueConverter.BoolToNumber) { return col.ColumnName + " INT"; }
 							if(col.ValueConverter == ValueConverter.EnumToString) { return col.ColumnName + " NVARCHAR(255)"; }
 							break;
-						case DataTypeType.Bool: return col.ColumnName + " BIT";
-						case DataTypeType.Int:
-						case DataTypeType.UInt:
-						case DataTypeType.NullableInt:
-						case DataTypeType.NullableUInt:
+						case DataTypeType.Boolean: return col.ColumnName + " BIT";
+						case DataTypeType.Int32:
+						case DataTypeType.UInt32:
 							return col.ColumnName + " INT";
-						case DataTypeType.BigInt:
-						case DataTypeType.NullableBigInt:
-						case DataTypeType.Identity32:
+						case DataTypeType.Int64:
 							return col.ColumnName + " BIGINT";
 						case DataTypeType.Double: return col.ColumnName + " FLOAT";
 						case DataTypeType.DateTime: return col.ColumnName + " DATETIME";
-						case DataTypeType.String: return col.ColumnName + " VARCHAR(max)";
+						case DataTypeType.Text: return col.ColumnName + " VARCHAR(max)";
 						case DataTypeType.Binary: return col.ColumnName + " VARBINARY(max)";
-						case DataTypeType.Geometry: return col.ColumnName + " GEOMETRY";
-						case DataTypeType.GUID: return col.ColumnName + " VARCHAR(255)";
+						case DataTypeType.Geom: return col.ColumnName + " GEOMETRY";
+						case DataTypeType.GuidType: return col.ColumnName + " VARCHAR(255)";
 					}
 
 					throw new Exception("Interner Fehler: " + col.ColumnName + " kann nicht als output verwendet werden, der Typ ist unbestimmt.");
@@ -142,11 +138,11 @@ namespace ElneVel.Core.Data.ORM.Impl
 			string appendBoolComp = !asBoolCompExpr ? String.Empty : " = 1";
 
 			switch(op) {
-				case DORRATRO.Mg.iXRH.GeomOperatorType.On: return geomExpr0 + ".Filter(" + geomExpr1 + ")" + appendBoolComp;
+				case DORRATRO.Mg.iXRH.GeomOperatorType.BBoxCompare: return geomExpr0 + ".Filter(" + geomExpr1 + ")" + appendBoolComp;
 				// The DE-9IM pattern 'T********' only requires the interiors of the two geometries
 				// to intersect. All other matrix cells are left unconstrained.
-				case DORRATRO.Mg.iXRH.GeomOperatorType.Strelate: return geomExpr0 + ".STRelate(" + geomExpr1 + ",'T********')" + appendBoolComp;
-				case DORRATRO.Mg.iXRH.GeomOperatorType.Intersect: return geomExpr0 + ".STIntersects(" + geomExpr1 + ")" + appendBoolComp;
+				case DORRATRO.Mg.iXRH.GeomOperatorType.DefaultRelateT8Stars: return geomExpr0 + ".STRelate(" + geomExpr1 + ",'T********')" + appendBoolComp;
+				case DORRATRO.Mg.iXRH.GeomOperatorType.Intersects: return geomExpr0 + ".STIntersects(" + geomExpr1 + ")" + appendBoolComp;
 			}
 
 			throw new NotSupportedException("Typ " + op.ToString() + " in " + this.GetType() + "  nicht implementiert.");
@@ -157,8 +153,8 @@ namespace ElneVel.Core.Data.ORM.Impl
 		{
 			// EUER Geometry, From Gemometry das varbinary lesen
 
-			if(col.Type == DataTypeType.Geometry) {
-				var ColType = new DataColumnWithOrmAttributs(optionalAs ?? col.Name, DataTypeType.Geometry, null);
+			if(col.Type == DataTypeType.Geom) {
+				var ColType = new DataColumnWithOrmAttributs(optionalAs ?? col.Name, DataTypeType.Geom, null);
 				var colSettings = col.GetDataSettings() ?? DataSettings;
 
 				return new ResultColumn() {
@@ -169,7 +165,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 						byte[] nativBytes = obj as byte[];
 						if(nativBytes == null) { return null; }
 
-						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(nativBytes);
+						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(nativBytes, 0);
 						colSettings?.ApplyOnGeometryAfterRead(geom);
 						return geom;
 					}
@@ -297,7 +293,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 				Col = col;
 
-				if(col.Type == DataTypeType.Geometry) {
+				if(col.Type == DataTypeType.Geom) {
 					// Geometry values travel as native binary and are cast back to geometry in the
 					// statement. This is why the fragment differs from the plain parameter name.
 					ValueFragment = "(cast(" + ParamName + " as geometry)).MakeValid()";
@@ -364,7 +360,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 				string colName = alternativeSourceColumnName ?? col.ColumnName;
 
-				if(col.Type == DataTypeType.Geometry) {
+				if(col.Type == DataTypeType.Geom) {
 					var settings = col.DataSettings ?? impl.DataSettings;
 
 					RemappedType = typeof(ElneVel.GeoLib.Net.Geometry);
@@ -375,7 +371,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 						byte[] nativBytes = obj as byte[];
 						if(nativBytes == null) { return null; }
 
-						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(nativBytes);
+						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(nativBytes, 0);
 						settings?.ApplyOnGeometryAfterRead(geom);
 						return geom;
 					};
@@ -387,7 +383,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 							return null;
 						}
 
-						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(reader.GetValue(Ordinal) as byte[]);
+						var geom = GeometryFactory.CreateGeometryFromMsSQLNativBytes(reader.GetValue(Ordinal) as byte[], 0);
 						settings?.ApplyOnGeometryAfterRead(geom);
 						return geom;
 					};
@@ -494,7 +490,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 			/// </summary>
 			public void Create(string tableName, IEnumerable<InternalORMTypeDescription.ColDef> insertCols, IEnumerable<InternalORMTypeDescription.ColDef> returningCols, MsSQL impl)
 			{
-				_cmd = impl.DorratroDb.GetCommand();
+				_cmd = impl.DorratroDb.GetCommand(null);
 				_cmd.CommandType = CommandType.Text;
 
 				_colBindings = insertCols.Select(c => new ValueToDbBinding(c, _cmd, DbOperation.Insert, impl)).ToArray();
@@ -587,7 +583,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 				MsSQL impl
 			)
 			{
-				this._cmd = impl.DorratroDb.GetCommand();
+				this._cmd = impl.DorratroDb.GetCommand(null);
 				this._cmd.CommandType = CommandType.Text;
 
 				List<ValueToDbBinding> colBindings = updateCols.Select(c => new ValueToDbBinding(c, this._cmd, DbOperation.Update, impl)).ToList();
@@ -672,7 +668,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 		{
 			public DeleteBinding(InternalORMTypeDescription r, MsSQL impl) : base("DELETE")
 			{
-				this._cmd = impl.DorratroDb.GetCommand();
+				this._cmd = impl.DorratroDb.GetCommand(null);
 				this._cmd.CommandType = CommandType.Text;
 				// The key bindings both fill the parameters and build the WHERE clause, so key
 				// columns and parameters stay in the same order.
@@ -707,7 +703,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 			public SelectBinding(InternalORMTypeDescription r, MsSQL impl) : base(r, impl)
 			{
-				_cmd = impl.DorratroDb.GetCommand();
+				_cmd = impl.DorratroDb.GetCommand(null);
 				_cmd.CommandType = CommandType.Text;
 				_pkColBindings = r.PrimaryColumns.Select(pkCol => new ValueToDbBinding(pkCol, this._cmd, DbOperation.Select, impl)).ToArray();
 				_cmd.CommandText =

@@ -39,7 +39,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 				switch (col.Type)
 				{
-					case DataTypeType.Bool:
+					case DataTypeType.Boolean:
 						this.Set = (instance) => {
 							var value = col.GetValueForDbOperation(instance, op);
 
@@ -47,7 +47,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 							{
 								// Booleans are stored as integers using the dialect's true and
 								// false literals.
-								value = boolVal ? int.Parse(DORRATRO.Core.SQLLiterals.Oracle.True) : int.Parse(DORRATRO.Core.SQLLiterals.Oracle.False);
+								value = boolVal ? int.Parse(ElneVel.Core.Data.ORM.SQLLiterals.Oracle.True) : int.Parse(ElneVel.Core.Data.ORM.SQLLiterals.Oracle.False);
 							}
 
 							// The value from GetValueForDbOperation is also written back to the
@@ -56,7 +56,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 							args[index] = value;
 						};
 						break;
-					case DataTypeType.Geometry:
+					case DataTypeType.Geom:
 						var settings = col.DataSettings ?? impl.DataSettings;
 						this.Set = instance => { 
 							var geom = SqlHandlerBase.ConvertObjectToGeometry(col.Getter(instance));
@@ -111,7 +111,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 
 				switch (col.Type)
 				{
-					case DataTypeType.Geometry:
+					case DataTypeType.Geom:
 						this.RemappedType = typeof(ElneVel.GeoLib.Net.Geometry);
 						this.ValueFragment = colName ?? "";
 						var settings = col.DataSettings ?? impl.DataSettings;
