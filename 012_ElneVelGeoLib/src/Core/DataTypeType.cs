@@ -24,7 +24,24 @@ namespace ElneVel.GeoLib.Core
 		/// <summary>geometry</summary>
 		Geom,
 		/// <summary>an <see cref="ElneVel.GeoLib.Net.ObjectType"/> value</summary>
-		Object
+		Object,
+		// The members below stand outside the narrow-to-wide order above.
+		/// <summary>signed 8 bit integer (sbyte)</summary>
+		Int8,
+		/// <summary>JSON text (a json/jsonb column)</summary>
+		Json,
+		/// <summary>an enum value, stored as number or text by the column's value converter</summary>
+		Enum,
+		/// <summary>a type that maps to none of the other members</summary>
+		Unknown,
+		/// <summary>array of texts</summary>
+		StringArray,
+		/// <summary>array of signed integers</summary>
+		IntArray,
+		/// <summary>array of unsigned integers</summary>
+		UIntArray,
+		/// <summary>array of floating point numbers</summary>
+		DoubleArray
 	}
 
 	/// <summary>

@@ -7,7 +7,7 @@ namespace ElneVel.GeoLib.Net
 	internal static class NetUtilsStatics
 	{
 		/// <summary>
-		/// Several .NET types share one internal type: sbyte goes to Int16, and float and decimal
+		/// Several .NET types share one internal type: float and decimal
 		/// go to Double, so reading a value back may give a wider type.
 		/// </summary>
 		private static Dictionary<Type, DataTypeType> GetTypeToInternalMap()
@@ -15,7 +15,7 @@ namespace ElneVel.GeoLib.Net
 			var map = new Dictionary<Type, DataTypeType>();
 			map.Add(typeof(bool), DataTypeType.Boolean);
 			map.Add(typeof(byte), DataTypeType.SingleByte);
-			map.Add(typeof(sbyte), DataTypeType.Int16);
+			map.Add(typeof(sbyte), DataTypeType.Int8);
 			map.Add(typeof(short), DataTypeType.Int16);
 			map.Add(typeof(ushort), DataTypeType.UInt16);
 			map.Add(typeof(int), DataTypeType.Int32);

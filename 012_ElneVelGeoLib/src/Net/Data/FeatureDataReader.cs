@@ -34,6 +34,7 @@ namespace ElneVel.GeoLib.Net.Data
 			switch (t)
 			{
 				case DataTypeType.Boolean: return typeof(bool);
+				case DataTypeType.Int8: return typeof(sbyte);
 				case DataTypeType.SingleByte: return typeof(byte);
 				case DataTypeType.Int16: return typeof(short);
 				case DataTypeType.UInt16: return typeof(ushort);
@@ -46,6 +47,7 @@ namespace ElneVel.GeoLib.Net.Data
 				case DataTypeType.GuidType: return typeof(Guid);
 				case DataTypeType.Binary: return typeof(byte[]);
 				case DataTypeType.Geom: return typeof(Geometry);
+				case DataTypeType.Json:
 				case DataTypeType.Text: return typeof(string);
 				default: return typeof(object);
 			}
@@ -61,7 +63,7 @@ namespace ElneVel.GeoLib.Net.Data
 			{
 				case TypeCode.Boolean: return DataTypeType.Boolean;
 				case TypeCode.Byte: return DataTypeType.SingleByte;
-				case TypeCode.SByte:
+				case TypeCode.SByte: return DataTypeType.Int8;
 				case TypeCode.Int16: return DataTypeType.Int16;
 				case TypeCode.UInt16: return DataTypeType.UInt16;
 				case TypeCode.Int32: return DataTypeType.Int32;

@@ -52,6 +52,7 @@ namespace ElneVel.GeoLib.Net.Writer
 			switch (t)
 			{
 				case DataTypeType.Boolean: return "BOOLEAN";
+				case DataTypeType.Int8:
 				case DataTypeType.SingleByte:
 				case DataTypeType.Int16: return "SMALLINT";
 				case DataTypeType.UInt16:

@@ -38,6 +38,7 @@ namespace ElneVel.GeoLib.Net.Writer
 			switch (t)
 			{
 				case DataTypeType.Boolean: return "NUMBER(1)";
+				case DataTypeType.Int8:
 				case DataTypeType.SingleByte:
 				case DataTypeType.Int16:
 				case DataTypeType.UInt16:

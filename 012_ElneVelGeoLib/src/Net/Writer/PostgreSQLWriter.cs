@@ -87,6 +87,7 @@ namespace ElneVel.GeoLib.Net.Writer
 			switch (t)
 			{
 				case DataTypeType.Boolean: return "boolean";
+				case DataTypeType.Int8:
 				case DataTypeType.SingleByte:
 				case DataTypeType.Int16: return "smallint";
 				case DataTypeType.UInt16:

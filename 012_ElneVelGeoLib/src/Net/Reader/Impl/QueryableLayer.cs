@@ -30,6 +30,7 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 			switch (t)
 			{
 				case DataTypeType.Boolean: return "BOOLEAN";
+				case DataTypeType.Int8:
 				case DataTypeType.SingleByte:
 				case DataTypeType.Int16:
 				case DataTypeType.UInt16:

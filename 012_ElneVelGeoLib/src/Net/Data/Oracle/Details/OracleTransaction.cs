@@ -1,7 +1,5 @@
 using ElneVel.GeoLib.DataSource;
 using ElneVel.GeoLib.Net.Data.Oracle;
-using ElneVel.GeoLib.Net.Unmanaged.Interop.Core;
-using ElneVel.GeoLib.Net.Unmanaged.Interop.Core.IO;
 using System;
 using System.Collections.Generic;
 using System.Data;
