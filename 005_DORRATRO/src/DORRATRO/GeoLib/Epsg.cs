@@ -58,6 +58,28 @@ namespace DORRATRO.GeoLib {
             return new Epsg(code);
         }
 
+        /// <summary>
+        /// Erzeugt ein EPSG anhand eines Namens der räumlichen Referenz ("EPSG:25832",
+        /// "urn:ogc:def:crs:EPSG::25832", "http://www.opengis.net/def/crs/EPSG/0/25832",
+        /// "http://www.opengis.net/gml/srs/epsg.xml#25832", "CRS84" oder nur der Code).
+        /// </summary>
+        /// <param name="srsName">Name der räumlichen Referenz</param>
+        /// <param name="throwOnError">True, wenn eine Fehlerbehandlung gewünscht wird. Andernfalls False.</param>
+        /// <returns>EPSG-Instanz bzw. <code>null</code>, wenn fehler aufgetreten sind.</returns>
+        public static Epsg TryCreate(string srsName, bool throwOnError) {
+            int code;
+            string s = srsName == null ? string.Empty : srsName.Trim();
+            if (s.EndsWith("CRS84", StringComparison.OrdinalIgnoreCase))
+                return TryCreate(CRS84EpsgCode, throwOnError);
+            System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(s, @"^(?:.*EPSG\D*?(?:\d+(?:\.\d+)*[:/])?)?(\d+)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            if (!m.Success || !int.TryParse(m.Groups[1].Value, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out code)) {
+                if (throwOnError)
+                    throw new InvalidFormatException(string.Format("{0} ist keine gültige EPSG", (object)srsName));
+                return null;
+            }
+            return TryCreate(code, throwOnError);
+        }
+
         [Obsolete("Bitte die Überladung dalvitix Bool verwenden")]
         public static Epsg TryCreate(int code) {
             // This overload throws on an invalid code and never returns null.

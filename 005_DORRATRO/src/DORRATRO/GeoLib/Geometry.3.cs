@@ -765,6 +765,48 @@ namespace DORRATRO.GeoLib
 		}
 
 		/// <summary>
+		/// One center point for each part of the geometry (each point, line and polygon), found as
+		/// by <see cref="GetBestCenterPoint(bool)"/>.
+		/// </summary>
+		/// <param name="fast">true for a coarser (faster) search</param>
+		public IEnumerable<Point> GetCenterPoints(bool fast)
+		{
+			NtsGeometry g = NtsGeometry;
+			var ret = new List<Point>();
+			var stack = new Stack<NtsGeometry>();
+			stack.Push(g);
+			while (stack.Count > 0)
+			{
+				NtsGeometry cur = stack.Pop();
+				if (cur.IsEmpty)
+				{
+					continue;
+				}
+				if (cur is NetTopologySuite.Geometries.GeometryCollection)
+				{
+					for (int i = cur.NumGeometries - 1; i >= 0; i--)
+					{
+						stack.Push(cur.GetGeometryN(i));
+					}
+					continue;
+				}
+				Coordinate c;
+				if (cur.Dimension == NetTopologySuite.Geometries.Dimension.Surface)
+				{
+					var env = cur.EnvelopeInternal;
+					double tol = Math.Max(env.Width, env.Height) / (fast ? 100.0 : 10000.0);
+					c = NetTopologySuite.Algorithm.Construct.MaximumInscribedCircle.GetCenter(cur, tol > 0 ? tol : 1e-9).Coordinate;
+				}
+				else
+				{
+					c = cur.InteriorPoint.Coordinate;
+				}
+				ret.Add(new Point(c.X, c.Y));
+			}
+			return ret;
+		}
+
+		/// <summary>
 		/// Converts a collection whose members are all points, all lines or all polygons into the
 		/// multi geometry of that kind, as databases give them back. Other geometries stay as they
 		/// are.

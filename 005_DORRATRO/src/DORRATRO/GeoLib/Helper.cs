@@ -116,6 +116,54 @@ namespace DORRATRO.GeoLib
             return tag_glbDataTypes.glbDataUnknown;
         }
 
+        /// <summary>
+        /// Liest einen Farbwert: hexadezimal ("#RGB", "#RRGGBB", "#AARRGGBB", das "#" darf fehlen),
+        /// dezimal ("R,G,B" oder "R,G,B,A", auch als "rgb(...)"/"rgba(...)") oder als Farbname ("red").
+        /// </summary>
+        /// <param name="colorValue">der Farbwert</param>
+        /// <returns>die Farbe</returns>
+        public static System.Drawing.Color ParseColorValue(string colorValue)
+        {
+            if (colorValue == null)
+                throw new ArgumentNullException("colorValue");
+            string s = colorValue.Trim();
+            string lower = s.ToLowerInvariant();
+            if (lower.StartsWith("rgb") && s.EndsWith(")") && s.IndexOf('(') > 0)
+                s = s.Substring(s.IndexOf('(') + 1, s.Length - s.IndexOf('(') - 2);
+
+            if (s.IndexOf(',') >= 0)
+            {
+                string[] parts = s.Split(',');
+                if (parts.Length == 3 || parts.Length == 4)
+                {
+                    var v = new int[parts.Length];
+                    bool ok = true;
+                    for (int i = 0; i < parts.Length && ok; i++)
+                        ok = int.TryParse(parts[i].Trim(), System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out v[i]) && v[i] >= 0 && v[i] <= 255;
+                    if (ok)
+                        return parts.Length == 3 ? System.Drawing.Color.FromArgb(v[0], v[1], v[2]) : System.Drawing.Color.FromArgb(v[3], v[0], v[1], v[2]);
+                }
+                throw new FormatException("Ungültiger Farbwert: " + colorValue);
+            }
+
+            string hex = s.StartsWith("#") ? s.Substring(1) : s;
+            uint n;
+            if ((hex.Length == 3 || hex.Length == 6 || hex.Length == 8)
+                && uint.TryParse(hex, System.Globalization.NumberStyles.AllowHexSpecifier, System.Globalization.CultureInfo.InvariantCulture, out n))
+            {
+                if (hex.Length == 3)
+                    return System.Drawing.Color.FromArgb((int)((n >> 8) & 0xF) * 17, (int)((n >> 4) & 0xF) * 17, (int)(n & 0xF) * 17);
+                if (hex.Length == 6)
+                    return System.Drawing.Color.FromArgb((int)((n >> 16) & 0xFF), (int)((n >> 8) & 0xFF), (int)(n & 0xFF));
+                return System.Drawing.Color.FromArgb((int)(n >> 24), (int)((n >> 16) & 0xFF), (int)((n >> 8) & 0xFF), (int)(n & 0xFF));
+            }
+
+            System.Drawing.Color named = System.Drawing.Color.FromName(s);
+            if (named.IsKnownColor)
+                return named;
+            throw new FormatException("Ungültiger Farbwert: " + colorValue);
+        }
+
         public class GeoRefProperties
         {
             public double CellIncrementX;
