@@ -14,6 +14,14 @@ namespace ElneVel.GeoLib.Net
 		}
 
 		/// <summary>
+		/// The reference system of a native record
+		/// </summary>
+		internal unsafe Crs(ElneVel.GeoLib.Core.Geometry.CRS* crs)
+		{
+			EpsgCode = crs == null ? 0 : crs->EpsgCode;
+		}
+
+		/// <summary>
 		/// The EPSG code; 0 when unknown
 		/// </summary>
 		public int EpsgCode { get; private set; }

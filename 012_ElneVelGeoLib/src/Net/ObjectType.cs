@@ -1,5 +1,4 @@
 using ElneVel.GeoLib.DataSource;
-using ElneVel.GeoLib.Geometry;
 using System;
 using System.Runtime.Serialization.Json;
 

@@ -7,6 +7,19 @@ namespace ElneVel.GeoLib.Net
 {
 	public sealed class Projection : IDisposable
 	{
+		/// <summary>
+		/// Transforms one point from the reference system sourceEpsg into targetEpsg (in place).
+		/// </summary>
+		public static void STTransformPoint(int sourceEpsg, int targetEpsg, ref double x, ref double y)
+		{
+			if (sourceEpsg == targetEpsg)
+				return;
+			var xy = new[] { x, y };
+			EpsgTable.Transform(sourceEpsg, targetEpsg, xy);
+			x = xy[0];
+			y = xy[1];
+		}
+
 		#region IDisposable Members
 
 		private void Destroy()
