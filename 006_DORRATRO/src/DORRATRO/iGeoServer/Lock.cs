@@ -3,18 +3,27 @@ using System.Threading;
 
 namespace DORRATRO.iGeoServer
 {
-    // is like C#'s lock, but for native code usage
-
-    class Lock : IDisposable 
+    /// <summary>
+    /// Holds the monitor of an object from construction until disposal (like msclr::lock).
+    /// </summary>
+    public sealed class Lock : IDisposable
     {
-        Object _pObject;
-        /// <summary>
-        /// Enters the monitor at construction and Dispose exits it, so create it in a using block
-        /// on one thread.
-        /// </summary>
-        public Lock(Object pObject) { _pObject = pObject; Monitor.Enter(_pObject);}
-        void Release() { Monitor.Exit(_pObject);}
-        protected virtual void Dispose(bool disposing) { if (disposing) Monitor.Exit(_pObject); }
-        public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
+        private object _obj;
+
+        public Lock(object obj)
+        {
+            if (obj == null)
+                throw new ArgumentNullException("obj");
+            Monitor.Enter(obj);
+            _obj = obj;
+        }
+
+        public void Dispose()
+        {
+            object obj = _obj;
+            _obj = null;
+            if (obj != null)
+                Monitor.Exit(obj);
+        }
     }
 }

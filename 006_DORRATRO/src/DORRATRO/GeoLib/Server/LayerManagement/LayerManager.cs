@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 
-using DirectoryMonitor;
 
-using Db.Core.Infrastructure;
 
 using DORRATRO.iGeoServer.Native;
 
-using idllib;
 using std;
-using DORRATRO.GreenTeam;
 using DORRATRO.GeoLib.Writer;
 
 namespace DORRATRO.GeoLib.Server.LayerManagement

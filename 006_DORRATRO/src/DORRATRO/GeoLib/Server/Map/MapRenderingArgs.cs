@@ -1,5 +1,4 @@
 using std;
-using Geo.Runtime;
 
 namespace DORRATRO.GeoLib.Server.Map
 {
