@@ -64,6 +64,18 @@ namespace DORRATRO.GeoLib {
         }
 
         /// <summary>
+        /// Lesbarer Name der räumlichen Referenz mit ihrem Code, z.B. "ETRS89 / UTM zone 32N (EPSG:25832)";
+        /// nur "EPSG:code", wenn der Code unbekannt ist.
+        /// </summary>
+        public string DisplayName {
+            get {
+                string code = "EPSG:" + Code.ToString(CultureInfo.InvariantCulture);
+                EpsgEntry e = EpsgTable.Find(Code);
+                return e == null || string.IsNullOrEmpty(e.Name) ? code : e.Name + " (" + code + ")";
+            }
+        }
+
+        /// <summary>
         /// Der EPSG-Code als Text, z.B. "25832".
         /// </summary>
         public override string ToString() {

@@ -529,6 +529,11 @@ namespace DORRATRO.GeoLib
 			{
 				return new Epsg(_nEpsg);
 			}
+			set
+			{
+				// Only the code is set; the coordinates stay as they are (see Transform).
+				_nEpsg = value == null ? 0 : value.Code;
+			}
 		}
 
 		/// <summary>

@@ -664,7 +664,11 @@ namespace DORRATRO.GeoLib
 			/// <summary>
 			/// Absolute distance over the stroke in degree
 			/// </summary>
-			Deegree = 1
+			Deegree = 1,
+			/// <summary>
+			/// Number of segments per degree of the stroke
+			/// </summary>
+			SpecificNumberOfSegments = 2
 		}
 
 		/// <summary>

@@ -232,6 +232,24 @@ namespace DORRATRO.GeoLib
 		public string OgcEWkt
 		{
 			get { return ToString(GeomFormats.EWKT); }
+			set { SetFromText(value); }
+		}
+
+		/// <summary>
+		/// Reads the geometry from text as <see cref="TryParse"/> does; a text without EPSG code keeps
+		/// the geometry's code. Throws <see cref="Exceptions.InvalidFormatException"/> for unreadable text.
+		/// </summary>
+		private void SetFromText(string text)
+		{
+			int code = EpsgCode;
+			if (!TryParse(text))
+			{
+				throw new Exceptions.InvalidFormatException("Die Geometrie kann nicht gelesen werden: " + text);
+			}
+			if (EpsgCode <= 0 && code > 0)
+			{
+				EpsgCode = code;
+			}
 		}
 
 		/// <summary>

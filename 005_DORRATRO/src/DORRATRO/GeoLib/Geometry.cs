@@ -317,6 +317,10 @@ namespace DORRATRO.GeoLib
 			{
 				return ToString(GeomFormats.WKB);
 			}
+			set
+			{
+				SetFromText(value);
+			}
 		}
 		///<summary>
 		/// Projected in OpenGis/Ogc WKB (ESRI extension: EWKB with SRID) as ASCII
