@@ -37,6 +37,18 @@ namespace ElneVel.GeoLib.Net
 			return new Crs(epsgCode);
 		}
 
+		/// <summary>
+		/// True for a geographic system (coordinates in degrees of longitude and latitude)
+		/// </summary>
+		public bool IsLatLong
+		{
+			get
+			{
+				EpsgEntry e = EpsgCode == 0 ? null : EpsgTable.Find(EpsgCode);
+				return e != null && e.IsGeographic;
+			}
+		}
+
 		public override string ToString()
 		{
 			return "EPSG:" + EpsgCode.ToString(CultureInfo.InvariantCulture);

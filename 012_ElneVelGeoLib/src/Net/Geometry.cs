@@ -100,6 +100,14 @@ namespace ElneVel.GeoLib.Net
 		public string WellknownText
 		{
 			get { return IsEmpty ? string.Empty : new NetTopologySuite.IO.WKTWriter().Write(_geom); }
+			set
+			{
+				// Reading keeps the EPSG code; null or empty text empties the geometry.
+				int srid = EpsgCode;
+				_geom = string.IsNullOrWhiteSpace(value) ? null : new NetTopologySuite.IO.WKTReader().Read(value);
+				if (_geom != null)
+					_geom.SRID = srid;
+			}
 		}
 
 		/// <summary>
