@@ -39,20 +39,30 @@ internal sealed partial class OracleConnection
 	{
 		if (_client != null)
 			Close();
-		string cs = ConnectionString;
-		if (string.IsNullOrWhiteSpace(cs))
+		var client = new Client.OracleConnection(ClientConnectionString);
+		client.Open();
+		_client = client;
+	}
+
+	/// <summary>
+	/// Connection string of the Oracle client: <see cref="ConnectionString"/>, or else made of
+	/// the data source, user and password.
+	/// </summary>
+	internal string ClientConnectionString
+	{
+		get
 		{
+			string cs = ConnectionString;
+			if (!string.IsNullOrWhiteSpace(cs))
+				return cs;
 			if (string.IsNullOrWhiteSpace(_db))
 				throw new ArgumentException("Der Connectionstring dieser Oracle Connection ist nicht belegt");
 			var b = new System.Data.Common.DbConnectionStringBuilder();
 			b["Data Source"] = _db;
 			b["User Id"] = ToPlain(_user);
 			b["Password"] = ToPlain(_pwd);
-			cs = b.ConnectionString;
+			return b.ConnectionString;
 		}
-		var client = new Client.OracleConnection(cs);
-		client.Open();
-		_client = client;
 	}
 
 	/// <summary>
