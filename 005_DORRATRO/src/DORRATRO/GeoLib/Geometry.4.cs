@@ -30,6 +30,57 @@ namespace DORRATRO.GeoLib
 		}
 
 		/// <summary>
+		/// The union of the geometries (with the EPSG code of the first one; all are taken to be in
+		/// the same reference system).
+		/// </summary>
+		public static Geometry StUnion(params Geometry[] geometries)
+		{
+			if (geometries == null)
+			{
+				throw new ArgumentNullException("geometries");
+			}
+			Geometry result = null;
+			foreach (Geometry g in geometries)
+			{
+				if (g == null)
+				{
+					continue;
+				}
+				if (result == null)
+				{
+					result = g.CreateCopy();
+				}
+				else
+				{
+					result.StUnion(g);
+				}
+			}
+			return result ?? new Geometry();
+		}
+
+		/// <summary>
+		/// Number of the parts of a collection (1 for a single geometry, 0 for an empty one)
+		/// </summary>
+		public uint StNumGeometries()
+		{
+			NtsGeometry g = NtsGeometry;
+			return g.IsEmpty ? 0u : (uint)g.NumGeometries;
+		}
+
+		/// <summary>
+		/// The part at index (see <see cref="StNumGeometries"/>) as a new geometry
+		/// </summary>
+		public Geometry GeometryN(uint index)
+		{
+			NtsGeometry g = NtsGeometry;
+			if (index >= StNumGeometries())
+			{
+				throw new ArgumentOutOfRangeException("index");
+			}
+			return FromNts(g.GetGeometryN((int)index).Copy(), Epsg);
+		}
+
+		/// <summary>
 		/// Moves the point at index (counted over all parts as in <see cref="PointAt(uint)"/>).
 		/// </summary>
 		public void SetPointAt(uint index, Point point)
