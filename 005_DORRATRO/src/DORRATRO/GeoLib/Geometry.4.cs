@@ -68,19 +68,6 @@ namespace DORRATRO.GeoLib
 		}
 
 		/// <summary>
-		/// The part at index (see <see cref="StNumGeometries"/>) as a new geometry
-		/// </summary>
-		public Geometry GeometryN(uint index)
-		{
-			NtsGeometry g = NtsGeometry;
-			if (index >= StNumGeometries())
-			{
-				throw new ArgumentOutOfRangeException("index");
-			}
-			return FromNts(g.GetGeometryN((int)index).Copy(), Epsg);
-		}
-
-		/// <summary>
 		/// Moves the point at index (counted over all parts as in <see cref="PointAt(uint)"/>).
 		/// </summary>
 		public void SetPointAt(uint index, Point point)
