@@ -13,6 +13,27 @@ namespace ElneVel.GeoLib.Net
 		}
 
 		/// <summary>
+		/// The object as BSON document (an array as document with the keys "0", "1", ...)
+		/// </summary>
+		public byte[] Bson
+		{
+			get
+			{
+				Newtonsoft.Json.Linq.JToken token = Newtonsoft.Json.Linq.JToken.Parse(Json);
+				using (var ms = new System.IO.MemoryStream())
+				{
+#pragma warning disable 618
+					using (var w = new Newtonsoft.Json.Bson.BsonWriter(ms))
+#pragma warning restore 618
+					{
+						token.WriteTo(w);
+					}
+					return ms.ToArray();
+				}
+			}
+		}
+
+		/// <summary>
 		/// The object of a JSON text; throws when the text is no valid JSON
 		/// </summary>
 		public static unsafe ObjectType FromJson(string json)

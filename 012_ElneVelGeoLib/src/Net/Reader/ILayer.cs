@@ -27,5 +27,10 @@ namespace ElneVel.GeoLib.Net.Reader
 		IList<ColumnInfo> TryGetColumns();
 		/// <summary>Opens a reader over all features</summary>
 		IDataReader OpenReader();
+		/// <summary>
+		/// Opens a reader over at most limit features (null: all) whose geometry touches bbox (null:
+		/// all; a box with another EPSG code is transformed into the layer's)
+		/// </summary>
+		IDataReader OpenReader(uint? limit, DORRATRO.GeoLib.Extent bbox);
 	}
 }

@@ -70,6 +70,58 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 			return new FeatureDataReader(TryGetColumns(), ReadRows(), null);
 		}
 
+		public IDataReader OpenReader(uint? limit, DORRATRO.GeoLib.Extent bbox)
+		{
+			if (_disposed)
+				throw new ObjectDisposedException(LayerName);
+			if (limit == null && bbox == null)
+				return OpenReader();
+			NetTopologySuite.Geometries.Envelope env = null;
+			if (bbox != null)
+			{
+				DORRATRO.GeoLib.Extent box = bbox;
+				if (bbox.HasEpsg && EpsgCode > 0 && bbox.Epsg.Code != EpsgCode)
+				{
+					box = bbox.Clone();
+					box.Transform(new DORRATRO.GeoLib.Epsg(EpsgCode));
+				}
+				env = new NetTopologySuite.Geometries.Envelope(box.Min.x, box.Max.x, box.Min.y, box.Max.y);
+			}
+			var columns = TryGetColumns();
+			var geomColumns = new List<int>();
+			foreach (var c in columns)
+				if (c.InternalDataType == DataTypeType.Geom)
+					geomColumns.Add(c.Ordinal);
+			return new FeatureDataReader(columns, FilterRows(ReadRows(), limit, env, geomColumns), null);
+		}
+
+		private static IEnumerable<object[]> FilterRows(IEnumerable<object[]> rows, uint? limit, NetTopologySuite.Geometries.Envelope env, List<int> geomColumns)
+		{
+			uint n = 0;
+			foreach (object[] row in rows)
+			{
+				if (limit.HasValue && n >= limit.Value)
+					yield break;
+				if (env != null)
+				{
+					bool touches = false;
+					foreach (int i in geomColumns)
+					{
+						var g = row[i] as Geometry;
+						if (g != null && !g.IsEmpty && env.Intersects(g.Nts.EnvelopeInternal))
+						{
+							touches = true;
+							break;
+						}
+					}
+					if (!touches)
+						continue;
+				}
+				n++;
+				yield return row;
+			}
+		}
+
 		/// <summary>The features, each as one value per column</summary>
 		protected abstract IEnumerable<object[]> ReadRows();
 
