@@ -14,6 +14,14 @@ namespace ElneVel.GeoLib.Net
 		}
 
 		/// <summary>
+		/// The reference system of a native record
+		/// </summary>
+		internal unsafe Crs(ElneVel.GeoLib.Core.Geometry.CRS* crs)
+		{
+			EpsgCode = crs == null ? 0 : crs->EpsgCode;
+		}
+
+		/// <summary>
 		/// The EPSG code; 0 when unknown
 		/// </summary>
 		public int EpsgCode { get; private set; }
@@ -27,6 +35,18 @@ namespace ElneVel.GeoLib.Net
 			if (epsgCode != 0 && EpsgTable.Find(epsgCode) == null)
 				throw new ArgumentException(epsgCode.ToString(CultureInfo.InvariantCulture) + " ist kein bekannter EPSG-Code.", "epsgCode");
 			return new Crs(epsgCode);
+		}
+
+		/// <summary>
+		/// True for a geographic system (coordinates in degrees of longitude and latitude)
+		/// </summary>
+		public bool IsLatLong
+		{
+			get
+			{
+				EpsgEntry e = EpsgCode == 0 ? null : EpsgTable.Find(EpsgCode);
+				return e != null && e.IsGeographic;
+			}
 		}
 
 		public override string ToString()
