@@ -183,11 +183,20 @@ namespace DORRATRO
         /// </summary>
         public static string Base2Base(string number, int fromBase, int toBase)
         {
+            return Base2Base(number, fromBase, toBase, BaseDigits, BaseDigits);
+        }
+
+        /// <summary>
+        /// Converts a non-negative number written with the first fromBase digits of fromDigits
+        /// into base toBase, written with the first toBase digits of toDigits.
+        /// </summary>
+        public static string Base2Base(string number, int fromBase, int toBase, string fromDigits, string toDigits)
+        {
             if (number == null)
                 throw new ArgumentNullException(nameof(number));
-            if (fromBase < 2 || fromBase > BaseDigits.Length)
+            if (fromBase < 2 || fromBase > fromDigits.Length)
                 throw new ArgumentOutOfRangeException(nameof(fromBase));
-            if (toBase < 2 || toBase > BaseDigits.Length)
+            if (toBase < 2 || toBase > toDigits.Length)
                 throw new ArgumentOutOfRangeException(nameof(toBase));
             string digits = number.Trim();
             if (digits.Length == 0)
@@ -196,7 +205,7 @@ namespace DORRATRO
             BigInteger value = BigInteger.Zero;
             foreach (char c in digits)
             {
-                int d = BaseDigits.IndexOf(fromBase <= 36 ? char.ToUpperInvariant(c) : c);
+                int d = fromDigits.IndexOf(fromDigits == BaseDigits && fromBase <= 36 ? char.ToUpperInvariant(c) : c);
                 if (d < 0 || d >= fromBase)
                     throw new FormatException(string.Format("\"{0}\" ist keine Zahl zur Basis {1}.", number, fromBase));
                 value = value * fromBase + d;
@@ -208,7 +217,7 @@ namespace DORRATRO
             while (!value.IsZero)
             {
                 int rest = (int)(value % toBase);
-                sb.Insert(0, BaseDigits[rest]);
+                sb.Insert(0, toDigits[rest]);
                 value /= toBase;
             }
             return sb.ToString();

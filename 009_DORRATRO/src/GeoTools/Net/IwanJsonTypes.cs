@@ -104,7 +104,7 @@ namespace DORRATRO.GeoTools.Net
 
 			// The engine opens a source from its Iwan7 JSON definition, as the map server does.
 			string json = JavaScriptSerializer.Serialize(definition);
-			return SourceFactory.CreateLayersFromIwan7Json(name, json);
+			return SourceFactory.CreateLayersFromJson(json, name);
 		}
 
 		/// <summary>
