@@ -106,7 +106,7 @@ internal sealed class DbaContext : IDisposable
         }
         else
         {
-            Msg.Add(MessageType.Success, "Exec success, no result");
+            Msg.Add(MessageType.Success, "Exec success, no result ({0} rows affected)", reader.RecordsAffected);
         }
     }
     /// <summary>

@@ -309,7 +309,7 @@ Geben Sie exit ein, um das Programm zu beenden", FileVersionInfo.GetVersionInfo(
 				if (cmdLineArgs.Length > 0)
 				{
 					// exit, commit, rollback, mktablecode, sql and sqlnt are handled here
-					// directly; their CliMethod stubs below only supply help text.
+					// directly; their CliMethods below serve the same commands given as op: argument.
 					if (string.Compare(cmdLineArgs[0].Trim(), "exit", ignoreCase: true) == 0)
 						return true;
 
@@ -432,17 +432,17 @@ Geben Sie exit ein, um das Programm zu beenden", FileVersionInfo.GetVersionInfo(
 
 		[CliMethodAttribute(Desc = @"Führt das übergebene Statement in der Datenbank aus. 	
 Es wird eine Transaktion geöffnet, rufen Sie danach commit oder Rollback auf.")]
-		static void Sql(ConsoleArgs cArgs) { }
+		static void Sql(ConsoleArgs cArgs) { DbContext.Execute(string.Join(" ", cArgs.ArgumentNames.Where(a => a != "op").ToList().Select(a => cArgs.ContainsNotEmpty(a) ? a + ":" + cArgs.GetValue(a) : a)), true); }
 
 		[CliMethodAttribute(Desc = @"Führt das übergebene Statement in der Datenbank aus. 
 Es wird *keine* Transaktion geöffnet.")]
-		static void SqlNt(ConsoleArgs cArgs) { }
+		static void SqlNt(ConsoleArgs cArgs) { DbContext.Execute(string.Join(" ", cArgs.ArgumentNames.Where(a => a != "op").ToList().Select(a => cArgs.ContainsNotEmpty(a) ? a + ":" + cArgs.GetValue(a) : a)), false); }
 
 		[CliMethodAttribute(Desc = @"Ruft commit in der aktuellen Datenbank auf.")]
-		static void Commit(ConsoleArgs cArgs) { }
+		static void Commit(ConsoleArgs cArgs) { DbContext.Commit(false); }
 
 		[CliMethodAttribute(Desc = @"Ruft Rollback für die aktuelle Transaktion auf.")]
-		static void Rollback(ConsoleArgs cArgs) { }
+		static void Rollback(ConsoleArgs cArgs) { DbContext.Rollback(false); }
 
 		static string GetHistSchemaName(string schemaName, bool testIfExists)
 		{
