@@ -168,5 +168,14 @@ namespace DORRATRO.Xml.Auto {
         
         /// <remarks/>
         _IWAN7WMTS,
+        
+        /// <remarks/>
+        OLEDBOracle,
+        
+        /// <remarks/>
+        ODBCOracle,
+        
+        /// <remarks/>
+        NativeOracle,
     }
 }

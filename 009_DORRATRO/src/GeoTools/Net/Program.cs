@@ -227,7 +227,7 @@ namespace DORRATRO.GeoTools.Net
             string groupNameHtml = cArgs.GetValue( "displayGroupnameHtml" );
             // Empty or blank entries in the comma list are dropped; no groups given yields an
             // empty array.
-            string[] groups = cArgs.GetValue( "groups", string.Empty ).Split( ',' ).Select( c => c.TrimSetNullIfEmpty( ) ).Where( c => c != null ).ToArray( );
+            string[] groups = cArgs.GetValue( "groups", string.Empty ).Split( ',' ).Select( c => StringEx.TrimSetNullIfEmpty( c ) ).Where( c => c != null ).ToArray( );
             string template = cArgs.GetValue( "template" );
             int startIndex = cArgs.GetValue<int>( "startIndex" );
             int endIndex = cArgs.GetValue<int>( "endIndex" );
@@ -251,7 +251,7 @@ namespace DORRATRO.GeoTools.Net
                     u.GroupNamesToAdd = groups;
                     // The template receives the index as its only argument, e.g.
                     // "Schulung_{0,4:0000}" with 7 gives "Schulung_0007".
-                    u.Name = string.Format( template, i ).TrimSetNullIfEmpty( );
+                    u.Name = StringEx.TrimSetNullIfEmpty( string.Format( template, i ) );
                     u.Password = MkPwd( 10, allPwds );
                     u.ShowReadOnlyInGui = false;
                     newUsers.Add( u );
