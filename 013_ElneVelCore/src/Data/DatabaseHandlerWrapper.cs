@@ -279,7 +279,7 @@ namespace ElneVel.Core.Data
 				if (this.DbSpecUpdaterVersion.TryGetValue(this.Database.WellKnownDatabaseType, out var verRequired) && verRequired > 1)
 				{
 					if (this.Database.WellKnownDatabaseType == WellKnownDatabaseEngines.OracleDatabaseServer && verRequired == 2)
-						return new OraOleDBUpdateReaderV2();
+						return new OraOleDBUpdateReader();
 					else
 						throw new NotSupportedException(string.Format("Für die Datenbank {0} ist Version {1} des Updatehandlers nicht verfügbar.", this.Database.WellKnownDatabaseType, verRequired));
 				}

@@ -25,6 +25,10 @@ namespace DORRATRO.DB.SqlUpdate.Auto
         IdentityColumnDataType,
         JSON,
         UUID,
+        Currency,
+        UInt32,
+        Xml,
+        DateTimeOffset,
     }
 
     [System.Serializable]

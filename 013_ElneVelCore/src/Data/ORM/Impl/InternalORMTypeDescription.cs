@@ -379,7 +379,7 @@ namespace ElneVel.Core.Data.ORM.Impl
                             this.MaxStringLength = (int)col.size;
                         break;
                     case ColumnDataType.DateTimeOffset:
-                        Type = ElneVel.GeoLib.Core.DataTypeType.DATETIME_WITH_TZ;
+                        Type = ElneVel.GeoLib.Core.DataTypeType.DateTime;
                         break;
                 }
 
