@@ -11,7 +11,6 @@ using AjaxPro;
 using DORRATRO.Basic;
 using DORRATRO.DB;
 using DORRATRO.DB.Catalog;
-using DORRATRO.DB.WebPages.Pages;
 using DORRATRO.DB.Export;
 using DORRATRO.ASPNet.Config;
 using DORRATRO.ASPNet.BaseClasses;

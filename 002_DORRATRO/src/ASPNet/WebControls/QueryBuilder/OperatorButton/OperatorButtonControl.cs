@@ -84,7 +84,7 @@ namespace DORRATRO.ASPNet.WebControls.QueryBuilder.OperatorButton
                     continue;
                 }
 
-                AttributeCompareOperator attrInfo = AttributeCompareOperatorHelper.GetAttributeCompareOperator(oper);
+                AttributeCompareOperator attrInfo = DORRATRO.DB.QueryBuilder.AttributeCompareOperatorHelper.GetAttributeCompareOperator(oper);
 
                 // Keys are enum names, so Dictionary.Add throws if two enum members share a name
                 // with a Join member added below.
@@ -93,7 +93,7 @@ namespace DORRATRO.ASPNet.WebControls.QueryBuilder.OperatorButton
 
             foreach (Join conj in Enum.GetValues(typeof(Join)))
             {
-                AttributeCompareOperator attrInfo = AttributeCompareOperatorHelper.GetAttributeJoinOperator(conj);
+                AttributeCompareOperator attrInfo = DORRATRO.DB.QueryBuilder.AttributeCompareOperatorHelper.GetAttributeJoinOperator(conj);
 
                 // A Join value is stored as a CompareOperator with the same integer, so the client
                 // sees one Operator field type; this relies on Join values not being mistaken for
