@@ -2,7 +2,6 @@ namespace ElneVel.Core.Web.S2SX
 {
     using System;
     using System.Collections.Generic;
-    using System.Collections.Immutable;
     using System.Diagnostics;
     using System.IO;
     using System.IO.Compression;
@@ -13,13 +12,10 @@ namespace ElneVel.Core.Web.S2SX
     using ElneVel.Core.Extensions;
     using ElneVel.Core.Json;
     using ElneVel.Core.Reflection;
-    using ElneVel.Core.Serialization;
     using ElneVel.Core.Web.Ajax;
-    using ElneVel.Core.Web.Json;
     using ElneVel.GeoLib.Net.Data;
     using DORRATRO.Basic;
     using DORRATRO.Core.Collections.Extensions;
-    using DORRATRO.Diagnostics;
     using DORRATRO.Web.Http;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Bson;
