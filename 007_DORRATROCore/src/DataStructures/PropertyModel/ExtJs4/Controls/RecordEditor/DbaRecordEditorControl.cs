@@ -146,7 +146,7 @@ namespace DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.RecordEdito
 
 					// Reloading needs a key to find the row; tables flagged as having no unique
 					// key return the record as inserted.
-					if (!DBAttributeBased.TryGetTableFromType(typeof(TDbRecord)).Behavior.HasFlag(DBTableBehavior.NoKeyMakesUniqueRows))
+					if (!DBAttributeBased.TryGetTableFromType(typeof(TDbRecord)).Behavior.HasFlag(DBTableBehavior.NoKeyField))
 					{
 						// Reload inside the transaction so database-generated values come back to
 						// the client.
