@@ -45,5 +45,10 @@ namespace DORRATRO.Core.DataStructures {
     Binary = 18,
     [Description("Geometrie")]
     Geometry = 19,
+    /// <summary>
+    /// The value goes to the client as an object; Ext serializes it there.
+    /// </summary>
+    [Description("Objekt")]
+    Object = 20,
   }
 }
