@@ -675,7 +675,7 @@ namespace DORRATRO.KmiLib.AdminSources
 			{
                 // For WFS 1.1.0 the value type is inferred from the value for every property.
                 // Design properties are always inferred, further down.
-                if (source.DriverType == DriverType.Wfs_1_1_0)
+                if (source.DriverType == DriverType.OGC_SERVICE_WFS)
                 {
                     prop.TryAssignValueTypeByValue();
                 }

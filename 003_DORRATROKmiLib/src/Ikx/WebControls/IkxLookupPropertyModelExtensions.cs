@@ -6,7 +6,6 @@ using AjaxPro;
 using DORRATRO.Core.DataStructures;
 using DORRATRO.Core.DataStructures.PropertyModel;
 using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4;
-using DORRATRO.Core.DataStructures.PropertyModel.ExtJs4.Controls.PropertyGrid;
 using DORRATRO.Core.Web.Res;
 
 namespace DORRATRO.KmiLib.Ikx.WebControls
