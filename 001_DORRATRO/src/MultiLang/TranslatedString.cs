@@ -49,6 +49,17 @@ namespace DORRATRO.MultiLang
         }
 
         /// <summary>
+        /// Eine Kopie mit dem Primärwert und allen Übersetzungen.
+        /// </summary>
+        public TranslatedString Copy()
+        {
+            TranslatedString copy = new TranslatedString(PrimaryValue);
+            foreach (var kvp in _values)
+                copy._values.Add(kvp.Key, kvp.Value);
+            return copy;
+        }
+
+        /// <summary>
         /// Primärwert (Sprache null) und alle Übersetzungen.
         /// </summary>
         public IEnumerable<Tuple<MLLanguages?, string>> Strings

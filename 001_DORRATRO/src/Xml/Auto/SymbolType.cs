@@ -70,6 +70,10 @@ namespace DORRATRO.Xml.Auto
 	public class SymbolTypeNextSymbol
 	{
 		public SymbolType Symbol { get; set; }
+
+		/// <summary>Der Titel des Symbols in der Legende (optional).</summary>
+		[XmlAttribute]
+		public string symbolTitle { get; set; }
 	}
 
 	[System.SerializableAttribute()]

@@ -15,7 +15,7 @@ namespace DORRATRO.GeoLib.Iwan
             throw new NotSupportedException("Das Binärformat der Tabellen-Antworten des Iwan-Kartenservers ist nicht verfügbar.");
         }
 
-        public IEnumerable<FieldInfo> Fields { get { return new FieldInfo[0]; } }
+        public List<FieldInfo> Fields { get { return new List<FieldInfo>(); } }
 
         public bool Read(out object[] values)
         {
