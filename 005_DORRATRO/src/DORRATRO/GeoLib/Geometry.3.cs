@@ -751,17 +751,7 @@ namespace DORRATRO.GeoLib
 			{
 				throw new Exceptions.ObjectIsEmptyOrInvalid("Die Geometrie ist leer");
 			}
-			Coordinate c;
-			if (g.Dimension == NetTopologySuite.Geometries.Dimension.Surface)
-			{
-				var env = g.EnvelopeInternal;
-				double tol = Math.Max(env.Width, env.Height) / (fast ? 100.0 : 10000.0);
-				c = NetTopologySuite.Algorithm.Construct.MaximumInscribedCircle.GetCenter(g, tol > 0 ? tol : 1e-9).Coordinate;
-			}
-			else
-			{
-				c = g.InteriorPoint.Coordinate;
-			}
+			Coordinate c = CenterOf(g, fast);
 			return new CenterPointResult(new Point(c.X, c.Y), 0.0, Epsg);
 		}
 

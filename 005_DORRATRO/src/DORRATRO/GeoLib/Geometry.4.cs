@@ -39,18 +39,23 @@ namespace DORRATRO.GeoLib
 				}
 				return;
 			}
-			Coordinate c;
+			Coordinate c = CenterOf(g, fast);
+			result.Add(new Point(c.X, c.Y));
+		}
+
+		/// <summary>
+		/// The centre of the largest inscribed circle of a surface; for points and lines the point
+		/// of the geometry nearest to its centroid.
+		/// </summary>
+		private static Coordinate CenterOf(NtsGeometry g, bool fast)
+		{
 			if (g.Dimension == NetTopologySuite.Geometries.Dimension.Surface)
 			{
 				var env = g.EnvelopeInternal;
 				double tol = Math.Max(env.Width, env.Height) / (fast ? 100.0 : 10000.0);
-				c = NetTopologySuite.Algorithm.Construct.MaximumInscribedCircle.GetCenter(g, tol > 0 ? tol : 1e-9).Coordinate;
+				return NetTopologySuite.Algorithm.Construct.MaximumInscribedCircle.GetCenter(g, tol > 0 ? tol : 1e-9).Coordinate;
 			}
-			else
-			{
-				c = g.InteriorPoint.Coordinate;
-			}
-			result.Add(new Point(c.X, c.Y));
+			return g.InteriorPoint.Coordinate;
 		}
 
 		/// <summary>
