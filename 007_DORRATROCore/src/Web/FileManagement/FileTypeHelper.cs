@@ -114,5 +114,35 @@ namespace DORRATRO.Core.Web.FileManagement
                 name = WellKnownFileExtensions.Unknown.ToString().ToLowerInvariant();
             return ResourceCollectorExtensions.GetGenericResourceUrl("Web/FileManagement/Resources/Icons/" + name + ".png", useDebugVersion);
         }
+
+        /// <summary>
+        /// Schreibt die bekannten Endungen mit Beschreibung, MIME-Typ und Gruppe in die Seite
+        /// (DORRATRO.Core.Web.FileManagement.FileTypeHelper.fileExtensions), dazu die Gruppen (groups) und
+        /// getExtensionsOfGroup(group), das die Endungen einer Gruppe als Filter liefert (z.B. für die Dateiauswahl).
+        /// </summary>
+        public static void RegisterScriptForFileExtensionsFilterInPage(DORRATRO.ASPNet.BasicWebPage page)
+        {
+            var extensions = new Dictionary<string, object>();
+            foreach (var kv in _descriptions.Where(kv => kv.Key != WellKnownFileExtensions.Unknown))
+                extensions[kv.Key.ToString().TrimStart('_').ToLowerInvariant()] = new { description = kv.Value.Description, mimeType = kv.Value.MimeType, typeGroup = (int)kv.Value.TypeGroup };
+            var groups = new Dictionary<string, int>();
+            foreach (WellKnownTypeGroup g in Enum.GetValues(typeof(WellKnownTypeGroup)))
+                groups[g.ToString()] = (int)g;
+
+            string script = @"(function () {
+	var ns = window;
+	['DORRATRO', 'Core', 'Web', 'FileManagement', 'FileTypeHelper'].forEach(function (n) { ns = ns[n] = ns[n] || {}; });
+	ns.fileExtensions = " + Newtonsoft.Json.JsonConvert.SerializeObject(extensions) + @";
+	ns.groups = " + Newtonsoft.Json.JsonConvert.SerializeObject(groups) + @";
+	ns.getExtensionsOfGroup = function (group) {
+		var result = [];
+		for (var ext in ns.fileExtensions)
+			if (group && (ns.fileExtensions[ext].typeGroup & group) === group)
+				result.push(ext);
+		return result;
+	};
+})();";
+            page.ClientScript.RegisterClientScriptBlock(typeof(FileTypeHelper), "FileExtensionsFilter", script, true);
+        }
     }
 }

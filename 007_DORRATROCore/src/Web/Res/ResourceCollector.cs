@@ -125,6 +125,13 @@ namespace DORRATRO.Core.Web.Res
 		/// und nicht in eine Seite geschrieben.
 		/// </summary>
 		public bool IsDynamicResourceCollector { get; private set; }
+
+		/// <summary>
+		/// true, wenn Skripte der Seite Ressourcen per AJAX nachladen: die Seite bekommt dann ihren Stand
+		/// (DORRATRO.Core.Web.Res.getCurrentPageState) und die Funktion, ein <see cref="AxODynamicResult"/>
+		/// einzuspielen (DORRATRO.Core.Web.Res.processAjaxResult).
+		/// </summary>
+		public bool IsPageUsingDynamicLoad { get; set; }
 		#endregion
 
 		#region Add
@@ -412,6 +419,8 @@ namespace DORRATRO.Core.Web.Res
 			}
 			body.Append(RenderBlocks(BlockRenderPosition.Bottom));
 			body.Append(RenderBlocks(BlockRenderPosition.RenderAfterIncludes));
+			if (IsPageUsingDynamicLoad)
+				body.Append(InlineScript(BuildDynamicLoadScript(dbg)));
 
 			if (page.Header != null)
 				page.Header.Controls.AddAt(0, new LiteralControl(head.ToString()));
@@ -425,6 +434,89 @@ namespace DORRATRO.Core.Web.Res
 		#endregion
 
 		#region Dynamic loading
+		/// <summary>
+		/// Die Schlüssel alles dessen, was <see cref="RegisterInPage"/> in die Seite schreibt, so wie
+		/// <see cref="BuildDynamicResult"/> sie beim Nachladen vergleicht.
+		/// </summary>
+		private Md5Collection GetRegisteredKeys(bool dbg)
+		{
+			var keys = new Md5Collection();
+			keys.AddBlockMd5(_blocks.Select(b => b.Md5));
+			foreach (var group in _styleGroups.Cast<IResourceCollection>().Concat(_scriptSequence.OfType<JsResources>()))
+			{
+				foreach (var m in group.GetMember(dbg))
+				{
+					keys.AddCollectionMd5(m.Md5);
+					keys.AddSingleMd5(m.SingleResourceMd5);
+				}
+			}
+			keys.AddSingleMd5(_scriptSequence.OfType<ScriptUrl>().Select(u => u.Key));
+			if (_ajaxTypes.Count > 0)
+			{
+				keys.AddSingleMd5(AjaxPro.Utility.GetCommonAjaxScriptIdAndUris().Select(s => s.Key));
+				keys.AddSingleMd5(_ajaxTypes.Select(t => AjaxPro.Utility.AjaxID + "." + t.FullName));
+			}
+			return keys;
+		}
+
+		/// <summary>
+		/// Stand der Seite und die Client-Funktionen zum Nachladen: processAjaxResult bindet die Stylesheets ein,
+		/// lädt die Skripte gruppenweise der Reihe nach (erst die Dateien, dann die Blöcke einer Gruppe), merkt
+		/// sich die Schlüssel im Stand und ruft danach den Callback auf.
+		/// </summary>
+		private string BuildDynamicLoadScript(bool dbg)
+		{
+			string state = Newtonsoft.Json.JsonConvert.SerializeObject(new AxIORegistredResourcesInPage(GetRegisteredKeys(dbg), dbg));
+			return @"(function () {
+	var ns = window;
+	['DORRATRO', 'Core', 'Web', 'Res'].forEach(function (n) { ns = ns[n] = ns[n] || {}; });
+	var state = " + state + @";
+	ns.getCurrentPageState = function () { return state; };
+	function runBlock(code) {
+		var s = document.createElement('script');
+		s.type = 'text/javascript';
+		s.text = code;
+		document.getElementsByTagName('head')[0].appendChild(s);
+	}
+	function loadGroups(groups, i, callback) {
+		if (!groups || i >= groups.length)
+			return callback();
+		var g = groups[i], urls = g[0], urlKeys = g[1], blocks = g[2], blockKeys = g[3];
+		(function next(j) {
+			if (j < urls.length) {
+				var s = document.createElement('script');
+				s.type = 'text/javascript';
+				s.onload = function () { state.allRegisteredSingle.push(urlKeys[j]); next(j + 1); };
+				s.src = urls[j];
+				document.getElementsByTagName('head')[0].appendChild(s);
+				return;
+			}
+			for (var k = 0; k < blocks.length; k++) {
+				runBlock(blocks[k]);
+				state.allRegisteredBlocks.push(blockKeys[k]);
+			}
+			loadGroups(groups, i + 1, callback);
+		})(0);
+	}
+	ns.processAjaxResult = function (result, callback) {
+		callback = callback || function () { };
+		if (!result)
+			return callback();
+		(result.styleSheets || []).forEach(function (g) {
+			g[0].forEach(function (url, j) {
+				var l = document.createElement('link');
+				l.rel = 'stylesheet';
+				l.type = 'text/css';
+				l.href = url;
+				document.getElementsByTagName('head')[0].appendChild(l);
+				state.allRegisteredSingle.push(g[1][j]);
+			});
+		});
+		loadGroups(result.javaScripts, 0, callback);
+	};
+})();";
+		}
+
 		/// <summary>
 		/// Basis für das Nachladen von Ressourcen per AJAX: die Registrierungen gehen in <see cref="Collector"/>,
 		/// <see cref="GetDynamicResult"/> liefert das, was die Seite noch nicht hat.

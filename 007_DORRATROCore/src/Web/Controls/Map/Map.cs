@@ -353,8 +353,8 @@ namespace DORRATRO.Core.Web.Controls.Map
         /// <summary>
         /// Turns the client layer list into render layers. Null entries and entries without a name
         /// are dropped, as are layers whose filter is empty, unless they are selection layers.
-        /// Selection layers get a SelectionLayerSpec for their root layer and state; all others get
-        /// a plain LayerSpec.
+        /// Selection layers become a SelRenderLayer_Type for their layer and selection guid; all
+        /// others a RenderLayerWithFilter_Type with their filter. Both carry the scale range override.
         /// </summary>
         public static List<RenderLayer_BaseType> ResolveLayerListForMapArguments(IIwanMapServerConnectorBase mapServerConnector, IEnumerable<AxIOLayer> layerList)
         {
@@ -368,15 +368,11 @@ namespace DORRATRO.Core.Web.Controls.Map
                     .Where(xl => xl != null && !string.IsNullOrEmpty(xl.LayerName) &&
                                     (xl.IsSelectionLayer || !xl.HasFilter || !xl.HasEmptyFilter)
                     )
-                    .Select(xl => new RenderLayer_BaseType()
-                    {
-                        LayerName = xl.LayerName,
-                        Style = xl.StyleName,
-                        Filter = GetFilterFromLayer(xl),
-                        Item = xl.IsSelectionLayer ? (IwanLayerSpecBase) new SelectionLayerSpec() { layerName = xl.SelectionRootLayerName, selectionStateId = xl.SelectionStateId,  // Nimmt die Selection im Content-EPSG auf
-                            selectionStyleName = xl.StyleName }                            
-                            : new LayerSpec() { layerName = xl.LayerName, styleName = xl.StyleName }
-                    })
+                    .Select(xl => xl.IsSelectionLayer
+                        ? (RenderLayer_BaseType) new SelRenderLayer_Type() { layerName = xl.LayerName, selLayerGuid = xl.SelectionLayerGuid,
+                            ScaleRangeOverride = xl.ExtendetRenderProps?.ScaleRangeOverride?.ToIxrhType() }
+                        : new RenderLayerWithFilter_Type() { layerName = xl.LayerName, Filter = GetFilterFromLayer(xl),
+                            ScaleRangeOverride = xl.ExtendetRenderProps?.ScaleRangeOverride?.ToIxrhType() })
                 );
             }
 

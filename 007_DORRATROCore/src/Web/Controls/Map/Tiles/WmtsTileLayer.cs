@@ -228,7 +228,7 @@ namespace DORRATRO.Core.Web.Controls.Map.Tiles
                         {
                             for (int i = 0; i < url.Item.ItemsElementName.Length; i++)
                             {
-                                if (url.Item.ItemsElementName[i] == ItemsChoiceType11.Get)
+                                if (url.Item.ItemsElementName[i] == ItemsChoiceType.Get)
                                 {
                                     var urlInfo = url.Item.Items[i];
 
