@@ -189,9 +189,12 @@ namespace ElneVel.Core.Geometry
 			if (geoms == null || geoms.Length == 0)
 				return res;
 
-			var unite = Geometry.StUnion(geoms);
-			var cnt = unite.StNumGeometries();
-			for (uint i = 0; i < cnt; i++)
+			var unite = geoms[0].CreateCopy();
+			for (int k = 1; k < geoms.Length; k++)
+				unite.StUnion(geoms[k]);
+			// GeometryN counts the single geometries from 1 (0 is the geometry itself).
+			var cnt = (uint)unite.NtsGeometry.NumGeometries;
+			for (uint i = 1; i <= cnt; i++)
 			{
 				res.Add(unite.GeometryN(i));
 			}
@@ -254,7 +257,7 @@ namespace ElneVel.Core.Geometry
 
 					// Wegen Performance optional ST_Buffer(0) ausführen, da ST_MakeValid manchmal keine validen Polygone liefert,
 					// sondern manchmal Multipolygone die ihrerseits noch fehlerhaft sind.
-					if (userBuffer0ForPolygons && (tmp.GeometryType == GeomDetails.Type.DetailTypeType.MultiPolygon || tmp.GeometryType == GeomDetails.Type.DetailTypeType.Polygon))
+					if (userBuffer0ForPolygons && (tmp.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.MultiPolygon || tmp.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.Polygon))
 					{
 						try
 						{
@@ -647,10 +650,10 @@ namespace ElneVel.Core.Geometry
 		[AjaxMethod]
 		public static JsonResult<IEnumerable<Geometry>> AxMultiToSingleGeometry(Geometry inputGeom)
 		{
-			if (CoreEnvironment.GetPostgreSQLInstance == null)
+			if (Mapping.CoreEnvironment.GetPostgreSQLInstance == null)
 				throw new Exception("Diese Geometrie-Methode kann in dieser Umgebung nicht verwendet werden (notImpl).");
 
-			var dbh = CoreEnvironment.GetPostgreSQLInstance();
+			var dbh = Mapping.CoreEnvironment.GetPostgreSQLInstance();
 			if (dbh == null)
 				throw new Exception("Diese Geometrie-Methode kann in dieser Umgebung nicht verwendet werden (invalid db).");
 

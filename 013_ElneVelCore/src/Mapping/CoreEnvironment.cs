@@ -12,6 +12,7 @@ namespace ElneVel.Core.Mapping
 		/// Static hooks set by the host at startup; each is null until assigned, so callers must
 		/// set them before use.
 		/// </summary>
+		public static Func<DORRATRO.DB.IDataBaseHandler> GetPostgreSQLInstance;
 		public static Func<Iwan7Connector> GetIwan7ConnectorInstance;		
 		public static Func<XmlDocument?> TryGetCssDefaultTemplate;
 		public static Func<Tempfolder> GetVolatileTempFolder;
