@@ -442,11 +442,11 @@ namespace DORRATRO.Core.Ogc.Filter.V2
 						: "$id IN(" + string.Join(",", ridValues) + ")";
 
 			/// <summary>
-			/// One or many rids map to a single Equal on the identifier column whose value list
-			/// holds every rid.
+			/// One or many rids map to a single Equal on the map server's row id pseudo column whose
+			/// value list holds every rid.
 			/// </summary>
 			public override ComparisonBaseType ToComparison(XmlNamespaceManager nsMgr)
-				=> new SingleComparisonType { Is = OperatorType.Equal, Item = empty.IDENTIFIER, Item1 = new Value_Type { Items = ridValues } };
+				=> new SingleComparisonType { Is = OperatorType.Equal, Item = new ColumnName_Type { Value = DORRATRO.Geo.WebMap.Data.IwanDataSetBase.PseudoColumNameRowId }, Item1 = new Value_Type { Items = ridValues } };
 			#endregion Public Methods
 
 			#region Public Fields
