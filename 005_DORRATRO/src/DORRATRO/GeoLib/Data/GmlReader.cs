@@ -526,9 +526,10 @@ namespace DORRATRO.GeoLib.Data
 		/// <summary>
 		/// Points of the circular arc from p1 through p2 to p3 (the full circle through the three
 		/// points, starting and ending at p1, if <paramref name="fullCircle"/> is set). Three
-		/// points on one straight line give the straight line.
+		/// points on one straight line give the straight line. <paramref name="maxStep"/> gives the
+		/// largest angle of one segment for the arc's radius (one degree if not given).
 		/// </summary>
-		private static List<Point> Interpolate(Point p1, Point p2, Point p3, bool fullCircle)
+		internal static List<Point> Interpolate(Point p1, Point p2, Point p3, bool fullCircle, Func<double, double> maxStep = null)
 		{
 			double d = 2.0 * (p1.x * (p2.y - p3.y) + p2.x * (p3.y - p1.y) + p3.x * (p1.y - p2.y));
 			double scale = Math.Max(Math.Abs(p3.x - p1.x) + Math.Abs(p3.y - p1.y), Math.Abs(p2.x - p1.x) + Math.Abs(p2.y - p1.y));
@@ -550,7 +551,7 @@ namespace DORRATRO.GeoLib.Data
 			if (!ccw)
 				sweep = -sweep;
 
-			int steps = Math.Max(2, (int)Math.Ceiling(Math.Abs(sweep) / MaxArcStep));
+			int steps = Math.Max(2, (int)Math.Ceiling(Math.Abs(sweep) / (maxStep == null ? MaxArcStep : maxStep(r))));
 			List<Point> points = new List<Point>(steps + 1);
 			points.Add(p1);
 			for (int i = 1; i < steps; i++)

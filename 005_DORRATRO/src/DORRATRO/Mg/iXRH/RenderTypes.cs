@@ -14,6 +14,8 @@ namespace DORRATRO.Mg.iXRH;
 [DesignerCategory("code")]
 public class RenderLayerWithFilter_Type : RenderLayer_BaseType
 {
+	[XmlElement(Order = 1)]
+	public Filter_Type Filter;
 }
 
 [Serializable]
@@ -32,6 +34,8 @@ public class RenderLayerWithCSS_Type : RenderLayer_BaseType
 [DesignerCategory("code")]
 public class SelRenderLayer_Type : RenderLayer_BaseType
 {
+	[XmlAttribute]
+	public string selLayerGuid;
 }
 
 [Serializable]
