@@ -20,7 +20,7 @@ namespace ElneVel.DevExtension.Templates
 		/// Prepended to each file template so it captures a tab and a CRLF. The "-%}" also trims
 		/// whitespace after it, so a file's leading blank lines are dropped.
 		/// </summary>
-		private static readonly string _specialCharTemplateString = "{% capture $t %}\t{% endcapture %}{% capture $n %}\r\n{% endcapture -%}";
+		private static readonly string _specialCharTemplateString = "{% capture t %}\t{% endcapture %}{% capture n %}\r\n{% endcapture -%}";
 
 		[SuppressMessage("Microsoft.Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification = "Need to initialize additional properties.")]
 		static LiquidTemplateManager()

@@ -47,7 +47,7 @@ namespace ElneVel.DevExtension.Templates
 
 		public void RenderTemplate(Template template, Stream targetStream)
 		{
-			template.Render(targetStream, new RenderParameters(null) { LocalVariables = LiquidTemplateManager.GetHash(this) });
+			template.Render(targetStream, new RenderParameters(System.Globalization.CultureInfo.CurrentCulture) { LocalVariables = LiquidTemplateManager.GetHash(this) });
 		}
 
 		public string RenderTemplate(Template template)

@@ -103,6 +103,7 @@ namespace ElneVel.DevExtension.Editor.Markdown.Compilation
       if (!targetDirHideFile.Exists)
       {
         targetDirHideFile.Create().Dispose();
+        targetDirHideFile.Refresh();
         targetDirHideFile.Attributes |= FileAttributes.Hidden;
       }
 

@@ -235,12 +235,12 @@ namespace ElneVel.DevExtension.Editor.Scss.Parsing
                         // positions 10 to 12 gives x.
                         string importFileRel = stream.ToString(fileRefStart + 1, stream.Pos - 1);
                         stream.EatSpace();
+                        // A path counts only if it is followed by ',', ';' or a newline.
+                        // Anything else stops the list.
+                        if (!stream.Eat(',') && !stream.Eat(';') && !IsNewLine(stream.Current))
+                            break;
                         if (!importFileRel.StartsWith("//") && !importFileRel.StartsWith("http://", System.StringComparison.OrdinalIgnoreCase) && !importFileRel.StartsWith("https://", System.StringComparison.OrdinalIgnoreCase) && !importFileRel.EndsWith(".css", System.StringComparison.OrdinalIgnoreCase))
                         {
-                            // A path counts only if it is followed by ',', ';' or a newline.
-                            // Anything else stops the list.
-                            if (!stream.Eat(',') && !stream.Eat(';') && !IsNewLine(stream.Current))
-                                break;
                             importFiles.Add(importFileRel);
                         }
                         stream.EatSpace();

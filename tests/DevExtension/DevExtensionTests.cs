@@ -1,0 +1,137 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using ElneVel.DevExtension.Editor.Markdown.Compilation;
+using ElneVel.DevExtension.Editor.Scss;
+using ElneVel.DevExtension.Editor.Scss.Parsing;
+using ElneVel.DevExtension.Editor.TypeScript;
+using ElneVel.DevExtension.Templates;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace DORRATRO.Tests.DevExtension
+{
+	/// <summary>The parts of the Visual Studio extension (014) that need no Visual Studio, on files made here.</summary>
+	public class DevExtensionTests : IDisposable
+	{
+		private readonly string _dir = Path.Combine(Path.GetTempPath(), "devext-" + Guid.NewGuid().ToString("N"));
+
+		public DevExtensionTests() { Directory.CreateDirectory(_dir); }
+
+		public void Dispose() { Directory.Delete(_dir, true); }
+
+		private string Write(string relPath, string content)
+		{
+			string path = Path.Combine(_dir, relPath);
+			Directory.CreateDirectory(Path.GetDirectoryName(path));
+			File.WriteAllText(path, content);
+			return path;
+		}
+
+		[Fact]
+		public void ScssParserFindsTheRootsThatImportAPartial()
+		{
+			// main imports _base (which imports sub/_vars) and sub/_parts; commented imports, plain
+			// .css and url() imports are not followed. CompileSelectedScss compiles the roots found so.
+			string main = Write("main.scss", "// @import \"commented\";\n/* @import \"blocked\"; */\n@import \"base\", \"theme.css\", \"sub/parts\";\n@import url(\"http://cdn.example/x.css\");\n.a { content: \"#{$x}\"; }\n");
+			Write("_base.scss", "@import 'sub/vars';\n");
+			string vars = Write("sub/_vars.scss", "$x: 1;\n");
+			string parts = Write("sub/_parts.scss", ".p { color: red; }\n");
+			Write("_commented.scss", "");
+			Write("blocked.scss", "");
+			Write("other.scss", ".o { }\n");
+
+			// The MEF parts as Visual Studio composes them: the document manager and the root cache on it.
+			var manager = (IDocumentManager)Activator.CreateInstance(typeof(ScssDocument).Assembly.GetType("ElneVel.DevExtension.Editor.Scss.DocumentManager"), true);
+			var roots = new RootDocumentCache(manager);
+			manager.Get(new FileInfo(main));
+			manager.Get(new FileInfo(Path.Combine(_dir, "other.scss")));
+			// ParsingTask parses every document the manager holds, the imported ones as they come in.
+			var parser = new Parser(manager);
+			IScssDocument next;
+			while ((next = manager.Documents.FirstOrDefault(d => d.Stylesheet == null)) != null)
+				parser.Parse(next);
+
+			var mainImports = manager.Get(new FileInfo(main)).Stylesheet.Imports.Select(d => d.File.FullName).OrderBy(f => f).ToArray();
+			Assert.Equal(new[] { Path.Combine(_dir, "_base.scss"), parts }, mainImports);
+			Assert.Equal(new[] { "main.scss", "other.scss" }, roots.Documents.Select(d => d.File.Name).OrderBy(n => n).ToArray());
+
+			Assert.Equal(new[] { main }, ScssDocument.GetCompilableScssDocuments(new FileInfo(vars), roots).Select(f => f.FullName).ToArray());
+			// A folder: every root file in it, and the roots that import a file in it.
+			Assert.Equal(new[] { main }, ScssDocument.GetCompilableScssDocuments(new DirectoryInfo(Path.Combine(_dir, "sub")), roots).Select(f => f.FullName).ToArray());
+		}
+
+		[Fact]
+		public void TsConfigHelperFindsTheBaseAndFollowsItsExtends()
+		{
+			Write("TypeScript/common.json", "{ \"include\": [\"../src/**/*.ts\"], \"compilerOptions\": { \"outFile\": \"out/all.js\" } }");
+			string baseFile = Write("TypeScript/tsconfig.base.json", "{ \"extends\": \"./common.json\", \"exclude\": [\"node_modules\"] }");
+			string tsConfig = Write("Web/app/tsconfig.json", "");
+
+			// UpdateTsConfig looks for the tsconfig.base.json two folders up at a time, from the edited tsconfig.
+			Assert.Equal(baseFile, TsConfigHelper.TryGetTsConfigBaseFile(tsConfig).FullName);
+			// AutoIncludeExclude reads the edited file; an empty one is an empty object.
+			Assert.Empty(TsConfigHelper.ReadTsConfigFile(tsConfig).Properties());
+
+			JObject config = TsConfigHelper.ReadTsConfigFile(baseFile);
+			Assert.Null(TsConfigHelper.TryGetOption(baseFile, config, "include", false, out _));
+			JToken include = TsConfigHelper.TryGetOption(baseFile, config, "include", true, out string definedIn);
+			Assert.Equal("../src/**/*.ts", (string)include[0]);
+			Assert.Equal(Path.Combine(_dir, "TypeScript", "common.json"), Path.GetFullPath(definedIn));
+			// outFile is relative to the file that sets it.
+			Assert.Equal(Path.Combine(_dir, "TypeScript", "out", "all.js"), TsConfigHelper.TryGetOutFile(baseFile, config, true));
+			Assert.False(TsConfigHelper.GetCompileOnSave(baseFile, config));
+
+			config["exclude"] = new JArray("node_modules", "dist");
+			TsConfigHelper.WriteTsConfigFile(tsConfig, config);
+			string written = File.ReadAllText(tsConfig);
+			Assert.Contains("\n\t\"exclude\": [\n\t\t\"node_modules\",", written.Replace("\r\n", "\n"));
+			Assert.Equal("dist", (string)TsConfigHelper.ReadTsConfigFile(tsConfig)["exclude"][1]);
+		}
+
+		[Fact]
+		public void MarkdownFolderIsConvertedToLinkedHtmlPages()
+		{
+			string docs = Path.Combine(_dir, "docs");
+			string template = Write("page.html", "<html><head><title>{0}</title>{2}</head><body>{1}{3}</body></html>");
+			Write("docs/mdconfig.json", "{ \"outputFolder\": \"../html\", \"scriptAndCssFolder\": \"assets\", \"pageTemplate\": " + Newtonsoft.Json.JsonConvert.ToString(template) + ", \"wilmaPageTemplate\": \"\" }");
+			Write("docs/assets/site.css", "body { }");
+			Write("docs/assets/site.js", "");
+			string index = Write("docs/index.md", "# Start\n\nSiehe [Einrichtung](guide/intro.md#setup).\n");
+			Write("docs/guide/intro.md", "# Einführung\n\n## Setup\n\nZurück zum [Start](../index.md).\n");
+
+			// MarkdownCompiler converts the project folder so.
+			string message = new MDFolderConverter(docs).Run();
+
+			Assert.StartsWith("2 Dateien konvertiert", message);
+			string html = Path.Combine(_dir, "html");
+			string indexHtml = File.ReadAllText(Path.Combine(html, "index.html"), Encoding.Unicode);
+			string introHtml = File.ReadAllText(Path.Combine(html, "guide", "intro.html"), Encoding.Unicode);
+			Assert.Contains("<title>Start</title><link rel='stylesheet' href='site.css'/>", indexHtml);
+			Assert.Contains("<a href=\"guide/intro.html#setup\">Einrichtung</a>", indexHtml);
+			Assert.Contains("<title>Einführung</title><link rel='stylesheet' href='../site.css'/>", introHtml);
+			Assert.Contains("<script src='../site.js'></script>", introHtml);
+			Assert.Contains("<a href=\"../../html/index.html\">Start</a>", introHtml);
+			Assert.True(File.Exists(Path.Combine(html, "site.css")));
+			// Each source gets its page header (the page guid for Wilma) on the first run.
+			Assert.StartsWith("<!-- WILMA:{\"pageGuid\":\"", File.ReadAllText(index));
+		}
+
+		[Fact]
+		public void LiquidTemplateFileIsRenderedWithTheParameters()
+		{
+			string tpl = Write("Class.cs.tpl", "\r\nnamespace {{ namespace }}{{ $n }}{{ '' | wrapcurly }}{{ $n }}{{ $t }}class {{ classname }}{% if sealed %} /* sealed */{% endif %}");
+			var parameters = new Parameters { { "namespace", "Firma.Web" }, { "classname", "Karte" }, { "sealed", true } };
+
+			// TextFile renders a template file of a new item so.
+			using (var stream = new MemoryStream())
+			{
+				parameters.RenderTemplate(LiquidTemplateManager.GetTemplate(tpl), stream);
+				Assert.Equal("namespace Firma.Web\r\n{}\r\n\tclass Karte /* sealed */", Encoding.UTF8.GetString(stream.ToArray()).TrimStart('\uFEFF'));
+			}
+			// Parameters.Replace renders a plain string (e.g. a target path pattern).
+			Assert.Equal("src/Karte.cs", parameters.Replace("src/{{ classname }}.cs"));
+		}
+	}
+}
