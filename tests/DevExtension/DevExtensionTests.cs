@@ -1,4 +1,6 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -132,6 +134,66 @@ namespace DORRATRO.Tests.DevExtension
 			}
 			// Parameters.Replace renders a plain string (e.g. a target path pattern).
 			Assert.Equal("src/Karte.cs", parameters.Replace("src/{{ classname }}.cs"));
+		}
+
+		// Skipped until 013 mends the endless recursion between AttributeCache.TryGetCachedAttributeRespectInterfaces
+		// and MemberInfo.TryGetAttributeRespectInterfaces (QName.cs), which overflows the stack and ends the test host.
+		[Fact(Skip = "013: AttributeCache and TryGetAttributeRespectInterfaces call each other without end")]
+		public void TypeScriptIsGeneratedFromAProjectAssembly()
+		{
+			// A project of the solution: assembly Shop, its model in the folder Model (with a tsconfig.json).
+			string project = Path.Combine(_dir, "Shop");
+			Write("Shop/Model/tsconfig.json", "{}");
+			string assembly = Path.Combine(project, "bin", "Shop.dll");
+			Directory.CreateDirectory(Path.GetDirectoryName(assembly));
+			Type converterType = typeof(ElneVel.Core.TypeScript.CodeGen.QName).Assembly.GetType("ElneVel.Core.TypeScript.CodeGen.ToTypeScriptConverter", true);
+			using (CodeDomProvider csharp = CodeDomProvider.CreateProvider("CSharp"))
+			{
+				var options = new CompilerParameters { OutputAssembly = assembly, CompilerOptions = "/doc:" + Path.ChangeExtension(assembly, ".xml") };
+				options.ReferencedAssemblies.Add("System.dll");
+				options.ReferencedAssemblies.Add(converterType.Assembly.Location);
+				CompilerResults built = csharp.CompileAssemblyFromSource(options, @"
+namespace Shop.Model
+{
+	/// <summary>Ein Artikel des Katalogs.</summary>
+	[ElneVel.Core.TypeScript.CodeGen.GenerateTSCode]
+	public class Article
+	{
+		public string Name { get; set; }
+		public int[] Sizes { get; set; }
+		public double? Price { get; set; }
+		public Unit Unit { get; set; }
+	}
+	[ElneVel.Core.TypeScript.CodeGen.GenerateTSCode]
+	public enum Unit { Piece, Meter }
+	[ElneVel.Core.Web.Ajax.AjaxClass]
+	public class Catalog
+	{
+		[ElneVel.Core.Web.Ajax.AjaxMethod]
+		public Article Find(string name) { return null; }
+	}
+}");
+				Assert.False(built.Errors.HasErrors, string.Join("\n", built.Output.Cast<string>()));
+			}
+
+			// GenerateTypeScript's converter program: new <converter>().GenerateTSCodeFromAssembly(asm, documentation, project folder).
+			object result = converterType.GetMethod("GenerateTSCodeFromAssembly").Invoke(Activator.CreateInstance(converterType),
+				new object[] { System.Reflection.Assembly.LoadFile(assembly), Path.ChangeExtension(assembly, ".xml"), project });
+			var sources = (Dictionary<string, string>)result.GetType().GetProperty("SourceCodes").GetValue(result);
+			var declarations = (Dictionary<string, string>)result.GetType().GetProperty("DeclarationCodes").GetValue(result);
+			// The files go to the namespace's folder that holds a tsconfig.json.
+			string ts = Assert.Single(sources, kv => kv.Key == Path.Combine(project, "Model", "_NetTypes.ts")).Value;
+			string dts = Assert.Single(declarations, kv => kv.Key == Path.Combine(project, "Model", "_NetTypes.d.ts")).Value;
+			Assert.StartsWith("/// <reference path=\"_NetTypes.d.ts\" />\r\nnamespace Shop.Model\r\n{", ts);
+			Assert.Contains("export enum Unit\r\n\t{", ts);
+			Assert.Contains("Meter = 1,", ts);
+			Assert.StartsWith("declare namespace Shop.Model\r\n{", dts);
+			Assert.Contains("\t * Ein Artikel des Katalogs.\r\n\t */\r\n\texport interface IArticle\r\n", dts);
+			Assert.Contains("\t\tSizes: number[];", dts);
+			Assert.Contains("\t\tPrice: number | null;", dts);
+			Assert.Contains("\t\tUnit: Shop.Model.Unit;", dts);
+			Assert.Contains("export const Catalog: Shop.Model.Catalog.IAjax;", dts);
+			Assert.Contains("Find(name: string | null): ElneVel.Core.Web.Ajax.IAjaxPromise<Shop.Model.IArticle>;", dts);
 		}
 	}
 }
