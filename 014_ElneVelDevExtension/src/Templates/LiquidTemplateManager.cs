@@ -17,8 +17,9 @@ namespace ElneVel.DevExtension.Templates
 		}
 
 		/// <summary>
-		/// Prepended to each file template so it captures a tab and a CRLF. The "-%}" also trims
-		/// whitespace after it, so a file's leading blank lines are dropped.
+		/// Prepended to each file template so it captures a tab and a CRLF (read as {{ $t }} and
+		/// {{ $n }}). The "-%}" also trims the whitespace after it up to the first line break, so a
+		/// file's first empty line is dropped.
 		/// </summary>
 		private static readonly string _specialCharTemplateString = "{% capture t %}\t{% endcapture %}{% capture n %}\r\n{% endcapture -%}";
 
