@@ -136,9 +136,7 @@ namespace DORRATRO.Tests.DevExtension
 			Assert.Equal("src/Karte.cs", parameters.Replace("src/{{ classname }}.cs"));
 		}
 
-		// Skipped until 013 mends the endless recursion between AttributeCache.TryGetCachedAttributeRespectInterfaces
-		// and MemberInfo.TryGetAttributeRespectInterfaces (QName.cs), which overflows the stack and ends the test host.
-		[Fact(Skip = "013: AttributeCache and TryGetAttributeRespectInterfaces call each other without end")]
+		[Fact]
 		public void TypeScriptIsGeneratedFromAProjectAssembly()
 		{
 			// A project of the solution: assembly Shop, its model in the folder Model (with a tsconfig.json).
@@ -146,7 +144,7 @@ namespace DORRATRO.Tests.DevExtension
 			Write("Shop/Model/tsconfig.json", "{}");
 			string assembly = Path.Combine(project, "bin", "Shop.dll");
 			Directory.CreateDirectory(Path.GetDirectoryName(assembly));
-			Type converterType = typeof(ElneVel.Core.TypeScript.CodeGen.QName).Assembly.GetType("ElneVel.Core.TypeScript.CodeGen.ToTypeScriptConverter", true);
+			Type converterType = typeof(ElneVel.Core.TypeScript.CodeGen.ToTypeScriptConverter);
 			using (CodeDomProvider csharp = CodeDomProvider.CreateProvider("CSharp"))
 			{
 				var options = new CompilerParameters { OutputAssembly = assembly, CompilerOptions = "/doc:" + Path.ChangeExtension(assembly, ".xml") };

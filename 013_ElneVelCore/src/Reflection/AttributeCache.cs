@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Reflection;
 using ElneVel.Core.TypeScript.CodeGen;
 
@@ -13,6 +14,10 @@ namespace ElneVel.Core.Reflection
 		private static readonly ConcurrentDictionary<(MemberInfo member, Type attributeType), Attribute> __cache =
 			new ConcurrentDictionary<(MemberInfo member, Type attributeType), Attribute>();
 
+		// the lookups running on this thread: the lookup (TryGetAttributeRespectInterfaces) calls back here
+		[ThreadStatic]
+		private static HashSet<(MemberInfo member, Type attributeType)> __running;
+
 		/// <summary>
 		/// The attribute of the member (with inheritance), else of the same property of the declaring
 		/// type's interfaces, else (for a type) of its interfaces; null when there is none. The result is
@@ -22,7 +27,20 @@ namespace ElneVel.Core.Reflection
 			where TAttributeType : Attribute
 		{
 			if (mi == null) throw new ArgumentNullException(nameof(mi));
-			return (TAttributeType)__cache.GetOrAdd((mi, typeof(TAttributeType)), k => k.member.TryGetAttributeRespectInterfaces<TAttributeType>());
+			var key = (mi, typeof(TAttributeType));
+			if (__cache.TryGetValue(key, out var cached))
+				return (TAttributeType)cached;
+			__running = __running ?? new HashSet<(MemberInfo member, Type attributeType)>();
+			if (!__running.Add(key))
+				return null;
+			try
+			{
+				return (TAttributeType)__cache.GetOrAdd(key, k => k.member.TryGetAttributeRespectInterfaces<TAttributeType>());
+			}
+			finally
+			{
+				__running.Remove(key);
+			}
 		}
 	}
 }
