@@ -192,9 +192,10 @@ namespace DORRATRO.GeoTools.Net
 						continue;
 
 					prop.Pi = p;
-					// An argument is optional when nulls are ignored on serialisation or the
-					// property type is Nullable<T>. All other arguments are listed as required.
-					prop.IsOptional = ajp.NullValueHandling == NullValueHandling.Ignore || Nullable.GetUnderlyingType(p.PropertyType) != null;
+					// An argument is optional when nulls are left out on serialisation (the layer
+					// definitions mark them DropAttribute) or the property type is Nullable<T>. All
+					// other arguments are listed as required.
+					prop.IsOptional = ajp.NullValueHandling == NullValueHandling.Ignore || ajp.NullValueHandling == NullValueHandling.DropAttribute || Nullable.GetUnderlyingType(p.PropertyType) != null;
 					this.AllArguments.Add(prop);
 				}
 			}

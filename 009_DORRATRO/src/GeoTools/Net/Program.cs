@@ -1419,9 +1419,9 @@ Beachten Sie folgendes:
                 using(DORRATRO.GeoLib.Writer.RecordDatabinding binding = writer.BeginWriting( columns, target )) {
                     int index = 0;
                     withGeom.ForEach( g => {
-                        // index is set as the Id value and then incremented, so Ids run 0, 1, 2
-                        // and the final index equals the row count.
-                        binding.SetValue( index, index++ );
+                        // index is set as the value of the Id column (column 0) and then
+                        // incremented, so Ids run 0, 1, 2 and the final index equals the row count.
+                        binding.SetValue( 0, index++ );
                         writer.AddRow( g.Geom, binding );
                     } );
                     Msg.Add( MessageType.Noize, "{0} Datensätze, erstellt, Dateien:\r\n - {1}", index, string.Join( "\r\n - ", writer.EndWriting( ) ) );
