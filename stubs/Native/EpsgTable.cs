@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using NetTopologySuite.Geometries;
 using ProjNet.CoordinateSystems;
 using ProjNet.CoordinateSystems.Transformations;
@@ -124,6 +125,24 @@ public static class EpsgTable
 	{
 		EpsgEntry e;
 		return Table.TryGetValue(code, out e) ? e : null;
+	}
+
+	/// <summary>
+	/// The code of a reference system given as well known text (a .prj file): its EPSG authority
+	/// code, else the known entry of the same name; 0 when it is unknown.
+	/// </summary>
+	public static int CodeOfWkt(string wkt)
+	{
+		Match m = Regex.Match(wkt, "AUTHORITY\\[\"EPSG\",\\s*\"?(\\d+)\"?\\]\\]\\s*$");
+		int code;
+		if (m.Success && int.TryParse(m.Groups[1].Value, out code) && Find(code) != null)
+			return code;
+		m = Regex.Match(wkt, "^\\W*(?:PROJCS|GEOGCS)\\[\"([^\"]+)\"");
+		if (m.Success)
+			foreach (EpsgEntry e in Table.Values)
+				if (string.Equals(e.Name, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase))
+					return e.Code;
+		return 0;
 	}
 
 	/// <summary>All known codes in ascending order.</summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace DORRATRO.Tests.GeoTools
 {
 	/// <summary>GeoTools.exe from its start: connect a PostGIS table, describe it, convert it.</summary>
-	public class GeoToolsTests
+	public partial class GeoToolsTests
 	{
 		private const string Geo = "build/GeoTools/bin/Debug/GeoTools.exe";
 
@@ -24,6 +24,23 @@ namespace DORRATRO.Tests.GeoTools
 			}
 			return schema;
 		}
+
+		/// <summary>A PostGIS table "sites" with two points (A, B) and a polygon (C) in EPSG 25832, in a schema of its own.</summary>
+		private static string CreateSites()
+		{
+			string schema = "g_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
+			{
+				db.Execute("create schema " + schema);
+				db.Execute("create table " + schema + ".sites(id serial primary key, name text, nummer int, geom geometry(Geometry,25832))");
+				db.Execute("insert into " + schema + ".sites(name, nummer, geom) values ('A', 1, ST_GeomFromText('POINT(500000 5700000)', 25832)), ('B', 2, ST_GeomFromText('POINT(500100 5700100)', 25832)), "
+					+ "('C', 3, ST_GeomFromText('POLYGON((500000 5700000, 500050 5700000, 500050 5700050, 500000 5700050, 500000 5700000))', 25832))");
+			}
+			return schema;
+		}
+
+		/// <summary>The Connect line for a table of the schema, connected under the table's name.</summary>
+		private static string Connect(string schema, string table) => ConnectRoads(schema).Replace(".roads ", "." + table + " ").Replace("as:roads ", "as:" + table + " ");
 
 		/// <summary>The Connect line for the table: the host part of the setting, user and password as their own arguments.</summary>
 		private static string ConnectRoads(string schema)

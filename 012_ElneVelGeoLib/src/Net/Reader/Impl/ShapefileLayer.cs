@@ -21,7 +21,9 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 			if (!File.Exists(fileName))
 				throw new FileNotFoundException("Die Shape-Datei ist nicht vorhanden.", fileName);
 			_fileName = Path.GetFullPath(fileName);
-			EpsgCode = epsgCode;
+			// Without a code given, the .prj file beside the shape file names the reference system.
+			string prj = Path.ChangeExtension(_fileName, ".prj");
+			EpsgCode = epsgCode != 0 || !File.Exists(prj) ? epsgCode : EpsgTable.CodeOfWkt(File.ReadAllText(prj));
 			using (var reader = Shapefile.OpenRead(_fileName))
 			{
 				foreach (DbfField f in reader.Fields)
