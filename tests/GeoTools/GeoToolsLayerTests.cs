@@ -94,6 +94,18 @@ namespace DORRATRO.Tests.GeoTools
 		}
 
 		[Fact]
+		public void ToOracleChecksItsArgumentsAndTheOracleStandInRefuses()
+		{
+			var (code, output) = ProgramRun.Run(Geo, Connect(CreateSites(), "sites")
+				+ "tooracle db:ORCL user:u password:p srid:0 from:sites\n"
+				+ "tooracle db:ORCL user:u password:p tableName:sites srid:0 from:sites\nexit\n");
+			Assert.Contains("Das Argument \"tableName\" ist erforderlich.", output);
+			// No Oracle client or server here: the connection is refused, the program goes on.
+			Assert.Contains("ORA-12154", output);
+			Assert.Equal(0, code);
+		}
+
+		[Fact]
 		public void Json2ShapeWritesThePointsAndPolygonsFoundInTheJson()
 		{
 			string folder = NewFolder();

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.OracleClient;
+using Oracle.DataAccess.Client;
 using ElneVel.GeoLib.Core;
 using ElneVel.GeoLib.DataWriter;
 using ElneVel.GeoLib.Net.Data;
@@ -9,7 +9,7 @@ namespace ElneVel.GeoLib.Net.Writer
 {
 	/// <summary>
 	/// Writes the records of a reader into an Oracle table (geometry as SDO_GEOMETRY) through
-	/// System.Data.OracleClient; it needs the Oracle client libraries and a reachable database.
+	/// ODP.NET (Oracle.DataAccess.Client); it needs the Oracle client and a reachable database.
 	/// </summary>
 	public sealed class OracleWriter : IDisposable
 	{
@@ -23,8 +23,7 @@ namespace ElneVel.GeoLib.Net.Writer
 		/// <param name="password">password of the user</param>
 		public OracleWriter(string db, string user, string password)
 		{
-			var b = new OracleConnectionStringBuilder { DataSource = db, UserID = user, Password = password };
-			_cn = new OracleConnection(b.ConnectionString);
+			_cn = new OracleConnection("Data Source=" + db + ";User Id=" + user + ";Password=" + password);
 			_cn.Open();
 		}
 
@@ -53,9 +52,14 @@ namespace ElneVel.GeoLib.Net.Writer
 			}
 		}
 
+		private static OracleCommand Command(string sql, OracleConnection cn, OracleTransaction tran)
+		{
+			return new OracleCommand(sql, cn) { Transaction = tran, BindByName = true };
+		}
+
 		private void Execute(string sql, OracleTransaction tran)
 		{
-			using (var cmd = new OracleCommand(sql, _cn, tran))
+			using (var cmd = Command(sql, _cn, tran))
 				cmd.ExecuteNonQuery();
 		}
 
@@ -80,9 +84,9 @@ namespace ElneVel.GeoLib.Net.Writer
 			using (var tran = _cn.BeginTransaction())
 			{
 				bool exists;
-				using (var cmd = new OracleCommand("SELECT COUNT(*) FROM user_tables WHERE table_name = :t", _cn, tran))
+				using (var cmd = Command("SELECT COUNT(*) FROM user_tables WHERE table_name = :t", _cn, tran))
 				{
-					cmd.Parameters.AddWithValue("t", tableName.ToUpperInvariant());
+					cmd.Parameters.Add(new OracleParameter("t", tableName.ToUpperInvariant()));
 					exists = Convert.ToInt32(cmd.ExecuteScalar()) > 0;
 				}
 				if (exists && behavior == OnExistBehaviorType.DropIfExists)
@@ -115,7 +119,7 @@ namespace ElneVel.GeoLib.Net.Writer
 					Execute("CREATE TABLE " + table + " (" + string.Join(", ", defs) + ")", tran);
 				var envelope = new NetTopologySuite.Geometries.Envelope();
 				int usedSrid = srid;
-				using (var insert = new OracleCommand("INSERT INTO " + table + " (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", pars) + ")", _cn, tran))
+				using (var insert = Command("INSERT INTO " + table + " (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", pars) + ")", _cn, tran))
 				{
 					var wkb = new NetTopologySuite.IO.WKBWriter(NetTopologySuite.IO.ByteOrder.BigEndian, false);
 					while (reader.Read())
@@ -128,15 +132,15 @@ namespace ElneVel.GeoLib.Net.Writer
 								v = b ? 1 : 0;
 							else if (v is Guid g)
 								v = g.ToString();
-							insert.Parameters.AddWithValue("p" + i, v ?? DBNull.Value);
+							insert.Parameters.Add(new OracleParameter("p" + i, v ?? DBNull.Value));
 						}
 						if (geomColumn != null)
 						{
 							var geom = layout.Geometry(reader);
 							if (usedSrid <= 0)
 								usedSrid = layout.EpsgCode;
-							insert.Parameters.Add(new OracleParameter("g", OracleType.Blob) { Value = geom == null ? (object)DBNull.Value : wkb.Write(geom) });
-							insert.Parameters.AddWithValue("srid", usedSrid > 0 ? (object)usedSrid : DBNull.Value);
+							insert.Parameters.Add(new OracleParameter("g", null) { OracleDbType = OracleDbType.Blob, Value = geom == null ? (object)DBNull.Value : wkb.Write(geom) });
+							insert.Parameters.Add(new OracleParameter("srid", usedSrid > 0 ? (object)usedSrid : DBNull.Value));
 							if (geom != null)
 								envelope.ExpandToInclude(geom.EnvelopeInternal);
 						}
@@ -146,16 +150,16 @@ namespace ElneVel.GeoLib.Net.Writer
 				}
 				if (!exists && createGeomIndex && geomColumn != null && !envelope.IsNull)
 				{
-					using (var cmd = new OracleCommand("INSERT INTO user_sdo_geom_metadata (table_name, column_name, diminfo, srid) VALUES (:t, :c, " +
+					using (var cmd = Command("INSERT INTO user_sdo_geom_metadata (table_name, column_name, diminfo, srid) VALUES (:t, :c, " +
 						"MDSYS.SDO_DIM_ARRAY(MDSYS.SDO_DIM_ELEMENT('X', :x1, :x2, 0.005), MDSYS.SDO_DIM_ELEMENT('Y', :y1, :y2, 0.005)), :srid)", _cn, tran))
 					{
-						cmd.Parameters.AddWithValue("t", tableName.ToUpperInvariant());
-						cmd.Parameters.AddWithValue("c", layout.GeometryName.ToUpperInvariant());
-						cmd.Parameters.AddWithValue("x1", envelope.MinX);
-						cmd.Parameters.AddWithValue("x2", envelope.MaxX);
-						cmd.Parameters.AddWithValue("y1", envelope.MinY);
-						cmd.Parameters.AddWithValue("y2", envelope.MaxY);
-						cmd.Parameters.AddWithValue("srid", usedSrid > 0 ? (object)usedSrid : DBNull.Value);
+						cmd.Parameters.Add(new OracleParameter("t", tableName.ToUpperInvariant()));
+						cmd.Parameters.Add(new OracleParameter("c", layout.GeometryName.ToUpperInvariant()));
+						cmd.Parameters.Add(new OracleParameter("x1", envelope.MinX));
+						cmd.Parameters.Add(new OracleParameter("x2", envelope.MaxX));
+						cmd.Parameters.Add(new OracleParameter("y1", envelope.MinY));
+						cmd.Parameters.Add(new OracleParameter("y2", envelope.MaxY));
+						cmd.Parameters.Add(new OracleParameter("srid", usedSrid > 0 ? (object)usedSrid : DBNull.Value));
 						cmd.ExecuteNonQuery();
 					}
 					string indexName = Quote(("SIDX_" + tableName).ToUpperInvariant().Substring(0, Math.Min(30, 5 + tableName.Length)));
