@@ -46,10 +46,12 @@ namespace DORRATRO.Tests.GeoTools
 			string json = Path.Combine(folder, "c.json");
 			var (_, output) = ProgramRun.Run(Geo, Connect(CreateSites(), "sites")
 				+ $"toshape targetFolder:{folder} fileNamePrefix:sites from:sites\n"
-				+ $"connect to:Shapefile as:poly fileName:{folder}/sites_polygon.shp\n"
+				+ $"connect to:Shapefile as:poly fileName:{folder}/sites_polygon.shp geomColumnName:shape\n"
+				+ "desclayer from:poly\n"
 				+ $"togeojson targetFile:{json} from:poly targetEpsg:4326\n"
 				+ $"togeojson targetFile:{json} from:poly replaceExisting:false\nexit\n");
 			Assert.True(File.Exists(Path.Combine(folder, "sites_point.shp")));
+			Assert.Contains("| shape ", output);
 			Assert.Contains("Die Ausgabedatei ist bereits vorhanden", output);
 			var features = (JArray)JObject.Parse(File.ReadAllText(json))["features"];
 			Assert.Single(features);

@@ -40,14 +40,14 @@ namespace DORRATRO.Tests.GeoTools
 		}
 
 		/// <summary>The Connect line for a table of the schema, connected under the table's name.</summary>
-		private static string Connect(string schema, string table) => ConnectRoads(schema).Replace(".roads ", "." + table + " ").Replace("as:roads ", "as:" + table + " ");
+		private static string Connect(string schema, string table) => ConnectRoads(schema).Replace("source:roads ", "source:" + table + " ").Replace("as:roads ", "as:" + table + " ");
 
 		/// <summary>The Connect line for the table: the host part of the setting, user and password as their own arguments.</summary>
 		private static string ConnectRoads(string schema)
 		{
 			var parts = ProgramRun.Pg.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split(new[] { '=' }, 2)).ToDictionary(p => p[0], p => p[1]);
 			string conn = string.Join(" ", parts.Where(p => p.Key != "user" && p.Key != "password").Select(p => p.Key + "=" + p.Value));
-			return $"connect to:PostgresLayer as:roads connectionString:\"{conn}\" userName:{parts["user"]} password:{parts["password"]} source:{schema}.roads geomColumnName:geom idColumnName:id quickLoad:true searchPath:{schema}\n";
+			return $"connect to:PostgresLayer as:roads connectionString:\"{conn}\" userName:{parts["user"]} password:{parts["password"]} source:roads geomColumnName:geom idColumnName:id quickLoad:true searchPath:{schema}\n";
 		}
 
 		[Fact]

@@ -29,9 +29,9 @@ namespace ElneVel.GeoLib.Net.Reader
 	{
 		private static readonly KeyValuePair<string, string>[] _sources =
 		{
-			new KeyValuePair<string, string>("Shapefile", "ESRI Shape-Datei (.shp, .shx, .dbf); Argumente: fileName, epsgCode"),
+			new KeyValuePair<string, string>("Shapefile", "ESRI Shape-Datei (.shp, .shx, .dbf); Argumente: fileName, epsgCode, geomColumnName"),
 			new KeyValuePair<string, string>("GeoPackage", "OGC GeoPackage (.gpkg), alle Feature-Tabellen oder eine; Argumente: fileName, source (Tabelle)"),
-			new KeyValuePair<string, string>("PostgresLayer", "Tabelle, Sicht oder Abfrage einer PostgreSQL/PostGIS-Datenbank; Argumente: connectionString, source, userName, password, epsgCode"),
+			new KeyValuePair<string, string>("PostgresLayer", "Tabelle, Sicht oder Abfrage einer PostgreSQL/PostGIS-Datenbank; Argumente: connectionString, source, userName, password, searchPath, epsgCode"),
 		};
 
 		/// <summary>
@@ -70,7 +70,7 @@ namespace ElneVel.GeoLib.Net.Reader
 				{
 					case "shapefile":
 						{
-							var l = new ShapefileLayer(Required(def, "fileName"), epsg);
+							var l = new ShapefileLayer(Required(def, "fileName"), epsg, (string)def["geomColumnName"]);
 							if (!string.IsNullOrEmpty(layerName))
 								l.Rename(layerName);
 							result.Add(l);
@@ -89,6 +89,10 @@ namespace ElneVel.GeoLib.Net.Reader
 							string password = (string)def["password"];
 							if (!string.IsNullOrEmpty(password))
 								b.Password = new EncryptedString(password).Decrypted();
+							string searchPath = (string)def["searchPath"];
+							// public (the default, where PostGIS' functions usually stand) stays on the path.
+							if (!string.IsNullOrEmpty(searchPath))
+								b.SearchPath = searchPath + ",public";
 							string source = Required(def, "source");
 							result.Add(new PostgreSQLLayer(b.ConnectionString, source, string.IsNullOrEmpty(layerName) ? source : layerName, epsg));
 							break;

@@ -9,13 +9,13 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 {
 	/// <summary>
 	/// A shape file (.shp with .shx and .dbf) read by NetTopologySuite; the geometry is the column
-	/// "geom" after the attribute columns.
+	/// "geom" (or the name given) after the attribute columns.
 	/// </summary>
 	internal sealed class ShapefileLayer : FeatureLayer
 	{
 		private readonly string _fileName;
 
-		internal ShapefileLayer(string fileName, int epsgCode)
+		internal ShapefileLayer(string fileName, int epsgCode, string geomColumnName = null)
 			: base(Path.GetFileNameWithoutExtension(fileName), Path.GetFullPath(fileName), string.Empty)
 		{
 			if (!File.Exists(fileName))
@@ -28,7 +28,7 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 			{
 				foreach (DbfField f in reader.Fields)
 					AddColumn(f.Name, TypeOf(f), f.Length);
-				AddColumn("geom", DataTypeType.Geom, null);
+				AddColumn(string.IsNullOrEmpty(geomColumnName) ? "geom" : geomColumnName, DataTypeType.Geom, null);
 				FeatureCount = reader.RecordCount;
 				var bb = reader.BoundingBox;
 				if (bb != null && !bb.IsNull)
