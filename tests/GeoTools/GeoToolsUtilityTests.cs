@@ -66,10 +66,22 @@ namespace DORRATRO.Tests.GeoTools
 		[Fact]
 		public void ExpandVarReplacesKnownVariablesAndPrintVarShowsThem()
 		{
-			var (_, output) = ProgramRun.Run(Geo, "expandvar expr:eins to:a\nexpandvar expr:\"%a%/%b%\" to:c\nprintvar\nprintvar name:c\nprintvar name:zz\nexit\n");
-			Assert.Contains("%a% = eins", output);
-			Assert.Contains("%c% = eins/%b%", output);
-			Assert.Contains("%zz% ist nicht vorhanden.", output);
+			// The start reads "#define name value" lines from Dorratro.GeoTools.Net.vars in the working folder.
+			string vars = Path.Combine(Path.GetTempPath(), "Dorratro.GeoTools.Net.vars");
+			File.WriteAllText(vars, "#define ziel \"/tmp/aus gabe\"\n");
+			try
+			{
+				var (_, output) = ProgramRun.Run(Geo, "expandvar expr:eins to:a\nexpandvar expr:\"%a%/%b%/%ziel%\" to:c\nprintvar\nprintvar name:c\nprintvar name:zz\nlog msg:%ziel%\nexit\n");
+				Assert.Contains("1 Variablen wurden aus Dorratro.GeoTools.Net.vars gelesen", output);
+				Assert.Contains("%a% = eins", output);
+				Assert.Contains("%c% = eins/%b%//tmp/aus gabe", output);
+				Assert.Contains("%zz% ist nicht vorhanden.", output);
+				Assert.Contains("Info /tmp/aus gabe", output);
+			}
+			finally
+			{
+				File.Delete(vars);
+			}
 		}
 
 		[Fact]
