@@ -48,10 +48,14 @@ namespace DORRATRO.Tests.GeoTools
 				+ $"toshape targetFolder:{folder} fileNamePrefix:sites from:sites\n"
 				+ $"connect to:Shapefile as:poly fileName:{folder}/sites_polygon.shp geomColumnName:shape\n"
 				+ "desclayer from:poly\n"
+				+ $"connect to:Shapefile as:pts fileName:{folder}/sites_point.shp filter:\"nummer > 1\"\n"
+				+ "previewlayercontent from:pts\n"
 				+ $"togeojson targetFile:{json} from:poly targetEpsg:4326\n"
 				+ $"togeojson targetFile:{json} from:poly replaceExisting:false\nexit\n");
 			Assert.True(File.Exists(Path.Combine(folder, "sites_point.shp")));
 			Assert.Contains("| shape ", output);
+			Assert.Matches(@"\| B\s+\|", output);
+			Assert.DoesNotMatch(@"\| A\s+\|", output);
 			Assert.Contains("Die Ausgabedatei ist bereits vorhanden", output);
 			var features = (JArray)JObject.Parse(File.ReadAllText(json))["features"];
 			Assert.Single(features);

@@ -29,7 +29,7 @@ namespace ElneVel.GeoLib.Net.Reader
 	{
 		private static readonly KeyValuePair<string, string>[] _sources =
 		{
-			new KeyValuePair<string, string>("Shapefile", "ESRI Shape-Datei (.shp, .shx, .dbf); Argumente: fileName, epsgCode, geomColumnName"),
+			new KeyValuePair<string, string>("Shapefile", "ESRI Shape-Datei (.shp, .shx, .dbf); Argumente: fileName, epsgCode, geomColumnName, filter"),
 			new KeyValuePair<string, string>("GeoPackage", "OGC GeoPackage (.gpkg), alle Feature-Tabellen oder eine; Argumente: fileName, source (Tabelle)"),
 			new KeyValuePair<string, string>("PostgresLayer", "Tabelle, Sicht oder Abfrage einer PostgreSQL/PostGIS-Datenbank; Argumente: connectionString, source, userName, password, searchPath, epsgCode"),
 		};
@@ -70,7 +70,7 @@ namespace ElneVel.GeoLib.Net.Reader
 				{
 					case "shapefile":
 						{
-							var l = new ShapefileLayer(Required(def, "fileName"), epsg, (string)def["geomColumnName"]);
+							var l = new ShapefileLayer(Required(def, "fileName"), epsg, (string)def["geomColumnName"], (string)def["filter"]);
 							if (!string.IsNullOrEmpty(layerName))
 								l.Rename(layerName);
 							result.Add(l);

@@ -9,13 +9,16 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 {
 	/// <summary>
 	/// A shape file (.shp with .shx and .dbf) read by NetTopologySuite; the geometry is the column
-	/// "geom" (or the name given) after the attribute columns.
+	/// "geom" (or the name given) after the attribute columns. A static filter on the attributes
+	/// (e.g. "left_border >= 0", in the expression syntax of System.Data) keeps the records it holds for.
 	/// </summary>
 	internal sealed class ShapefileLayer : FeatureLayer
 	{
 		private readonly string _fileName;
+		private readonly string _filter;
+		private readonly System.Data.DataTable _filterRow = new System.Data.DataTable();
 
-		internal ShapefileLayer(string fileName, int epsgCode, string geomColumnName = null)
+		internal ShapefileLayer(string fileName, int epsgCode, string geomColumnName = null, string filter = null)
 			: base(Path.GetFileNameWithoutExtension(fileName), Path.GetFullPath(fileName), string.Empty)
 		{
 			if (!File.Exists(fileName))
@@ -27,13 +30,33 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 			using (var reader = Shapefile.OpenRead(_fileName))
 			{
 				foreach (DbfField f in reader.Fields)
+				{
 					AddColumn(f.Name, TypeOf(f), f.Length);
+					_filterRow.Columns.Add(f.Name, NetTypeOf(TypeOf(f)));
+				}
 				AddColumn(string.IsNullOrEmpty(geomColumnName) ? "geom" : geomColumnName, DataTypeType.Geom, null);
 				FeatureCount = reader.RecordCount;
 				var bb = reader.BoundingBox;
 				if (bb != null && !bb.IsNull)
 					BoundingBox = new Box(bb.MinX, bb.MinY, bb.MaxX, bb.MaxY, EpsgCode);
 			}
+			_filter = string.IsNullOrWhiteSpace(filter) ? null : filter;
+			if (_filter != null)
+			{
+				FeatureCount = 0;
+				foreach (object[] row in ReadRows())
+					FeatureCount++;
+			}
+		}
+
+		private bool Matches(object[] row)
+		{
+			_filterRow.Rows.Clear();
+			var r = _filterRow.NewRow();
+			for (int i = 0; i < _filterRow.Columns.Count; i++)
+				r[i] = row[i] ?? DBNull.Value;
+			_filterRow.Rows.Add(r);
+			return _filterRow.Select(_filter).Length > 0;
 		}
 
 		private static DataTypeType TypeOf(DbfField f)
@@ -47,6 +70,19 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 			return DataTypeType.Object;
 		}
 
+		private static Type NetTypeOf(DataTypeType t)
+		{
+			switch (t)
+			{
+				case DataTypeType.DateTime: return typeof(DateTime);
+				case DataTypeType.Boolean: return typeof(bool);
+				case DataTypeType.Int32: return typeof(int);
+				case DataTypeType.Int64: return typeof(long);
+				case DataTypeType.Double: return typeof(double);
+				default: return typeof(string);
+			}
+		}
+
 		protected override IEnumerable<object[]> ReadRows()
 		{
 			using (var reader = Shapefile.OpenRead(_fileName))
@@ -58,6 +94,8 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 					for (int i = 0; i < n; i++)
 						row[i] = reader.Fields[i].Value;
 					var g = reader.Geometry;
+					if (_filter != null && !Matches(row))
+						continue;
 					row[n] = g == null || g.IsEmpty ? null : ToGeometry(g.Copy());
 					yield return row;
 				}
