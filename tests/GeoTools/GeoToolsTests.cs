@@ -71,6 +71,7 @@ namespace DORRATRO.Tests.GeoTools
 				+ $"toshape targetFolder:{folder} fileNamePrefix:roads from:roads\n"
 				+ "desclayer from:nothere\nexit\n");
 			Assert.Contains("Feature-Count   : 2", output);
+			Assert.Contains("BBox            : 500000 5700000, 500300 5700100 (EPSG:25832)", output);
 			Assert.Contains("| name |", output);
 			Assert.True(File.Exists(Path.Combine(folder, "roads.shp")));
 			Assert.Contains("Es ist keine Ebene dalvitix dem Namen/Muster \"nothere\" vorhanden.", output);

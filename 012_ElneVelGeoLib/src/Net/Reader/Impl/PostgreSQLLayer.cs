@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using ElneVel.GeoLib.Core;
 using Npgsql;
 
@@ -51,6 +52,13 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 				}
 				using (var cmd = new NpgsqlCommand("SELECT count(*) FROM " + _fromPart, cn))
 					FeatureCount = Convert.ToInt64(cmd.ExecuteScalar());
+				// The extent of the first geometry column, in the reference system of its geometries.
+				var geom = Columns.FirstOrDefault(c => c.InternalDataType == DataTypeType.Geom);
+				if (geom != null)
+					using (var cmd = new NpgsqlCommand("SELECT ST_XMin(e), ST_YMin(e), ST_XMax(e), ST_YMax(e), s FROM (SELECT ST_Extent(" + Quote(geom.ColumnName) + ") AS e, max(ST_SRID(" + Quote(geom.ColumnName) + ")) AS s FROM " + _fromPart + ") AS x", cn))
+					using (var r = cmd.ExecuteReader())
+						if (r.Read() && !r.IsDBNull(0))
+							BoundingBox = new Box(r.GetDouble(0), r.GetDouble(1), r.GetDouble(2), r.GetDouble(3), EpsgCode > 0 ? EpsgCode : r.GetInt32(4));
 			}
 		}
 
