@@ -53,11 +53,13 @@ namespace DORRATRO.Tests.GeoTools
 		[Fact]
 		public void StartShowsThePromptAndHelpListsTheCommands()
 		{
-			var (code, output) = ProgramRun.Run(Geo, "Help\nexit\n");
+			var (code, output) = ProgramRun.Run(Geo, "Help\nHelp connect\nexit\n");
 			Assert.Equal(0, code);
 			Assert.Contains("dorratro: ", output);
 			Assert.Contains("ToShape", output);
 			Assert.Contains("ReprojectODBCXY", output);
+			// Each source type with its required (+) and optional (*) arguments.
+			Assert.Contains("- \"Shapefile\"\n         + \"fileName\"\n         * \"epsgCode\", \"filter\", \"geomColumnName\"", output.Replace("\r", ""));
 		}
 
 		[Fact]
