@@ -56,8 +56,14 @@ namespace DORRATRO.Tests.GeoTools
 		[Fact]
 		public void TracingAndLogTakeTheirLevels()
 		{
-			var (_, output) = ProgramRun.Run(Geo, "tracing enable:true level:TraceDetail\ntracing level:Laut\nlog msg:Hallo level:Warning\nlog\nexit\n");
-			Assert.Contains("Traceing ein, Stufe TraceDetail", output);
+			string folder = NewFolder();
+			var (_, output) = ProgramRun.Run(Geo, Connect(CreateSites(), "sites")
+				+ $"tracing enable:true level:TraceInfo\ntogeojson targetFile:{folder}/a.json from:sites\n"
+				+ $"tracing level:TraceError\ntogeojson targetFile:{folder}/b.json from:sites\n"
+				+ "tracing level:Laut\nlog msg:Hallo level:Warning\nlog\nexit\n");
+			Assert.Contains("Traceing ein, Stufe TraceInfo", output);
+			// The engine traces the reading of a layer at TraceInfo: once, before the level went down.
+			Assert.Single(Regex.Matches(output, @"TraceInfo\] Lese Ebene sites"));
 			Assert.Contains("Der Wert \"Laut\" des Parameters \"level\" ist nicht vom Typ \"TraceLevelType\".", output);
 			Assert.Contains("Warning Hallo", output);
 			Assert.Contains("Das Argument \"msg\" ist erforderlich.", output);
