@@ -89,13 +89,16 @@ namespace DORRATRO.Tests.GeoTools
 			string schema = CreateSites();
 			var (_, output) = ProgramRun.Run(Geo, Connect(schema, "sites")
 				+ $"topostgres connectionString:\"{ProgramRun.Pg}\" from:sites tableName:{schema}.copy onExists:DropIfExists\n"
+				+ $"topostgres connectionString:\"{ProgramRun.Pg}\" from:sites tableName:{schema}.copy query:\"select * from sites where nummer = 3\" postSQL:\"select nonsense\"\n"
 				+ $"topostgres connectionString:\"{ProgramRun.Pg}\" from:sites tableName:{schema}.copy tableNamePrefix:x_\nexit\n");
 			Assert.Contains($"Insgesamt 3 Datensätze. Tabelle {schema}.copy.", output);
+			// A failing postSQL leaves the rows written and is reported as a warning.
+			Assert.Contains($"Insgesamt 1 Datensätze. Tabelle {schema}.copy.\nBeim PostSQL trat eine Warnung auf:", output.Replace("\r", ""));
 			Assert.Contains("Es darf nicht tableName und tableNamePrefix angegeben werden", output);
 			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
 			{
-				Assert.Equal("A,B,C", DBHelper.GetScalar(db, $"select string_agg(name, ',' order by name) from {schema}.copy")?.ToString());
-				Assert.Equal("1", DBHelper.GetScalar(db, $"select count(*) from {schema}.copy where ST_SRID(geom) = 25832 and GeometryType(geom) = 'POLYGON'")?.ToString());
+				Assert.Equal("A,B,C,C", DBHelper.GetScalar(db, $"select string_agg(name, ',' order by name) from {schema}.copy")?.ToString());
+				Assert.Equal("2", DBHelper.GetScalar(db, $"select count(*) from {schema}.copy where ST_SRID(geom) = 25832 and GeometryType(geom) = 'POLYGON'")?.ToString());
 			}
 		}
 
