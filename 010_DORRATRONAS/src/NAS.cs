@@ -214,7 +214,7 @@ namespace DORRATRO.NAS
                         //we have to do something different now, as this sub type can contain different lookuptables
                         var cli = Activator.CreateInstance(genArg) as IComplexLookupItemBase;
                         //we only take the columns
-                        cols = dbc.CreateTableDef(cli.GetDBAType(), null, "unused", "unused").TableDef.Columns.ToList();
+                        cols.AddRange(dbc.CreateTableDef(cli.GetDBAType(), null, "unused", "unused").TableDef.Columns);
                     }
                     else
                     {
@@ -223,8 +223,9 @@ namespace DORRATRO.NAS
                         continue;
                     }
                     result.TableDef.Columns = cols.ToArray();
-                    // Each lookup row points to the feature's gml_id through PTR2_GML_ID. Deleting
-                    // a feature deletes its lookup rows too, because of the cascade.
+                    // Each lookup row points to the feature's gml_id through PTR2_GML_ID (other types have
+                    // no gml_id). Deleting a feature deletes its lookup rows too, because of the cascade.
+                    if (typeof(AbstractFeatureType).IsAssignableFrom(t) || typeof(DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractFeatureType).IsAssignableFrom(t))
                     result.AddForeignKey(
                         result.TableDef.shortNameForInternalUse + "_fk1",
                         DBAttributeBased.TryGetTableNameFromType(t),
@@ -379,6 +380,7 @@ namespace DORRATRO.NAS
         [DBTable("temp")]
         public sealed class DbaTpl
         {
+            [DBColumn("PTR2_GML_ID")]
             public string ParentGmlId { get; set; }
         }
     }

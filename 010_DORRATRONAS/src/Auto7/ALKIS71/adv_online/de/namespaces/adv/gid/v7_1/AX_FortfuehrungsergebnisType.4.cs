@@ -368,7 +368,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
                 "MD_MaintenanceFrequencyCode",
                 "",
                 "CodeListValue_TypeValue"})]
-        [global::DORRATRO.DB.DBColumn("OBJE_AX_B_META_AX_M_STAT_MD_M_META_MD_M_MAIN_MD_M_CODELISTVALUE_TYPEVALUE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> MD_MaintenanceInformation -> maintenanceAndUpdateFrequency -> MD_Maintenance" +
+        [global::DORRATRO.DB.DBColumn("OBJE_AX_B_META_AX_M_STAT_MD_M_META_MD_M_MAIN_MD_M_CLV_TYPEVALUE", TcDescription="Unterobjekt aus objekteImFortfuehrungsgebiet -> AX_Bestandsdatenauszug -> metadaten -> AX_Metadaten_Benutzungsergebnis -> statischeMetadaten -> MD_Metadata -> metadataMaintenance -> MD_MaintenanceInformation -> maintenanceAndUpdateFrequency -> MD_Maintenance" +
             "FrequencyCode -> ")]
         public string objekteImFortfuehrungsgebiet_AX_Bestandsdatenauszug_metadaten_AX_Metadaten_Benutzungsergebnis_statischeMetadaten_gmd_MD_Metadata_gmd_metadataMaintenance_gmd_MD_MaintenanceInformation_gmd_maintenanceAndUpdateFrequency_gmd_MD_MaintenanceFrequencyCode_CodeListValue_TypeValue {
             get {
