@@ -365,6 +365,11 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
 			// bookkeeping tables above. ReferenceRecord additionally gets ForceUnloggedTables.
 			DbContext.OnNewType(typeof(NasReferencesType.NasTables), false, true, SchemaType.Default);
 			DbContext.OnNewType(typeof(NasReferencesType.ReferenceRecord), false, true, SchemaType.Default, ForceUnloggedTables);
+			// Die eine Zeile der SchemaInfo (Modus, Optionen), die Register/UnRegisterExtension lesen.
+			DbContext.OnNewType(typeof(AppSpecific.SchemaInfo), false, false, SchemaType.Default);
+			if (!DbContext.DbaInstance.LoadAll2<AppSpecific.SchemaInfo>().Any())
+				DbContext.DbaInstance.Insert(new AppSpecific.SchemaInfo { Mode = CurrentType, Created = DateTime.Now, NoLogging = ForceUnloggedTables,
+					Version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString() });
 
 			int itemAdded;
             var tableList = PrepareAlkisTablesFromNasDef(SchemaType.Default, DbContext.SchemaName, out itemAdded);

@@ -265,7 +265,8 @@ namespace DORRATRO.NAS.Cli
 			foreach (var type in GetTablesForMode(CurrentType, schemaType == SchemaType.History).Select(t => t.NetDataType).Distinct())
 			{
 				var tableName = DbContext.DbaInstance.GetTableName(type);
-				if (!inSchema.Contains(tableName))
+				// PostgreSQL kürzt Namen auf 63 Zeichen.
+				if (!inSchema.Contains(tableName) && !inSchema.Contains(tableName.Substring(0, Math.Min(tableName.Length, 63))))
 				{
 					// Die Prüfung oben gilt dem Schema selbst; im Suchpfad kann die Tabelle des Basis-Schemas stehen.
 					DbContext.OnNewType(type, false, true, schemaType, false, true);

@@ -11,8 +11,9 @@ namespace DORRATRO.NAS.AppSpecific;
 public sealed class SchemaInfo
 {
     /// <summary>
-    /// Carries no DBColumn attribute, unlike the other properties.
+    /// The mode of the schema; the key of its one row.
     /// </summary>
+    [DBColumn("MODE", Flags = DBColumnAttributFlags.IsPrimaryKey, TcDescription = "Modus des Schemas")]
     public Mode Mode { get; set; }
 
     [DBColumn("DS_CREATED", TcDescription = "Zeitpunkt der Erstellung des Schemas/Modes")]
