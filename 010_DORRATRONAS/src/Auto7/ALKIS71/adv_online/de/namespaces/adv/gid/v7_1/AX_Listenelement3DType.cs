@@ -27,10 +27,10 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		}
 
 		/// <summary>
-		/// The C# name carries a trailing underscore because null is a keyword; the XML element and
-		/// the column are still called null and NULL.
+		/// The C# name and the column carry a trailing underscore because null is a keyword (in SQL
+		/// too); the XML element is still called null.
 		/// </summary>
-		[DORRATRO.DB.DBColumn("NULL", System.Data.DbType.String, TcHintLength=255, TcDescription="NULL")]
+		[DORRATRO.DB.DBColumn("NULL_", System.Data.DbType.String, TcHintLength=255, TcDescription="NULL")]
 		[System.Xml.Serialization.XmlElementAttribute("null", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1", IsNullable=false)]
 		public AX_Null_Listenelement3DType null_
 		{
