@@ -92,7 +92,7 @@ namespace DORRATRO.NAS
                     string pn402 = "DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0";
                     foreach (System.Type type in assembly.GetTypes())
                     {
-                        if (type.FullName.StartsWith(pn402))
+                        if (type.FullName.StartsWith(pn402) && !type.Name.StartsWith("<")) // not the compiler's closure classes
                         {
                             cache.Add(type.Name, type);
                         }
@@ -116,7 +116,7 @@ namespace DORRATRO.NAS
                     string pn410 = "DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1";
                     foreach (System.Type type in assembly.GetTypes())
                     {
-                        if (type.FullName.StartsWith(pn410))
+                        if (type.FullName.StartsWith(pn410) && !type.Name.StartsWith("<")) // not the compiler's closure classes
                         {
                             cache.Add(type.Name, type);
                         }

@@ -350,6 +350,8 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
         #region DB maintainance methods
 
 
+        [CliMethod(Desc = "Legt die Tabellen und Views des aktuellen Modus (Alkis, Atkis) im Schema an, die fehlen (wie LoadAlkisGml vor dem Import).",
+            LicenseKeys = Lic.LicenseHandler.AlkisAtkisLics)]
         private static void PrepareAlkisDatabaseSchema(ConsoleArgs cArgs)
         {
 	        // All table and view creation below runs between Begin and this method's matching

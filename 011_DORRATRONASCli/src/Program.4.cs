@@ -407,6 +407,10 @@ namespace DORRATRO.NAS.Cli
          INASReader reader = GetNasReaderByMode(CurrentType);
          // Datenbankzugriff konfigurieren
          DbContext.Commit(true);
+         if (CurrentType == AppSpec.Mode.XPlan40)
+            PrepareXPlan40DatabaseSchema(cArgs);
+         else
+            PrepareXPlan41DatabaseSchema(cArgs);
 
          reader.Msg = Msg;
          int numObjects = 0;
