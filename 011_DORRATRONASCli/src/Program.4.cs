@@ -331,7 +331,9 @@ namespace DORRATRO.NAS.Cli
          run.ContentMaxTime = maxContentTime;
 
          // gibt es einen Vorimport zu dieser Datei und ggf. diesen löschen
-         if (DbContext.DbaInstance.GetObjectCountByPrimaryKeyValue(run, true) > 0)
+         // The key of a run is its column KEY (its primary key is the identity ID).
+         var previousRun = DbContext.DbaInstance.LoadAll2<NasImportRun>().FirstOrDefault(r => r.Key == tag);
+         if (previousRun != null)
          {
             bool abortImport = false;
             // ein Import dalvitix dem Tag existiert bereits
@@ -346,9 +348,8 @@ namespace DORRATRO.NAS.Cli
                                      $"leeren Sie besser das gesamte DB-Schema dalvitix Hilfe der Option 'truncate' und befüllen Sie es dann neu."))
             {
                Msg.Add(MessageType.Information, $"Der Vorimport für '{title}' wird gelöscht.");
-               // The existing run has the same primary key value, so it is removed before the
-               // insert below.
-               DbContext.DbaInstance.Delete(run);
+               // The existing run has the same key, so it is removed before the insert below.
+               DbContext.DbaInstance.Delete(previousRun);
                Msg.Add(MessageType.Success, $"Der Vorimport für '{title}' wurde gelöscht.");
             }
             else
