@@ -89,5 +89,85 @@ namespace DORRATRO.Tests.Nas
 			var (_, output) = ProgramRun.Run(Nas, ConnectLine(NewSchema()) + "loadalkisgml source:/tmp/none/*.xml\n");
 			Assert.Contains("Es ist eine Lizenz für die Option LoadAlkisGml erforderlich.", output);
 		}
+
+		[Fact]
+		public void LicensedCommandsRefuseAtThePrompt()
+		{
+			// Without a licence file each check asks for the cardo server; "exit" answers without one.
+			var (_, output) = ProgramRun.Run(Nas, ConnectLine(NewSchema()) + "prepareAlkisDatabaseSchema\nexit\ncreateAlkisHtmlReport targets:File fileName:x\nexit\n" +
+				"importAlkisLayersForExtension extension:AlkisBodenschaetzung\nexit\nloadXPlanGml source:/tmp/none/*.gml\nexit\n");
+			foreach (var command in new[] { "PrepareAlkisDatabaseSchema", "CreateAlkisHtmlReport", "ImportAlkisLayersForExtension" })
+				Assert.Contains($"Es ist eine Lizenz für die Option {command} erforderlich.", output);
+			Assert.Contains("LoadXPlanGml kann nur im Mode XPlan verwendet werden.", output);
+		}
+
+		[Fact]
+		public void LicStateAsksTheCardoServerWhichAnswersWithoutLicence()
+		{
+			int port = new Random().Next(20000, 40000);
+			using (CardoServices.StandInHost.Start($"http://127.0.0.1:{port}/", Path.Combine(ProgramRun.Repo, "stubs/CardoServices/site"), Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))))
+			{
+				var (code, output) = ProgramRun.Run(Nas, $"nourl\nhttp://127.0.0.1:{port}/\n", "op:LicState");
+				Assert.Equal(0, code);
+				Assert.Contains("Invalid URI", output);
+				Assert.Contains("Die cardo-Version muss mind.", output);
+			}
+		}
+
+		[Fact]
+		public void CreateConnectionNamesADatabaseThatSqlAndDbCopyUse()
+		{
+			string schema = NewSchema(), other = NewSchema();
+			var (_, output) = ProgramRun.Run(Nas, ConnectLine(schema) + $"createconnection to:\"{ProgramRun.Pg}\" name:other schema:{other}\n" +
+				"sql to:other create table t_src(a int)\nsql to:other insert into t_src values (1),(2)\n" +
+				$"dbcopy from:other source:{other}.t_src to:\"{ProgramRun.Pg}\" table:{schema}.t_dst\ndbcopy source:{other}.t_src\ncreateconnection to:x\nexit\n");
+			Assert.Contains("Verbindung zu PostgreSqlServer hergestellt (other).", output);
+			Assert.Contains("Es wurden 2 Zeilen", output);
+			Assert.Contains("Das Argument \"table\" ist erforderlich.", output);
+			Assert.Contains("Das Argument \"name\" ist erforderlich.", output);
+			Assert.Equal(1, CountTables(other));
+			Assert.Equal(1, CountTables(schema));
+		}
+
+		[Fact]
+		public void VacuumAnalyzeRunsOverTheTablesOfTheSchema()
+		{
+			var (_, output) = ProgramRun.Run(Nas, "vacuumanalyze\n" + ConnectLine(NewSchema()) + "sql create table t_v(a int)\nvacuumanalyze\nvacuumanalyze analyzeOnly:true tablesOnly:true\nexit\n");
+			Assert.Contains("Bitte rufen Sie erst \"Connect\" auf", output);
+			Assert.Contains("1 vacuum analyze in", output);
+			Assert.Contains("1 analyze in", output);
+		}
+
+		[Fact]
+		public void SendReportMailsTheMessagesToTheServer()
+		{
+			using (var sink = new SmtpSink())
+			{
+				var (_, output) = ProgramRun.Run(Nas, "// Nachtlauf\n" + $"sendreport serverName:127.0.0.1 serverPort:{sink.Port} sender:nas@example.org to:ops@example.org subject:Nacht\n" +
+					"sendreport serverName:127.0.0.1 sender:nas@example.org\nexit\n");
+				Assert.Contains("EMail an ops@example.org erfolgreich versandt.", output);
+				Assert.Contains("Das Argument \"to\" ist erforderlich.", output);
+				Assert.Contains("Subject: [NAS Konverter-" + Environment.MachineName + "]:", sink.Received("END MESSAGE"));
+			}
+		}
+
+		[Fact]
+		public void ClsClearsTheWindow()
+		{
+			var (code, output) = ProgramRun.Run(Nas, "cls\nhelp cls\nexit\n");
+			Assert.Equal(0, code);
+			Assert.Contains("Leert das Anzeigefenster", output);
+			Assert.DoesNotContain("Exception", output);
+		}
+
+		[Fact]
+		public void CreateXsdCodeOperationsNeedATargetFile()
+		{
+			foreach (var op in new[] { "CreateAlkisXsdCode", "CreateAlkis7XsdCode" })
+			{
+				var (_, output) = ProgramRun.Run(Nas, "", "op:" + op);
+				Assert.Contains("Das Argument \"targetFileName\" ist erforderlich.", output);
+			}
+		}
 	}
 }
