@@ -413,6 +413,8 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
 				// with an additional trailing true argument. The other tables come from the NAS
 				// definitions below.
 				DbContext.OnNewType(typeof(NasReferencesType.ReferenceRecord), false, true, SchemaType.History, ForceUnloggedTables, true);
+				// The marker of the first copy into the history, which CheckInitialHistoryCopy reads.
+				DbContext.OnNewType(typeof(HistoryInfoTable), false, false, SchemaType.Default);
 
 				int itemAdded;
 				var tableList = PrepareAlkisTablesFromNasDef(SchemaType.History, histSchemaName, out itemAdded);

@@ -126,8 +126,8 @@ namespace DORRATRO.NAS.Cli
                             foreach (var p in ctx.NasTypesToTableNames)
                             {
                                 // Only tables mapped to a NAS type that also exist in the schema
-                                // get indexes and reference rewriting.
-                                foreach (var tn in p.Value.Where(n => ctx.AllTableNamesInSchema.Contains(n)))
+                                // and were copied into the history get indexes and reference rewriting.
+                                foreach (var tn in p.Value.Where(n => ctx.AllTableNamesInSchema.Contains(n) && copiedTables.Contains(n)))
                                 {
                                     allHistorizedGeometricTablesContainingReferences.Add(tn);
                                 }
