@@ -13,6 +13,13 @@ namespace DORRATRO.Tests.Nas
 
 		private static string NewSchema() => "t_" + Guid.NewGuid().ToString("N").Substring(0, 12);
 
+		private static int FreePort()
+		{
+			var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			probe.Start();
+			try { return ((System.Net.IPEndPoint)probe.LocalEndpoint).Port; } finally { probe.Stop(); }
+		}
+
 		private static string ConnectLine(string schema) => $"connect to:\"{ProgramRun.Pg}\" mode:alkis schema:{schema}\n";
 
 		private static long CountTables(string schema)
@@ -104,7 +111,7 @@ namespace DORRATRO.Tests.Nas
 		[Fact]
 		public void LicStateAsksTheCardoServerWhichAnswersWithoutLicence()
 		{
-			int port = new Random().Next(20000, 40000);
+			int port = FreePort();
 			using (CardoServices.StandInHost.Start($"http://127.0.0.1:{port}/", Path.Combine(ProgramRun.Repo, "stubs/CardoServices/site"), Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))))
 			{
 				var (code, output) = ProgramRun.Run(Nas, $"nourl\nhttp://127.0.0.1:{port}/\n", "op:LicState");
