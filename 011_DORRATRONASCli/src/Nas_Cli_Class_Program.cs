@@ -95,7 +95,7 @@ namespace DORRATRO.NAS.Cli
 								// schema, and the current-table insert below still follows.
 								if (!ctx.IgnoreHistorySchemaOps)
 								{
-									AA_ObjektType aaObjectType = (AA_ObjektType)feature;
+									IAAObjektType aaObjectType = (IAAObjektType)feature; // 6.0 or 7.1
 									InserObjectWithHistory(aaObjectType, ti, ctx);
 								}
 							}
@@ -542,7 +542,7 @@ namespace DORRATRO.NAS.Cli
 		/// outgoing references to stored target versions, then redirects references that named it
 		/// by plain identifier.
 		/// </summary>
-		private static void InserObjectWithHistory(AA_ObjektType aaObjectType,NasTypeTypeInfo ti, AlkisConverterContext ctx)
+		private static void InserObjectWithHistory(IAAObjektType aaObjectType,NasTypeTypeInfo ti, AlkisConverterContext ctx)
 		{
 			string gml_id = aaObjectType.gml_id;
 
@@ -585,7 +585,7 @@ namespace DORRATRO.NAS.Cli
 					//Setze die Inhalte von NAS_REF auf die neue ID.
 					int cnt = DBHelper.ExecuteNonQuery(DbContext.DbaInstance.Db,
 						"UPDATE NAS_REFERENCES SET target_identifier = " + DbContext.PpN + "0 WHERE target_identifier = " + DbContext.PpN + "1",
-						new object[] { aaObjectType.gml_id, aaObjectType.gml_identifier.GmlIdentifierValue });
+						new object[] { aaObjectType.gml_id, (aaObjectType as Auto.opengis.gml.v3_2.AbstractFeatureType)?.gml_identifier.GmlIdentifierValue ?? ((Auto7.opengis.gml.v3_2.AbstractFeatureType)aaObjectType).gml_identifier.GmlIdentifierValue });
 
 					//lookup values handling....
 					if (ti.Lookups != null)
