@@ -350,6 +350,8 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
         #region DB maintainance methods
 
 
+        [CliMethod(Desc = "Legt die Tabellen und Views des aktuellen Modus (Alkis, Atkis) im Schema an, die fehlen (wie LoadAlkisGml vor dem Import).",
+            LicenseKeys = Lic.LicenseHandler.AlkisAtkisLics)]
         private static void PrepareAlkisDatabaseSchema(ConsoleArgs cArgs)
         {
 	        // All table and view creation below runs between Begin and this method's matching
@@ -365,6 +367,11 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
 			// bookkeeping tables above. ReferenceRecord additionally gets ForceUnloggedTables.
 			DbContext.OnNewType(typeof(NasReferencesType.NasTables), false, true, SchemaType.Default);
 			DbContext.OnNewType(typeof(NasReferencesType.ReferenceRecord), false, true, SchemaType.Default, ForceUnloggedTables);
+			// Die eine Zeile der SchemaInfo (Modus, Optionen), die Register/UnRegisterExtension lesen.
+			DbContext.OnNewType(typeof(AppSpecific.SchemaInfo), false, false, SchemaType.Default);
+			if (!DbContext.DbaInstance.LoadAll2<AppSpecific.SchemaInfo>().Any())
+				DbContext.DbaInstance.Insert(new AppSpecific.SchemaInfo { Mode = CurrentType, Created = DateTime.Now, NoLogging = ForceUnloggedTables,
+					Version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString() });
 
 			int itemAdded;
             var tableList = PrepareAlkisTablesFromNasDef(SchemaType.Default, DbContext.SchemaName, out itemAdded);
@@ -406,6 +413,8 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
 				// with an additional trailing true argument. The other tables come from the NAS
 				// definitions below.
 				DbContext.OnNewType(typeof(NasReferencesType.ReferenceRecord), false, true, SchemaType.History, ForceUnloggedTables, true);
+				// The marker of the first copy into the history, which CheckInitialHistoryCopy reads.
+				DbContext.OnNewType(typeof(HistoryInfoTable), false, false, SchemaType.Default);
 
 				int itemAdded;
 				var tableList = PrepareAlkisTablesFromNasDef(SchemaType.History, histSchemaName, out itemAdded);
