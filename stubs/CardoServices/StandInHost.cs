@@ -27,13 +27,18 @@ namespace CardoServices
 		private readonly Dictionary<string, Type> _services = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 		private readonly Thread _thread;
 
-		/// <summary>
-		/// Folder of the services' data files, given to Start.
-		/// </summary>
-		internal static string DataDirectory { get; private set; }
+		private readonly string _dataFolder;
 
-		private StandInHost(string prefix, string siteFolder)
+		/// <summary>
+		/// Folder of the services' data files, given to Start, of the host whose request runs on this thread.
+		/// </summary>
+		[ThreadStatic]
+		private static string _dataDirectory;
+		internal static string DataDirectory => _dataDirectory;
+
+		private StandInHost(string prefix, string siteFolder, string dataFolder)
 		{
+			_dataFolder = dataFolder;
 			Regex directive = new Regex("Class=\"([^\",]+)");
 			foreach (string asmx in Directory.GetFiles(siteFolder, "*.asmx", SearchOption.AllDirectories))
 			{
@@ -52,8 +57,7 @@ namespace CardoServices
 		public static StandInHost Start(string prefix, string siteFolder, string dataFolder)
 		{
 			Directory.CreateDirectory(dataFolder);
-			DataDirectory = dataFolder;
-			return new StandInHost(prefix, Path.GetFullPath(siteFolder));
+			return new StandInHost(prefix, Path.GetFullPath(siteFolder), dataFolder);
 		}
 
 		private void Serve()
@@ -81,6 +85,7 @@ namespace CardoServices
 		{
 			string body;
 			int status = 200;
+			_dataDirectory = _dataFolder;
 			try
 			{
 				Type service;

@@ -43,9 +43,23 @@ namespace DORRATRO.Tests.GeoTools
 			};
 			using (var p = Process.Start(psi))
 			{
-				p.StandardInput.Write(keys);
-				p.StandardInput.Flush();
-				string output = p.StandardOutput.ReadToEnd();
+				// The key goes in once the question stands: input that comes before Mono has set up
+				// the terminal is dropped.
+				var read = new System.Text.StringBuilder();
+				var buffer = new char[4096];
+				int n;
+				bool asked = false;
+				while ((n = p.StandardOutput.Read(buffer, 0, buffer.Length)) > 0)
+				{
+					read.Append(buffer, 0, n);
+					if (!asked && read.ToString().Contains("Bitte geben Sie y ein"))
+					{
+						asked = true;
+						p.StandardInput.Write(keys);
+						p.StandardInput.Flush();
+					}
+				}
+				string output = read.ToString();
 				if (!p.WaitForExit(120000)) { p.Kill(); throw new TimeoutException("GeoTools did not end"); }
 				return output;
 			}
