@@ -1,23 +1,26 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
+using DORRATRO.ASPNet.HttpHandler;
 using Xunit;
 
 namespace DORRATRO.Tests.Web
 {
 	/// <summary>
-	/// The site in web/ (web.config and the bin/ that `dotnet build stubs/Xsp4/WebHost.csproj` fills),
-	/// started in its host on a loopback port; the requests reach the project's handlers.
+	/// The site in web/ (web.config, the example page and the bin/ that `dotnet build stubs/Xsp4/WebHost.csproj`
+	/// fills), started once in its host on a loopback port.
 	/// </summary>
-	public sealed class HandlerTests : IDisposable
+	public sealed class WebSite : IDisposable
 	{
 		private readonly Process _host;
-		private readonly string _baseUrl;
+		public readonly string BaseUrl;
 
-		public HandlerTests()
+		public WebSite()
 		{
 			string repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
 			string hostExe = Path.Combine(repo, "web", "bin", "WebHost.exe");
@@ -27,7 +30,7 @@ namespace DORRATRO.Tests.Web
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
-			_baseUrl = "http://127.0.0.1:" + port + "/";
+			BaseUrl = "http://127.0.0.1:" + port + "/";
 
 			_host = Process.Start(new ProcessStartInfo("mono", $"\"{hostExe}\" --root \"{Path.Combine(repo, "web")}\" --address 127.0.0.1 --port {port}")
 			{
@@ -35,9 +38,13 @@ namespace DORRATRO.Tests.Web
 				RedirectStandardOutput = true,
 				RedirectStandardError = true,
 			});
+			_host.OutputDataReceived += (s, e) => { };
+			_host.ErrorDataReceived += (s, e) => { };
+			_host.BeginOutputReadLine();
+			_host.BeginErrorReadLine();
 			for (int i = 0; i < 60; i++)
 			{
-				try { using (var c = new TcpClient("127.0.0.1", port)) break; }
+				try { using (new TcpClient("127.0.0.1", port)) break; }
 				catch (SocketException) { Thread.Sleep(500); }
 			}
 		}
@@ -48,37 +55,157 @@ namespace DORRATRO.Tests.Web
 			_host.Dispose();
 		}
 
-		private (int status, string body) Post(string path, string form)
+		public Answer Request(string path, string method = "GET", string body = null, string contentType = null, params (string name, string value)[] headers)
 		{
-			using (var wc = new WebClient())
+			var request = (HttpWebRequest)WebRequest.Create(BaseUrl + path);
+			request.Method = method;
+			request.Timeout = 120000;
+			foreach (var (name, value) in headers) request.Headers[name] = value;
+			if (body != null)
 			{
-				wc.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
-				try
-				{
-					return (200, wc.UploadString(_baseUrl + path, form));
-				}
-				catch (WebException ex) when (ex.Response is HttpWebResponse r)
-				{
-					using (var sr = new StreamReader(r.GetResponseStream()))
-						return ((int)r.StatusCode, sr.ReadToEnd());
-				}
+				request.ContentType = contentType;
+				byte[] bytes = Encoding.UTF8.GetBytes(body);
+				using (Stream s = request.GetRequestStream()) s.Write(bytes, 0, bytes.Length);
+			}
+			HttpWebResponse response;
+			try { response = (HttpWebResponse)request.GetResponse(); }
+			catch (WebException ex) when (ex.Response is HttpWebResponse r) { response = r; }
+			using (response)
+			using (var ms = new MemoryStream())
+			{
+				response.GetResponseStream().CopyTo(ms);
+				return new Answer((int)response.StatusCode, response.ContentType, ms.ToArray());
 			}
 		}
+	}
 
-		[Fact]
-		public void SymbolEditorHandlerAnswersItsOwnArgumentCheck()
+	public sealed class Answer
+	{
+		public readonly int Status;
+		public readonly string ContentType;
+		public readonly byte[] Bytes;
+		public string Text => Encoding.UTF8.GetString(Bytes);
+
+		public Answer(int status, string contentType, byte[] bytes)
 		{
-			var (status, body) = Post("symboleditor.ashx?content=SymbolImage", "a=1");
-			Assert.Equal(200, status);
-			Assert.Contains("Symbol-ID zwingend erforderlich", body);
+			Status = status;
+			ContentType = contentType;
+			Bytes = bytes;
+		}
+	}
+
+	/// <summary>Each handler path of web/web.config: a request that gets its content, and one the handler refuses.</summary>
+	public sealed class HandlerTests : IClassFixture<WebSite>
+	{
+		private readonly WebSite _site;
+
+		public HandlerTests(WebSite site)
+		{
+			_site = site;
 		}
 
 		[Fact]
-		public void GenericHandlerFactoryRefusesAnUnknownHandler()
+		public void SymbolEditorHandlerDrawsTheMinimodeTextAndWantsASymbolId()
 		{
-			var (status, body) = Post("probeigeneric.ashx", "a=1");
-			Assert.Equal(404, status);
-			Assert.Contains("wurde nicht gefunden", body);
+			var image = _site.Request("symboleditor.ashx?content=MinimodeSymbolEditorText&text=Legende");
+			Assert.Equal(200, image.Status);
+			Assert.Equal("image/png", image.ContentType);
+			Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, image.Bytes.Take(4).ToArray());
+
+			var noId = _site.Request("symboleditor.ashx?content=SymbolImage");
+			Assert.Contains("Symbol-ID zwingend erforderlich", noId.Text);
+		}
+
+		[Fact]
+		public void ResourceHandlerServesAnEmbeddedResourceAndFailsOnAMissingOne()
+		{
+			var xml = _site.Request("public/res.ashx?Res=NAS/ALKIS/Alkis/Layer/BodenschaetzungLayerDefinition.xml");
+			Assert.Equal(200, xml.Status);
+			Assert.Equal("text/xml", xml.ContentType);
+			Assert.Contains("<LayerDefinitions", xml.Text);
+
+			Assert.Equal(500, _site.Request("public/res.ashx?Res=Missing/nothing.js").Status);
+		}
+
+		[Fact]
+		public void AsciiFileDownloadHandlerJoinsTheSiteStylesheetAndRefusesOtherFiles()
+		{
+			string Files(string list) => Uri.EscapeDataString(HttpHandlerBase.ZipArgumentToBase64(list));
+
+			var css = _site.Request("public/jdh.ashx?ts=1&files=" + Files("/Default.css"));
+			Assert.Equal(200, css.Status);
+			Assert.Equal("text/css", css.ContentType);
+			Assert.StartsWith("/*SOURCE:/Default.css*/", css.Text);
+			Assert.EndsWith("body{font-family: sans-serif;}", css.Text);
+
+			var config = _site.Request("public/jdh.ashx?ts=1&files=" + Files("/web.config"));
+			Assert.Equal(500, config.Status);
+			Assert.Contains("Unzul&#228;ssiger Aufruf", config.Text);
+			Assert.DoesNotContain("httpHandlers", config.Text);
+		}
+
+		[Fact]
+		public void GenericHandlerFactoryServesTheSiteHandlerAndRefusesAnUnknownOne()
+		{
+			var info = _site.Request("handlerinfoigeneric.ashx");
+			Assert.Equal(200, info.Status);
+			Assert.Equal("application/json", info.ContentType);
+			Assert.Contains("\"Urls\":[\"handlerinfoigeneric.ashx\"]", info.Text);
+
+			var unknown = _site.Request("probeigeneric.ashx");
+			Assert.Equal(404, unknown.Status);
+			Assert.Contains("Handler probe wurde nicht gefunden.", unknown.Text);
+		}
+
+		[Fact]
+		public void MapActionHandlerCollectsCommandChunksAndWantsAMapActionManager()
+		{
+			var chunk = _site.Request("webmap.aspx?Identifier=map1&chunked=1&EOL=0&requestId=r1&cmd=" + Uri.EscapeDataString("action=zoom"));
+			Assert.Equal("glbMap.removeRequest('r1');glbMap.sendNextMapCommandChunk();", chunk.Text);
+
+			// the last chunk completes the command; no map of that identifier was set up in a session
+			var last = _site.Request("webmap.aspx?Identifier=map1&chunked=1&EOL=1&cmd=" + Uri.EscapeDataString("&x=1"));
+			Assert.Equal(200, last.Status);
+			Assert.Contains("var lastError='", last.Text);
+			Assert.Contains("glbMap.setMapInfo({ error:{type:'UNKNOWN', message:lastError} })", last.Text);
+		}
+
+		[Fact]
+		public void CoreResourceHandlerAnswersNothingToAnAddressWithoutItsFields()
+		{
+			var answer = _site.Request("Js,1ires.ashx");
+			Assert.Equal(200, answer.Status);
+			Assert.Empty(answer.Bytes);
+		}
+
+		[Fact(Skip = "the resource cache of DORRATRO.Core.Web.Res (ResourceCacheStore.Db) builds its SQLite path with \"..\\\\\", which is no folder under Mono")]
+		public void CoreResourceHandlerServesAGenericResource()
+		{
+			var xml = _site.Request("Generic,1,DORRATRO,DORRATRO.NAS.ALKIS.Alkis.Layer.BodenschaetzungLayerDefinition.xml,0ires.ashx");
+			Assert.Equal(200, xml.Status);
+			Assert.Equal("text/xml", xml.ContentType);
+			Assert.Contains("<LayerDefinitions", xml.Text);
+		}
+
+		[Fact(Skip = "ElneVel.Core.Web.Ajax.Handler.AjaxHandlerFactory (013) is not in the build yet")]
+		public void AjaxHandlerFactoryCallsAnAjaxMethodAndRefusesAnUnknownType()
+		{
+			var union = _site.Request("1/ElneVel.Core.Geometry.GeometryUtils,DORRATROiajax.ashx", "POST", "{}", "application/json",
+				("X-ElneVelAjax-Method", "AxUnionGeometries"));
+			Assert.Equal(200, union.Status);
+			Assert.Equal("{\"value\":[]}", union.Text);
+
+			var unknown = _site.Request("1/No.Such.Type,DORRATROiajax.ashx", "POST", "{}", "application/json",
+				("X-ElneVelAjax-Method", "AxUnionGeometries"));
+			Assert.Contains("Der Typ 'No.Such.Type,DORRATRO' ist nicht vorhanden.", unknown.Text);
+		}
+
+		[Fact(Skip = "DORRATRO.Core.Web.Controls.Map.Handler.MapActionHandler (007) is not in the build yet")]
+		public void CoreMapActionHandlerWantsCommands()
+		{
+			var answer = _site.Request("webmap.ashx?identifier=map1&connectorTypeName=x");
+			Assert.Equal("application/json", answer.ContentType);
+			Assert.Equal("{\"error\":\"Es wurden keine Commands übergeben\"}", answer.Text);
 		}
 	}
 }

@@ -142,7 +142,8 @@ namespace DORRATRO.ASPNet.WebControls
 									bmp.Save(tmpStream, System.Drawing.Imaging.ImageFormat.Png);
 									context.Response.ContentType = "image/png";
 									// Der entstehende Text soll nicht im Browser-Cache abgelegt werden.
-									context.Response.CacheControl = "no-cache, no-store";
+									context.Response.Cache.SetCacheability(HttpCacheability.NoCache);
+									context.Response.Cache.SetNoStore();
 									// Inhalt in den Response-Stream der IIS schreiben.
 									context.Response.BinaryWrite(tmpStream.ToArray());
 								}
