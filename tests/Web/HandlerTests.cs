@@ -74,7 +74,7 @@ namespace DORRATRO.Tests.Web
 			using (var ms = new MemoryStream())
 			{
 				response.GetResponseStream().CopyTo(ms);
-				return new Answer((int)response.StatusCode, response.ContentType, ms.ToArray());
+				return new Answer((int)response.StatusCode, response.ContentType, ms.ToArray(), response.Headers);
 			}
 		}
 	}
@@ -84,13 +84,15 @@ namespace DORRATRO.Tests.Web
 		public readonly int Status;
 		public readonly string ContentType;
 		public readonly byte[] Bytes;
+		public readonly WebHeaderCollection Headers;
 		public string Text => Encoding.UTF8.GetString(Bytes);
 
-		public Answer(int status, string contentType, byte[] bytes)
+		public Answer(int status, string contentType, byte[] bytes, WebHeaderCollection headers)
 		{
 			Status = status;
 			ContentType = contentType;
 			Bytes = bytes;
+			Headers = headers;
 		}
 	}
 
@@ -123,6 +125,10 @@ namespace DORRATRO.Tests.Web
 			Assert.Equal(200, xml.Status);
 			Assert.Equal("text/xml", xml.ContentType);
 			Assert.Contains("<LayerDefinitions", xml.Text);
+			// the resource is as new as the assembly that holds it (the browser's cache check rests on it)
+			DateTime built = File.GetLastWriteTimeUtc(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "web", "bin", "DORRATRO.dll"));
+			DateTime lastModified = DateTime.Parse(xml.Headers["Last-Modified"]).ToUniversalTime();
+			Assert.InRange(lastModified, built.AddSeconds(-2), built.AddSeconds(1));
 
 			Assert.Equal(500, _site.Request("public/res.ashx?Res=Missing/nothing.js").Status);
 		}

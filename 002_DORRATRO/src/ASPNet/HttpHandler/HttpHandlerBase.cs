@@ -571,7 +571,7 @@ namespace DORRATRO.ASPNet.HttpHandler
                 string codeBase = asm.GetName().CodeBase;
                 if (codeBase.StartsWith("file://"))
                 {
-                    codeBase = codeBase.Remove(0, "file://".Length + 1).Replace('/','\\');
+                    codeBase = new Uri(codeBase).LocalPath;
                 }
                 else
                 {
