@@ -193,6 +193,18 @@ namespace DORRATRO.Tests.Web
 			Assert.Contains("<LayerDefinitions", xml.Text);
 		}
 
+		[Fact(Skip = "the resource cache of DORRATRO.Core.Web.Res (ResourceCacheStore.Db) builds its SQLite path with \"..\\\\\", which is no folder under Mono")]
+		public void ResourceRouteServesAnAssemblysResourceAndRefusesAMissingOne()
+		{
+			var xml = _site.Request("public/res/DORRATRO/DORRATRO.NAS.ALKIS.Alkis.Layer.BodenschaetzungLayerDefinition.xml");
+			Assert.Equal(200, xml.Status);
+			Assert.Contains("<LayerDefinitions", xml.Text);
+
+			var missing = _site.Request("public/res/DORRATRO/nothing.js");
+			Assert.Equal(500, missing.Status);
+			Assert.Contains("Die Ressource &quot;nothing.js&quot; ist in DORRATRO nicht enthalten.", missing.Text);
+		}
+
 		[Fact(Skip = "ElneVel.Core.Web.Ajax.Handler.AjaxHandlerFactory (013) is not in the build yet")]
 		public void AjaxHandlerFactoryCallsAnAjaxMethodAndRefusesAnUnknownType()
 		{
