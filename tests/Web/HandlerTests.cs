@@ -32,12 +32,15 @@ namespace DORRATRO.Tests.Web
 			probe.Stop();
 			BaseUrl = "http://127.0.0.1:" + port + "/";
 
-			_host = Process.Start(new ProcessStartInfo("mono", $"\"{hostExe}\" --root \"{Path.Combine(repo, "web")}\" --address 127.0.0.1 --port {port}")
+			var start = new ProcessStartInfo("mono", $"\"{hostExe}\" --root \"{Path.Combine(repo, "web")}\" --address 127.0.0.1 --port {port}")
 			{
 				UseShellExecute = false,
 				RedirectStandardOutput = true,
 				RedirectStandardError = true,
-			});
+			};
+			// as .ci/run and the README start it: the resource cache of DORRATRO.Core.Web.Res names its folder with '\\'
+			start.EnvironmentVariables["MONO_IOMAP"] = "all";
+			_host = Process.Start(start);
 			_host.OutputDataReceived += (s, e) => { };
 			_host.ErrorDataReceived += (s, e) => { };
 			_host.BeginOutputReadLine();
@@ -177,23 +180,19 @@ namespace DORRATRO.Tests.Web
 		}
 
 		[Fact]
-		public void CoreResourceHandlerAnswersNothingToAnAddressWithoutItsFields()
-		{
-			var answer = _site.Request("Js,1ires.ashx");
-			Assert.Equal(200, answer.Status);
-			Assert.Empty(answer.Bytes);
-		}
-
-		[Fact(Skip = "the resource cache of DORRATRO.Core.Web.Res (ResourceCacheStore.Db) builds its SQLite path with \"..\\\\\", which is no folder under Mono")]
-		public void CoreResourceHandlerServesAGenericResource()
+		public void CoreResourceHandlerServesAGenericResourceAndNothingForAnAddressWithoutItsFields()
 		{
 			var xml = _site.Request("Generic,1,DORRATRO,DORRATRO.NAS.ALKIS.Alkis.Layer.BodenschaetzungLayerDefinition.xml,0ires.ashx");
 			Assert.Equal(200, xml.Status);
 			Assert.Equal("text/xml", xml.ContentType);
 			Assert.Contains("<LayerDefinitions", xml.Text);
+
+			var nothing = _site.Request("Js,1ires.ashx");
+			Assert.Equal(200, nothing.Status);
+			Assert.Empty(nothing.Bytes);
 		}
 
-		[Fact(Skip = "the resource cache of DORRATRO.Core.Web.Res (ResourceCacheStore.Db) builds its SQLite path with \"..\\\\\", which is no folder under Mono")]
+		[Fact]
 		public void ResourceRouteServesAnAssemblysResourceAndRefusesAMissingOne()
 		{
 			var xml = _site.Request("public/res/DORRATRO/DORRATRO.NAS.ALKIS.Alkis.Layer.BodenschaetzungLayerDefinition.xml");
