@@ -212,7 +212,16 @@ namespace WebSite.Host
 
 		public override void SendUnknownResponseHeader(string name, string value)
 		{
-			_response.AppendHeader(name, value);
+			// ASP.NET's own error answer (an application that fails to start) names known headers this way
+			int index = GetKnownResponseHeaderIndex(name);
+			if (index >= 0)
+			{
+				SendKnownResponseHeader(index, value);
+			}
+			else
+			{
+				_response.AppendHeader(name, value);
+			}
 		}
 
 		public override void SendResponseFromMemory(byte[] data, int length)
@@ -258,6 +267,12 @@ namespace WebSite.Host
 		}
 
 		public override void EndOfRequest()
+		{
+			_response.Close();
+		}
+
+		// the end of that error answer, which does not come through EndOfRequest
+		public override void CloseConnection()
 		{
 			_response.Close();
 		}
