@@ -2,12 +2,17 @@
 <%@ Import Namespace="DORRATRO.ASPNet.BaseClasses" %>
 <%@ Import Namespace="DORRATRO.ASPNet.HttpHandler" %>
 <%@ Import Namespace="DORRATRO.ASPNet.WebControls.DynamicForm" %>
+<%@ Import Namespace="DORRATRO.DB" %>
 <script runat="server">
-	// A record the form edits; its public properties become the form's fields.
+	// A record the form edits: its public properties are the form's fields, its DB attributes its table.
+	[DBTable("contact")]
 	public class Contact
 	{
-		public int Id { get; set; }
+		[DBColumn("id", DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.IsAutoValue)]
+		public long Id { get; set; }
+		[DBColumn("name")]
 		public string Name { get; set; }
+		[DBColumn("mail")]
 		public string Mail { get; set; }
 	}
 
@@ -16,7 +21,15 @@
 	public class ContactForm : DynamicExtFormBase<Contact>
 	{
 		public override Contact CreateNew() { return new Contact(); }
-		public override DORRATRO.DB.IDataBaseHandler GetDbHandler() { return null; }
+
+		public override IDataBaseHandler GetDbHandler()
+		{
+			string file = HttpContext.Current.Server.MapPath("~/App_Data/example.sqlite");
+			System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+			var db = new SQLiteDbDataBaseHandler(file, false, true, 100);
+			db.Execute("CREATE TABLE IF NOT EXISTS contact (id INTEGER PRIMARY KEY AUTOINCREMENT, name TEXT, mail TEXT)");
+			return db;
+		}
 	}
 
 	protected void Page_Init(object sender, EventArgs e)
