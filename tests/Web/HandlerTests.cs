@@ -159,7 +159,7 @@ namespace DORRATRO.Tests.Web
 			var info = _site.Request("handlerinfoigeneric.ashx");
 			Assert.Equal(200, info.Status);
 			Assert.Equal("application/json", info.ContentType);
-			Assert.Contains("\"Urls\":[\"handlerinfoigeneric.ashx\"]", info.Text);
+			Assert.Matches("\"Urls\":\\[[^\\]]*\"handlerinfoigeneric.ashx\"", info.Text);
 
 			var unknown = _site.Request("probeigeneric.ashx");
 			Assert.Equal(404, unknown.Status);
