@@ -133,6 +133,9 @@ namespace DORRATRO.Tests.Web
 			DateTime lastModified = DateTime.Parse(xml.Headers["Last-Modified"]).ToUniversalTime();
 			Assert.InRange(lastModified, built.AddSeconds(-2), built.AddSeconds(1));
 
+			// as the Sketch and Ikx pages name it, relative to the page
+			Assert.Equal(xml.Bytes, _site.Request("res.ashx?t=1&res=NAS/ALKIS/Alkis/Layer/BodenschaetzungLayerDefinition.xml").Bytes);
+
 			Assert.Equal(500, _site.Request("public/res.ashx?Res=Missing/nothing.js").Status);
 		}
 
