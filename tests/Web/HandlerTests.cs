@@ -18,6 +18,7 @@ namespace DORRATRO.Tests.Web
 	public sealed class WebSite : IDisposable
 	{
 		private readonly Process _host;
+		private readonly string _cacheFolder;
 		public readonly string BaseUrl;
 
 		public WebSite()
@@ -40,6 +41,9 @@ namespace DORRATRO.Tests.Web
 			};
 			// as .ci/run and the README start it: the resource cache of DORRATRO.Core.Web.Res names its folder with '\\'
 			start.EnvironmentVariables["MONO_IOMAP"] = "all";
+			// the site's resource caches (files and SQLite) in a folder of this run, not in the shared temp folder
+			_cacheFolder = Path.Combine(Path.GetTempPath(), "dorratro-web-" + port);
+			start.EnvironmentVariables["DORRATRO_RESSOURCE_TEMPFOLDER"] = _cacheFolder;
 			_host = Process.Start(start);
 			_host.OutputDataReceived += (s, e) => { };
 			_host.ErrorDataReceived += (s, e) => { };
@@ -55,7 +59,9 @@ namespace DORRATRO.Tests.Web
 		public void Dispose()
 		{
 			if (!_host.HasExited) _host.Kill();
+			_host.WaitForExit(10000);
 			_host.Dispose();
+			if (Directory.Exists(_cacheFolder)) Directory.Delete(_cacheFolder, true);
 		}
 
 		public Answer Request(string path, string method = "GET", string body = null, string contentType = null, params (string name, string value)[] headers)
