@@ -1,5 +1,3 @@
-using GeoLib.CollectionsExtra;
-using ElneVel.Core.Annotations;
 using ElneVel.Core.TypeScript.CodeGen;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
