@@ -124,6 +124,28 @@ namespace ElneVel.Core.ReactiveForm
 		}
 
 		/// <summary>
+		/// The form description of one type as the body of a JavaScript function the client runs:
+		/// the get_ function of the type, of its base types and of its interfaces (as in
+		/// <see cref="GenerateRFCode"/>, without the TypeScript types), then the return of the
+		/// type's own description.
+		/// </summary>
+		public string GenerateReactiveFormRuntime(Type type)
+		{
+			var ctx = new Context();
+			ctx.SetType(type);
+			this.GetForType(type, ctx);
+
+			var strb = new StringBuilder();
+			foreach (var tpl in ctx.ByTypeName)
+			{
+				strb.AppendLine("function get_" + tpl.Key.ToClientTypeName().Replace(".", "_")
+					+ "() { return " + tpl.Value.ToString(Newtonsoft.Json.Formatting.None) + "; }");
+			}
+			strb.AppendLine("return get_" + type.ToClientTypeName().Replace(".", "_") + "();");
+			return strb.ToString();
+		}
+
+		/// <summary>
 		/// A break goes in only when both parts are non-empty, e.g. "Port" and "Default 80" give
 		/// "Port&lt;br/&gt;Default 80".
 		/// </summary>

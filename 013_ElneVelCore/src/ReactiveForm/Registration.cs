@@ -4,7 +4,6 @@ using ElneVel.Core.Geometry;
 using ElneVel.Core.Libs.Mobx;
 using ElneVel.Core.PropertyModel;
 using ElneVel.Core.Properties;
-using ElneVel.Core.RequireJs;
 using System;
 
 namespace ElneVel.Core.ReactiveForm

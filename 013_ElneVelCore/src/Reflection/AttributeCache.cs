@@ -24,5 +24,11 @@ namespace ElneVel.Core.Reflection
 			if (mi == null) throw new ArgumentNullException(nameof(mi));
 			return (TAttributeType)__cache.GetOrAdd((mi, typeof(TAttributeType)), k => k.member.TryGetAttributeRespectInterfaces<TAttributeType>());
 		}
+
+		/// <summary>Whether the type (or a base type or interface) carries Newtonsoft's JsonObjectAttribute.</summary>
+		public static bool HasJsonObjectAttribute(Type t)
+		{
+			return t != null && TryGetCachedAttributeRespectInterfaces<Newtonsoft.Json.JsonObjectAttribute>(t) != null;
+		}
 	}
 }

@@ -6,7 +6,6 @@ using ElneVel.Core.Components.UserRightsEditor.Exceptions;
 using ElneVel.Core.Web.Ajax;
 using DORRATRO.Basic.Structures;
 using DORRATRO.DB;
-using DORRATRO.Helpers;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -32,7 +31,7 @@ namespace ElneVel.Core.Components.UserRightsEditor {
                 var userObjStoreWithFavs = userObjStore as IUserObjectStoreWithFavorites;
 
                 return new SecurityHandlerInfo() {
-                    UserObjectGroups = userObjStore.GetAllUserObjectsGrouped().Select(o => new UserObjectGroup(o)).ToArray(),
+                    UserObjectGroups = userObjStore.GetAllUserObjectsGrouped().Select(o => new Data.UserObjectGroup(o)).ToArray(),
                     FavoriteUserObjectIds = userObjStoreWithFavs?.GetFavoriteUserObjectIds()?.ToArray(),
                     SecurityEnumInfo = new SecurityEnumInfo(rightEnumFlagType)
                 };

@@ -330,7 +330,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                         target.BBoxOverride.XMax = new double?(double.Parse(strArray[2], (IFormatProvider)CultureInfo.InvariantCulture));
                         target.BBoxOverride.YMax = new double?(double.Parse(strArray[3], (IFormatProvider)CultureInfo.InvariantCulture));
                         if (strArray.Length == 5)
-                            target.BBoxOverride.EpsgCode = new uint?(Crs.Create(strArray[4]).EpsgCode);
+                            target.BBoxOverride.EpsgCode = new uint?((uint)DORRATRO.GeoLib.Epsg.TryCreate(strArray[4], true).Code);
                     }
                     catch (System.Exception ex)
                     {
@@ -614,7 +614,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             // before conversion.
             if (t == (DORRATRO.Xml.Auto.PropertyType)20)
             {
-                val = Crs.Create(val).EpsgCode.ToString();
+                val = DORRATRO.GeoLib.Epsg.TryCreate(val, true).Code.ToString();
             }
             return new T?(ChangeType<T>((object)val));
         }

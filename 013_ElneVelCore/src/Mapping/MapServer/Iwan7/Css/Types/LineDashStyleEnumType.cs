@@ -20,6 +20,8 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types
 		[Description("Strich-Punkt-Punkt (dash_dot_dot)")]
 		dash_dot_dot = 4,
 		[Description("Benutzerdefiniert (custom)")]
-		custom = 5
+		custom = 5,
+		[Description("Keine (none)")]
+		none = 6
 	}
 }

@@ -3,6 +3,7 @@ using System;
 using ElneVel.Core.Mapping.MapServer.Iwan7.Css.Types;
 using ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions;
 using DORRATRO.Xml.Auto;
+using DORRATRO.Symbology;
 
 namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
 {
@@ -152,23 +153,23 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
                 var simpleLineType = (_SimpleLineType)symbolType.LineType.Item;
                 switch (simpleLineType.Type)
                 {
-                    case _SimpleLineTypeType.blank:
+                    case LineTypes.NULL:
                         lineDashStyle = null;
                         break;
-                    case _SimpleLineTypeType.solid:
-                    case _SimpleLineTypeType.solid_with_masks:
+                    case LineTypes.SOLID:
+                    case LineTypes.INSIDEFRAME:
                         lineDashStyle = LineDashStyleEnumType.solid;
                         break;
-                    case _SimpleLineTypeType.dot:
+                    case LineTypes.DOT:
                         lineDashStyle = LineDashStyleEnumType.dot;
                         break;
-                    case _SimpleLineTypeType.dash:
+                    case LineTypes.DASH:
                         lineDashStyle = LineDashStyleEnumType.dash;
                         break;
-                    case _SimpleLineTypeType.dash_dot:
+                    case LineTypes.DASHDOT:
                         lineDashStyle = LineDashStyleEnumType.dash_dot;
                         break;
-                    case _SimpleLineTypeType.dash_dot_dot:
+                    case LineTypes.DASHDOTDOT:
                         lineDashStyle = LineDashStyleEnumType.dash_dot_dot;
                         break;
                     // Simple line types not listed here also leave the dash style null, with the
@@ -255,13 +256,13 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
                     {
                         switch (symbolType.Join.Value)
                         {
-                            case _JoinTypesType.round:
+                            case LineJoinTypes.ROUND:
                                 lineJoin = LineJoinEnumType.round;
                                 break;
-                            case _JoinTypesType.miter:
+                            case LineJoinTypes.MITER:
                                 lineJoin = LineJoinEnumType.miter;
                                 break;
-                            case _JoinTypesType.bevel:
+                            case LineJoinTypes.BEVEL:
                                 lineJoin = LineJoinEnumType.bevel;
                                 break;
                             default:
@@ -278,13 +279,13 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
                     {
                         switch (symbolType.Cap.Value)
                         {
-                            case _CapTypesType.round:
+                            case LineCapTypes.ROUND:
                                 lineCap = LineCapEnumType.round;
                                 break;
-                            case _CapTypesType.square:
+                            case LineCapTypes.SQUARE:
                                 lineCap = LineCapEnumType.square;
                                 break;
-                            case _CapTypesType.flat:
+                            case LineCapTypes.FLAT:
                                 lineCap = LineCapEnumType.flat;
                                 break;
                             default:
@@ -316,9 +317,9 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
                     {
                         switch (symbolType.EndStyleType[i].Type)
                         {
-                            case PenSymbolTypeEndStyleTypeType.start:
-                            case PenSymbolTypeEndStyleTypeType.end:
-                            case PenSymbolTypeEndStyleTypeType.both:
+                            case "start":
+                            case "end":
+                            case "both":
                                 {
                                     var endStyle = symbolType.EndStyleType[i];
                                     double angle = 0;
@@ -352,13 +353,13 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
                                     var end = LineStartEndPointGeometryEnumType.none;
                                     switch (symbolType.EndStyleType[i].Type)
                                     {
-                                        case PenSymbolTypeEndStyleTypeType.start:
+                                        case "start":
                                             start = LineStartEndPointGeometryEnumType.arrow;
                                             break;
-                                        case PenSymbolTypeEndStyleTypeType.end:
+                                        case "end":
                                             end = LineStartEndPointGeometryEnumType.arrow;
                                             break;
-                                        case PenSymbolTypeEndStyleTypeType.both:
+                                        case "both":
                                             start = LineStartEndPointGeometryEnumType.arrow;
                                             end = LineStartEndPointGeometryEnumType.arrow;
                                             break;
@@ -375,9 +376,9 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
                                     }
                                     break;
                                 }
-                            case PenSymbolTypeEndStyleTypeType.start_with_circle:
-                            case PenSymbolTypeEndStyleTypeType.end_with_circle:
-                            case PenSymbolTypeEndStyleTypeType.both_with_circle:
+                            case "start_with_circle":
+                            case "end_with_circle":
+                            case "both_with_circle":
                                 {
                                     var endStyle = symbolType.EndStyleType[i];
 
@@ -411,13 +412,13 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
                                     var end = LineStartEndPointGeometryEnumType.none;
                                     switch (symbolType.EndStyleType[i].Type)
                                     {
-                                        case PenSymbolTypeEndStyleTypeType.start_with_circle:
+                                        case "start_with_circle":
                                             start = LineStartEndPointGeometryEnumType.circle;
                                             break;
-                                        case PenSymbolTypeEndStyleTypeType.end_with_circle:
+                                        case "end_with_circle":
                                             end = LineStartEndPointGeometryEnumType.circle;
                                             break;
-                                        case PenSymbolTypeEndStyleTypeType.both_with_circle:
+                                        case "both_with_circle":
                                             start = LineStartEndPointGeometryEnumType.circle;
                                             end = LineStartEndPointGeometryEnumType.circle;
                                             break;

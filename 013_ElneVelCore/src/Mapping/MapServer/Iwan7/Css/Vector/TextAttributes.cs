@@ -144,10 +144,9 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
             // The alignment is always left and bottom; the symbol supplies no alignment.
             this.TextHorizontalAlignment = new ValueOrExpression<HorizontalAlignmentEnumType?>(HorizontalAlignmentEnumType.left);
             this.TextVerticalAlignment = new ValueOrExpression<VerticalTextAlignmentEnumType?>(VerticalTextAlignmentEnumType.bottom);
-            if (string.IsNullOrWhiteSpace(symbolFont.Weight) == false)
+            if (symbolFont.Weight > 0)
             {
-                // The weight must be an unsigned integer string. Convert.ToUInt32 parses it with
-                // the current culture and throws on any other text.
+                // A weight of 0 means none is given.
                 this.TextWeight = new ValueOrExpression<uint?>(Convert.ToUInt32(symbolFont.Weight));
             }
 
