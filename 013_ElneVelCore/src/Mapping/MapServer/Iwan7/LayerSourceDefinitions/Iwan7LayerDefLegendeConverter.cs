@@ -1139,6 +1139,34 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
         }
 
         /// <summary>
+        /// Add a symbol with a geometry converter to the css block. The only converter, the buffer
+        /// converter, draws the buffer of a point, line or polygon at its distance (in map units)
+        /// instead of the geometry, filled and outlined as the symbol's polygon.
+        /// </summary>
+        /// <param name="symbol">The symbol with the converter.</param>
+        /// <param name="cssBlock">The css block.</param>
+        /// <param name="showInLegend">Legend display information.</param>
+        /// <param name="geometryTypesPresent">Information of the geometry types used.</param>
+        private static void AddGeometryConverterToBlock(SymbolType symbol, VectorCssBlock cssBlock, bool showInLegend, GeometryTypesPresent geometryTypesPresent)
+        {
+            var buffer = symbol.GeomConverter.Item as SymbolTypeGeomConverterBufferConverter;
+            if (buffer == null)
+                throw new ElneVelException("Nicht unterstützter Geometriekonverter.");
+
+            cssBlock.AddGeometryAttributes(new Point { BufferDistance = BufferDistance(buffer), BufferPolygon = ConvertPolygonSymbol(symbol, showInLegend) });
+            cssBlock.AddGeometryAttributes(new Line { BufferDistance = BufferDistance(buffer), BufferPolygon = ConvertPolygonSymbol(symbol, showInLegend) });
+            cssBlock.AddGeometryAttributes(new Polygon { BufferDistance = BufferDistance(buffer), BufferPolygon = ConvertPolygonSymbol(symbol, showInLegend) });
+            geometryTypesPresent.HasPoints = true;
+            geometryTypesPresent.HasLines = true;
+            geometryTypesPresent.HasPolygons = true;
+        }
+
+        private static ValueOrExpression<PhysicalSizeType> BufferDistance(SymbolTypeGeomConverterBufferConverter buffer)
+        {
+            return new ValueOrExpression<PhysicalSizeType>(new PhysicalSizeType(buffer.Distance, Unit.Meter));
+        }
+
+        /// <summary>
         /// Convert a polygon symbol to CSS.
         /// </summary>
         /// <param name="symbol">The symbol.</param>
@@ -2583,9 +2611,9 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             /// <summary>
             /// A scale of 0 or less means no limit on that side (see BuildMapScaleCondition).
             /// </summary>
-            public int MinScale { get; set; }
+            public double MinScale { get; set; }
 
-            public int MaxScale { get; set; }
+            public double MaxScale { get; set; }
 
             public bool ShowInLegend { get; set; }
         }
