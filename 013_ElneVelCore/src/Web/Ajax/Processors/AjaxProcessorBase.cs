@@ -466,7 +466,7 @@ namespace ElneVel.Core.Web.Ajax.Processors
                         Context.Server.ScriptTimeout = Math.Max( Context.Server.ScriptTimeout, asAsyncResult.OperationTimeoutSeconds ) + 10;
                         // The registration is disposed with the list, so the disconnect callback
                         // cannot fire after the request.
-                        dsl.Add( response.ClientDisconnectedToken.Register( () =>
+                        dsl.Add( RegisterOnClientDisconnect( response, () =>
                         {
                             asAsyncResult.AsyncOnClientDisconnect();
                           } ) );
@@ -579,6 +579,15 @@ namespace ElneVel.Core.Web.Ajax.Processors
     protected internal Type Type
     {
       get { return _type; }
+    }
+
+    /// <summary>
+    /// Mono's System.Web has no HttpResponse.ClientDisconnectedToken: the call stands in a method of
+    /// its own, so that only an async result needs the member, not every Ajax call.
+    /// </summary>
+    private static System.Threading.CancellationTokenRegistration RegisterOnClientDisconnect( HttpResponse response, Action callback )
+    {
+      return response.ClientDisconnectedToken.Register( callback );
     }
 
     protected internal MethodInfo AjaxMethod
