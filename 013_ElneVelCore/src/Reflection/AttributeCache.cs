@@ -22,8 +22,26 @@ namespace ElneVel.Core.Reflection
 			where TAttributeType : Attribute
 		{
 			if (mi == null) throw new ArgumentNullException(nameof(mi));
-			return (TAttributeType)__cache.GetOrAdd((mi, typeof(TAttributeType)), k => k.member.TryGetAttributeRespectInterfaces<TAttributeType>());
+			var key = (mi, typeof(TAttributeType));
+			if (__cache.TryGetValue(key, out var cached))
+				return (TAttributeType)cached;
+			// TryGetAttributeRespectInterfaces calls back here for the same member once it has its
+			// result; that inner call returns at once, the outer one stores the result.
+			if (__computing)
+				return null;
+			__computing = true;
+			try
+			{
+				return (TAttributeType)__cache.GetOrAdd(key, mi.TryGetAttributeRespectInterfaces<TAttributeType>());
+			}
+			finally
+			{
+				__computing = false;
+			}
 		}
+
+		[ThreadStatic]
+		private static bool __computing;
 
 		/// <summary>Whether the type (or a base type or interface) carries Newtonsoft's JsonObjectAttribute.</summary>
 		public static bool HasJsonObjectAttribute(Type t)
