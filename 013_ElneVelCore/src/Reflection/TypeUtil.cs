@@ -59,12 +59,13 @@ public static class TypeUtil
 		// whose full name starts with the name's first segment are searched, or the first two for
 		// "ElneVel." names. For example, "ElneVel.Core.Foo" searches "ElneVel.Core*" and
 		// "DORRATRO.X.Foo" searches "DORRATRO*". A name that is not found throws and is not cached, so a
-		// later call searches again.
+		// later call searches again. This library's own assembly, which holds ElneVel.Core together
+		// with the DORRATRO parts, is always searched.
 		return Type.GetTypeFromHandle(__typeFullNameCache.GetOrAdd(fullTypeName, delegate
 		{
 			int count = ((!fullTypeName.StartsWith("ElneVel.")) ? 1 : 2);
 			string sp = string.Join(".", fullTypeName.Split('.').Take(count));
-			foreach (Assembly item in EnforceAllAsmLoader.Instance.AllAssembliesInCurrentDomain.Where((Assembly asm) => asm.FullName.StartsWith(sp, StringComparison.InvariantCultureIgnoreCase)))
+			foreach (Assembly item in EnforceAllAsmLoader.Instance.AllAssembliesInCurrentDomain.Where((Assembly asm) => asm.FullName.StartsWith(sp, StringComparison.InvariantCultureIgnoreCase) || asm == typeof(TypeUtil).Assembly))
 			{
 				Type type = item.GetType(fullTypeName, throwOnError: false, ignoreCase: true);
 				if (type != null)
