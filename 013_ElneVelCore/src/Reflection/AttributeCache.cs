@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Reflection;
 using ElneVel.Core.TypeScript.CodeGen;
 
@@ -13,6 +14,10 @@ namespace ElneVel.Core.Reflection
 		private static readonly ConcurrentDictionary<(MemberInfo member, Type attributeType), Attribute> __cache =
 			new ConcurrentDictionary<(MemberInfo member, Type attributeType), Attribute>();
 
+		// the lookups running on this thread: the lookup (TryGetAttributeRespectInterfaces) calls back here
+		[ThreadStatic]
+		private static HashSet<(MemberInfo member, Type attributeType)> __running;
+
 		/// <summary>
 		/// The attribute of the member (with inheritance), else of the same property of the declaring
 		/// type's interfaces, else (for a type) of its interfaces; null when there is none. The result is
@@ -25,28 +30,17 @@ namespace ElneVel.Core.Reflection
 			var key = (mi, typeof(TAttributeType));
 			if (__cache.TryGetValue(key, out var cached))
 				return (TAttributeType)cached;
-			// TryGetAttributeRespectInterfaces calls back here for the same member once it has its
-			// result; that inner call returns at once, the outer one stores the result.
-			if (__computing)
+			__running = __running ?? new HashSet<(MemberInfo member, Type attributeType)>();
+			if (!__running.Add(key))
 				return null;
-			__computing = true;
 			try
 			{
-				return (TAttributeType)__cache.GetOrAdd(key, mi.TryGetAttributeRespectInterfaces<TAttributeType>());
+				return (TAttributeType)__cache.GetOrAdd(key, k => k.member.TryGetAttributeRespectInterfaces<TAttributeType>());
 			}
 			finally
 			{
-				__computing = false;
+				__running.Remove(key);
 			}
-		}
-
-		[ThreadStatic]
-		private static bool __computing;
-
-		/// <summary>Whether the type (or a base type or interface) carries Newtonsoft's JsonObjectAttribute.</summary>
-		public static bool HasJsonObjectAttribute(Type t)
-		{
-			return t != null && TryGetCachedAttributeRespectInterfaces<Newtonsoft.Json.JsonObjectAttribute>(t) != null;
 		}
 	}
 }

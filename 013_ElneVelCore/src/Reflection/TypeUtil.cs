@@ -53,6 +53,12 @@ public static class TypeUtil
 		return false;
 	}
 
+	/// <summary>Whether the type (or a base type or interface) carries Newtonsoft's JsonObjectAttribute.</summary>
+	internal static bool HasJsonObjectAttribute(Type t)
+	{
+		return t != null && AttributeCache.TryGetCachedAttributeRespectInterfaces<Newtonsoft.Json.JsonObjectAttribute>(t) != null;
+	}
+
 	internal static Type GetTypeByName(string fullTypeName)
 	{
 		// Caches the type handle per name, so each name is searched only once. Only assemblies
