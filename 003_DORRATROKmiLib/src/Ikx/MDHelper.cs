@@ -1375,7 +1375,7 @@ namespace DORRATRO.KmiLib.Ikx {
 						   C.SORT_HINT,
 						   B.UNIQUEID
 					FROM 
-						 " + _kmiCtxMin.Database.FormatFunctionCall( DBFunctions.TableValuedFunction , "IKX_FNC_READ_TREE_INFO_VAL(\r\n\t\t\t\t\t\t\t" + entHelperFuncParms + "\r\n\t\t\t\t\t\t\t)" ) + @" A
+						 " + _kmiCtxMin.Database.FormatFunctionCall( DBFunctions.FunctionSelect , "IKX_FNC_READ_TREE_INFO_VAL(\r\n\t\t\t\t\t\t\t" + entHelperFuncParms + "\r\n\t\t\t\t\t\t\t)" ) + @" A
 					LEFT JOIN ikx_mt_object B ON (A.ENTITY_TYPE='O' AND A.VALUE_OBJECT_ID=B.ID)
 					LEFT JOIN ikx_st_object_data C ON (/*A.ENTITY_TYPE='B' AND*/ A.ENTITY_VALUE_ID=C.ID)
 					LEFT JOIN IKX_LU_CLASS D ON (A.ENTITY_TYPE='O' AND D.CLASS_ID = A.ENTITY_SUB_TYPE)
