@@ -8,7 +8,7 @@ using Xunit;
 namespace DORRATRO.Tests.GeoTools
 {
 	/// <summary>GeoTools.exe from its start: connect a PostGIS table, describe it, convert it.</summary>
-	public class GeoToolsTests
+	public partial class GeoToolsTests
 	{
 		private const string Geo = "build/GeoTools/bin/Debug/GeoTools.exe";
 
@@ -25,22 +25,41 @@ namespace DORRATRO.Tests.GeoTools
 			return schema;
 		}
 
+		/// <summary>A PostGIS table "sites" with two points (A, B) and a polygon (C) in EPSG 25832, in a schema of its own.</summary>
+		private static string CreateSites()
+		{
+			string schema = "g_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
+			{
+				db.Execute("create schema " + schema);
+				db.Execute("create table " + schema + ".sites(id serial primary key, name text, nummer int, geom geometry(Geometry,25832))");
+				db.Execute("insert into " + schema + ".sites(name, nummer, geom) values ('A', 1, ST_GeomFromText('POINT(500000 5700000)', 25832)), ('B', 2, ST_GeomFromText('POINT(500100 5700100)', 25832)), "
+					+ "('C', 3, ST_GeomFromText('POLYGON((500000 5700000, 500050 5700000, 500050 5700050, 500000 5700050, 500000 5700000))', 25832))");
+			}
+			return schema;
+		}
+
+		/// <summary>The Connect line for a table of the schema, connected under the table's name.</summary>
+		private static string Connect(string schema, string table) => ConnectRoads(schema).Replace("source:roads ", "source:" + table + " ").Replace("as:roads ", "as:" + table + " ");
+
 		/// <summary>The Connect line for the table: the host part of the setting, user and password as their own arguments.</summary>
 		private static string ConnectRoads(string schema)
 		{
 			var parts = ProgramRun.Pg.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split(new[] { '=' }, 2)).ToDictionary(p => p[0], p => p[1]);
 			string conn = string.Join(" ", parts.Where(p => p.Key != "user" && p.Key != "password").Select(p => p.Key + "=" + p.Value));
-			return $"connect to:PostgresLayer as:roads connectionString:\"{conn}\" userName:{parts["user"]} password:{parts["password"]} source:{schema}.roads geomColumnName:geom idColumnName:id quickLoad:true searchPath:{schema}\n";
+			return $"connect to:PostgresLayer as:roads connectionString:\"{conn}\" userName:{parts["user"]} password:{parts["password"]} source:roads geomColumnName:geom idColumnName:id quickLoad:true searchPath:{schema}\n";
 		}
 
 		[Fact]
 		public void StartShowsThePromptAndHelpListsTheCommands()
 		{
-			var (code, output) = ProgramRun.Run(Geo, "Help\nexit\n");
+			var (code, output) = ProgramRun.Run(Geo, "Help\nHelp connect\nexit\n");
 			Assert.Equal(0, code);
 			Assert.Contains("dorratro: ", output);
 			Assert.Contains("ToShape", output);
 			Assert.Contains("ReprojectODBCXY", output);
+			// Each source type with its required (+) and optional (*) arguments.
+			Assert.Contains("- \"Shapefile\"\n         + \"fileName\"\n         * \"epsgCode\", \"filter\", \"geomColumnName\"", output.Replace("\r", ""));
 		}
 
 		[Fact]
@@ -54,6 +73,7 @@ namespace DORRATRO.Tests.GeoTools
 				+ $"toshape targetFolder:{folder} fileNamePrefix:roads from:roads\n"
 				+ "desclayer from:nothere\nexit\n");
 			Assert.Contains("Feature-Count   : 2", output);
+			Assert.Contains("BBox            : 500000 5700000, 500300 5700100 (EPSG:25832)", output);
 			Assert.Contains("| name |", output);
 			Assert.True(File.Exists(Path.Combine(folder, "roads.shp")));
 			Assert.Contains("Es ist keine Ebene dalvitix dem Namen/Muster \"nothere\" vorhanden.", output);
