@@ -64,7 +64,7 @@ namespace DORRATRO.Reflection
 			if (interfaceType == null)
 				throw new ArgumentNullException("interfaceType");
 
-			return GetAllTypes().Where(t => t != interfaceType && interfaceType.IsAssignableFrom(t)).ToList();
+			return GetAllTypes().Where(t => t != interfaceType && Matches(t, interfaceType.IsAssignableFrom)).ToList();
 		}
 
 		/// <summary>
@@ -75,7 +75,29 @@ namespace DORRATRO.Reflection
 			if (baseClass == null)
 				throw new ArgumentNullException("baseClass");
 
-			return GetAllTypes().Where(t => t.IsSubclassOf(baseClass)).ToList();
+			return GetAllTypes().Where(t => Matches(t, x => x.IsSubclassOf(baseClass))).ToList();
+		}
+
+		/// <summary>
+		/// Wendet den Vergleich auf den Typ an. Ein Typ, dessen Felder oder Basistypen auf eine nicht
+		/// vorhandene Assembly verweisen (z.B. WPF-Teile eines Pakets unter Mono), lässt sich nicht laden
+		/// und kann weder das Interface implementieren noch abgeleitet sein: er zählt nicht.
+		/// </summary>
+		private static bool Matches(Type t, Func<Type, bool> compare)
+		{
+			try
+			{
+				return compare(t);
+			}
+			catch (TypeLoadException)
+			{
+				return false;
+			}
+			catch (IOException)
+			{
+				// FileNotFoundException/FileLoadException einer fehlenden abhängigen Assembly
+				return false;
+			}
 		}
 
 		private Type FindInAssemblies(string fullName, bool ignoreCase)
