@@ -12,6 +12,9 @@ namespace DORRATRO.GeoLib.Server.LayerManagement
             using (iGeoServer.Lock lock_ = new iGeoServer.Lock(__layerNameLookup))
             {
                 __layerNameLookup.Clear();
+                foreach (var layer in __loadedLayers.Values)
+                    layer.Dispose();
+                __loadedLayers.Clear();
             }
         }
     }
