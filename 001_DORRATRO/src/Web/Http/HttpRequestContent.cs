@@ -186,6 +186,12 @@ namespace DORRATRO.Web.Http
 			get { return Methode.GET; }
 		}
 
+		/// <summary>Die Wartezeit der Anfrage in Millisekunden; 0 lässt die Vorgabe von <see cref="HttpWebRequest.Timeout"/>.</summary>
+		public int TimeoutMilliSeconds { get; set; }
+
+		/// <summary>Die kleinste Wartezeit der Anfrage in Millisekunden; eine kürzere wird auf diese angehoben.</summary>
+		public int MinTimeoutMilliSeconds { get; set; }
+
 		/// <summary>
 		/// Die Adresse mit angehängten <see cref="Arguments"/>.
 		/// </summary>
@@ -204,7 +210,12 @@ namespace DORRATRO.Web.Http
 		/// </summary>
 		public virtual HttpWebRequest GetWebRequest()
 		{
-			return GetBaseRequest(GetRequestUrl(), Method.ToString());
+			HttpWebRequest req = GetBaseRequest(GetRequestUrl(), Method.ToString());
+			int timeout = TimeoutMilliSeconds > 0 ? TimeoutMilliSeconds : req.Timeout;
+			if (timeout < MinTimeoutMilliSeconds)
+				timeout = MinTimeoutMilliSeconds;
+			req.Timeout = timeout;
+			return req;
 		}
 
 		/// <summary>

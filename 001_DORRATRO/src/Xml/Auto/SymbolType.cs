@@ -111,7 +111,7 @@ namespace DORRATRO.Xml.Auto
 	}
 
 	/// <summary>
-	/// Einheit einer Größe: Millimeter, Pixel oder Karteneinheiten.
+	/// Einheit einer Größe: Millimeter, Pixel, Karteneinheiten, Punkt oder Prozent.
 	/// </summary>
 	[System.SerializableAttribute()]
 	[XmlType(Namespace = "http://schemas.webs.dorratro.de/iwan/symbology")]
@@ -119,7 +119,9 @@ namespace DORRATRO.Xml.Auto
 	{
 		mm,
 		px,
-		map
+		map,
+		pt,
+		percent
 	}
 
 	/// <summary>

@@ -1463,7 +1463,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             };
 
             // Coordinates are percentages unless a target draw unit other than Percent is given.
-            if ((pattern.TargetDrawUnitSpecified == false) || (pattern.TargetDrawUnit == SizeQualifierType.Percent))
+            if ((pattern.TargetDrawUnitSpecified == false) || (pattern.TargetDrawUnit == SizeQualifierType.percent))
             {
                 context.TargetDrawUnitIsPercent = true;
             }
@@ -2247,14 +2247,14 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             {
                 switch (physicalSize.unit)
                 {
-                    case SizeQualifierType.Pixel:
+                    case SizeQualifierType.px:
                         return new PhysicalSizeType(physicalSize.Value, Unit.Pixel);
 
-                    case SizeQualifierType.Meter:
-                    case SizeQualifierType.MilliMeter:
+                    case SizeQualifierType.map:
+                    case SizeQualifierType.mm:
                         return new PhysicalSizeType(physicalSize.Value, Unit.Meter);
 
-                    case SizeQualifierType.Point:
+                    case SizeQualifierType.pt:
                         // Points are converted to pixels at 0.28 per pixel. For example, 2.8 gives
                         // 10 pixels.
                         return new PhysicalSizeType(physicalSize.Value / 0.28, Unit.Pixel);
@@ -2639,15 +2639,14 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
 
             public void ReadFromLayerDefinition(Layer layerDef)
             {
-                // These driver types produce only label properties, no point, line or polygon
+                // The annotation driver types produce only label properties, no point, line or polygon
                 // symbols.
                 if (layerDef?.Source?.DriverType != null
-                    && (layerDef.Source.DriverType == DriverType.Points
-                        || layerDef.Source.DriverType == DriverType.MultiLines
-                        || layerDef.Source.DriverType == DriverType.MultiPolygons
-                        || layerDef.Source.DriverType == DriverType.Text
-                        || layerDef.Source.DriverType == DriverType.LabelText
-                        || layerDef.Source.DriverType == DriverType.LabelBackground))
+                    && (layerDef.Source.DriverType == DriverType.ANNO_SIMPLE
+                        || layerDef.Source.DriverType == DriverType.ANNO_EXTENDED
+                        || layerDef.Source.DriverType == DriverType.POSTGRES_ANNO
+                        || layerDef.Source.DriverType == DriverType.SDO_ANNO_XY
+                        || layerDef.Source.DriverType == DriverType.SDO_ANNO_GEOM))
                 {
                     this.CreateOnlyTextProperties = true;
                 }

@@ -133,7 +133,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.Css.Vector
             this.TextHeightMeasurement = new ValueOrExpression<TextHeightMeasurementEnumType?>(TextHeightMeasurementEnumType.windows);
             // Only an explicitly aliased quality stays aliased; any other value gives antialiased
             // text.
-            if (symbolFont.Quality == TextQualityType.aliased)
+            if (symbolFont.Quality == QualityType.NONANTIALIASED_QUALITY)
             {
                 this.TextQuality = new ValueOrExpression<TextQualityEnumType?>(TextQualityEnumType.aliased);
             }
