@@ -111,7 +111,7 @@ namespace DORRATRO.Xml.Auto
 	}
 
 	/// <summary>
-	/// Einheit einer Größe: Millimeter, Pixel, Karteneinheiten, Punkt oder Prozent.
+	/// Einheit einer Größe: Millimeter, Pixel, Karteneinheiten oder Punkt.
 	/// </summary>
 	[System.SerializableAttribute()]
 	[XmlType(Namespace = "http://schemas.webs.dorratro.de/iwan/symbology")]
@@ -120,8 +120,7 @@ namespace DORRATRO.Xml.Auto
 		mm,
 		px,
 		map,
-		pt,
-		percent
+		pt
 	}
 
 	/// <summary>

@@ -1462,8 +1462,9 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                 ComplexFillPattern = complexFillPattern
             };
 
-            // Coordinates are percentages unless a target draw unit other than Percent is given.
-            if ((pattern.TargetDrawUnitSpecified == false) || (pattern.TargetDrawUnit == SizeQualifierType.percent))
+            // Coordinates are percentages unless a target draw unit other than map is given (the
+            // legend writer also sends map as percent).
+            if ((pattern.TargetDrawUnitSpecified == false) || (pattern.TargetDrawUnit == SizeQualifierType.map))
             {
                 context.TargetDrawUnitIsPercent = true;
             }
