@@ -35,8 +35,8 @@ namespace DORRATRO.Xml.Auto
 	}
 
 	/// <summary>
-	/// Die Darstellungsqualität einer Schrift; im XML als DEFAULT bzw. ANTIALIASED (siehe <see cref="TextQualityType"/>),
-	/// im IWAN-Code als DEFAULT_QUALITY bzw. ANTIALIASED_QUALITY.
+	/// Die Darstellungsqualität einer Schrift; im XML als DEFAULT, ANTIALIASED bzw. NONANTIALIASED (siehe <see cref="TextQualityType"/>),
+	/// im IWAN-Code als DEFAULT_QUALITY, ANTIALIASED_QUALITY bzw. NONANTIALIASED_QUALITY.
 	/// </summary>
 	[System.SerializableAttribute()]
 	[XmlType(Namespace = "http://schemas.webs.dorratro.de/iwan/symbology")]
