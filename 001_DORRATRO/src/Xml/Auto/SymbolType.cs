@@ -111,7 +111,7 @@ namespace DORRATRO.Xml.Auto
 	}
 
 	/// <summary>
-	/// Einheit einer Größe: Millimeter, Pixel oder Karteneinheiten.
+	/// Einheit einer Größe: Millimeter, Pixel, Karteneinheiten oder Punkt.
 	/// </summary>
 	[System.SerializableAttribute()]
 	[XmlType(Namespace = "http://schemas.webs.dorratro.de/iwan/symbology")]
@@ -119,7 +119,8 @@ namespace DORRATRO.Xml.Auto
 	{
 		mm,
 		px,
-		map
+		map,
+		pt
 	}
 
 	/// <summary>
