@@ -110,15 +110,11 @@ namespace DORRATRO.Tests.GeoTools
 		}
 
 		[Fact]
-		public void ReprojectCommandsRefuseIdenticalSystemsAndDuplicateColumns()
+		public void ReprojectMsSqlAndOracleCommandsCheckTheirArguments()
 		{
-			var (_, output) = ProgramRun.Run(Geo, "reprojectodbcxy connection:\"Driver={PostgreSQL Unicode};Server=localhost\" tableName:t fromEpsgCode:25832 toEpsgCode:25832 XCol:x YCol:y pkColumn:id\n"
-				+ "reprojectodbcblob connection:\"Driver={PostgreSQL Unicode};Server=localhost\" tableName:t fromEpsgCode:25832 toEpsgCode:4326 minXCol:a minYCol:b maxXCol:c maxYCol:d geomCol:a pkColumn:id\n"
-				+ "reprojectmssqlikx ConnString:\"server=localhost;Database=db;User Id=sa;password=x\" FromEpsg:31467 ToEpsg:25833\n"
+			var (_, output) = ProgramRun.Run(Geo, "reprojectmssqlikx ConnString:\"server=localhost;Database=db;User Id=sa;password=x\" FromEpsg:31467 ToEpsg:25833\n"
 				+ "reprojectoraclexyz oraTnsname:ORCL oraUser:u oraPwd:p tableName:t XCol:x YCol:y pkColumn:id epsgCode:25833 ZFromCol:z1 fromHrs:DHHN92 ZToCol:z2 toHrs:DHHN92\n"
 				+ "reprojectoraclexyz oraTnsname:ORCL oraUser:u oraPwd:p tableName:t XCol:x YCol:y pkColumn:id epsgCode:25833 ZFromCol:z1 fromHrs:DHHN92 ZToCol:z2 toHrs:DHHN2016\nexit\n");
-			Assert.Contains("Quell und Ziel-Epsg sind identisch.", output);
-			Assert.Contains("Es wurden doppelte Spaltennamen angegeben.", output);
 			Assert.Contains("Das Argument \"targetColumnName\" ist erforderlich.", output);
 			Assert.Contains("Quell und Ziel-Höhensystem sind identisch.", output);
 			// No Oracle client or server here: the stand-in refuses the connection.

@@ -5,6 +5,7 @@ using System.Data.Odbc;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Linq;
+using System.Reflection;
 using DORRATRO.DB.InformationSchema;
 using DORRATRO.DB.Catalog;
 using DORRATRO.Basic;
@@ -467,8 +468,8 @@ namespace DORRATRO.DB
                 // WellKnownDatabaseType or ConfigOptions, from the driver's DataSourceInformation.
                 // Matching is by substring of the upper-cased product name, so the order of the
                 // checks decides when a name contains more than one key.
-                var dbConfig = DbCatalogHelper.GetNullsafeStringValue(_odbcConn.GetSchema("DataSourceInformation").Rows[0]["ParameterMarkerFormat"]);
-                _underlyingServerName = DbCatalogHelper.GetNullsafeStringValue(_odbcConn.GetSchema("DataSourceInformation").Rows[0]["DataSourceProductName"]).ToUpper();
+                var dbConfig = DbCatalogHelper.GetNullsafeStringValue(GetSchema("DataSourceInformation").Rows[0]["ParameterMarkerFormat"]);
+                _underlyingServerName = DbCatalogHelper.GetNullsafeStringValue(GetSchema("DataSourceInformation").Rows[0]["DataSourceProductName"]).ToUpper();
                 if (_underlyingServerName.Contains("POSTGRES"))
                 {
                     // Column and alias names are capped at 63 characters for a PostgreSQL backend,
@@ -515,12 +516,52 @@ namespace DORRATRO.DB
 
         public DataTable GetSchema(string collectionName)
         {
-            return _odbcConn.GetSchema(collectionName);
+            return GetSchema(collectionName, null);
         }
 
         public DataTable GetSchema(string collectionName, string[] restrictions)
         {
-            return _odbcConn.GetSchema(collectionName, restrictions);
+            try
+            {
+                return _odbcConn.GetSchema(collectionName, restrictions);
+            }
+            catch (ArgumentNullException e) when (e.ParamName == "xmlStream")
+            {
+                // Mono's System.Data lacks the description of the ODBC collections (OdbcMetaData.xml),
+                // so every OdbcConnection.GetSchema throws there. The collections this handler needs
+                // are then read from the driver as .NET's own GetSchema reads them.
+                DataTable fromDriver = GetSchemaFromDriver(collectionName, restrictions);
+                if (fromDriver == null)
+                    throw;
+                return fromDriver;
+            }
+        }
+
+        private DataTable GetSchemaFromDriver(string collectionName, string[] restrictions)
+        {
+            const BindingFlags internals = BindingFlags.Instance | BindingFlags.NonPublic;
+            var table = new DataTable(collectionName);
+            if (string.Equals(collectionName, "DataSourceInformation", StringComparison.OrdinalIgnoreCase))
+            {
+                // "?" is the marker of every ODBC driver; the product name is the driver's SQL_DBMS_NAME.
+                MethodInfo getInfo = typeof(OdbcConnection).GetMethods(internals).First(m => m.Name == "GetInfoStringUnhandled" && m.GetParameters().Length == 1);
+                table.Columns.Add("ParameterMarkerFormat");
+                table.Columns.Add("DataSourceProductName");
+                table.Rows.Add("?", getInfo.Invoke(_odbcConn, new[] { Enum.Parse(getInfo.GetParameters()[0].ParameterType, "DBMS_NAME") }));
+                return table;
+            }
+            if (string.Equals(collectionName, "Columns", StringComparison.OrdinalIgnoreCase))
+            {
+                // SQLColumns takes catalog, schema, table and column name; a missing restriction is null.
+                var args = new object[4];
+                Array.Copy(restrictions ?? new string[0], args, Math.Min(4, restrictions?.Length ?? 0));
+                MethodInfo fromSqlMethod = typeof(OdbcCommand).GetMethod("ExecuteReaderFromSQLMethod", internals);
+                using (var cmd = GetCommand(null))
+                using (var reader = (IDataReader)fromSqlMethod.Invoke(cmd, new object[] { args, Enum.Parse(fromSqlMethod.GetParameters()[1].ParameterType, "SQLCOLUMNS") }))
+                    table.Load(reader);
+                return table;
+            }
+            return null;
         }
         #endregion
 
