@@ -142,7 +142,10 @@ namespace DORRATRO.Tests.Web
 			// as the Sketch and Ikx pages name it, relative to the page
 			Assert.Equal(xml.Bytes, _site.Request("res.ashx?t=1&res=NAS/ALKIS/Alkis/Layer/BodenschaetzungLayerDefinition.xml").Bytes);
 
-			Assert.Equal(500, _site.Request("public/res.ashx?Res=Missing/nothing.js").Status);
+			var missing = _site.Request("public/res.ashx?Res=Missing/nothing.js");
+			Assert.Equal(500, missing.Status);
+			// the web controls' own text (002's ml, resource WebControls.MultiLang)
+			Assert.Contains("Die Resource &#39;Missing/nothing.js&#39; wurde nicht gefunden", missing.Text);
 		}
 
 		[Fact]
@@ -213,25 +216,46 @@ namespace DORRATRO.Tests.Web
 			Assert.Contains("Die Ressource &quot;nothing.js&quot; ist in DORRATRO nicht enthalten.", missing.Text);
 		}
 
-		[Fact(Skip = "ElneVel.Core.Web.Ajax.Handler.AjaxHandlerFactory (013) is not in the build yet")]
-		public void AjaxHandlerFactoryCallsAnAjaxMethodAndRefusesAnUnknownType()
+		[Fact]
+		public void AjaxHandlerFactoryCallsAMethodOfAnAjaxClassAndRefusesAnyOtherType()
 		{
-			var union = _site.Request("1/ElneVel.Core.Geometry.GeometryUtils,DORRATROiajax.ashx", "POST", "{}", "application/json",
-				("X-ElneVelAjax-Method", "AxUnionGeometries"));
-			Assert.Equal(200, union.Status);
-			Assert.Equal("{\"value\":[]}", union.Text);
+			// GeometryUtils is an [AjaxClass]; the body names the [AjaxMethod]'s parameters
+			var transformed = _site.Request("1/ElneVel.Core.Geometry.GeometryUtils,DORRATROiajax.ashx", "POST",
+				"{\"values\":[{\"sourceEpsgCode\":4326,\"ordinates\":[9.0,50.0]}],\"toEpsgCode\":25832}", "application/json",
+				("X-ElneVelAjax-Method", "AxTransformOrdinateSet"));
+			Assert.Equal(200, transformed.Status);
+			// the answer's StreamWriter puts UTF-8's byte order mark first (as on .NET; a browser's JSON reader skips it)
+			Assert.Matches("^\uFEFF\\{\"value\":\\[\\{\"sourceEpsgCode\":4326,\"ordinates\":\\[500000\\.0,5538630\\.7\\d*\\]\\}\\]\\}$", transformed.Text);
 
-			var unknown = _site.Request("1/No.Such.Type,DORRATROiajax.ashx", "POST", "{}", "application/json",
-				("X-ElneVelAjax-Method", "AxUnionGeometries"));
-			Assert.Contains("Der Typ 'No.Such.Type,DORRATRO' ist nicht vorhanden.", unknown.Text);
+			// a type without [AjaxClass] is refused before its method is looked for
+			string file = Path.GetTempFileName();
+			try
+			{
+				var refused = _site.Request("1/System.IO.File,mscorlibiajax.ashx", "POST", "{\"path\":\"" + file + "\"}", "application/json",
+					("X-ElneVelAjax-Method", "Delete"));
+				Assert.Equal(500, refused.Status);
+				Assert.Contains("Der Typ File darf nicht f&#252;r Ajax verwendet werden.", refused.Text);
+				Assert.True(File.Exists(file));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
 		}
 
-		[Fact(Skip = "DORRATRO.Core.Web.Controls.Map.Handler.MapActionHandler (007) is not in the build yet")]
-		public void CoreMapActionHandlerWantsCommands()
+		[Fact]
+		public void CoreMapActionHandlerTransformsCoordinatesAndWantsCommands()
 		{
-			var answer = _site.Request("webmap.ashx?identifier=map1&connectorTypeName=x");
-			Assert.Equal("application/json", answer.ContentType);
-			Assert.Equal("{\"error\":\"Es wurden keine Commands übergeben\"}", answer.Text);
+			// the site's connector (web/App_Code/ExampleMapConnector.cs); TransformCoords needs no map server
+			string url = "webmap.ashx?identifier=map1&connectorTypeName=ExampleMapConnector";
+			var transformed = _site.Request(url, "POST",
+				"[{\"command\":\"TransformCoords\",\"args\":\"{\\\"list\\\":{\\\"epsg\\\":4326,\\\"x\\\":9,\\\"y\\\":50},\\\"toEpsgCode\\\":25832}\"}]", "application/json");
+			Assert.Equal(200, transformed.Status);
+			Assert.Equal("application/json", transformed.ContentType);
+			Assert.Matches("^\\{\"epsg\":25832,\"x\":500000,\"y\":5538630\\.7\\d*\\}$", transformed.Text);
+
+			var none = _site.Request(url);
+			Assert.Equal("{\"error\":\"Es wurden keine Commands übergeben\"}", none.Text);
 		}
 	}
 }

@@ -426,7 +426,7 @@ namespace DORRATRO.ASPNet.HttpHandler
             else
             {
                 if (throwOnError)
-                    throw new Exception(string.Format(global::MultiLang.ml.ml_string(20, "Die Resource '{0}' wurde nicht gefunden"), HttpUtility.HtmlEncode(strResName)));
+                    throw new Exception(string.Format(global::DORRATRO.ASPNet.ml.ml_string(20, "Die Resource '{0}' wurde nicht gefunden"), HttpUtility.HtmlEncode(strResName)));
                 return null;				
             }
 

@@ -25,28 +25,28 @@ namespace DORRATRO.ASPNet.WebControls.MultiLang
         /// <summary>
         /// The number selects the localized text; the German string is the fallback.
         /// </summary>
-        public string ERROR_ZoomToObject = global::MultiLang.ml.ml_string(31,
+        public string ERROR_ZoomToObject = global::DORRATRO.ASPNet.ml.ml_string(31,
             "Zoom auf Objekt ist nicht möglich, wenn nur Tile-Ebenen genutzt werden.");
         
-        public string ERROR_ZoomToLayers = global::MultiLang.ml.ml_string(32,
+        public string ERROR_ZoomToLayers = global::DORRATRO.ASPNet.ml.ml_string(32,
             "Zoom auf die Ausdehnung bestimmter Ebenen ist nicht möglich, wenn nur Tile-Ebenen genutzt werden.");
         
-        public string ERROR_AddAdditionalArgsToLastCommand_1 = global::MultiLang.ml.ml_string(33,
+        public string ERROR_AddAdditionalArgsToLastCommand_1 = global::DORRATRO.ASPNet.ml.ml_string(33,
             "glbMap.addAdditionalArgsToLastCommand kann erst nach einem Mapserverkommando aufgerufen werden.");
 
         /// <summary>
         /// {0} is filled in by the client script with the duplicate argument name.
         /// </summary>
-        public string ERROR_AddAdditionalArgsToLastCommand_2 = global::MultiLang.ml.ml_string(34,
+        public string ERROR_AddAdditionalArgsToLastCommand_2 = global::DORRATRO.ASPNet.ml.ml_string(34,
             "Das Argument '{0}' ist bereits vorhanden.");
 
-        public string ERROR_MapLoad = global::MultiLang.ml.ml_string(35,
+        public string ERROR_MapLoad = global::DORRATRO.ASPNet.ml.ml_string(35,
             "Fehler beim Laden der Karte");
 
-        public string ERROR_SetTool = global::MultiLang.ml.ml_string(36,
+        public string ERROR_SetTool = global::DORRATRO.ASPNet.ml.ml_string(36,
             "Unbekanntes Kommando '{0}' in Funktion glbMap.setTool");
 
-        public string ERROR_MoveMap = global::MultiLang.ml.ml_string(37,
+        public string ERROR_MoveMap = global::DORRATRO.ASPNet.ml.ml_string(37,
             "Diese Funktion steht im Moment nicht zur Verfügung, wenn nur Tile Layer angezeigt werden.");
 
     }
@@ -62,7 +62,7 @@ namespace DORRATRO.ASPNet.WebControls.MultiLang
         /// </summary>
         public string MapTipHeading
         {
-            get { return global::MultiLang.ml.ml_string(28, "Kurzinformation"); }
+            get { return global::DORRATRO.ASPNet.ml.ml_string(28, "Kurzinformation"); }
         }
 
 
@@ -71,7 +71,7 @@ namespace DORRATRO.ASPNet.WebControls.MultiLang
         /// </summary>
         public string MapAltText
         {
-            get { return global::MultiLang.ml.ml_string(29, "Karte"); }
+            get { return global::DORRATRO.ASPNet.ml.ml_string(29, "Karte"); }
         }
 
 
@@ -80,7 +80,7 @@ namespace DORRATRO.ASPNet.WebControls.MultiLang
         /// </summary>
         public string MapLoadingInfoText
         {
-            get { return global::MultiLang.ml.ml_string(30, "Karte wird aktualisiert"); }
+            get { return global::DORRATRO.ASPNet.ml.ml_string(30, "Karte wird aktualisiert"); }
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace DORRATRO.ASPNet.WebControls.MultiLang
         /// </summary>
         public string MapOverviewTooltip
         {
-            get { return global::MultiLang.ml.ml_string(40, "Verschieben Sie die Markierung oder wählen Sie ein neues Gebiet auf der Karte aus. Bei gedrückter STRG-Taste ist Zoomen in der Markierung möglich."); }
+            get { return global::DORRATRO.ASPNet.ml.ml_string(40, "Verschieben Sie die Markierung oder wählen Sie ein neues Gebiet auf der Karte aus. Bei gedrückter STRG-Taste ist Zoomen in der Markierung möglich."); }
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace DORRATRO.ASPNet.WebControls.MultiLang
         /// </summary>
         public string CloseOverviewMapTooltip
         {
-            get { return global::MultiLang.ml.ml_string(41, "Übersichtskarte schließen"); }
+            get { return global::DORRATRO.ASPNet.ml.ml_string(41, "Übersichtskarte schließen"); }
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace DORRATRO.ASPNet.WebControls.MultiLang
         /// </summary>
         public string OpenOverviewMapTooltip
         {
-            get { return global::MultiLang.ml.ml_string(42, "Übersichtskarte öffnen"); }
+            get { return global::DORRATRO.ASPNet.ml.ml_string(42, "Übersichtskarte öffnen"); }
         }
     }
 }

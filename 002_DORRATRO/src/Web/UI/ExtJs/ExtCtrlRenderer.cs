@@ -169,7 +169,7 @@ namespace DORRATRO.Web.UI.ExtJs
         sb.Append(",layout:'fit',modal:true,width:400,height:300,items:grid,buttons:[");
         sb.Append("{text:'OK',handler:function(){var r=Ext.apply({},v);Ext.apply(r,grid.getSource());field.setValue(r);win.close();if(field.gridEditor){field.gridEditor.completeEdit();}}},");
         sb.Append("{text:");
-        JavaScriptUtil.QuoteString(global::MultiLang.ml.ml_string(46, "Abbrechen"), sb);
+        JavaScriptUtil.QuoteString(global::DORRATRO.ASPNet.ml.ml_string(46, "Abbrechen"), sb);
         sb.Append(",handler:function(){win.close();}}]});");
         sb.Append("win.show();}");
         sb.Append("});");

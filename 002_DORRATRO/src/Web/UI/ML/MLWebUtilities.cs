@@ -32,8 +32,8 @@ namespace DORRATRO.Web.UI.ML
       extCfg.Append("Ext.ns('Ext.ux.form.multilang', 'Ext.ux.multilang');\r\n");
 
       extCfg.Append("Ext.override(Ext.ux.form.multilang.EditorField, {");
-      extCfg.AppendFormat("cancelText: '{0}',", global::MultiLang.ml.ml_string(46, "Abbrechen"));
-      extCfg.AppendFormat("submitText: '{0}'", global::MultiLang.ml.ml_string(47, "Übernehmen"));
+      extCfg.AppendFormat("cancelText: '{0}',", global::DORRATRO.ASPNet.ml.ml_string(46, "Abbrechen"));
+      extCfg.AppendFormat("submitText: '{0}'", global::DORRATRO.ASPNet.ml.ml_string(47, "Übernehmen"));
       extCfg.Append("});");
 
       extCfg.Append(@"Ext.ux.multilang.Configuration = {");
