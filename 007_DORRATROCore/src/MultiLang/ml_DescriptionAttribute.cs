@@ -11,7 +11,7 @@ namespace MultiLang
         /// text resolved at construction.
         /// </summary>
         public ml_DescriptionAttribute(int StringID, string Text)
-            : base(ml.ml_string(StringID,Text))
+            : base(DORRATRO.Core.Web.Controls.ml.ml_string(StringID,Text))
         {
             _mlStringId = StringID;
         }
@@ -19,7 +19,7 @@ namespace MultiLang
 
         public DORRATRO.MultiLang.TranslatedString GetTranslatedString()
         {
-            return ml.AsMlString(this._mlStringId);
+            return DORRATRO.Core.Web.Controls.ml.AsMlString(this._mlStringId);
         }
 
         #endregion
