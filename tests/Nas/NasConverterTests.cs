@@ -176,5 +176,18 @@ namespace DORRATRO.Tests.Nas
 				Assert.Contains("Das Argument \"targetFileName\" ist erforderlich.", output);
 			}
 		}
+
+		[Fact]
+		public void CreateXsdCodeOperationsWriteTheClassesOfTheirSchemas()
+		{
+			foreach (var (op, cls) in new[] { ("CreateAlkisXsdCode", "AX_FlurstueckType"), ("CreateAlkis7XsdCode", "AX_FlurstueckType"), ("CreateXPlanXsdCode", "BP_PlanType"), ("CreateXPlan41XsdCode", "BP_PlanType") })
+			{
+				string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+				Directory.CreateDirectory(dir);
+				var (_, output) = ProgramRun.Run(Nas, "", "op:" + op, "targetFileName:" + Path.Combine(dir, "code.cs"));
+				Assert.Contains("wurde erstellt", output);
+				Assert.Contains("public partial class " + cls + " :", File.ReadAllText(Path.Combine(dir, "code.cs")));
+			}
+		}
 	}
 }
