@@ -221,6 +221,9 @@ class Export {
     }
     Heads(schemas);
     Unqualified(schemas);
+    // wfs 2.0 member holds the feature, which the 7.1 reader reads itself: its class has no element for it
+    foreach (var ct in schemas.Cast<XmlSchema>().Where(s => s.TargetNamespace == "http://www.opengis.net/wfs/2.0").SelectMany(s => s.Items.OfType<XmlSchemaComplexType>()).Where(c => c.Name == "MemberPropertyType"))
+      ((XmlSchemaGroupBase)ct.Particle).Items.Add(new XmlSchemaAny { Namespace = "##other", ProcessContents = XmlSchemaContentProcessing.Lax });
     // every schema imports the others (a reference may cross into any of them)
     foreach (XmlSchema s in schemas)
       foreach (XmlSchema o in schemas)

@@ -5,10 +5,10 @@ here=$(cd "$(dirname "$0")" && pwd); repo=$(cd "$here/../../.." && pwd)
 bin=$repo/build/NasCli/bin/Debug; res=$repo/010_DORRATRONAS/src/Resources/NasXmlStuff; tmp=$(mktemp -d)
 mcs -out:$tmp/XsdExport.exe -r:System.Xml.dll "$here/XsdExport.cs"
 cd "$bin"
-mono $tmp/XsdExport.exe DORRATRO.dll $tmp/60 DORRATRO.NAS.Auto.ALKIS60 "$here/names60.txt"
-mono $tmp/XsdExport.exe DORRATRO.dll $tmp/40 DORRATRO.NAS.Auto.XPlan402 "$here/names40.txt"
-mono $tmp/XsdExport.exe DORRATRO.dll $tmp/71 DORRATRO.NAS.Auto7.ALKIS71 "$here/names71.txt"
-mono $tmp/XsdExport.exe DORRATRO.dll $tmp/41 DORRATRO.NAS.Auto.XPlan410 "$here/names41.txt" locations
+mono $tmp/XsdExport.exe DORRATRO.dll $tmp/60 DORRATRO.NAS.Auto.ALKIS60 "$here/names60.txt" >/dev/null
+mono $tmp/XsdExport.exe DORRATRO.dll $tmp/40 DORRATRO.NAS.Auto.XPlan402 "$here/names40.txt" >/dev/null
+mono $tmp/XsdExport.exe DORRATRO.dll $tmp/71 DORRATRO.NAS.Auto7.ALKIS71 "$here/names71.txt" >/dev/null
+mono $tmp/XsdExport.exe DORRATRO.dll $tmp/41 DORRATRO.NAS.Auto.XPlan410 "$here/names41.txt" locations >/dev/null
 # XPlanung-Operationen.xsd: the root element XPlanAuszug of a 4.1 delivery (its types stay in XPlanGML.xsd)
 python3 - "$tmp/41" <<'PY'
 import re, sys
