@@ -1,6 +1,10 @@
 // Replacement for Parago.Windows.ProgressDialog (a WPF progress dialog, not served by any registry):
 // a plain stand-in without a window. Execute runs the operation on the calling thread, the reports go
-// to the trace, and the result goes to the success, failure or cancel callback as the dialog did.
+// to the trace, and the result goes to the success or failure callback as the dialog did. Without a
+// window there is no cancel button and no caller asks to stop, so a report never cancels and there
+// is no CancellationPending (no caller reads it); the cancel callback runs only when the operation
+// itself throws an OperationCanceledException. The settings shape the window, so they are taken and
+// not used.
 using System;
 using System.Diagnostics;
 
@@ -18,21 +22,14 @@ namespace Parago.Windows
     {
         public ProgressDialogSettings(bool showSubLabel, bool showCancelButton, bool showProgressBarIndeterminate)
         {
-            ShowSubLabel = showSubLabel;
-            ShowCancelButton = showCancelButton;
-            ShowProgressBarIndeterminate = showProgressBarIndeterminate;
         }
-
-        public bool ShowSubLabel { get; private set; }
-        public bool ShowCancelButton { get; private set; }
-        public bool ShowProgressBarIndeterminate { get; private set; }
     }
 
     public sealed class ProgressDialogResult
     {
-        public bool Cancelled { get; internal set; }
-        public bool OperationFailed { get { return Error != null; } }
-        public Exception Error { get; internal set; }
+        internal bool Cancelled { get; set; }
+        internal bool OperationFailed { get { return Error != null; } }
+        internal Exception Error { get; set; }
     }
 
     public sealed class ProgressDialog
@@ -40,10 +37,11 @@ namespace Parago.Windows
         [ThreadStatic]
         private static ProgressDialog _current;
 
-        private ProgressDialog(string label, ProgressDialogSettings settings)
+        private readonly string _label;
+
+        private ProgressDialog(string label)
         {
-            Label = label;
-            Settings = settings;
+            _label = label;
         }
 
         /// <summary>
@@ -54,41 +52,16 @@ namespace Parago.Windows
         /// <summary>
         /// The view that shows the messages; null when there is none.
         /// </summary>
-        public IProgressDialogOwner Owner { get; set; }
-
-        public string Label { get; private set; }
-        public string SubLabel { get; private set; }
-        public int Progress { get; private set; }
-        public ProgressDialogSettings Settings { get; private set; }
-        public bool CancellationPending { get; private set; }
-
-        /// <summary>
-        /// Asks the running operation to stop at its next report.
-        /// </summary>
-        public void Cancel()
-        {
-            CancellationPending = true;
-        }
+        public IProgressDialogOwner Owner { get; private set; }
 
         public void ReportWithCancellationCheck(string subLabel)
         {
-            ThrowIfCancelled();
-            SubLabel = subLabel;
-            Trace.WriteLine(Label + ": " + subLabel);
+            Trace.WriteLine(_label + ": " + subLabel);
         }
 
         public void ReportWithCancellationCheck(int percentProgress, string subLabel)
         {
-            ThrowIfCancelled();
-            Progress = percentProgress;
-            SubLabel = subLabel;
-            Trace.WriteLine(string.Format("{0}: {1}% {2}", Label, percentProgress, subLabel));
-        }
-
-        private void ThrowIfCancelled()
-        {
-            if (CancellationPending)
-                throw new OperationCanceledException();
+            Trace.WriteLine(string.Format("{0}: {1}% {2}", _label, percentProgress, subLabel));
         }
 
         /// <summary>
@@ -102,7 +75,7 @@ namespace Parago.Windows
                 throw new ArgumentNullException("operation");
 
             ProgressDialog previous = _current;
-            ProgressDialog dialog = new ProgressDialog(label, settings);
+            ProgressDialog dialog = new ProgressDialog(label);
             dialog.Owner = owner as IProgressDialogOwner;
             ProgressDialogResult result = new ProgressDialogResult();
             _current = dialog;

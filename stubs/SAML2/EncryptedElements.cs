@@ -1,6 +1,7 @@
 // Replacement for the SAML2 library (not served by any registry): decryption of the
-// saml:EncryptedAssertion and saml:EncryptedID elements that ElneVel.Core's SAML Response reads, and
-// the RSA-PSS signature of the AuthnRequest.
+// saml:EncryptedAssertion and saml:EncryptedID elements that ElneVel.Core's SAML Response reads. It
+// does not sign: SignDocument, which SamlRemote calls for the RSA-SHA256-MGF1 (RSA-PSS) signature of
+// the AuthnRequest, always throws a NotSupportedException, as there is no XML canonicalization here.
 using System;
 using System.IO;
 using System.Security.Cryptography;

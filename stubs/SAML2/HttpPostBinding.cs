@@ -1,5 +1,6 @@
 // Replacement for the SAML2 library (not served by any registry): the HTTP-POST binding that
-// ElneVel.Core's SamlRemote uses to hand a signed AuthnRequest to the identity provider.
+// ElneVel.Core's SamlRemote uses to hand its AuthnRequest to the identity provider: a page whose form
+// posts the request to the endpoint's Url.
 using System;
 using System.Text;
 using System.Web;
@@ -7,9 +8,9 @@ using SAML2.Config;
 
 namespace SAML2.Config
 {
-	public enum BindingType { NotSet, HttpPost, HttpRedirect, Artifact, Soap }
+	public enum BindingType { HttpPost }
 
-	public enum EndpointType { SingleSignOn, SingleLogout, ArtifactResolution }
+	public enum EndpointType { SingleSignOn }
 
 	/// <summary>An endpoint of the identity provider.</summary>
 	public class IdentityProviderEndpoint
@@ -22,8 +23,8 @@ namespace SAML2.Config
 
 namespace SAML2.Bindings
 {
-	/// <summary>Whether the posted message is a request or a response.</summary>
-	public enum SamlActionType { PostRequest, PostResponse }
+	/// <summary>What the page posts: the request.</summary>
+	public enum SamlActionType { PostRequest }
 
 	/// <summary>Builds the HTML page whose form posts a SAML message to the endpoint.</summary>
 	public class HttpPostBindingBuilder
@@ -33,28 +34,21 @@ namespace SAML2.Bindings
 		public HttpPostBindingBuilder(IdentityProviderEndpoint endpoint)
 		{
 			_endpoint = endpoint ?? throw new ArgumentNullException(nameof(endpoint));
-			Action = SamlActionType.PostRequest;
 		}
 
 		public SamlActionType Action { get; set; }
 		public string Request { get; set; }
-		public string Response { get; set; }
-		public string RelayState { get; set; }
 
-		/// <summary>A page that posts the base64 coded message (field SAMLRequest or SAMLResponse) as soon as it loads.</summary>
+		/// <summary>A page that posts the base64 coded request (field SAMLRequest) as soon as it loads.</summary>
 		public string GetPage()
 		{
-			bool isRequest = Action == SamlActionType.PostRequest;
-			string message = isRequest ? Request : Response;
-			if (message == null)
-				throw new InvalidOperationException((isRequest ? "Request" : "Response") + " is not set.");
+			if (Request == null)
+				throw new InvalidOperationException("Request is not set.");
 			var sb = new StringBuilder();
 			sb.Append("<!DOCTYPE html><html><head><meta charset=\"utf-8\"/></head><body onload=\"document.forms[0].submit()\">");
 			sb.Append("<form method=\"post\" action=\"").Append(HttpUtility.HtmlAttributeEncode(_endpoint.Url)).Append("\">");
-			sb.Append("<input type=\"hidden\" name=\"").Append(isRequest ? "SAMLRequest" : "SAMLResponse").Append("\" value=\"")
-				.Append(Convert.ToBase64String(Encoding.UTF8.GetBytes(message))).Append("\"/>");
-			if (!string.IsNullOrEmpty(RelayState))
-				sb.Append("<input type=\"hidden\" name=\"RelayState\" value=\"").Append(HttpUtility.HtmlAttributeEncode(RelayState)).Append("\"/>");
+			sb.Append("<input type=\"hidden\" name=\"SAMLRequest\" value=\"")
+				.Append(Convert.ToBase64String(Encoding.UTF8.GetBytes(Request))).Append("\"/>");
 			sb.Append("<noscript><input type=\"submit\" value=\"Submit\"/></noscript></form></body></html>");
 			return sb.ToString();
 		}

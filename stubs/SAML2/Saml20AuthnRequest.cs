@@ -1,5 +1,5 @@
 // Replacement for the SAML2 library (not served by any registry): the SAML 2.0 AuthnRequest that
-// ElneVel.Core's SamlRemote builds, signs and posts to the identity provider.
+// ElneVel.Core's SamlRemote builds for the identity provider, written out as XML (GetXml).
 using System;
 using System.Globalization;
 using System.Xml;
@@ -9,8 +9,8 @@ namespace SAML2
 	/// <summary>A SAML 2.0 authentication request (samlp:AuthnRequest).</summary>
 	public class Saml20AuthnRequest
 	{
-		public const string ProtocolNamespace = "urn:oasis:names:tc:SAML:2.0:protocol";
-		public const string AssertionNamespace = "urn:oasis:names:tc:SAML:2.0:assertion";
+		private const string ProtocolNamespace = "urn:oasis:names:tc:SAML:2.0:protocol";
+		private const string AssertionNamespace = "urn:oasis:names:tc:SAML:2.0:assertion";
 
 		public string Id { get; set; }
 		public DateTime? IssueInstant { get; set; }
