@@ -1,14 +1,12 @@
+// Plain stand-in for the main window of the DWV viewer program (the WPF host, not part of this
+// library): only the program folder, the start settings and the log that the map handler and the
+// script store use. The log goes to the trace; the start settings name no page, as no host passes one.
 using System;
 using System.Diagnostics;
 using System.IO;
 
 namespace DORRATRO.DWV
 {
-    /// <summary>
-    /// Stand-in for the main window of the DWV viewer program (the WPF host, not part of this
-    /// library): the program folder, the start settings and the log that the map handler and the
-    /// script store use.
-    /// </summary>
     internal sealed class MainWindow
     {
         private static readonly MainWindow _current = new MainWindow();

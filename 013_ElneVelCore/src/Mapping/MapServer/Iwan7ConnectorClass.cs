@@ -1,13 +1,11 @@
+// Plain stand-in for the connection to the Iwan7 map server, a rendering program that is not in the
+// repo and does not run here. The host hands an instance out through
+// CoreEnvironment.GetIwan7ConnectorInstance (null until the host sets it); every request fails with
+// an Iwan7NotRunningException (connection refused), as against a map server that is not running.
 using System.Net.Sockets;
 
 namespace ElneVel.Core.Mapping.MapServer
 {
-	/// <summary>
-	/// Stand-in for the connection to the Iwan7 map server, a rendering program that is not in the
-	/// repo and does not run here. The host hands an instance out through
-	/// <see cref="CoreEnvironment.GetIwan7ConnectorInstance"/> (null until the host sets it); every
-	/// request fails as against a map server that is not running.
-	/// </summary>
 	public sealed class Iwan7Connector
 	{
 		/// <summary>The EPSG code the map server estimates for a point, null when none fits.</summary>
