@@ -459,7 +459,9 @@ namespace ElneVel.Core.Data.SqlDialects
             {
                 if (col != null && (added.Add(col) || alias != null))
                 {
-                    result.Add(ctx.Dialect.CreateResultColumn(col, alias));
+                    // The dialect makes result columns only for geometry (and JSON); a plain column is selected as it is.
+                    result.Add(ctx.Dialect.CreateResultColumn(col, alias)
+                        ?? new InteralResultColumn(alias == null ? col.Name : col.Name + " AS " + alias, alias == null ? col : new DataColumnWithOrmAttributs(alias, col.Type, null)));
                 }
             };
 

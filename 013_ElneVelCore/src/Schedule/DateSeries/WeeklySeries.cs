@@ -92,21 +92,26 @@ namespace ElneVel.Core.Schedule.DateSeries
         protected override DateTime AddInterval(DateTime firstMatchingDate, int counter)
         {
             // Every Day.Length matches a new interval block begins, so the first match is shifted
-            // by whole weeks; e.g. 2 days and counter 4 gives 14 days.
+            // by Interval weeks per block; e.g. 2 days, interval 1 and counter 4 gives 14 days.
             if (counter % Day.Length == 0)
             {
                 // There are no matching days left in this week
                 //  -> Add interval-time and set to first matching day of next week
-                return firstMatchingDate.AddDays(counter / Day.Length * 7);
+                return firstMatchingDate.AddDays(counter / Day.Length * 7 * Interval);
             }
             else
             {
                 // there are more matching days in this week
-                //  -> look for next day...
+                //  -> go to the week of this block and on by counter % Day.Length matching days
                 var matchingDow = Day.Select(dow => (int)dow).ToArray();
-                while (!matchingDow.Contains((int)firstMatchingDate.DayOfWeek))
+                firstMatchingDate = firstMatchingDate.AddDays(counter / Day.Length * 7 * Interval);
+                for (var i = 0; i < counter % Day.Length; i++)
                 {
                     firstMatchingDate = firstMatchingDate.AddDays(1);
+                    while (!matchingDow.Contains((int)firstMatchingDate.DayOfWeek))
+                    {
+                        firstMatchingDate = firstMatchingDate.AddDays(1);
+                    }
                 }
 
                 return firstMatchingDate;

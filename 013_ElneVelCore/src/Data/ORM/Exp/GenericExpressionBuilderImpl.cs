@@ -162,6 +162,18 @@ namespace ElneVel.Core.Data.ORM.Exp {
                 }
             }
 
+            // string: col.Equals(v) gives =, col.Equals(v, comparison) ignoring case compares UPPER(col) = UPPER(v).
+            if (method.DeclaringType == typeof(string) && method.Name == nameof(string.Equals) && mce.Object != null && mce.Arguments.Count >= 1) {
+                var col = TryResolveColumn(mce.Object, membersAreProperties);
+                if (col != null && !IsRootedAtParameter(mce.Arguments[0])) {
+                    var value = ValueToWherePart(mce.Arguments[0].GetExpressionsValue(), col);
+                    var comparison = mce.Arguments.Count == 2 ? mce.Arguments[1].GetExpressionsValue() as StringComparison? : null;
+                    if (comparison == StringComparison.CurrentCultureIgnoreCase || comparison == StringComparison.InvariantCultureIgnoreCase || comparison == StringComparison.OrdinalIgnoreCase)
+                        return WherePart.Concat(WherePart.IsFunc("UPPER", WherePart.IsColSql(col)), NodeTypeToString(ExpressionType.Equal), WherePart.IsFunc("UPPER", value));
+                    return WherePart.Concat(WherePart.IsColSql(col), NodeTypeToString(ExpressionType.Equal), value);
+                }
+            }
+
             // values.Contains(col): Enumerable.Contains(values, col) or an instance Contains of a collection give IN.
             Expression collectionExp = null, itemExp = null;
             if (method.Name == "Contains") {

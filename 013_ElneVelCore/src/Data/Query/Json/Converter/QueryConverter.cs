@@ -88,7 +88,7 @@ namespace ElneVel.Core.Data.Query.Json.Converter {
 			// A missing or empty "orderBy" leaves Order null, which makes the writer omit the key
 			// again.
 			if(orderBy != null && orderBy.HasValues) {
-				returnHint.Order = orderBy.Values<ColumnSortOrder>()?.Select(item => new Query_OutputHintRecordsColumn { Value = item.columnName, direction = item.direction })?.ToArray();
+				returnHint.Order = orderBy.Children().Select(item => item.ToObject<ColumnSortOrder>(serializer))?.Select(item => new Query_OutputHintRecordsColumn { Value = item.columnName, direction = item.direction })?.ToArray();
 			}
 			returnHint.Item.embedPrimaryGeometry = json.Value<bool>("embedPrimaryGeometry");
 			returnHint.Item.embedRowIdColumns = json.Value<bool>("embedRowId");
