@@ -9,7 +9,7 @@
 	public class Contact
 	{
 		[DBColumn("id", DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.IsAutoValue)]
-		public long Id { get; set; }
+		public long? Id { get; set; }
 		[DBColumn("name")]
 		public string Name { get; set; }
 		[DBColumn("mail")]

@@ -1,5 +1,5 @@
 // Replacement for the AjaxPro library (not served by any registry): the attributes the project's
-// classes carry. Written from the project's callers; the serializer in this folder reads them.
+// classes carry. Written from the project's callers; the serializer and the handler in this folder read them.
 using System;
 
 namespace AjaxPro
@@ -53,13 +53,13 @@ namespace AjaxPro
 		ReadWrite
 	}
 
-	/// <summary>A method that the client may call.</summary>
+	/// <summary>A method that the client may call. AjaxHandler gives every call read-write session state,
+	/// as the methods marked without a requirement use Session too.</summary>
 	[AttributeUsage(AttributeTargets.Method)]
 	public class AjaxMethodAttribute : Attribute
 	{
 		public AjaxMethodAttribute() { }
-		public AjaxMethodAttribute(HttpSessionStateRequirement requireSessionState) { RequireSessionState = requireSessionState; }
-		public HttpSessionStateRequirement RequireSessionState { get; }
+		public AjaxMethodAttribute(HttpSessionStateRequirement requireSessionState) { }
 	}
 
 	/// <summary>The client namespace under which a class is published.</summary>

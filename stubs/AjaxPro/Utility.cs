@@ -1,5 +1,5 @@
 // Replacement for the AjaxPro library (not served by any registry): registration of classes and
-// enums for the client side of a page, and the client names that the proxies use.
+// enums for the client side of a page, the client names that the proxies use, and the proxies.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -39,10 +39,29 @@ namespace AjaxPro
 			if (page == null) throw new ArgumentNullException("page");
 			foreach (KeyValuePair<string, string> script in GetCommonAjaxScriptIdAndUris())
 				page.ClientScript.RegisterClientScriptInclude(typeof(Utility), script.Key, script.Value);
+			page.ClientScript.RegisterClientScriptInclude(typeof(Utility), AjaxID + "." + type.FullName, RegisterType(type));
+		}
+
+		private static readonly Dictionary<string, Type> RegisteredTypes = new Dictionary<string, Type>();
+
+		/// <summary>
+		/// Registers the class, so that AjaxHandler serves its proxy and calls its [AjaxMethod]s, and gives
+		/// the address of its proxy: ajaxpro/&lt;class&gt;,&lt;assembly&gt;.ashx.
+		/// </summary>
+		public static string RegisterType(Type type)
+		{
+			string name = type.FullName + "," + type.Assembly.GetName().Name;
+			lock (RegisteredTypes) RegisteredTypes[name] = type;
 			string root = HttpRuntime.AppDomainAppVirtualPath ?? "/";
 			if (!root.EndsWith("/")) root += "/";
-			page.ClientScript.RegisterClientScriptInclude(typeof(Utility), AjaxID + "." + type.FullName,
-				root + HandlerPath + type.FullName + "," + type.Assembly.GetName().Name + ".ashx");
+			return root + HandlerPath + name + ".ashx";
+		}
+
+		/// <summary>The registered class of that address name, else null.</summary>
+		internal static Type GetRegisteredType(string name)
+		{
+			Type type;
+			lock (RegisteredTypes) return RegisteredTypes.TryGetValue(name, out type) ? type : null;
 		}
 
 		/// <summary>Publishes the names and values of an enum as a client object.</summary>
@@ -72,14 +91,41 @@ namespace AjaxPro
 		}
 	}
 
-	/// <summary>Names the client side of a class: its namespace and its methods.</summary>
+	/// <summary>Names the client side of a class (its namespace and its methods) and writes its proxy.</summary>
 	public class TypeJavaScriptProvider
 	{
 		private readonly Type _type;
+		private readonly string _url;
 
 		public TypeJavaScriptProvider(Type type, string[] scriptNames, string url)
 		{
 			_type = type;
+			_url = url;
+		}
+
+		/// <summary>The public methods marked [AjaxMethod].</summary>
+		private IEnumerable<MethodInfo> AjaxMethods()
+		{
+			foreach (MethodInfo m in _type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static))
+				if (m.IsDefined(typeof(AjaxMethodAttribute), true)) yield return m;
+		}
+
+		/// <summary>The [AjaxMethod] of that client name, else null.</summary>
+		internal MethodInfo GetAjaxMethod(string clientName)
+		{
+			foreach (MethodInfo m in AjaxMethods())
+				if (GetClientMethodName(m) == clientName) return m;
+			return null;
+		}
+
+		/// <summary>The proxy: the client namespace with one function per [AjaxMethod] (core.ashx's AjaxPro.register),
+		/// called with the method's arguments and a callback.</summary>
+		internal string GetClientScript()
+		{
+			JSONObject methods = new JSONObject();
+			foreach (MethodInfo m in AjaxMethods())
+				methods[GetClientMethodName(m)] = Array.ConvertAll(m.GetParameters(), p => p.Name);
+			return "AjaxPro.register(" + JavaScriptUtil.QuoteString(GetClientNamespace()) + ", " + JavaScriptUtil.QuoteString(_url) + ", " + methods + ");\n";
 		}
 
 		internal string ClientNamespaceOf() { return GetClientNamespace(); }

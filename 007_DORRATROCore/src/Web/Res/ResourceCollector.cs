@@ -572,13 +572,11 @@ namespace DORRATRO.Core.Web.Res
 				foreach (var s in AjaxPro.Utility.GetCommonAjaxScriptIdAndUris())
 					if (known.Add(s.Key))
 						result.JavaScripts.Add(new AxODynamicResult.DynamicItem(s.Key, s.Value, false));
-				string root = HttpRuntime.AppDomainAppVirtualPath ?? "/";
-				if (!root.EndsWith("/")) root += "/";
 				foreach (var t in _ajaxTypes)
 				{
 					var key = AjaxPro.Utility.AjaxID + "." + t.FullName;
 					if (known.Add(key))
-						result.JavaScripts.Add(new AxODynamicResult.DynamicItem(key, root + "ajaxpro/" + t.FullName + "," + t.Assembly.GetName().Name + ".ashx", false));
+						result.JavaScripts.Add(new AxODynamicResult.DynamicItem(key, AjaxPro.Utility.RegisterType(t), false));
 				}
 			}
 
