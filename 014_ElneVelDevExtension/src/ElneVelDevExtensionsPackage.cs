@@ -2,9 +2,11 @@ using System;
 using System.ComponentModel.Design;
 using System.Runtime.InteropServices;
 using System.Threading;
+using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.ComponentModelHost;
 using Microsoft.VisualStudio.Shell;
 using ElneVel.DevExtension.Editor;
+using ElneVel.DevExtension.Helpers;
 using ElneVel.DevExtension.MenuItems.Commands;
 using Task = System.Threading.Tasks.Task;
 
@@ -14,9 +16,12 @@ namespace ElneVel.DevExtension
     /// The package of the extension: registers the menu commands with the menu command service
     /// and hands out the token that stops background work when Visual Studio shuts down.
     /// The editor parts (compile on save, tsconfig hooks, output classification) are MEF exports
-    /// and are loaded by the editor itself.
+    /// and are loaded by the editor itself. It loads in the background when a solution is open; its
+    /// menu entries come from ElneVelDevExtensionsPackage.vsct (Menus.ctmenu).
     /// </summary>
     [PackageRegistration(UseManagedResourcesOnly = true, AllowsBackgroundLoading = true)]
+    [ProvideAutoLoad(VSConstants.UICONTEXT.SolutionExists_string, PackageAutoLoadFlags.BackgroundLoad)]
+    [ProvideMenuResource("Menus.ctmenu", 1)]
     [Guid(GuidList.guidElneVelDevExtensionsPkgString)]
     public sealed class ElneVelDevExtensionsPackage : AsyncPackage
     {
@@ -37,6 +42,8 @@ namespace ElneVel.DevExtension
             await base.InitializeAsync(cancellationToken, progress);
             await JoinableTaskFactory.SwitchToMainThreadAsync(cancellationToken);
 
+            ApplySettings(Settings.Settings.Instance);
+
             if (await GetServiceAsync(typeof(IMenuCommandService)) is OleMenuCommandService commandService)
             {
                 commandService.AddCommand(new CompileScss.CompileSelectedScss());
@@ -56,6 +63,14 @@ namespace ElneVel.DevExtension
                 foreach (IHook hook in componentModel.GetExtensions<IHook>())
                     hook.Initialize();
             }
+        }
+
+        /// <summary>
+        /// Hands the extension's settings (settings.json) to the helpers that read them.
+        /// </summary>
+        internal static void ApplySettings(Settings.Settings settings)
+        {
+            ProjectItemHelper.EmbeddedResourceExtensions = settings.EmbeddedResourceExtensions;
         }
 
         protected override void Dispose(bool disposing)

@@ -3,11 +3,16 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
+using ElneVel.DevExtension;
 using ElneVel.DevExtension.Editor.Markdown.Compilation;
 using ElneVel.DevExtension.Editor.Scss;
 using ElneVel.DevExtension.Editor.Scss.Parsing;
 using ElneVel.DevExtension.Editor.TypeScript;
+using ElneVel.DevExtension.ExternalCommands;
+using ElneVel.DevExtension.Helpers;
+using ElneVel.DevExtension.MenuItems.Commands;
 using ElneVel.DevExtension.Templates;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -192,6 +197,52 @@ namespace Shop.Model
 			Assert.Contains("\t\tUnit: Shop.Model.Unit;", dts);
 			Assert.Contains("export const Catalog: Shop.Model.Catalog.IAjax;", dts);
 			Assert.Contains("Find(name: string | null): ElneVel.Core.Web.Ajax.IAjaxPromise<Shop.Model.IArticle>;", dts);
+		}
+
+		[Fact]
+		public void AutoDefinitionTemplateInTheOutputGivesOneSkeletonPerType()
+		{
+			// AutoDefinition renders the template from the package folder with the parts of the new file's path.
+			string tpl = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "build", "DevExtension", "bin", "Debug", "Editor", "TypeScript", "Hooks", "AutoDefinition.ts.tpl");
+			string Render(string type, string name) => new Parameters { { "ITEM_NAME", name }, { "NAMESPACE", "Shop.Model" }, { "TYPE", type } }.RenderTemplate(LiquidTemplateManager.GetTemplate(tpl));
+
+			Assert.Equal("namespace Shop.Model\n{\n\texport class Article\n\t{\n\t}\n}\n", Render("class", "Article"));
+			Assert.Equal("namespace Shop.Model\n{\n\texport interface IArticle\n\t{\n\t}\n}\n", Render("interface", "IArticle"));
+			Assert.Equal("namespace Shop.Model\n{\n\texport enum EUnit\n\t{\n\t}\n}\n", Render("enum", "EUnit"));
+			Assert.Equal("namespace Shop.Model\n{\n\texport type TPrice = {};\n}\n", Render("type", "TPrice"));
+			Assert.Equal("namespace Shop.Model.Sub.Parts\n{\n}\n", Render("namespace", "Sub.Parts"));
+		}
+
+		[Fact]
+		public void SettingsGiveTheEmbeddedResourceFilter()
+		{
+			string[] names = { "logo.SVG", "site.css", "app.js", "site.scss", "Page.cs" };
+			try
+			{
+				// settings.json as the user writes it, handed on where the package starts.
+				ElneVelDevExtensionsPackage.ApplySettings(Newtonsoft.Json.JsonConvert.DeserializeObject<ElneVel.DevExtension.Settings.Settings>("{ \"embeddedResourceExtensions\": \"*.svg|.CSS\" }"));
+				Assert.Equal(new[] { "logo.SVG", "site.css" }, names.Where(n => ProjectItemHelper.EmbeddedResourceExtensionRx.IsMatch(n)));
+				// Without settings.json: the default.
+				ElneVelDevExtensionsPackage.ApplySettings(new ElneVel.DevExtension.Settings.Settings());
+				Assert.Equal(new[] { "logo.SVG", "site.css", "app.js" }, names.Where(n => ProjectItemHelper.EmbeddedResourceExtensionRx.IsMatch(n)));
+			}
+			finally { ProjectItemHelper.EmbeddedResourceExtensions = null; }
+		}
+
+		[Fact]
+		public void GenerateTypeScriptFindsTheConverterInTheBuildOutput()
+		{
+			// An output folder of this build (the tests'): GenerateTypeScript builds its converter program there.
+			string bin = AppDomain.CurrentDomain.BaseDirectory;
+			Type commandType = typeof(GenerateTypeScript).GetNestedType("ConverterCommand", BindingFlags.NonPublic);
+			var command = (ExternalCommandBase)Activator.CreateInstance(commandType, bin);
+			try
+			{
+				commandType.GetMethod("Initialize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(command, null);
+				string[] references = Assembly.ReflectionOnlyLoadFrom(Path.Combine(bin, "_tmp.exe")).GetReferencedAssemblies().Select(a => a.Name).ToArray();
+				Assert.Contains("DORRATRO", references);
+			}
+			finally { command.Clean(); }
 		}
 	}
 }

@@ -20,6 +20,13 @@ namespace ElneVel.DevExtension.Settings
         [JsonProperty("typeScript")]
         public TypeScriptSettings TypeScriptSettings { get; set; } = new TypeScriptSettings();
 
+        /// <summary>
+        /// The file name extensions that SetBuildActionToEmbeddedResource sets to embedded resource,
+        /// separated by '|' or ',' (see ProjectItemHelper.EmbeddedResourceExtensions).
+        /// </summary>
+        [JsonProperty("embeddedResourceExtensions")]
+        public string EmbeddedResourceExtensions { get; set; } = "*.js, *.css, *.png, *.gif, *.jpg, *.svg";
+
         internal static string SettingsFile => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DORRATRODevExtensions", "settings.json");
 
         private static Settings Load()

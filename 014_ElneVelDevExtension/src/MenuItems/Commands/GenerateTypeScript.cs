@@ -24,7 +24,7 @@ namespace ElneVel.DevExtension.MenuItems.Commands
 	/// </summary>
 	internal sealed class GenerateTypeScript : OleMenuCommand
 	{
-		private const string DefaultConverterDll = "ElneVel.Core.dll";
+		private const string DefaultConverterDll = "DORRATRO.dll";
 
 		private const string DefaultConverterTypeName = "ElneVel.Core.TypeScript.CodeGen.ToTypeScriptConverter";
 
