@@ -14,6 +14,8 @@ public sealed class EpsgEntry
 {
 	public int Code;
 	public string Name;
+	/// <summary>The name ESRI gives the system (the form of the .prj files ArcGIS and QGIS write); null when none.</summary>
+	internal string EsriName;
 	public bool IsGeographic;
 	internal string Wkt;
 	private CoordinateSystem _cs;
@@ -66,9 +68,9 @@ public static class EpsgTable
 			name, geogcs, centralMeridian, scale, falseEasting);
 	}
 
-	private static void Add(Dictionary<int, EpsgEntry> t, int code, string name, bool geographic, string wkt)
+	private static void Add(Dictionary<int, EpsgEntry> t, int code, string name, bool geographic, string wkt, string esriName = null)
 	{
-		t[code] = new EpsgEntry { Code = code, Name = name, IsGeographic = geographic, Wkt = wkt };
+		t[code] = new EpsgEntry { Code = code, Name = name, IsGeographic = geographic, Wkt = wkt, EsriName = esriName };
 	}
 
 	private static Dictionary<int, EpsgEntry> Table
@@ -84,36 +86,36 @@ public static class EpsgTable
 				string etrs89 = Geogcs("ETRS89", Etrs89Datum);
 				string dhdn = Geogcs("DHDN", DhdnDatum);
 				string pulkovo = Geogcs("Pulkovo 1942", Pulkovo42Datum);
-				Add(t, 4326, "WGS 84", true, wgs84);
+				Add(t, 4326, "WGS 84", true, wgs84, "GCS_WGS_1984");
 				// CRS84 under the engine's own code: WGS 84 with longitude first.
 				Add(t, 844326, "CRS84", true, wgs84);
-				Add(t, 4258, "ETRS89", true, etrs89);
-				Add(t, 4314, "DHDN", true, dhdn);
-				Add(t, 4284, "Pulkovo 1942", true, pulkovo);
-				Add(t, 3857, "WGS 84 / Pseudo-Mercator", false, null);
+				Add(t, 4258, "ETRS89", true, etrs89, "GCS_ETRS_1989");
+				Add(t, 4314, "DHDN", true, dhdn, "GCS_Deutsches_Hauptdreiecksnetz");
+				Add(t, 4284, "Pulkovo 1942", true, pulkovo, "GCS_Pulkovo_1942");
+				Add(t, 3857, "WGS 84 / Pseudo-Mercator", false, null, "WGS_1984_Web_Mercator_Auxiliary_Sphere");
 				Add(t, 900913, "Google Maps Global Mercator", false, null);
 				for (int zone = 28; zone <= 38; zone++)
 				{
 					double cm = zone * 6 - 183;
-					Add(t, 25800 + zone, "ETRS89 / UTM zone " + zone + "N", false, Tm("ETRS89 / UTM zone " + zone + "N", etrs89, cm, 0.9996, 500000));
+					Add(t, 25800 + zone, "ETRS89 / UTM zone " + zone + "N", false, Tm("ETRS89 / UTM zone " + zone + "N", etrs89, cm, 0.9996, 500000), "ETRS_1989_UTM_Zone_" + zone + "N");
 				}
 				for (int zone = 1; zone <= 60; zone++)
 				{
 					double cm = zone * 6 - 183;
-					Add(t, 32600 + zone, "WGS 84 / UTM zone " + zone + "N", false, Tm("WGS 84 / UTM zone " + zone + "N", wgs84, cm, 0.9996, 500000));
+					Add(t, 32600 + zone, "WGS 84 / UTM zone " + zone + "N", false, Tm("WGS 84 / UTM zone " + zone + "N", wgs84, cm, 0.9996, 500000), "WGS_1984_UTM_Zone_" + zone + "N");
 				}
 				// ETRS89 / UTM with the zone number in front of the easting.
-				Add(t, 4647, "ETRS89 / UTM zone 32N (zE-N)", false, Tm("ETRS89 / UTM zone 32N (zE-N)", etrs89, 9, 0.9996, 32500000));
-				Add(t, 5650, "ETRS89 / UTM zone 33N (zE-N)", false, Tm("ETRS89 / UTM zone 33N (zE-N)", etrs89, 15, 0.9996, 33500000));
+				Add(t, 4647, "ETRS89 / UTM zone 32N (zE-N)", false, Tm("ETRS89 / UTM zone 32N (zE-N)", etrs89, 9, 0.9996, 32500000), "ETRS_1989_UTM_Zone_N32");
+				Add(t, 5650, "ETRS89 / UTM zone 33N (zE-N)", false, Tm("ETRS89 / UTM zone 33N (zE-N)", etrs89, 15, 0.9996, 33500000), "ETRS_1989_UTM_Zone_33N_zE-N");
 				// ETRS89 / ETRS-TM zones (same projection as UTM).
-				Add(t, 3044, "ETRS89 / ETRS-TM32", false, Tm("ETRS89 / ETRS-TM32", etrs89, 9, 0.9996, 500000));
-				Add(t, 3045, "ETRS89 / ETRS-TM33", false, Tm("ETRS89 / ETRS-TM33", etrs89, 15, 0.9996, 500000));
+				Add(t, 3044, "ETRS89 / ETRS-TM32", false, Tm("ETRS89 / ETRS-TM32", etrs89, 9, 0.9996, 500000), "ETRS_1989_ETRS-TM32");
+				Add(t, 3045, "ETRS89 / ETRS-TM33", false, Tm("ETRS89 / ETRS-TM33", etrs89, 15, 0.9996, 500000), "ETRS_1989_ETRS-TM33");
 				// DHDN / 3-degree Gauss-Krüger zones 2 to 5.
 				for (int zone = 2; zone <= 5; zone++)
-					Add(t, 31464 + zone, "DHDN / 3-degree Gauss-Kruger zone " + zone, false, Tm("DHDN / 3-degree Gauss-Kruger zone " + zone, dhdn, zone * 3, 1.0, zone * 1000000 + 500000));
+					Add(t, 31464 + zone, "DHDN / 3-degree Gauss-Kruger zone " + zone, false, Tm("DHDN / 3-degree Gauss-Kruger zone " + zone, dhdn, zone * 3, 1.0, zone * 1000000 + 500000), "DHDN_3_Degree_Gauss_Zone_" + zone);
 				// Pulkovo 1942 / Gauss-Krüger zones 3 to 5 (3-degree) used in eastern Germany.
-				Add(t, 2398, "Pulkovo 1942(83) / 3-degree Gauss-Kruger zone 4", false, Tm("Pulkovo 1942(83) / 3-degree Gauss-Kruger zone 4", pulkovo, 12, 1.0, 4500000));
-				Add(t, 2399, "Pulkovo 1942(83) / 3-degree Gauss-Kruger zone 5", false, Tm("Pulkovo 1942(83) / 3-degree Gauss-Kruger zone 5", pulkovo, 15, 1.0, 5500000));
+				Add(t, 2398, "Pulkovo 1942(83) / 3-degree Gauss-Kruger zone 4", false, Tm("Pulkovo 1942(83) / 3-degree Gauss-Kruger zone 4", pulkovo, 12, 1.0, 4500000), "Pulkovo_1942_Adj_1983_3_Degree_GK_Zone_4");
+				Add(t, 2399, "Pulkovo 1942(83) / 3-degree Gauss-Kruger zone 5", false, Tm("Pulkovo 1942(83) / 3-degree Gauss-Kruger zone 5", pulkovo, 15, 1.0, 5500000), "Pulkovo_1942_Adj_1983_3_Degree_GK_Zone_5");
 				_table = t;
 				return t;
 			}
@@ -129,7 +131,8 @@ public static class EpsgTable
 
 	/// <summary>
 	/// The code of a reference system given as well known text (a .prj file): its EPSG authority
-	/// code, else the known entry of the same name; 0 when it is unknown.
+	/// code, else the known entry of the same name (its EPSG name or, for the ESRI form, its ESRI
+	/// name); 0 when it is unknown.
 	/// </summary>
 	public static int CodeOfWkt(string wkt)
 	{
@@ -140,7 +143,7 @@ public static class EpsgTable
 		m = Regex.Match(wkt, "^\\W*(?:PROJCS|GEOGCS)\\[\"([^\"]+)\"");
 		if (m.Success)
 			foreach (EpsgEntry e in Table.Values)
-				if (string.Equals(e.Name, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase))
+				if (string.Equals(e.Name, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase) || string.Equals(e.EsriName, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase))
 					return e.Code;
 		return 0;
 	}

@@ -67,6 +67,52 @@ namespace DORRATRO.Tests.GeoTools
 		}
 
 		[Fact]
+		public void GeometryRenamedInAQueryStaysAGeometry()
+		{
+			string json = Path.Combine(NewFolder(), "a.json");
+			ProgramRun.Run(Geo, Connect(CreateSites(), "sites") + $"togeojson targetFile:{json} from:sites query:\"select geom as shape, name from sites where nummer = 1\"\nexit\n");
+			var feature = JObject.Parse(File.ReadAllText(json))["features"][0];
+			Assert.Equal("Point", (string)feature["geometry"]["type"]);
+			Assert.Equal(new[] { 500000.0, 5700000.0 }, feature["geometry"]["coordinates"].Select(t => (double)t));
+			Assert.Equal(new[] { "name" }, ((JObject)feature["properties"]).Properties().Select(p => p.Name));
+		}
+
+		[Fact]
+		public void EsriPrjIsRecognisedAndAGeometryOfUnknownSystemIsNotLabelled()
+		{
+			string folder = NewFolder();
+			ProgramRun.Run(Geo, Connect(CreateSites(), "sites") + $"toshape targetFolder:{folder} fileNamePrefix:sites from:sites\nexit\n");
+			// The form ArcGIS and QGIS write; the polygons' shape file gets no .prj at all.
+			File.WriteAllText(Path.Combine(folder, "sites_point.prj"), "PROJCS[\"ETRS_1989_UTM_Zone_32N\",GEOGCS[\"GCS_ETRS_1989\",DATUM[\"D_ETRS_1989\",SPHEROID[\"GRS_1980\",6378137.0,298.257222101]],"
+				+ "PRIMEM[\"Greenwich\",0.0],UNIT[\"Degree\",0.0174532925199433]],PROJECTION[\"Transverse_Mercator\"],PARAMETER[\"False_Easting\",500000.0],PARAMETER[\"False_Northing\",0.0],"
+				+ "PARAMETER[\"Central_Meridian\",9.0],PARAMETER[\"Scale_Factor\",0.9996],PARAMETER[\"Latitude_Of_Origin\",0.0],UNIT[\"Meter\",1.0]]");
+			File.Delete(Path.Combine(folder, "sites_polygon.prj"));
+			ProgramRun.Run(Geo, $"connect to:Shapefile as:pts fileName:{folder}/sites_point.shp\ntogeojson targetFile:{folder}/p.json from:pts targetEpsg:4326\n"
+				+ $"connect to:Shapefile as:poly fileName:{folder}/sites_polygon.shp\ntoshape targetFolder:{folder} fileNamePrefix:out from:poly targetEpsg:4326\nexit\n");
+			// 500000/5700000 in EPSG 25832 lies at 9° east, 51.45° north.
+			var xy = JObject.Parse(File.ReadAllText(Path.Combine(folder, "p.json")))["features"][0]["geometry"]["coordinates"];
+			Assert.InRange((double)xy[0], 8.99, 9.01);
+			Assert.InRange((double)xy[1], 51.4, 51.5);
+			Assert.True(File.Exists(Path.Combine(folder, "out.shp")));
+			Assert.False(File.Exists(Path.Combine(folder, "out.prj")));
+		}
+
+		[Fact]
+		public void PostgresLayerIsReadByTheGeometryAndIdColumnsAsked()
+		{
+			string schema = CreateSites();
+			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
+				db.Execute($"alter table {schema}.sites add centre geometry(Point,4326); update {schema}.sites set centre = ST_Transform(ST_Centroid(geom), 4326)");
+			string connect = Connect(schema, "sites");
+			var (_, output) = ProgramRun.Run(Geo, connect.Replace("geomColumnName:geom ", "geomColumnName:centre ") + "desclayer from:sites\n"
+				+ connect.Replace("as:sites ", "as:x ").Replace("geomColumnName:geom ", "geomColumnName:gibtsnicht ") + "exit\n");
+			Assert.Matches(@"BBox            : 9[.\d]* 51\.\d+, 9\.\d+ 51\.\d+ \(EPSG:4326\)", output);
+			Assert.Matches(@"\| id\s+\|\s+Int32 \|\s+- \| IsPrimary", output);
+			Assert.DoesNotMatch(@"\| geom\s+\|", output);
+			Assert.Contains("Die Quelle \"sites\" hat keine Geometrie-Spalte \"gibtsnicht\".", output);
+		}
+
+		[Fact]
 		public void PostgisTableIsWrittenIntoAGeopackageThatConnectsAgain()
 		{
 			string gpkg = Path.Combine(NewFolder(), "s.gpkg");

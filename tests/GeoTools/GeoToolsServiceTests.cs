@@ -136,6 +136,23 @@ namespace DORRATRO.Tests.GeoTools
 		}
 
 		[Fact]
+		public void ToPuzzleStrictRunTakesATextColumnForATextEntity()
+		{
+			var (host, url, data) = StartCardo();
+			using (host)
+			{
+				File.WriteAllText(Path.Combine(data, "puzzle-store.xml"), "<PuzzleStore><InstanceId>test</InstanceId>"
+					+ "<Category IkxStoreId=\"0\" CategoryId=\"baum\" ClassId=\"cls_baum\" NodeId=\"5\">"
+					+ "<Entity ClassEntityId=\"name\" Ptr2BuildinTypeId=\"TEXT\" Label=\"Name\" MinOccurrance=\"0\" MaxOccurrance=\"1\" /></Category></PuzzleStore>");
+				var (_, output) = ProgramRun.Run(Geo, Connect(CreateSites(), "sites")
+					+ $"topuzzle from:sites cardoSrv:{url} cardoUser:admin cardoPwd:x puzzleCategoryID:baum puzzleOutputFolder:{NewFolder()} "
+					+ "query:\"select 'id-' || id as pzl_node_id, name as pzl_node_title, name from sites\"\nexit\n");
+				Assert.Contains("Spalten-Abgleich erfolgreich!", output);
+				Assert.Contains("UniqueId=\"id-3\" Title=\"C\"", File.ReadAllText(Path.Combine(data, "puzzle-store.xml")));
+			}
+		}
+
+		[Fact]
 		public void SendReportMailsTheMessagesSoFar()
 		{
 			using (var sink = new SmtpSink())

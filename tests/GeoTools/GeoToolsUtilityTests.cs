@@ -34,6 +34,25 @@ namespace DORRATRO.Tests.GeoTools
 		}
 
 		[Fact]
+		public void SecretMadeBySecretIsUsedByEncryptAndEncryptedPasswords()
+		{
+			const string create = "secret do:Create key:ein-lokaler-schluessel-fuer-tests\n";
+			try
+			{
+				var (_, output) = ProgramRun.Run(Geo, create + "encrypt " + ProgramRun.Pg.Split(new[] { "password=" }, StringSplitOptions.None)[1].Split(' ')[0] + "\nsecret do:Delete\nexit\n");
+				Assert.Contains("Hinweis: Es wurde ein lokaler Schlüssel verwendet.", output);
+				string connect = Regex.Replace(ConnectRoads(CreateRoads()), @"password:\S+", "password:" + Regex.Match(output, @"\{ENC1\}\S+").Value);
+				// Without the secret the password can't be read; once the secret is there again, it can.
+				(_, output) = ProgramRun.Run(Geo, connect + "desclayer from:roads\n" + create + connect + "desclayer from:roads\nsecret do:Delete\nexit\n");
+				Assert.Single(Regex.Matches(output, "Feature-Count   : 2"));
+			}
+			finally
+			{
+				File.Delete(Path.Combine(Path.GetTempPath(), "elnevel.secret"));
+			}
+		}
+
+		[Fact]
 		public void GetDriversListsTheSourcesTheEngineOpens()
 		{
 			var (_, output) = ProgramRun.Run(Geo, "", "op:GetDrivers");

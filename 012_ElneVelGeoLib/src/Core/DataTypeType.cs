@@ -3,6 +3,9 @@ namespace ElneVel.GeoLib.Core
 	/// <summary>
 	/// Data type of a column value. The members are ordered from narrow to wide: a type with a
 	/// greater value can hold the values of the types before it (callers rely on this order).
+	/// GeoTools' ToPuzzle compares the numbers with those of its builtin types: Boolean 1, UInt64 8,
+	/// Double 9, DateTime 10, Text 11, Binary 12 and Geom 13 are BOOL, INTEGER, DECIMAL, DATETIME,
+	/// TEXT, BLOB and GEOMETRY.
 	/// </summary>
 	public enum DataTypeType
 	{
@@ -18,7 +21,6 @@ namespace ElneVel.GeoLib.Core
 		UInt64,
 		Double,
 		DateTime,
-		GuidType,
 		Text,
 		Binary,
 		/// <summary>geometry</summary>
@@ -26,6 +28,8 @@ namespace ElneVel.GeoLib.Core
 		/// <summary>an <see cref="ElneVel.GeoLib.Net.ObjectType"/> value</summary>
 		Object,
 		// The members below stand outside the narrow-to-wide order above.
+		/// <summary>a <see cref="System.Guid"/></summary>
+		GuidType,
 		/// <summary>signed 8 bit integer (sbyte)</summary>
 		Int8,
 		/// <summary>JSON text (a json/jsonb column)</summary>

@@ -93,7 +93,8 @@ namespace ElneVel.GeoLib.Net
 		}
 
 		/// <summary>
-		/// True when the machine has a local secret (the file elnevel.secret in the Windows folder)
+		/// True when the machine has a local secret (the file elnevel.secret in the Windows folder;
+		/// under Mono, where that folder is "", in the working folder, as GeoTools' Secret writes it)
 		/// </summary>
 		public static bool HasLocalSecret()
 		{
@@ -102,10 +103,7 @@ namespace ElneVel.GeoLib.Net
 
 		private static string ReadLocalSecret()
 		{
-			string dir = Environment.GetFolderPath(Environment.SpecialFolder.Windows);
-			if (string.IsNullOrEmpty(dir))
-				return null;
-			string path = Path.Combine(dir, SecretFileName);
+			string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Windows), SecretFileName);
 			if (!File.Exists(path))
 				return null;
 			// The first line is a comment on who made the file; the key is on the following line.

@@ -31,7 +31,7 @@ namespace ElneVel.GeoLib.Net.Reader
 		{
 			new KeyValuePair<string, string>("Shapefile", "ESRI Shape-Datei (.shp, .shx, .dbf); Argumente: fileName, epsgCode, geomColumnName, filter"),
 			new KeyValuePair<string, string>("GeoPackage", "OGC GeoPackage (.gpkg), alle Feature-Tabellen oder eine; Argumente: fileName, source (Tabelle)"),
-			new KeyValuePair<string, string>("PostgresLayer", "Tabelle, Sicht oder Abfrage einer PostgreSQL/PostGIS-Datenbank; Argumente: connectionString, source, userName, password, searchPath, epsgCode"),
+			new KeyValuePair<string, string>("PostgresLayer", "Tabelle, Sicht oder Abfrage einer PostgreSQL/PostGIS-Datenbank; Argumente: connectionString, source, geomColumnName, idColumnName, userName, password, searchPath, epsgCode"),
 		};
 
 		/// <summary>
@@ -94,7 +94,7 @@ namespace ElneVel.GeoLib.Net.Reader
 							if (!string.IsNullOrEmpty(searchPath))
 								b.SearchPath = searchPath + ",public";
 							string source = Required(def, "source");
-							result.Add(new PostgreSQLLayer(b.ConnectionString, source, string.IsNullOrEmpty(layerName) ? source : layerName, epsg));
+							result.Add(new PostgreSQLLayer(b.ConnectionString, source, string.IsNullOrEmpty(layerName) ? source : layerName, epsg, (string)def["geomColumnName"], (string)def["idColumnName"]));
 							break;
 						}
 					default:

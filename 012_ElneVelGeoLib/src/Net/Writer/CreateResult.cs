@@ -57,7 +57,7 @@ namespace ElneVel.GeoLib.Net.Writer
 			}
 		}
 
-		/// <summary>EPSG code the geometries are written in: the target, else that of the first geometry</summary>
+		/// <summary>EPSG code the geometries are written in: the target, else that of the first geometry; geometries without a code keep none</summary>
 		internal int EpsgCode { get; private set; }
 
 		/// <summary>The geometry of the current row in the target EPSG code; null when there is none</summary>
@@ -69,13 +69,12 @@ namespace ElneVel.GeoLib.Net.Writer
 			if (g == null || g.IsEmpty)
 				return null;
 			var nts = g.Nts;
+			// A geometry whose reference system is unknown can be neither transformed nor labelled.
+			if (nts.SRID <= 0)
+				return nts.Copy();
 			if (EpsgCode == 0)
 				EpsgCode = _targetEpsg > 0 ? _targetEpsg : nts.SRID;
-			if (EpsgCode > 0 && nts.SRID > 0 && nts.SRID != EpsgCode)
-				return EpsgTable.Transform(nts, nts.SRID, EpsgCode);
-			var copy = nts.Copy();
-			copy.SRID = EpsgCode > 0 ? EpsgCode : nts.SRID;
-			return copy;
+			return nts.SRID != EpsgCode ? EpsgTable.Transform(nts, nts.SRID, EpsgCode) : nts.Copy();
 		}
 
 		/// <summary>The value of an attribute of the current row; null for NULL</summary>

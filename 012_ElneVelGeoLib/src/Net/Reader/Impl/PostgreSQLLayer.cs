@@ -2,13 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ElneVel.GeoLib.Core;
+using ElneVel.GeoLib.DataSource;
 using Npgsql;
 
 namespace ElneVel.GeoLib.Net.Reader.Impl
 {
 	/// <summary>
 	/// A table, view or query of a PostgreSQL/PostGIS database read through Npgsql; PostGIS
-	/// geometry columns are fetched as EWKB and given as <see cref="Geometry"/>.
+	/// geometry columns are fetched as EWKB and given as <see cref="Geometry"/>. With a geometry
+	/// column named, the layer has that one and no other; the id column named is marked as primary.
 	/// </summary>
 	internal sealed class PostgreSQLLayer : FeatureLayer
 	{
@@ -16,7 +18,7 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 		private readonly string _fromPart;
 		private readonly List<string> _selectList = new List<string>();
 
-		internal PostgreSQLLayer(string connectionString, string tableOrQuery, string layerName, int epsgCode)
+		internal PostgreSQLLayer(string connectionString, string tableOrQuery, string layerName, int epsgCode, string geomColumnName = null, string idColumnName = null)
 			: base(layerName, RemovePassword(connectionString), tableOrQuery)
 		{
 			if (string.IsNullOrWhiteSpace(tableOrQuery))
@@ -40,6 +42,8 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 						string type = r.GetDataTypeName(i);
 						if (type == "geometry" || type.EndsWith(".geometry", StringComparison.Ordinal))
 						{
+							if (!string.IsNullOrEmpty(geomColumnName) && !string.Equals(name, geomColumnName, StringComparison.OrdinalIgnoreCase))
+								continue;
 							AddColumn(name, DataTypeType.Geom, null);
 							_selectList.Add("ST_AsEWKB(" + Quote(name) + ") AS " + Quote(name));
 						}
@@ -48,8 +52,14 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 							AddColumn(name, TypeOf(type), null);
 							_selectList.Add(Quote(name));
 						}
+						if (string.Equals(name, idColumnName, StringComparison.OrdinalIgnoreCase))
+							Columns[Columns.Count - 1].Flags = FieldAttributeFlagsType.IsPrimary;
 					}
 				}
+				if (!string.IsNullOrEmpty(geomColumnName) && !Columns.Any(c => c.InternalDataType == DataTypeType.Geom))
+					throw new ArgumentException("Die Quelle \"" + tableOrQuery + "\" hat keine Geometrie-Spalte \"" + geomColumnName + "\".", "geomColumnName");
+				if (!string.IsNullOrEmpty(idColumnName) && !Columns.Any(c => c.Flags == FieldAttributeFlagsType.IsPrimary))
+					throw new ArgumentException("Die Quelle \"" + tableOrQuery + "\" hat keine Spalte \"" + idColumnName + "\".", "idColumnName");
 				using (var cmd = new NpgsqlCommand("SELECT count(*) FROM " + _fromPart, cn))
 					FeatureCount = Convert.ToInt64(cmd.ExecuteScalar());
 				// The extent of the first geometry column, in the reference system of its geometries.

@@ -8,8 +8,8 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 {
 	/// <summary>
 	/// Runs SQL over registered layers: each layer is copied into a table of an in-memory SQLite
-	/// database (geometries as EWKB blobs), the SQL runs there, and geometry columns of the result
-	/// are given as <see cref="Geometry"/> again.
+	/// database (geometries as EWKB blobs in columns declared GEOMETRY), the SQL runs there, and
+	/// the result columns declared GEOMETRY (under any alias) are given as <see cref="Geometry"/> again.
 	/// </summary>
 	internal sealed class QueryableLayer : IQueryableLayer
 	{
@@ -40,8 +40,8 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 				case DataTypeType.UInt64: return "INTEGER";
 				case DataTypeType.Double: return "DOUBLE";
 				case DataTypeType.DateTime: return "DATETIME";
-				case DataTypeType.Binary:
-				case DataTypeType.Geom: return "BLOB";
+				case DataTypeType.Binary: return "BLOB";
+				case DataTypeType.Geom: return "GEOMETRY";
 				default: return "TEXT";
 			}
 		}
@@ -54,22 +54,20 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 					throw new ArgumentNullException("sql", "Ohne SQL muss genau eine Ebene registriert sein.");
 				return _layers[0].OpenReader();
 			}
-			var geomColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 			var cn = new SQLiteConnection("Data Source=:memory:");
 			try
 			{
 				cn.Open();
 				foreach (var layer in _layers)
-					CopyLayer(cn, layer, geomColumns);
+					CopyLayer(cn, layer);
 				var cmd = new SQLiteCommand(sql, cn);
 				SQLiteDataReader r = cmd.ExecuteReader();
 				var columns = new List<ColumnInfo>();
 				for (int i = 0; i < r.FieldCount; i++)
 				{
 					string name = r.GetName(i);
-					DataTypeType t = geomColumns.Contains(name)
-						? DataTypeType.Geom
-						: GeoPackageLayer.TypeOf((r.GetDataTypeName(i) ?? string.Empty).ToUpperInvariant());
+					string type = (r.GetDataTypeName(i) ?? string.Empty).ToUpperInvariant();
+					DataTypeType t = type == "GEOMETRY" ? DataTypeType.Geom : GeoPackageLayer.TypeOf(type);
 					columns.Add(new ColumnInfo { ColumnName = name, Ordinal = i, InternalDataType = t });
 				}
 				return new FeatureDataReader(columns, Rows(r, columns), () => { r.Dispose(); cmd.Dispose(); cn.Dispose(); });
@@ -100,7 +98,7 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 			}
 		}
 
-		private static void CopyLayer(SQLiteConnection cn, ILayer layer, HashSet<string> geomColumns)
+		private static void CopyLayer(SQLiteConnection cn, ILayer layer)
 		{
 			var cols = layer.TryGetColumns();
 			var defs = new List<string>();
@@ -111,8 +109,6 @@ namespace ElneVel.GeoLib.Net.Reader.Impl
 				defs.Add(GeoPackageLayer.Quote(c.ColumnName) + " " + SqlType(c.InternalDataType));
 				names.Add(GeoPackageLayer.Quote(c.ColumnName));
 				pars.Add("@p" + pars.Count);
-				if (c.InternalDataType == DataTypeType.Geom)
-					geomColumns.Add(c.ColumnName);
 			}
 			string table = GeoPackageLayer.Quote(layer.LayerName);
 			using (var create = new SQLiteCommand("CREATE TABLE " + table + " (" + string.Join(", ", defs) + ")", cn))
