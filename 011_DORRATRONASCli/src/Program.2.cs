@@ -239,8 +239,8 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
 		<tr><td>... erster Import</td><td>{srdr["min_import_end_ts"]}</td></tr>
 		<tr><td>... letzter Import</td><td>{srdr["max_import_end_ts"]}</td></tr>
 		<tr><td colspan='2' align='center'>Daten</td></tr>
-		<tr><td>... jüngstes ""BeginntAm""</td><td>{srdr["content_min_ts"]}</td></tr>
-		<tr><td>... ältestes ""BeginntAm""</td><td>{srdr["content_max_ts"]}</td></tr>
+		<tr><td>... jüngstes ""BeginntAm""</td><td>{srdr["content_max_ts"]}</td></tr>
+		<tr><td>... ältestes ""BeginntAm""</td><td>{srdr["content_min_ts"]}</td></tr>
 </table>
 ");
 
@@ -350,8 +350,6 @@ Hinweis: m: = bei EMail als Ziel, f: bei File als Ziel
         #region DB maintainance methods
 
 
-        [CliMethod(Desc = "Legt die Tabellen und Views des aktuellen Modus (Alkis, Atkis) im Schema an, die fehlen (wie LoadAlkisGml vor dem Import).",
-            LicenseKeys = Lic.LicenseHandler.AlkisAtkisLics)]
         private static void PrepareAlkisDatabaseSchema(ConsoleArgs cArgs)
         {
 	        // All table and view creation below runs between Begin and this method's matching

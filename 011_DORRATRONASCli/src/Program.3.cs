@@ -432,11 +432,11 @@ Geben Sie exit ein, um das Programm zu beenden", FileVersionInfo.GetVersionInfo(
 
 		[CliMethodAttribute(Desc = @"Führt das übergebene Statement in der Datenbank aus. 	
 Es wird eine Transaktion geöffnet, rufen Sie danach commit oder Rollback auf.")]
-		static void Sql(ConsoleArgs cArgs) { DbContext.Execute(string.Join(" ", cArgs.ArgumentNames.Where(a => a != "op").ToList().Select(a => cArgs.ContainsNotEmpty(a) ? a + ":" + cArgs.GetValue(a) : a)), true); }
+		static void Sql(ConsoleArgs cArgs) { DbContext.Execute(string.Join(" ", cArgs.Args.Where(a => !a.StartsWith("op:", StringComparison.OrdinalIgnoreCase))), true); }
 
 		[CliMethodAttribute(Desc = @"Führt das übergebene Statement in der Datenbank aus. 
 Es wird *keine* Transaktion geöffnet.")]
-		static void SqlNt(ConsoleArgs cArgs) { DbContext.Execute(string.Join(" ", cArgs.ArgumentNames.Where(a => a != "op").ToList().Select(a => cArgs.ContainsNotEmpty(a) ? a + ":" + cArgs.GetValue(a) : a)), false); }
+		static void SqlNt(ConsoleArgs cArgs) { DbContext.Execute(string.Join(" ", cArgs.Args.Where(a => !a.StartsWith("op:", StringComparison.OrdinalIgnoreCase))), false); }
 
 		[CliMethodAttribute(Desc = @"Ruft commit in der aktuellen Datenbank auf.")]
 		static void Commit(ConsoleArgs cArgs) { DbContext.Commit(false); }

@@ -77,6 +77,9 @@ namespace DORRATRO.NAS.Cli
 		{
 			var to = cArgs.GetValue("to");
 			var mode = cArgs.GetEnumValue<Mode>("mode", null);
+			// Nur die sechs Modi der Hilfe: für jeden anderen Wert (None, 0, 99) hätte die Lizenzprüfung keinen Zweig.
+			if (mode == Mode.None || !Enum.IsDefined(typeof(Mode), mode))
+				throw new ArgTypeConvertListEx("mode", cArgs.GetValue("mode"), typeof(Mode), Enum.GetNames(typeof(Mode)).Where(n => n != nameof(Mode.None)));
 			var schemaName = cArgs.GetValue("schema", string.Empty);
 
 			cArgs.ThrowIfNonConsumedNonEmptyArgsExits();

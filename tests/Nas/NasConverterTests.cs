@@ -36,6 +36,7 @@ namespace DORRATRO.Tests.Nas
 			Assert.Contains("nas: ", output);
 			Assert.Contains("LoadAlkisGml", output);
 			Assert.Contains("TestNASFiles", output);
+			Assert.DoesNotContain("PrepareAlkisDatabaseSchema", output);
 		}
 
 		[Fact]
@@ -101,11 +102,42 @@ namespace DORRATRO.Tests.Nas
 		public void LicensedCommandsRefuseAtThePrompt()
 		{
 			// Without a licence file each check asks for the cardo server; "exit" answers without one.
-			var (_, output) = ProgramRun.Run(Nas, ConnectLine(NewSchema()) + "prepareAlkisDatabaseSchema\nexit\ncreateAlkisHtmlReport targets:File fileName:x\nexit\n" +
+			var (_, output) = ProgramRun.Run(Nas, ConnectLine(NewSchema()) + "prepareAlkisDatabaseSchema\ncreateAlkisHtmlReport targets:File fileName:x\nexit\n" +
 				"importAlkisLayersForExtension extension:AlkisBodenschaetzung\nexit\nloadXPlanGml source:/tmp/none/*.gml\nexit\n");
-			foreach (var command in new[] { "PrepareAlkisDatabaseSchema", "CreateAlkisHtmlReport", "ImportAlkisLayersForExtension" })
+			Assert.Contains("prepareAlkisDatabaseSchema ist kein bekannter Befehl.", output);
+			foreach (var command in new[] { "CreateAlkisHtmlReport", "ImportAlkisLayersForExtension" })
 				Assert.Contains($"Es ist eine Lizenz für die Option {command} erforderlich.", output);
 			Assert.Contains("LoadXPlanGml kann nur im Mode XPlan verwendet werden.", output);
+		}
+
+		[Fact]
+		public void ConnectRefusesAModeOutsideItsHelpSoTheLicenceCheckStays()
+		{
+			string to = $"connect to:\"{ProgramRun.Pg}\" schema:{NewSchema()} mode:";
+			var (_, output) = ProgramRun.Run(Nas, to + "alkis\n" + to + "none\n" + to + "99\ncreateAlkisHtmlReport targets:File fileName:x\nexit\nexit\n");
+			Assert.Contains("Der Wert \"none\" des Parameters \"mode\" ist nicht vom Typ \"Mode\".", output);
+			Assert.Contains("Der Wert \"99\" des Parameters \"mode\" ist nicht vom Typ \"Mode\".", output);
+			Assert.Contains("Es ist eine Lizenz für die Option CreateAlkisHtmlReport erforderlich.", output);
+		}
+
+		[Fact]
+		public void OpSqlHandsOverTheStatementWithRepeatedWords()
+		{
+			string schema = NewSchema();
+			var (_, output) = ProgramRun.Run(Nas, ConnectLine(schema) + "sql create table t_w(a int)\nsql insert into t_w values (5)\ncommit\n" +
+				"op:sql update t_w set a = a + 10 where a = 5\ncommit\nop:sqlnt update t_w set a = a * 2 where a = 15\nexit\n");
+			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
+				Assert.Equal(30, Convert.ToInt32(DBHelper.GetScalar(db, $"select a from {schema}.t_w")));
+		}
+
+		[Fact]
+		public void DbCopyKeepsTheSridAndTypeOfTheGeometries()
+		{
+			string schema = NewSchema();
+			ProgramRun.Run(Nas, ConnectLine(schema) + "sql create table t_g(id int, g geometry(Point,25833))\nsql insert into t_g values (1, ST_SetSRID(ST_MakePoint(400000,5800000),25833))\ncommit\n" +
+				$"dbcopy source:{schema}.t_g to:\"{ProgramRun.Pg}\" table:{schema}.t_h\nexit\n");
+			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
+				Assert.Equal("25833 POINT(400000 5800000)", DBHelper.GetScalar(db, $"select ST_SRID(g) || ' ' || ST_AsText(g) from {schema}.t_h"));
 		}
 
 		[Fact]

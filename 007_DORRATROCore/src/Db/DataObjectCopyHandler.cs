@@ -83,7 +83,7 @@ namespace DORRATRO.Core.Db
                     int colIdx = 0;
                     // Parameters are numbered 0, 1, 2 in column order, matching the index used
                     // when values are assigned per row.
-                    List<QuerySqlHelper.InsertFragment> insCols = targetTableDef.Columns.Select(c => QuerySqlHelper.CreateInsertValueFragment((colIdx++).ToString(), Conn.InformationHandlerFactory.MapColumnDataTypeToNetType(c.columnDataType), targetDb, GeomWriterMode.Default, true).AssignColumnName(c.name)).ToList();
+                    List<QuerySqlHelper.InsertFragment> insCols = targetTableDef.Columns.Select(c => QuerySqlHelper.CreateInsertValueFragment((colIdx++).ToString(), Conn.InformationHandlerFactory.MapColumnDataTypeToNetType(c.columnDataType), targetDb, SridOf(c, targetDb) != null ? GeomWriterMode.WriteSrid : GeomWriterMode.Default, true, SridOf(c, targetDb)).AssignColumnName(c.name)).ToList();
 
                     string insertCmd = $"INSERT INTO {targetName.ToString()} ({string.Join(",", insCols.Select(c => c.ColumnName))}) VALUES ({string.Join(",", insCols.Select(c => c.Expression))})";
                     int copied = 0;
@@ -143,6 +143,13 @@ namespace DORRATRO.Core.Db
             }
         }
 
+        /// <summary>
+        /// Die SRID der Quellspalte, mit der die Geometrien geschrieben werden (Oracle-Ziele schreiben keine SRID).
+        /// </summary>
+        private static int? SridOf(DatabaseColumnDescription col, IDataBaseHandler targetDb)
+        {
+            return targetDb.WellKnownDatabaseType == WellKnownDatabaseEngines.OracleDatabaseServer ? null : col.ExGeomSridInfo?.SridId;
+        }
 
         /// <summary>
         /// Enthält das Ergebnis der Kopieraktion

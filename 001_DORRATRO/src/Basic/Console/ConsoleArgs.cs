@@ -18,6 +18,7 @@ namespace DORRATRO.Basic.Console {
         /// Empty entries are skipped; a leading '/' of a name ("/op:Help") is dropped.
         /// </summary>
         public ConsoleArgs(string[] args) {
+            Args = args ?? new string[0];
             if (args == null)
                 return;
             foreach (string arg in args) {
@@ -44,6 +45,11 @@ namespace DORRATRO.Basic.Console {
         /// leaves the values as given.
         /// </summary>
         public Func<string, string> VarResolver { get; set; }
+
+        /// <summary>
+        /// The entries as given, in their order (with names that stand twice).
+        /// </summary>
+        public IReadOnlyList<string> Args { get; }
 
         /// <summary>
         /// The names in the order given.

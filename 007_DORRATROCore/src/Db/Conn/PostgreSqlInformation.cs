@@ -345,6 +345,13 @@ namespace DORRATRO.Core.Db.Conn
 
 					result.Add(t);
 				}
+				dr.Close();
+
+				// Die SRID einer Geometriespalte (geometry(Point,25833)) nennt geometry_columns, wie bei Oracle die SDO-Metadaten.
+				if (result.Any(c => c.columnDataType == ColumnDataType.Geometry))
+					using (var gr = DBHelper.GetDataReader(_pgDb, "select f_geometry_column, srid from geometry_columns where f_table_schema = :0 and f_table_name = :1 and srid > 0", schemaName, viewOrTableBaseName))
+						while (gr.Read())
+							result.Where(c => c.name == gr.GetString(0)).ForEach(c => c.ExGeomSridInfo = new DatabaseColumnDescription.SridInfo { SridId = gr.GetInt32(1) });
 
 				// Zero columns is treated as "object missing", so a relation with no columns also
 				// throws.
