@@ -37,6 +37,21 @@
 		formHolder.Controls.Add(new ContactForm());
 	}
 </script>
+<%@ Register TagPrefix="dx" Namespace="DORRATRO.ASPNet.WebControls" Assembly="DORRATRO" %>
+<script runat="server">
+	// The web map (002's Map control) on the map server that the setting DORRATRO_IWAN_URL names (the stand-in of
+	// stubs/IwanMapServer); without the setting it is left out. Its commands go to webmap.aspx.
+	protected void Page_Load(object sender, EventArgs e)
+	{
+		exampleMap.Visible = ExampleMapConnector.MapServerUrl != null;
+		if (!exampleMap.Visible)
+			return;
+		exampleMap.MapServerConnector = new DORRATRO.Geo.WebMap.IwanAdminConnector(ExampleMapConnector.MapServerUrl, "example", null);
+		exampleMap.MapSettings.EpsgCode = 25832;
+		exampleMap.MapSettings.LayerList = "Flurstuecke|Gebaeude";
+		exampleMap.MapSettings.InitialExtent = "9.0|50.0|9.01|50.005;4326";
+	}
+</script>
 <html>
 <head runat="server">
 	<title>DORRATRO web example</title>
@@ -47,6 +62,7 @@
 		<asp:PlaceHolder ID="formHolder" runat="server" />
 		<img src="symboleditor.ashx?content=MinimodeSymbolEditorText&amp;text=Legende" alt="" />
 		<a href="handlerinfoigeneric.ashx">handlerinfoigeneric.ashx</a>
+		<dx:Map ID="exampleMap" runat="server" BaseJavaScriptLibrary="None" />
 	</form>
 </body>
 </html>

@@ -13,24 +13,28 @@ namespace DORRATRO.Tests.Web
 {
 	/// <summary>
 	/// The site in web/ (web.config, the example page and the bin/ that `dotnet build stubs/Xsp4/WebHost.csproj`
-	/// fills), started once in its host on a loopback port.
+	/// fills), started once in its host on a loopback port, with the map server stand-in (stubs/IwanMapServer) on another.
 	/// </summary>
 	public sealed class WebSite : IDisposable
 	{
-		private readonly Process _host;
+		private readonly Process _host, _mapServer;
 		private readonly string _cacheFolder;
-		public readonly string BaseUrl;
+		public readonly string BaseUrl, MapServerUrl;
 
 		public WebSite()
 		{
 			string repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
 			string hostExe = Path.Combine(repo, "web", "bin", "WebHost.exe");
 			Assert.True(File.Exists(hostExe), "build stubs/Xsp4/WebHost.csproj first");
+			string mapServerExe = Path.Combine(repo, "stubs", "IwanMapServer", "bin", "Debug", "IwanMapServer.exe");
+			Assert.True(File.Exists(mapServerExe), "build stubs/IwanMapServer/IwanMapServer.csproj first");
 
-			var probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
+			int mapPort = FreePort();
+			MapServerUrl = "http://127.0.0.1:" + mapPort + "/";
+			_mapServer = Process.Start(new ProcessStartInfo("mono", $"\"{mapServerExe}\" --address 127.0.0.1 --port {mapPort}") { UseShellExecute = false });
+			WaitFor(mapPort);
+
+			int port = FreePort();
 			BaseUrl = "http://127.0.0.1:" + port + "/";
 
 			var start = new ProcessStartInfo("mono", $"\"{hostExe}\" --root \"{Path.Combine(repo, "web")}\" --address 127.0.0.1 --port {port}")
@@ -44,11 +48,27 @@ namespace DORRATRO.Tests.Web
 			// the site's resource caches (files and SQLite) in a folder of this run, not in the shared temp folder
 			_cacheFolder = Path.Combine(Path.GetTempPath(), "dorratro-web-" + port);
 			start.EnvironmentVariables["DORRATRO_RESSOURCE_TEMPFOLDER"] = _cacheFolder;
+			// the site's map server (web/App_Code/ExampleMapConnector.cs)
+			start.EnvironmentVariables["DORRATRO_IWAN_URL"] = MapServerUrl;
 			_host = Process.Start(start);
 			_host.OutputDataReceived += (s, e) => { };
 			_host.ErrorDataReceived += (s, e) => { };
 			_host.BeginOutputReadLine();
 			_host.BeginErrorReadLine();
+			WaitFor(port);
+		}
+
+		private static int FreePort()
+		{
+			var probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			return port;
+		}
+
+		private static void WaitFor(int port)
+		{
 			for (int i = 0; i < 60; i++)
 			{
 				try { using (new TcpClient("127.0.0.1", port)) break; }
@@ -58,9 +78,12 @@ namespace DORRATRO.Tests.Web
 
 		public void Dispose()
 		{
-			if (!_host.HasExited) _host.Kill();
-			_host.WaitForExit(10000);
-			_host.Dispose();
+			foreach (var process in new[] { _host, _mapServer })
+			{
+				if (!process.HasExited) process.Kill();
+				process.WaitForExit(10000);
+				process.Dispose();
+			}
 			if (Directory.Exists(_cacheFolder)) Directory.Delete(_cacheFolder, true);
 		}
 
@@ -187,7 +210,7 @@ namespace DORRATRO.Tests.Web
 			// the last chunk completes the command; no map of that identifier was set up in a session
 			var last = _site.Request("webmap.aspx?Identifier=map1&chunked=1&EOL=1&cmd=" + Uri.EscapeDataString("&x=1"));
 			Assert.Equal(200, last.Status);
-			Assert.Contains("var lastError='", last.Text);
+			Assert.Contains("var lastError='Beim Aufruf des MapActionHttpHandlers muss ein MapActionManager in der Sitzung verfügbar sein", last.Text);
 			Assert.Contains("glbMap.setMapInfo({ error:{type:'UNKNOWN', message:lastError} })", last.Text);
 		}
 

@@ -7,12 +7,8 @@ using System.Security;
 namespace DORRATRO.Win32
 {
     //
-    // Helper class for timing in a Win32 environment.  This class is currently
-    // Windows specific as it uses WIN32 functions which are not supported on some
-    // distros of Linux.  To "port" this class to Linux there are two options:
-    // (1) Develop a new class that keeps track of time using a different mechanism
-    // (2) Further advanced is to use compiler directives (e.g. #define) to
-    // control the two cases. 
+    // Helper class for timing; it reads the high-resolution counter through Stopwatch, which runs on
+    // Windows and under Mono alike.
     
     [SecurityCritical]
     public sealed class HiPerfTimer : ITimer
@@ -48,11 +44,17 @@ namespace DORRATRO.Win32
 
         public long Ticks => _stopTime - _startTime;
 
-        [DllImport("Kernel32.dll")]
-        private static extern bool QueryPerformanceCounter(out long lpPerformanceCount);
+        private static bool QueryPerformanceCounter(out long lpPerformanceCount)
+        {
+            lpPerformanceCount = System.Diagnostics.Stopwatch.GetTimestamp();
+            return true;
+        }
 
-        [DllImport("Kernel32.dll")]
-        private static extern bool QueryPerformanceFrequency(out long lpFrequency);
+        private static bool QueryPerformanceFrequency(out long lpFrequency)
+        {
+            lpFrequency = System.Diagnostics.Stopwatch.Frequency;
+            return true;
+        }
 
         public HiPerfTimer()
         {

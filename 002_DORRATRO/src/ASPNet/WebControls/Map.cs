@@ -368,6 +368,9 @@ namespace DORRATRO.ASPNet.WebControls
 					_mapActionManager.MapServerConnector = _mapServerConnector;
 				PersistObject(key, _mapActionManager);
 			}
+			// OGCAddInDialog and CardoMapControl read the map's manager from the session under this name
+			if (HttpContext.Current.Session != null)
+				HttpContext.Current.Session["MapActionManager"] = _mapActionManager;
 			base.OnInit(e);
 		}
 

@@ -117,10 +117,9 @@ namespace DORRATRO.ASPNet.WebControls
                 string key = Map.MakeKey("CmdChunkCollector", Identifier, SessionSpecifier);
 
                 string add = HttpUtility.UrlDecode(context.Request.QueryString["cmd"]);
-                if (context.Cache[key] != null)
-                    context.Cache[key] = context.Cache[key]?.ToString() + add;
-                else
-                    Map.PersistObject(key, add, TimeSpan.FromMinutes(2));
+                // the entry is NotRemovable (Map.PersistObject): remove it and add it again instead of replacing it
+                string collected = context.Cache.Remove(key) as string;
+                Map.PersistObject(key, collected + add, TimeSpan.FromMinutes(2));
 
                 if (context.Request.QueryString["EOL"] == "0")
                 {
