@@ -15,15 +15,21 @@ namespace DORRATRO.Tests.Web
 	/// The site in web/ (web.config, the example page and the bin/ that `dotnet build stubs/Xsp4/WebHost.csproj`
 	/// fills), started once in its host on a loopback port, with the map server stand-in (stubs/IwanMapServer) on another.
 	/// </summary>
-	public sealed class WebSite : IDisposable
+	public class WebSite : IDisposable
 	{
 		private readonly Process _host, _mapServer;
-		private readonly string _cacheFolder;
+		private readonly string _cacheFolder, _siteCopy;
 		public readonly string BaseUrl, MapServerUrl;
 
-		public WebSite()
+		public WebSite() : this(null)
+		{
+		}
+
+		/// <param name="pages">a folder of tests/Web whose files are laid over a copy of web/ (pages of the tests' own)</param>
+		protected WebSite(string pages)
 		{
 			string repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
+			string root = Path.Combine(repo, "web");
 			string hostExe = Path.Combine(repo, "web", "bin", "WebHost.exe");
 			Assert.True(File.Exists(hostExe), "build stubs/Xsp4/WebHost.csproj first");
 			string mapServerExe = Path.Combine(repo, "stubs", "IwanMapServer", "bin", "Debug", "IwanMapServer.exe");
@@ -36,8 +42,14 @@ namespace DORRATRO.Tests.Web
 
 			int port = FreePort();
 			BaseUrl = "http://127.0.0.1:" + port + "/";
+			if (pages != null)
+			{
+				_siteCopy = root = Path.Combine(Path.GetTempPath(), "dorratro-site-" + port);
+				Copy(Path.Combine(repo, "web"), root);
+				Copy(Path.Combine(repo, "tests", "Web", pages), root);
+			}
 
-			var start = new ProcessStartInfo("mono", $"\"{hostExe}\" --root \"{Path.Combine(repo, "web")}\" --address 127.0.0.1 --port {port}")
+			var start = new ProcessStartInfo("mono", $"\"{hostExe}\" --root \"{root}\" --address 127.0.0.1 --port {port}")
 			{
 				UseShellExecute = false,
 				RedirectStandardOutput = true,
@@ -56,6 +68,16 @@ namespace DORRATRO.Tests.Web
 			_host.BeginOutputReadLine();
 			_host.BeginErrorReadLine();
 			WaitFor(port);
+		}
+
+		private static void Copy(string from, string to)
+		{
+			foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+			{
+				string target = Path.Combine(to, file.Substring(from.Length + 1));
+				Directory.CreateDirectory(Path.GetDirectoryName(target));
+				File.Copy(file, target, true);
+			}
 		}
 
 		private static int FreePort()
@@ -84,7 +106,8 @@ namespace DORRATRO.Tests.Web
 				process.WaitForExit(10000);
 				process.Dispose();
 			}
-			if (Directory.Exists(_cacheFolder)) Directory.Delete(_cacheFolder, true);
+			foreach (string folder in new[] { _cacheFolder, _siteCopy })
+				if (folder != null && Directory.Exists(folder)) Directory.Delete(folder, true);
 		}
 
 		public Answer Request(string path, string method = "GET", string body = null, string contentType = null, params (string name, string value)[] headers)
@@ -108,6 +131,14 @@ namespace DORRATRO.Tests.Web
 				response.GetResponseStream().CopyTo(ms);
 				return new Answer((int)response.StatusCode, response.ContentType, ms.ToArray(), response.Headers);
 			}
+		}
+	}
+
+	/// <summary>The site with the tests' own pages (tests/Web/Site), each holding one of the library's controls.</summary>
+	public sealed class WebSiteWithPages : WebSite
+	{
+		public WebSiteWithPages() : base("Site")
+		{
 		}
 	}
 
