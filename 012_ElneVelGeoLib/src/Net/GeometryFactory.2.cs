@@ -89,7 +89,8 @@ namespace ElneVel.GeoLib.Net
 		}
 
 		/// <summary>
-		/// Reads (E)WKT, (E)WKB as hex text or a GeoJSON geometry object; the args set the EPSG code.
+		/// Reads (E)WKT, (E)WKB as hex text, a GeoJSON geometry object or plain coordinates (see
+		/// <see cref="ReadCoordinates"/>); the args set the EPSG code and the preferred type.
 		/// </summary>
 		public static Geometry CreateGeometryFromAnyString(string data, GeomFromStringArgs args)
 		{
@@ -127,12 +128,47 @@ namespace ElneVel.GeoLib.Net
 				}
 				else
 				{
-					g = new NetTopologySuite.IO.WKTReader(Geometry.Factory).Read(s);
+					g = ReadCoordinates(s, args == null ? null : args.PreferedType)
+						?? new NetTopologySuite.IO.WKTReader(Geometry.Factory).Read(s);
 				}
 				g.SRID = srid;
 			}
 			var result = new Geometry(g);
 			return args == null ? result : args.Apply(result);
+		}
+
+		/// <summary>
+		/// Plain coordinates, numbers parted by blanks or commas ("3.5 7.25", "1 1, 3 1, 3 3"): one pair
+		/// gives a point, more pairs a multipoint, a polygon (its ring closed) or, by default, a line,
+		/// after the preferred type; null if the text is no such list.
+		/// </summary>
+		private static NtsGeometry ReadCoordinates(string s, GeometryBasicTypeType? preferedType)
+		{
+			string[] parts = s.Split(new[] { ' ', '\t', '\r', '\n', ',' }, StringSplitOptions.RemoveEmptyEntries);
+			if (parts.Length < 2 || parts.Length % 2 != 0)
+				return null;
+			var coords = new List<Coordinate>();
+			for (int i = 0; i < parts.Length; i += 2)
+			{
+				double x, y;
+				if (!double.TryParse(parts[i], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out x)
+					|| !double.TryParse(parts[i + 1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out y))
+					return null;
+				coords.Add(new Coordinate(x, y));
+			}
+			if (coords.Count == 1)
+				return Geometry.Factory.CreatePoint(coords[0]);
+			switch (preferedType)
+			{
+				case GeometryBasicTypeType.Point:
+					return Geometry.Factory.CreateMultiPointFromCoords(coords.ToArray());
+				case GeometryBasicTypeType.Polygon:
+					if (!coords[0].Equals2D(coords[coords.Count - 1]))
+						coords.Add(coords[0].Copy());
+					return Geometry.Factory.CreatePolygon(coords.ToArray());
+				default:
+					return Geometry.Factory.CreateLineString(coords.ToArray());
+			}
 		}
 
 		private static bool IsHex(string s)

@@ -91,6 +91,13 @@ namespace ElneVel.Core.Schedule.DateSeries
 
         protected override DateTime AddInterval(DateTime firstMatchingDate, int counter)
         {
+            // The blocks are the series' weeks (they begin on the weekday of StartDate): count on
+            // from the first matching day of the week holding firstMatchingDate, adding the
+            // matching days before firstMatchingDate in that week to counter.
+            var weekStart = StartDate.Date.AddDays(7 * Math.Floor((firstMatchingDate - StartDate.Date).Days / 7.0));
+            counter += Day.Count(dow => ((int)dow - (int)weekStart.DayOfWeek + 7) % 7 < (firstMatchingDate - weekStart).Days);
+            firstMatchingDate = ProvideFirstMatchingDate(weekStart);
+
             // Every Day.Length matches a new interval block begins, so the first match is shifted
             // by Interval weeks per block; e.g. 2 days, interval 1 and counter 4 gives 14 days.
             if (counter % Day.Length == 0)
@@ -119,14 +126,20 @@ namespace ElneVel.Core.Schedule.DateSeries
         }
 
         /// <summary>
-        /// Counts matches from StartDate up to date: full weeks times the number of listed days,
-        /// plus the listed weekdays in the remaining partial week.
+        /// Counts matches from StartDate up to date: the full weeks of the series (every Interval-th)
+        /// times the number of listed days, plus the listed weekdays in the remaining partial week
+        /// if it is one of the series.
         /// </summary>
         protected override int GetMatchedDateCountBefore(DateTime date)
         {
             var matchingDow = Day.Select(dow => (int)dow).ToArray();
             var t = StartDate.Date;
-            var count = (int)Math.Floor((date - t).Days / 7.0) * matchingDow.Length;
+            var weeks = (int)Math.Floor((date - t).Days / 7.0);
+            var count = (weeks + Interval - 1) / Interval * matchingDow.Length;
+            if (weeks % Interval != 0)
+            {
+                return count;
+            }
 
             while (t.DayOfWeek != date.DayOfWeek)
             {
