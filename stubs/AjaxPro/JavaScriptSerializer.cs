@@ -1,6 +1,7 @@
 // Replacement for the AjaxPro library (not served by any registry): writes objects as JSON text.
 // Members marked AjaxNonSerializable are left out, AjaxProperty names and null handling are
-// honoured, and a "__type" member names the class unless it carries AjaxNoTypeUsage.
+// honoured, and a "__type" member names the class unless it carries AjaxNoTypeUsage. An exception is
+// written as its Message and Type.
 using System;
 using System.Collections;
 using System.Globalization;
@@ -77,6 +78,8 @@ namespace AjaxPro
 				sb.Append(']');
 				return;
 			}
+			// an exception as AjaxHandler answers an error (its members, TargetSite and on, lead round without end)
+			if (o is Exception) { Serialize(new JSONObject { ["Message"] = ((Exception)o).Message, ["Type"] = o.GetType().FullName }, sb); return; }
 			SerializeMembers(o, sb);
 		}
 

@@ -443,11 +443,14 @@ Ext.ux.extend('DynamicGridForm.PagingToolbar', Ext.PagingToolbar,function (Super
 
             var bIsDebug = Basics.IsDebugBuild;
 
+            if (hasTitle || hasDescription)
+                sb.Append(", ");
+
             sb.Append(@"
 						// ------------------------------------------------------------------------------
 						// Selector
 						// ------------------------------------------------------------------------------
-						,this.selector = new Ext.grid.GridPanel({");
+						this.selector = new Ext.grid.GridPanel({");
 
             sb.AppendFormat(@"
 							id: '{0}_selector'

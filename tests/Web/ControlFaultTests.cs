@@ -1,0 +1,46 @@
+using System.Text.RegularExpressions;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace DORRATRO.Tests.Web
+{
+	/// <summary>Controls and handlers of the library on pages of their own (tests/Web/Site), called as their scripts call them.</summary>
+	public sealed class ControlFaultTests : IClassFixture<WebSiteWithPages>
+	{
+		private readonly WebSiteWithPages _site;
+
+		public ControlFaultTests(WebSiteWithPages site)
+		{
+			_site = site;
+		}
+
+		[Fact]
+		public void GridFormJsonStartsWithTheSelectorWithoutTitleOrDescription()
+		{
+			string page = _site.Request("GridForm.aspx").Text;
+			string Items(string form)
+			{
+				string address = Regex.Match(page, "<script src=\"/(ajaxpro/[^\"]*\\+" + form + ",[^\"]*)\"").Groups[1].Value;
+				var answer = _site.Request(address, "POST", "{\"clientId\":\"grid1\"}", "application/json", ("X-AjaxPro-Method", "LoadFormJSON"));
+				Assert.Equal(200, answer.Status);
+				// the array's items without the script's line comments and blanks
+				return Regex.Replace(Regex.Replace((string)JObject.Parse(answer.Text)["value"], "//[^\n]*", ""), "\\s+", "");
+			}
+
+			Assert.StartsWith("[this.selector=newExt.grid.GridPanel({id:'grid1_selector'", Items("GridContactForm"));
+			Assert.Matches("^\\[\\{xtype:'box',region:'south'.*html:this.descriptionHtml='Kontakte'\\}\\},this.selector=newExt.grid.GridPanel\\(", Items("DescribedGridContactForm"));
+		}
+
+		[Fact]
+		public void LongOperationHandlerRejectsACallWithoutMethodNameAndTheHostAnswersOn()
+		{
+			// 007's handler, mapped in tests/Web/Site/LongOperation/web.config
+			var rejected = _site.Request("LongOperation/loonoh.ashx?pageGuid=p1&requestId=7", "POST", "typeName=Some.Operation", "application/x-www-form-urlencoded");
+			Assert.Equal(200, rejected.Status);
+			Assert.Contains("processResponse(7,\"doReject\",[\"Der Parameter \\\"methodName\\\" ist nicht vorhanden oder leer.\","
+				+ "{\"Message\":\"Der Parameter \\\"methodName\\\" ist nicht vorhanden oder leer.\",\"Type\":\"DORRATRO.Core.Exceptions.MissingArgumentException\"}]);</script>", rejected.Text);
+
+			Assert.Matches("<title>\\s*GridForm\\s*</title>", _site.Request("GridForm.aspx").Text);
+		}
+	}
+}
