@@ -76,7 +76,7 @@ namespace DORRATRO.DB
 			{
 				while (rdr.Read())
 				{
-					string relKindChar = (string)rdr[4];
+					string relKindChar = rdr[4].ToString();
 					var tab = new DORRATRO.DB.Catalog.DBObject((string)rdr["tablename"]);
 					tab.Description = rdr.IsDBNull(3) ? "" : (string)rdr["description"];
 					switch (relKindChar)
