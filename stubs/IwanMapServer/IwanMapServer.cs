@@ -5,7 +5,16 @@
 //   Per session it keeps the map size, extent, scale, reference system, layer list and image type the
 //   commands set, and answers in the header IwanHeaderTag
 //   "SUCCESS;x1|y1|x2|y2;scale;srs;w|h;layers;minScale;maxScale;hasSelection". GETTHEIMAGE, GETPRINTIMG
-//   and LEGENDIMAGE answer a blank image of the asked size with the IwanImage* headers.
+//   and LEGENDIMAGE answer a blank image of the asked size with the IwanImage* headers. DESCLAYER.XML
+//   describes the layers asked for (layerList, else the layer list and the loaded layers): a layer
+//   loaded through Admin/loadlayer.xml.iws with its description, any other as not loaded.
+// - Admin/loadlayer.xml.iws (001 IwanAdminConnector.LoadLayer): the layer posted with FILE=INLINE, its
+//   name in LAYERLIST, its files (the layer script "iws", legends) in fields named by their extension,
+//   URL-encoded. It is loaded into the map session (the cookie MAPSESSIONID) under that name, its files
+//   as sent (a layer of the same name is replaced), and described in the answer
+//   iwanLayerDesc/layers/layer: its title the name, its description the script's theDescription, its
+//   generic type from the script's layerTypeName (WMSLAYER, WFSLAYER), no features, no extent. The
+//   script is not run and the layer's source (a WMS, a WFS, ...) is not asked.
 // - information.xml.iws (IwanAdminConnector's information requests): HandleLayerFilter, with an empty
 //   filter result.
 // - xml.iXRH (007 IwanMapServerConnectorBase, the header x-iwan-action names the call): render-map (a
@@ -29,6 +38,7 @@ namespace IwanMapServer
 	using System.Net;
 	using System.Security;
 	using System.Text;
+	using System.Text.RegularExpressions;
 	using System.Threading;
 	using System.Xml;
 
@@ -82,6 +92,7 @@ namespace IwanMapServer
 				switch (path.Substring(path.LastIndexOf('/') + 1).ToLowerInvariant())
 				{
 					case "master.iws": Master(context.Request, Fields(body, false), answer); break;
+					case "loadlayer.xml.iws": LoadLayer(context.Request, Fields(body, false), answer); break;
 					case "information.xml.iws": Information(Fields(body, true), answer); break;
 					case "xml.ixrh": Ixrh(context.Request, body, answer); break;
 					default: answer.Status = 404; answer.Text("text/plain", "Nicht gefunden: " + path); break;
@@ -109,10 +120,15 @@ namespace IwanMapServer
 			return fields;
 		}
 
-		private static void Master(HttpListenerRequest request, NameValueCollection fields, Answer answer)
+		private static MapSession SessionOf(HttpListenerRequest request)
 		{
 			Cookie cookie = request.Cookies["MAPSESSIONID"];
-			MapSession session = Sessions.GetOrAdd(cookie != null ? cookie.Value : "", _ => new MapSession());
+			return Sessions.GetOrAdd(cookie != null ? cookie.Value : "", _ => new MapSession());
+		}
+
+		private static void Master(HttpListenerRequest request, NameValueCollection fields, Answer answer)
+		{
+			MapSession session = SessionOf(request);
 			lock (session)
 			{
 				string[] commands = (fields["COMMANDS"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
@@ -123,6 +139,28 @@ namespace IwanMapServer
 				}
 				answer.Headers["IwanHeaderTag"] = session.HeaderTag();
 			}
+		}
+
+		/// <summary>The fields of loadlayer that are not files (of these only LAYERLIST comes URL-encoded, as the files do).</summary>
+		private static readonly string[] LoadFields = { "FILE", "PROJECT", "LAYERLIST", "FORCEUNLOAD", "USERSCOPEREQUESTED", "EVAL_ABSOLUTE_PATH" };
+
+		private static void LoadLayer(HttpListenerRequest request, NameValueCollection fields, Answer answer)
+		{
+			if (fields["FILE"] != "INLINE")
+				throw new NotSupportedException("Der Kartenserver-Stand-in lädt nur Ebenen, deren Dateien mitgesandt werden (FILE=INLINE).");
+			string name = WebUtility.UrlDecode(fields["LAYERLIST"] ?? "");
+			if (name.Length == 0)
+				throw new ArgumentException("Der Name der Ebene (LAYERLIST) fehlt.");
+			var files = new Dictionary<string, string>();
+			foreach (string key in fields.AllKeys.Where(k => !LoadFields.Contains(k)))
+				files[key] = WebUtility.UrlDecode(fields[key]);
+			if (!files.ContainsKey("iws"))
+				throw new ArgumentException("Das Skript der Ebene " + name + " (iws) fehlt.");
+			var layer = new LoadedLayer(name, files, string.Equals(fields["USERSCOPEREQUESTED"], "true", StringComparison.OrdinalIgnoreCase));
+			MapSession session = SessionOf(request);
+			lock (session)
+				session.Load(layer);
+			answer.Xml("<iwanLayerDesc><layers>" + layer.Describe() + "</layers></iwanLayerDesc>");
 		}
 
 		private static void Information(NameValueCollection fields, Answer answer)
@@ -228,6 +266,7 @@ namespace IwanMapServer
 		}
 
 		private readonly View _view = new View(400, 300);
+		private readonly Dictionary<string, LoadedLayer> _loaded = new Dictionary<string, LoadedLayer>();
 		private int _epsgCode = -1, _minScale = -1, _maxScale = -1;
 		private string _layerList = "", _imageType = "Png";
 
@@ -264,9 +303,12 @@ namespace IwanMapServer
 				case "CURRENTLAYERLIST": answer.Text("text/plain", _layerList); break;
 				case "GETEPSG": answer.Text("text/plain", _epsgCode.ToString(CultureInfo.InvariantCulture)); break;
 				case "DESCLAYER.XML":
-					// the layers are only names here: none is loaded with data
-					string layers = string.Concat((arg("layerList") ?? _layerList).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries)
-						.Select(n => "<layer layerName=\"" + SecurityElement.Escape(n) + "\" exists=\"false\" />"));
+					// the layers of the list are only names here; a loaded layer has its description (and no data)
+					string asked = arg("layerList");
+					IEnumerable<string> names = asked != null ? asked.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries)
+						: _layerList.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries).Union(_loaded.Keys);
+					string layers = string.Concat(names.Select(n => _loaded.TryGetValue(n, out LoadedLayer loaded) ? loaded.Describe()
+						: "<layer layerName=\"" + SecurityElement.Escape(n) + "\" exists=\"false\" />"));
 					answer.Xml("<iwanLayerDesc><layers>" + layers + "</layers></iwanLayerDesc>");
 					break;
 				case "DATA.XML":
@@ -289,12 +331,61 @@ namespace IwanMapServer
 			}
 		}
 
+		/// <summary>A layer loaded again replaces the one of its name.</summary>
+		internal void Load(LoadedLayer layer)
+		{
+			_loaded[layer.Name] = layer;
+		}
+
 		internal string HeaderTag()
 		{
 			return string.Join(";", "SUCCESS", _view.Extent("|"), _view.Scale.ToString(CultureInfo.InvariantCulture),
 				_epsgCode > 0 ? "EPSG:" + _epsgCode.ToString(CultureInfo.InvariantCulture) : "",
 				_view.Width.ToString(CultureInfo.InvariantCulture) + "|" + _view.Height.ToString(CultureInfo.InvariantCulture),
 				_layerList, _minScale.ToString(CultureInfo.InvariantCulture), _maxScale.ToString(CultureInfo.InvariantCulture), "false");
+		}
+	}
+
+	/// <summary>A layer loaded into a map session: its name and its files as sent (the layer script under "iws").</summary>
+	internal sealed class LoadedLayer
+	{
+		internal readonly string Name;
+		internal readonly IReadOnlyDictionary<string, string> Files;
+		private readonly bool _userScope;
+
+		internal LoadedLayer(string name, IReadOnlyDictionary<string, string> files, bool userScope)
+		{
+			Name = name;
+			Files = files;
+			_userScope = userScope;
+		}
+
+		/// <summary>A string argument of the script's load command: name:"value", or name:E"value" with \" and \\ escaped.</summary>
+		private string ScriptArgument(string name)
+		{
+			Match m = Regex.Match(Files["iws"], @"\b" + name + @":(E?)""((?:[^""\\]|\\.)*)""");
+			if (!m.Success)
+				return "";
+			return m.Groups[1].Value == "E" ? Regex.Replace(m.Groups[2].Value, @"\\(.)", "$1") : m.Groups[2].Value;
+		}
+
+		/// <summary>The layer as loadlayer and DESCLAYER.XML describe it (iwanLayerDesc/layers/layer, as 001 LayerDescription reads it).</summary>
+		internal string Describe()
+		{
+			string type;
+			switch (ScriptArgument("layerTypeName").ToUpperInvariant())
+			{
+				case "WMSLAYER": type = "GLTYPE_WMS"; break;
+				case "WFSLAYER": type = "GLTYPE_WFS"; break;
+				default: type = "GLTYPE_NOTGENERIC"; break;
+			}
+			string name = SecurityElement.Escape(Name);
+			return "<layer layerName=\"" + name + "\" exists=\"true\"><title>" + name + "</title><description>" + SecurityElement.Escape(ScriptArgument("theDescription")) + "</description>"
+				+ "<featureCount>0</featureCount><srs /><extent isValid=\"false\" /><scaleHint isValid=\"false\" />"
+				+ "<iwanLayerProperties><onlyInUserScope>" + (_userScope ? "true" : "false") + "</onlyInUserScope><userFilter />"
+				+ "<supportsProjection>false</supportsProjection><supportsRowIds>false</supportsRowIds><isDesignLayer>false</isDesignLayer>"
+				+ "<hasDesignLayer>false</hasDesignLayer><genericType>" + type + "</genericType><contentType /><ipalFileName /><ilfFileName />"
+				+ "<source1 /><source2 /></iwanLayerProperties></layer>";
 		}
 	}
 
