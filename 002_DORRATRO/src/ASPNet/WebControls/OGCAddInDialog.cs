@@ -110,11 +110,7 @@ namespace DORRATRO.ASPNet.WebControls
             {
                 src.AddProperty(kv.Key, kv.Value);
             }
-            // Handed over as the Layer the builder's document deserializes to (as IwanScriptConverter2.FromInternalIwanLayerXml
-            // does), not as the document: the connector would validate a document against the layer definition schemas
-            // (ZendeLia Resources LayerdefinitionXsd, Cardo3LayerSourceXsd), which are not in the repository.
-            DORRATRO.Xml.Auto.Layer layer = DORRATRO.Serialization.SerializationHelper2.DeserializeFromXml<DORRATRO.Xml.Auto.Layer>(src.Build(false));
-            LayerDescription desc = map.MapServerConnector.LoadLayer(true, layer);
+            LayerDescription desc = map.MapServerConnector.LoadLayer(true, src.Build(false));
             if (desc.LoadState == LayerLoadState.Error)
             {
                 throw new Exception(desc.LastErrorMessage);
