@@ -1,20 +1,21 @@
 using System.Collections.Generic;
 using AjaxPro;
 using DORRATRO.Core.Web.Res.Base;
+using Newtonsoft.Json;
 
 namespace DORRATRO.Core.Web.Res.AxTypes
 {
     /// <summary>
     /// Result of a dynamic resource load; the raw lists are not serialized, only the grouped arrays
-    /// below.
+    /// below (by AjaxPro and by Newtonsoft, as iajax.ashx answers).
     /// </summary>
     [AjaxNoTypeUsage]
     public sealed class AxODynamicResult
     {
-        [AjaxNonSerializable]
+        [AjaxNonSerializable, JsonIgnore]
         public readonly List<DynamicItem> JavaScripts;
 
-        [AjaxNonSerializable]
+        [AjaxNonSerializable, JsonIgnore]
         public readonly List<DynamicItem> StyleSheets;
 
         internal AxODynamicResult()
@@ -57,7 +58,7 @@ namespace DORRATRO.Core.Web.Res.AxTypes
             public bool IsBlock { get; set; }
         } // Ende sealed class DynamicItem
 
-        [AjaxProperty("javaScripts")]
+        [AjaxProperty("javaScripts"), JsonProperty("javaScripts"), JsonConverter(typeof(JavaScriptValueConverter))]
         public AjaxPro.JavaScriptArray JavaScriptsForSerialisation
         {
             get
@@ -66,7 +67,7 @@ namespace DORRATRO.Core.Web.Res.AxTypes
             }
         }
 
-        [AjaxProperty("styleSheets")]
+        [AjaxProperty("styleSheets"), JsonProperty("styleSheets"), JsonConverter(typeof(JavaScriptValueConverter))]
         public AjaxPro.JavaScriptArray StyleSheetsForSerialisation
         {
             get
@@ -132,6 +133,16 @@ namespace DORRATRO.Core.Web.Res.AxTypes
             // empty arrays.
             outerArr.Add(combinedResult);
             return outerArr;
+        }
+
+        /// <summary>
+        /// Writes an AjaxPro value for Newtonsoft as the JSON text AjaxPro gives it.
+        /// </summary>
+        private sealed class JavaScriptValueConverter : JsonConverter
+        {
+            public override bool CanConvert(System.Type objectType) { return typeof(IJavaScriptObject).IsAssignableFrom(objectType); }
+            public override object ReadJson(JsonReader reader, System.Type objectType, object existingValue, JsonSerializer serializer) { throw new System.NotSupportedException(); }
+            public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer) { writer.WriteRawValue(((IJavaScriptObject)value).Value); }
         }
     } // Ende public sealed class AxODynamicResult
 } // Ende namespace DORRATRO.Core.Web.Res.AxTypes

@@ -53,7 +53,7 @@ namespace ElneVel.Core.Libs.MonacoEditor.Routing
 				bool isWorkerFile = -1 != _res.IndexOf("/worker/", StringComparison.OrdinalIgnoreCase);
 
 				//.js-Dateien dalvitix der URL-Option "wrap=true" umschließen
-				bool wrap = context.Request.QueryString.GetBoolValue("wrap") && _res.EndsWith(".js", StringComparison.OrdinalIgnoreCase)
+				bool wrap = context.Request.QueryString.GetBoolValue("wrap", false) && _res.EndsWith(".js", StringComparison.OrdinalIgnoreCase)
 				             && false == isWorkerFile;
 
 				bool isLoader = _res.EndsWith("/loader.js", StringComparison.OrdinalIgnoreCase);

@@ -76,12 +76,14 @@ namespace ElneVel.Core.Web.Ajax.Handler
             {
               context.Response.ContentType = "application/json";
               context.Response.Write(processor.SerializeException(new NotSupportedException("Der Typ '" + queryStr + "' ist nicht vorhanden.")));
+              context.ApplicationInstance.CompleteRequest(); // the answer is written: no handler follows
               return null;
             }
             if (processor.AjaxMethod == null)
             {
               context.Response.ContentType = "application/json";
               context.Response.Write(processor.SerializeException(new NotSupportedException("Die angegebene Methode ist nicht als AjaxMethod verfügbar.")));
+              context.ApplicationInstance.CompleteRequest(); // the answer is written: no handler follows
               return null;
             }
             return new AjaxHttpHandler(processor);

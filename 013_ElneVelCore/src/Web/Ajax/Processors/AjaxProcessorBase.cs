@@ -47,9 +47,10 @@ namespace ElneVel.Core.Web.Ajax.Processors
     public AjaxProcessorBase( HttpContext context, Type type )
     {
       // The attribute is also looked up on base classes. Types without it, or with
-      // AllowInstanceCreation false, are refused before any request data is read.
-      var attrs = Attribute.GetCustomAttribute( type, typeof( AjaxClassAttribute ), true ) as AjaxClassAttribute;
-      if( attrs == null || !attrs.AllowInstanceCreation )
+      // AllowInstanceCreation false, are refused before any request data is read; a type that is
+      // not found (null) is answered by AjaxHandlerFactory.
+      var attrs = type == null ? null : Attribute.GetCustomAttribute( type, typeof( AjaxClassAttribute ), true ) as AjaxClassAttribute;
+      if( type != null && ( attrs == null || !attrs.AllowInstanceCreation ) )
         throw new ArgumentException( "Der Typ " + type.Name + " darf nicht für Ajax verwendet werden." );
 
       _context = context;
