@@ -96,8 +96,8 @@ namespace DORRATRO.ASPNet
 				if(at1 != null)
 					at1.OnAjaxRequestEnd();
 
-				// This return still passes through finally, so OnUnload is invoked even when the
-				// unload event is suppressed.
+				// This return still passes through finally, which checks the flag again so
+				// OnUnload is skipped when the unload event is suppressed.
 				if(at1 != null && at1.SupressBasePageUnloadEvent)
 					return;
 
@@ -108,7 +108,7 @@ namespace DORRATRO.ASPNet
 				{
 
 					MethodInfo m = o.GetType().GetMethod("OnUnload", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public | BindingFlags.Instance);
-					if(m != null)
+					if(m != null && (at1 == null || !at1.SupressBasePageUnloadEvent))
 						m.Invoke(o, new object[] { new ADEventArgs(o) });
 				}
 				catch(TargetInvocationException ex)
