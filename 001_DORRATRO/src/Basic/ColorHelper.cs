@@ -57,15 +57,15 @@ namespace DORRATRO.Basic
         Color lClrMid = colors[1];
 
         // For an even nCnt, half rounds down, so the second leg has one more step; for example,
-        // with nCnt 6 and half 2, the last index goes 3 steps past the mid color and is clipped.
+        // with nCnt 6 and half 2, the last index goes 3 steps past the mid color and reaches the end color.
         var half = (nCnt - 1) / 2;
         var dR = (GetRValue(lClrMid) - GetRValue(lBegClr)) / half;
         var dG = (GetGValue(lClrMid) - GetGValue(lBegClr)) / half;
         var dB = (GetBValue(lClrMid) - GetBValue(lBegClr)) / half;
 
-        var dR2 = (GetRValue(lEndClr) - GetRValue(lClrMid)) / half;
-        var dG2 = (GetGValue(lEndClr) - GetGValue(lClrMid)) / half;
-        var dB2 = (GetBValue(lEndClr) - GetBValue(lClrMid)) / half;
+        var dR2 = (GetRValue(lEndClr) - GetRValue(lClrMid)) / (nCnt - 1 - half);
+        var dG2 = (GetGValue(lEndClr) - GetGValue(lClrMid)) / (nCnt - 1 - half);
+        var dB2 = (GetBValue(lEndClr) - GetBValue(lClrMid)) / (nCnt - 1 - half);
 
         for (int i = 0; i < nCnt; i++)
         {
