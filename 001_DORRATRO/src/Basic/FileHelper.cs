@@ -138,7 +138,7 @@ namespace DORRATRO.Basic
       if (Path.IsPathRooted(fullPath))
       {
         // drive part from file
-        var sDrive = localPath.Split(Path.VolumeSeparatorChar)[0] + Path.VolumeSeparatorChar;
+        var sDrive = fullPath.Split(Path.VolumeSeparatorChar)[0] + Path.VolumeSeparatorChar;
         return GetNetworkDrive(ref sDrive);
       }
       return false;
@@ -437,7 +437,7 @@ namespace DORRATRO.Basic
           throw new OutOfRangeException( @"Unzulässige Anzahl an Verzeichnis-Schritten ("".."").");
 
         // Resolve step one level up the tree with each iteration.
-        path = Regex.Replace(path, @"[^\\.]+\\\.\.\\|([^.])\.\\", "$1");
+        path = Regex.Replace(path, @"[^\\]*[^\\.][^\\]*\\\.\.\\|([^.])\.\\", "$1");
       }
       // Also rejects a non-rooted result when the path contained no ".." at all, for example when
       // basePath was relative.
@@ -460,8 +460,14 @@ namespace DORRATRO.Basic
       if (Path.GetPathRoot(path).ToLower() != Path.GetPathRoot(basePath).ToLower()) return path;
 
       // Trim repeated directory chars, just to prevent empty string junk
-      path = path.Replace(@"\\", @"\"); // repeated \ chars
-      path = path.Replace(@"//", @"/"); // repeated / chars
+      // The first two characters are excluded so that a UNC "\\" prefix in path is kept.
+      if (path.Length > 2)
+      {
+        var sbPath = new StringBuilder(path);
+        sbPath.Replace(@"\\", @"\", 2, sbPath.Length - 2); // repeated \ chars
+        sbPath.Replace(@"//", @"/", 2, sbPath.Length - 2); // repeated / chars
+        path = sbPath.ToString();
+      }
 
 
       // The first two characters are excluded so that a UNC "\\" prefix in basePath is kept.
