@@ -85,6 +85,7 @@ namespace DORRATRO.Canvas
             catch (Exception ex)
             {
                 Logger.Error(ex);
+                throw;
             }
           
         }
