@@ -171,18 +171,20 @@ namespace DORRATRO.Canvas
             get
             {
                 string coordinates = "";
-                // Coordinates are written with two decimals (F) and invariant culture, so the
+                // Coordinates are written in round-trip form (R) and invariant culture, so the
                 // decimal point is always '.'.
                 foreach (Vertex2D point in this.Points)
                 {
                     if (string.IsNullOrEmpty(coordinates))
-                        coordinates = string.Format(CultureInfo.InvariantCulture, "{0:F} {1:F}", point.X, point.Y);
+                        coordinates = string.Format(CultureInfo.InvariantCulture, "{0:R} {1:R}", point.X, point.Y);
                     else
-                        coordinates = string.Format(CultureInfo.InvariantCulture, "{0},{1:F} {2:F}", coordinates, point.X, point.Y);
+                        coordinates = string.Format(CultureInfo.InvariantCulture, "{0},{1:R} {2:R}", coordinates, point.X, point.Y);
                 }
-                // The ring is not closed by repeating the first vertex here; the output carries
-                // exactly the stored points.
-                return string.Format("POLYGON({0})", coordinates);
+                // The ring is closed by repeating the first vertex when the stored points do not
+                // already end on it.
+                if (this.Points.Length > 0 && (this.Points[0].X != this.Points[this.Points.Length - 1].X || this.Points[0].Y != this.Points[this.Points.Length - 1].Y))
+                    coordinates = string.Format(CultureInfo.InvariantCulture, "{0},{1:R} {2:R}", coordinates, this.Points[0].X, this.Points[0].Y);
+                return string.Format("POLYGON(({0}))", coordinates);
             }
         }
 
@@ -366,7 +368,7 @@ namespace DORRATRO.Canvas
             {
                 // The rectangle is written as a closed LINESTRING of five points, the first corner
                 // repeated at the end, with the other corners mixed from Point1 and Point2.
-                return string.Format(CultureInfo.InvariantCulture, "LINESTRING({0:F} {1:F},{2:F} {3:F},{4:F} {5:F},{6:F} {7:F},{0:F} {1:F})", this.Point1.X, this.Point1.Y,
+                return string.Format(CultureInfo.InvariantCulture, "LINESTRING({0:R} {1:R},{2:R} {3:R},{4:R} {5:R},{6:R} {7:R},{0:R} {1:R})", this.Point1.X, this.Point1.Y,
                      this.Point2.X, this.Point1.Y, this.Point2.X, this.Point2.Y, this.Point1.X, this.Point2.Y);
             }
         }
@@ -840,15 +842,15 @@ namespace DORRATRO.Canvas
             {
                 string wkt = "";
                 if (_type == TextObjectType.Text)
-                    wkt = string.Format(CultureInfo.InvariantCulture, "LINESTRING({0:F} {1:F},{2:F} {3:F},{4:F} {5:F},{6:F} {7:F},{0:F} {1:F})", this.Point1.X, this.Point1.Y,
+                    wkt = string.Format(CultureInfo.InvariantCulture, "LINESTRING({0:R} {1:R},{2:R} {3:R},{4:R} {5:R},{6:R} {7:R},{0:R} {1:R})", this.Point1.X, this.Point1.Y,
                      this.Point2.X, this.Point1.Y, this.Point2.X, this.Point2.Y, this.Point1.X, this.Point2.Y);
                 else
                 {
                     // Callouts are written as the closed box ring followed by the three callout
                     // points, all in one LINESTRING.
-                    wkt = string.Format(CultureInfo.InvariantCulture, "{0:F} {1:F},{2:F} {3:F},{4:F} {5:F},{6:F} {7:F},{0:F} {1:F}", this.Point1.X, this.Point1.Y,
+                    wkt = string.Format(CultureInfo.InvariantCulture, "{0:R} {1:R},{2:R} {3:R},{4:R} {5:R},{6:R} {7:R},{0:R} {1:R}", this.Point1.X, this.Point1.Y,
                      this.Point2.X, this.Point1.Y, this.Point2.X, this.Point2.Y, this.Point1.X, this.Point2.Y);
-                    wkt = string.Format(CultureInfo.InvariantCulture, "LINESTRING({0},{1:F} {2:F},{3:F} {4:F},{5:F} {6:F})", wkt,
+                    wkt = string.Format(CultureInfo.InvariantCulture, "LINESTRING({0},{1:R} {2:R},{3:R} {4:R},{5:R} {6:R})", wkt,
                      this.Points[0].X, this.Points[0].Y, this.Points[1].X, this.Points[1].Y, this.Points[2].X, this.Points[2].Y);
                 }
                 return wkt;
