@@ -306,7 +306,7 @@ namespace DORRATRO.Canvas
             get
             {
                 // The two corner points are exported as MULTIPOINT, not as the ellipse outline.
-                return String.Format(CultureInfo.InvariantCulture, "MULTIPOINT({0:F} {1:F},{2:F} {3:F})", this.Point1.X, this.Point1.Y, this.Point2.X, this.Point2.Y);
+                return String.Format(CultureInfo.InvariantCulture, "MULTIPOINT({0:R} {1:R},{2:R} {3:R})", this.Point1.X, this.Point1.Y, this.Point2.X, this.Point2.Y);
             }
         }
 
