@@ -25,8 +25,8 @@ namespace DORRATRO.Canvas
         protected Vertex2D _p2;
         protected float _width;
         /// <summary>
-        /// Defaults to Linie. The constructor never sets it from endCap alone, so an end-only arrow
-        /// still reports as Linie.
+        /// Defaults to Linie. The constructor sets it from startCap and endCap, so any single cap
+        /// reports as Pfeil.
         /// </summary>
         protected LineObjectType _type = LineObjectType.Linie;
         protected SpatialRefenceSystem _srs;
@@ -71,7 +71,7 @@ namespace DORRATRO.Canvas
             // bools.
             if (startCap & endCap)
                 _type = LineObjectType.Doppelpfeil;
-            else if (startCap)
+            else if (startCap || endCap)
                 _type = LineObjectType.Pfeil;
 
             _p1 = point1;
@@ -407,9 +407,9 @@ namespace DORRATRO.Canvas
         {
             get
             {
-                // Values are written with two decimals in the invariant culture, so the output
+                // Values are written in round-trip form in the invariant culture, so the output
                 // does not depend on the locale.
-                return String.Format(CultureInfo.InvariantCulture, "LINESTRING({0:F} {1:F},{2:F} {3:F})", this.Point1.X, this.Point1.Y, this.Point2.X, this.Point2.Y);
+                return String.Format(CultureInfo.InvariantCulture, "LINESTRING({0:R} {1:R},{2:R} {3:R})", this.Point1.X, this.Point1.Y, this.Point2.X, this.Point2.Y);
             }
         }
 
