@@ -216,15 +216,15 @@ namespace DORRATRO.Canvas
         {
             get
             {
-                // Coordinates are written with the "F" format, which keeps two decimals, and with
+                // Coordinates are written with the "R" format, which keeps every digit, and with
                 // the invariant culture so the separator is always a dot.
                 string str = "";
                 foreach (var item in this.Points)
                 {
                     if (string.IsNullOrEmpty(str))
-                        str = String.Format(CultureInfo.InvariantCulture, "{0:F} {1:F}", item.X, item.Y);
+                        str = String.Format(CultureInfo.InvariantCulture, "{0:R} {1:R}", item.X, item.Y);
                     else
-                        str = String.Format(CultureInfo.InvariantCulture, "{0},{1:F} {2:F}", str, item.X, item.Y);
+                        str = String.Format(CultureInfo.InvariantCulture, "{0},{1:R} {2:R}", str, item.X, item.Y);
                 }
                 // A curve is exported as MULTIPOINT of its control points, not as a line. With no
                 // points this yields "MULTIPOINT()".

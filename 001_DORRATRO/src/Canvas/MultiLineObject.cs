@@ -206,9 +206,9 @@ namespace DORRATRO.Canvas
                 foreach (var item in this.Points)
                 {
                     if (string.IsNullOrEmpty(str))
-                        str = String.Format(CultureInfo.InvariantCulture, "{0:F} {1:F}", item.X, item.Y);
+                        str = String.Format(CultureInfo.InvariantCulture, "{0:R} {1:R}", item.X, item.Y);
                     else
-                        str = String.Format(CultureInfo.InvariantCulture, "{0},{1:F} {2:F}", str, item.X, item.Y);
+                        str = String.Format(CultureInfo.InvariantCulture, "{0},{1:R} {2:R}", str, item.X, item.Y);
                 }
                 // Without points this yields "LINESTRING()"; with one point it yields a
                 // single-vertex LINESTRING, which WKT readers may reject.
