@@ -139,13 +139,17 @@ namespace DORRATRO.DB
 					else if (value is System.Collections.IEnumerable)
 					{
 						// A string is also IEnumerable, so this branch must stay after the string
-						// check. The result here is an object[], not an array of the element type.
+						// check. The result here is an array of the element type.
 						List<object> dstItems = new List<object>();
 						foreach (object item in value as System.Collections.IEnumerable)
 						{
 							dstItems.Add(ChangeType(item, conversionType, false));
 						}
-						arr = dstItems.ToArray();
+						arr = Array.CreateInstance(conversionType, dstItems.Count);
+						for (int i = 0; i < dstItems.Count; i++)
+						{
+							arr.SetValue(dstItems[i], i);
+						}
 					}
 					else
 					{
