@@ -98,6 +98,7 @@ namespace DORRATRO.DB
 			try
 			{
 				_jetConn = conn;
+				_originConnectionStmt = conn.ConnectionString;
 				_jetConn.Open();
         OnConnectionCreate(this);
 			}
@@ -478,9 +479,9 @@ namespace DORRATRO.DB
     public List<DBObject> GetTableListFromSchema(string SchemaName)
     {
       List<DBObject> lst = new List<DBObject>();
-      _ReturnTableObjectList(lst, SchemaName, "table");
+      _ReturnTableObjectList(lst, SchemaName, "TABLE");
       // Tables come first, then views, in one list. SchemaName is not applied as a filter.
-      _ReturnTableObjectList(lst, SchemaName, "view");
+      _ReturnTableObjectList(lst, SchemaName, "VIEW");
       return lst;
 
     }
@@ -501,6 +502,7 @@ namespace DORRATRO.DB
       _Query = String.Format("select * from {0} where 1 = 0", strTableName);
 
       OleDbDataAdapter ada = new OleDbDataAdapter(_Query, _jetConn);
+      ada.SelectCommand.Transaction = _jetTrans;
       // AddWithKey loads key and nullability information into the empty DataTable so the schema
       // table has it.
       ada.MissingSchemaAction = MissingSchemaAction.AddWithKey;
