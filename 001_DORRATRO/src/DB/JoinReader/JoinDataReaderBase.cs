@@ -198,7 +198,10 @@ namespace DORRATRO.DB.JoinReader
 			var row = GetCurrentRow();
 
 			// Innen-Daten
-			list.AddRange(row.internalValues);
+			if (row.InternalPresent)
+				list.AddRange(row.internalValues);
+			else
+				list.AddRange(new object[_internalColumnInfo.Count]);
 
 			// Aussen-Daten
 			if (row.externalValues != null)
@@ -231,6 +234,8 @@ namespace DORRATRO.DB.JoinReader
 				if (rowData.detailRows != null) rowData.detailRows.Clear();
 
 				object paramVal = rowData.internalValues[_joinColumnIndexesInMaster];
+				if (paramVal is DBNull)
+					paramVal = null;
 				// The first non-null join value fixes the type that external keys are converted
 				// to, so boxed keys of different types still compare equal.
 				if (typeOfJoinValue == null && paramVal != null)
@@ -321,7 +326,7 @@ namespace DORRATRO.DB.JoinReader
 			{
 				var data = _masterChunkRows[_recordsInChunk];
 				if (data.externalValues != null)
-					data.externalValues.Initialize();
+					Array.Clear(data.externalValues, 0, data.externalValues.Length);
 				data.ExternalPresent = false;
 				data.InternalPresent = true;
 				_master.GetValues(_masterChunkRows[_recordsInChunk].internalValues);
