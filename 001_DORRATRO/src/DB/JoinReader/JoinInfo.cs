@@ -64,6 +64,9 @@ namespace DORRATRO.DB.JoinReader
 			}
 
 			
+			// The previous command gives up the shared extra parameters so the new one can take them.
+			if (_currentPreparedCommand != null)
+				_currentPreparedCommand.Parameters.Clear();
 			IDbCommand preparedCmd = _db.CreateCommand();
 
 			if (numberJoinValues > 0)
