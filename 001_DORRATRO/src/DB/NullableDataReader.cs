@@ -605,10 +605,9 @@ namespace DORRATRO.DB
         public System.Nullable<T> GetNullable<T>(string colName) where T : struct
         {
             int ordinal = this.GetOrdinalThrowIfNotExists(colName);
-            // This checks null on the source reader directly, so GetNullable<T> works only for
-            // source columns. A computed ordinal here gets whatever the source reader does for an
-            // index out of range.
-            if (reader.IsDBNull(ordinal))
+            // This checks null through IsDBNull of this reader, so GetNullable<T> works for source
+            // and computed columns.
+            if (IsDBNull(ordinal))
                 return null;
             else
             {
@@ -620,7 +619,7 @@ namespace DORRATRO.DB
 
         public System.Nullable<T> GetNullable<T>(int nIndex) where T : struct
         {
-            if (reader.IsDBNull(nIndex))
+            if (IsDBNull(nIndex))
                 return null;
             else
             {
@@ -653,9 +652,9 @@ namespace DORRATRO.DB
 
         public object GetNullSafeValue(int i, Type t)
         {
-            // Also checks null on the source reader only, so the same limit applies here as in
-            // GetNullable<T>.
-            if (reader.IsDBNull(i))
+            // Checks null through IsDBNull of this reader, so this covers source and computed
+            // columns.
+            if (IsDBNull(i))
                 return null;
             else
             {
@@ -706,9 +705,9 @@ namespace DORRATRO.DB
         #region berechnete Spalten
         private T? GetNullable<T>(int ordinal, Conversion<T> convert) where T : struct
         {
-            // Null is checked on the source reader, so the typed GetNullableX methods cover source
-            // columns only.
-            return reader.IsDBNull(ordinal) ? null : (T?)convert(ordinal);
+            // Null is checked through IsDBNull of this reader, so the typed GetNullableX methods
+            // cover source and computed columns.
+            return IsDBNull(ordinal) ? null : (T?)convert(ordinal);
         }
 
         public void AddComputedColumn(string targetName, ComputedColumnBase definition)
@@ -881,7 +880,7 @@ namespace DORRATRO.DB
         {
             // A computed column counts as null only when the computed result is a null reference.
             // DBNull.Value returned by a computation does not count as null here.
-            return GetComputed<object>(index, ex) == null;
+            return GetComputed(index, ex) == null;
         }
 
         private string GetComputedDataTypeName(int index, IndexOutOfRangeException ex)
