@@ -32,7 +32,7 @@ namespace DORRATRO.DB
                 _odbcConn = new OdbcConnection(odbcConnectionString);
                 OnConnectionCreate(this);
                 // The raw connection string is kept for Clone and SecureConnectionInfo. The
-                // constructor that takes a connection never sets it.
+                // constructor that takes a connection copies it from that connection before opening.
                 _originConnectionStmt = odbcConnectionString;
                 _odbcConn.Open();
             }
@@ -51,6 +51,7 @@ namespace DORRATRO.DB
             {
                 _odbcConn = conn;
                 OnConnectionCreate(this);
+                _originConnectionStmt = conn.ConnectionString;
                 _odbcConn.Open();
             }
             catch
@@ -175,10 +176,16 @@ namespace DORRATRO.DB
             switch (requestedType)
             {
                 case DBFunctions.ToUpper:
-                    // These fragments use Access/Jet syntax (UCASE, "&"), whatever engine was
-                    // detected.
+                    // These fragments use Access/Jet syntax (UCASE, "&") unless PostgreSQL, Oracle
+                    // or MySQL was detected.
+                    if (IsPgOracleOrMySql())
+                        return string.Format("UPPER({0})", args[0]);
                     return string.Format("UCASE({0})", args[0]);
                 case DBFunctions.Concat:
+                    if (WellKnownDatabaseType == WellKnownDatabaseEngines.MySqlServer)
+                        return "CONCAT(" + string.Join(", ", args) + ")";
+                    if (IsPgOracleOrMySql())
+                        return string.Join(" || ", args);
                     return string.Join(" & ", args);
                 case DBFunctions.FunctionSelect:
                     return string.Format("{0}", args[0]);
@@ -187,6 +194,14 @@ namespace DORRATRO.DB
                 default:
                     throw new NotImplementedException("Der Formatierungstyp " + requestedType.ToString() + " ist z.Z. von diesem Datenbankinterface (" + this.GetType().FullName + ") nicht implementiert ");
             }
+        }
+
+        private bool IsPgOracleOrMySql()
+        {
+            var engine = WellKnownDatabaseType;
+            return engine == WellKnownDatabaseEngines.PostgreSqlServer
+                || engine == WellKnownDatabaseEngines.OracleDatabaseServer
+                || engine == WellKnownDatabaseEngines.MySqlServer;
         }
 
         public IDataAdapter GetDataAdapter(string sqlStmt)
