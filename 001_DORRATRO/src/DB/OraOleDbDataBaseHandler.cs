@@ -515,8 +515,8 @@ namespace DORRATRO.DB
 		#region IDataBaseHandler2 Member
 		public void ForceOpenState()
 		{
-			// A broken or closed connection is only closed here and the create event is raised.
-			// The connection is not reopened in this method.
+			// A broken or closed connection is closed here and the create event is raised.
+			// The connection is then reopened in this method.
 			if (_oraConn?.State == ConnectionState.Broken || _oraConn?.State == ConnectionState.Closed)
 			{
 				try
@@ -525,6 +525,7 @@ namespace DORRATRO.DB
 				}
 				catch { }
 				OnConnectionCreate(this);
+				_oraConn.Open();
 			}
 		}
 		#endregion
