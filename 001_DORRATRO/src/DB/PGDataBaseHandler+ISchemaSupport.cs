@@ -521,7 +521,7 @@ string baseSQL = @"SELECT a.attrelid,
 						i = 0;
 						foreach (DORRATRO.DB.Catalog.DBAttribute a in con.Attributes)
 						{
-							f1 = t.Fields[a.AttributeNummer - 1];
+							f1 = t.Fields.FirstOrDefault(x => x.ColumnOrdinal == a.AttributeNummer);
 							t2 = tables.Find(tab => tab.Table == con.Relation.TableName);
 							if (t2 == null)
 							{
@@ -529,7 +529,7 @@ string baseSQL = @"SELECT a.attrelid,
 								continue;
 							}
 							att2 = con.Relation.Attributes[i];
-							f2 = t2.Fields[att2.AttributeNummer - 1];
+							f2 = t2.Fields.FirstOrDefault(x => x.ColumnOrdinal == att2.AttributeNummer);
 
 							if (f2.DataType != f1.DataType)
 							{
