@@ -164,6 +164,7 @@ namespace DORRATRO.DB
 				case "_oid":
 					return typeof(long);
 				case "varchar":
+				case "text":
 
 				case "_text":	// text[] type
 					return typeof(string);
