@@ -234,7 +234,7 @@ namespace DORRATRO.DB
             // Alle KeyValue-Paare zerteilen entsprechend konvertieren; Alle Spaces enfernen
             foreach (var keyValue in replaced.Split(new char[] { ' ' }))
             {
-                var keyValueArray = keyValue.Split('=');
+                var keyValueArray = keyValue.Split(new char[] { '=' }, 2);
                 int idx = pgNatAlias.Contains(keyValueArray[0].ToUpper()) ? pgNatAlias.IndexOf(keyValueArray[0].ToUpper()) : -1;
                 if (idx >= 0)
                 {
@@ -263,7 +263,7 @@ namespace DORRATRO.DB
 
             foreach (var keyValue in workString.Split(new char[] { ';' }))
             {
-                var keyValueArray = keyValue.Split('=');
+                var keyValueArray = keyValue.Split(new char[] { '=' }, 2);
                 if (keyValueArray.Length < 2 || string.IsNullOrWhiteSpace(keyValueArray[1]))
                     continue;   // (wahrscheinlich) kein KeyValue-Paar, da keine Values mitgegeben wurden; oder leer
                 int idx = netAlias.Contains(keyValueArray[0].ToUpper()) ? netAlias.IndexOf(keyValueArray[0].ToUpper()) : -1;
@@ -415,7 +415,7 @@ namespace DORRATRO.DB
             // Alle KeyValue-Paare zerteilen entsprechend konvertieren; Alle Spaces enfernen
             foreach (var keyValue in replaced.Split(new char[] { ' ' }))
             {
-                var keyValueArray = keyValue.Split('=');
+                var keyValueArray = keyValue.Split(new char[] { '=' }, 2);
                 int idx = conStrNamesPg.Contains(keyValueArray[0].ToUpper()) ? conStrNamesPg.IndexOf(keyValueArray[0].ToUpper()) : -1;
                 if (idx >= 0)
                     keyValueParts.Add(conStrNamesOdbc[idx] + "=" + (keyValueArray.Length == 2 ? keyValueArray[1] : ""));
@@ -533,6 +533,7 @@ namespace DORRATRO.DB
                 }
 
                 _conn.Add(newConn); // Veruche neue Verbindung aufzubauen
+                _isSuspended = false;
 
                 // Initialisierungsstatements ausführen
                 if (_initSqlStmts != null)
@@ -581,19 +582,20 @@ namespace DORRATRO.DB
             var param = new NpgsqlParameter();
             param.ParameterName = name;
             param.Direction = ParameterDirection.Input;
-            if (type == DbType.Boolean && ConvertBooleanValuesToInteger)
+            var isArray = value is Array && type != DbType.Binary && !(value is byte[]);
+            if (!isArray && type == DbType.Boolean && ConvertBooleanValuesToInteger)
             {
                 param.DbType = DbType.Int32;
             }
-            else if (type == DbType.DateTimeOffset)
+            else if (!isArray && type == DbType.DateTimeOffset)
             {
                 param.NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.TimestampTZ;
             }
-            else if (type == DbType.Time)
+            else if (!isArray && type == DbType.Time)
             {
                 param.NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Interval;
             }
-            else if (type == DbType.UInt64)
+            else if (!isArray && type == DbType.UInt64)
             {
                 param.NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Bigint;
             }
@@ -621,9 +623,15 @@ namespace DORRATRO.DB
                     case DbType.DateTimeOffset:
                         nptType |= NpgsqlTypes.NpgsqlDbType.TimestampTZ;
                         break;
+                    case DbType.Time:
+                        nptType |= NpgsqlTypes.NpgsqlDbType.Interval;
+                        break;
                     case DbType.Boolean:
                         if (ConvertBooleanValuesToInteger)
+                        {
                             nptType |= NpgsqlTypes.NpgsqlDbType.Integer;
+                            value = ((Array)value).Cast<object>().Select(b => b is bool ? ((bool)b ? DBHelper.BoolNumericTrue : DBHelper.BoolNumericFalse) : b).ToArray();
+                        }
                         else
                             nptType |= NpgsqlTypes.NpgsqlDbType.Boolean;
                         break;

@@ -745,16 +745,16 @@ namespace DORRATRO.DB
                 Dictionary<PropertyType, string> result = new Dictionary<PropertyType, string>();
 
                 List<string> allParts = new List<string>();
-                // Splitting on ';' and '=' breaks values that themselves contain these characters;
-                // such pairs are skipped or cut.
+                // Splitting on ';' breaks values that themselves contain it; only the first '='
+                // of a pair splits key and value.
                 allParts.AddRange(_connString.Split(';'));
 
                 if (targetType == ConnectionArgsConvertTargetType.IwanNativ)
                 {
                     foreach (string pair in allParts)
                     {
-                        string[] keyValue = pair.Split('=');
-                        // Pairs with no '=' or more than one are ignored, as are unknown keys.
+                        string[] keyValue = pair.Split(new char[] { '=' }, 2);
+                        // Pairs with no '=' are ignored, as are unknown keys.
                         if (keyValue.Length == 2)
                         {
 
@@ -787,7 +787,7 @@ namespace DORRATRO.DB
 
                     foreach (string pair in allParts)
                     {
-                        string[] keyValue = pair.Split('=');
+                        string[] keyValue = pair.Split(new char[] { '=' }, 2);
                         if (keyValue.Length == 2)
                         {
                             switch (keyValue[0].Trim().ToUpper())

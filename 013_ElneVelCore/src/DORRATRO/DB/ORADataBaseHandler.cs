@@ -624,9 +624,9 @@ namespace DORRATRO.DB
 				{
 					foreach(var arg in connArgs)
 					{
-						// Pairs not split into exactly two parts are skipped, so a value
-						// containing '=' is dropped.
-						var pair = arg.Split('=');
+						// Only the first '=' splits a pair, so a value may contain '='; pairs
+						// without '=' are skipped.
+						var pair = arg.Split(new char[] { '=' }, 2);
 						if(pair.Length != 2)
 							continue;
 						
@@ -654,7 +654,7 @@ namespace DORRATRO.DB
 					odbcPollArgs.Add(String.Format("Driver={{{0}}}", GetODBCDriverNameForConnection(null)));
 					foreach(var arg in connArgs)
 					{
-						var pair = arg.Split('=');
+						var pair = arg.Split(new char[] { '=' }, 2);
 						if(pair.Length != 2)
 							continue;
 						

@@ -170,14 +170,13 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                     foreach (string[] array in Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)23, layerDef, resolveVars).Split(new char[1] { ';' })
                         .Select<string, string>(v => v?.Trim())
                         .Where<string>(v => !string.IsNullOrWhiteSpace(v))
-                        .Select<string, string[]>(v => v.Split(new char[1] { '=' })
+                        .Select<string, string[]>(v => v.Split(new char[1] { '=' }, 2)
                             .Select<string, string>(v1 => v1?.Trim())
                             .Where<string>(v1 => !string.IsNullOrWhiteSpace(v1))
                             .ToArray<string>()))
                     {
-                        // Pairs that did not split into exactly two non-empty parts are skipped. A
-                        // value that itself contains '=' splits into three parts, so it is skipped
-                        // as well.
+                        // Pairs that did not split into exactly two non-empty parts are skipped. Only
+                        // the first '=' splits, so a value may itself contain '='.
                         if (array.Length == 2)
                         {
                             if (string.Equals(array[0], "host", StringComparison.OrdinalIgnoreCase))
