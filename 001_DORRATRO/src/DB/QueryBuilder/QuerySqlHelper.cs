@@ -677,7 +677,7 @@ namespace DORRATRO.DB.QueryBuilder
 ) = 1",
                     db.ParameterPrefixName,
                     parameterCollectionToFill.Count,
-                    (setSridToUndefined || compareGeom.Epsg.IsUnknown) ? ((PGDataBaseHandler)db).UndefinedSrid : compareGeom.Epsg.Code,
+                    (setSridToUndefined || !compareGeom.HasEpsg || compareGeom.Epsg.IsUnknown) ? ((PGDataBaseHandler)db).UndefinedSrid : compareGeom.Epsg.Code,
                     columnName,
                     uprefx
                     );
@@ -690,7 +690,7 @@ namespace DORRATRO.DB.QueryBuilder
                 condition.AppendFormat("{0}.STIntersects(geometry::STGeomFromWKB({1}{2},{1}{3})) = 1", columnName, db.ParameterPrefixName, parameterCollectionToFill.Count, parameterCollectionToFill.Count + 1);
                 parameterCollectionToFill.Add(compareGeom.OgcWkb);
                 // 0 is used as the SRID when the SRID is treated as undefined.
-                parameterCollectionToFill.Add(setSridToUndefined ? 0 : compareGeom.Epsg.Code);
+                parameterCollectionToFill.Add((setSridToUndefined || !compareGeom.HasEpsg) ? 0 : compareGeom.Epsg.Code);
             }
             else if (db.WellKnownDatabaseType == WellKnownDatabaseEngines.OracleDatabaseServer)
             {
@@ -753,7 +753,7 @@ namespace DORRATRO.DB.QueryBuilder
             // The default template returns WKB through ST_AsBinary and also selects the SRID under
             // the alias plus "_srid". Engines that set sridFragment to null provide no SRID
             // column, and Read then leaves the EPSG unchanged.
-            string q = "ST_AsBinary({0}) AS {1}";
+            string q = "ST_AsBinary({0}) AS {1},ST_Srid({0}) AS {2}";
             string sridFragment = columnAlias + "_srid";
             bool accessIwanBin = false;
 
@@ -878,6 +878,7 @@ namespace DORRATRO.DB.QueryBuilder
                 // Eine vorhandene Geometrie freigeben.
                 if (_geom != null)
                     _geom.Dispose();
+                _geom = null;
 
                 // Unter allen Umständen alle letzten Spalteninformationen zurücksetzen
                 _colIndexSrid = null;
