@@ -121,6 +121,8 @@ namespace DORRATRO.DB.QueryBuilder
 			List<string> whereClauses = new List<string>();
 			bool offsetUsingTopAfterSelect = false;
 			SelectQueryBuilder tableAlaisForOffsetQuery = null;
+			string savedOrder = this._order;
+			List<string> savedColumnNames = this._columnNames == null ? null : new List<string>(this._columnNames);
 
 			if (!String.IsNullOrEmpty(this._whereArgs))
 				whereClauses.Add(this._whereArgs);
@@ -178,9 +180,8 @@ namespace DORRATRO.DB.QueryBuilder
 
 					this.AddColumnName(string.Format("ROW_NUMBER() OVER (ORDER BY {0}) AS ___row_number", this._order));
 
-					// This changes the builder itself: the order is moved into the ROW_NUMBER
-					// expression and cleared, and the row number column stays in the column list,
-					// so a second build gives a different statement.
+					// The order is moved into the ROW_NUMBER expression and cleared here; order and
+					// column list are restored once the inner statement is built.
 					this._order = null;
 				}
 				else if (DbInstanceType != WellKnownDatabaseEngines.OracleDatabaseServer)
@@ -237,6 +238,8 @@ namespace DORRATRO.DB.QueryBuilder
 				// The inner statement becomes a derived table, and the outer builder filters on
 				// its row number column.
 				tableAlaisForOffsetQuery.From = string.Format("({0}) TABLE_ALIAS", resultExpression);
+				this._order = savedOrder;
+				this._columnNames = savedColumnNames;
 				resultExpression = tableAlaisForOffsetQuery.BuildSelectSql();
 			}
 
