@@ -272,9 +272,9 @@ namespace DORRATRO.DB
             switch (requestedType)
             {
                 case DBFunctions.ToUpper:
-                    return string.Format("UCASE({0})", args[0]);
+                    return string.Format("UPPER({0})", args[0]);
                 case DBFunctions.Concat:
-                    return string.Join(" & ", args);
+                    return string.Join(" || ", args);
                 case DBFunctions.FunctionSelect:
                     return string.Format("{0}", args[0]);
                 case DBFunctions.FromWithoutTable:
