@@ -738,9 +738,9 @@ namespace DORRATRO.DB.SqlUpdate
 
 				case ItemChoiceType.DateTimeValue:
 					DateTime dt = (DateTime)variant.Item;
-					// The round-trip "o" format keeps the full precision, including ticks, so the
-					// value can be written back unchanged.
-					val += "CONVERT(DATETIME, '" + dt.ToString("o") + "')";    // wenn CONVERT(DATETIME, value) dann kann so zurückgeschrieben werden
+					// The ISO 8601 format with milliseconds is accepted by DATETIME regardless of
+					// the server's language settings.
+					val += "CONVERT(DATETIME, '" + dt.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "')";    // wenn CONVERT(DATETIME, value) dann kann so zurückgeschrieben werden
 					break;
 
 				case ItemChoiceType.FloatValue:
@@ -794,9 +794,8 @@ namespace DORRATRO.DB.SqlUpdate
 			}
 			if (col.DefaultValue != null)
 			{
-				// The table part is upper-cased here, but the drop statement uses it in its
-				// original case. OBJECT_ID only matches both when the server collation ignores
-				// case.
+				// The table part is upper-cased here, as in the drop statement, so OBJECT_ID
+				// matches both regardless of the server collation.
 				res.Add(String.Format("ALTER TABLE {0} ADD CONSTRAINT DF_{1}___{2} DEFAULT ({3}) FOR {2}",
 					tableName, objectName.ToUpper(),col.name.ToUpper(), GetSqlVariantValue(col.DefaultValue)), SqlMethod.AlterObject);
 			}
@@ -814,7 +813,7 @@ namespace DORRATRO.DB.SqlUpdate
 			//versuchen alten DEFAULT-Constraint zu DROPEN - wenn vorhanden.
 			target.Add(String.Format(@"IF OBJECT_ID('DF_{0}___{1}', 'D') IS NOT NULL 
                                     ALTER TABLE {2} DROP CONSTRAINT DF_{0}___{1}",
-				objectName, columnName.ToUpper(), tableName), SqlMethod.DeleteObject);
+				objectName.ToUpper(), columnName.ToUpper(), tableName), SqlMethod.DeleteObject);
 		}
 
 		/// <summary>
