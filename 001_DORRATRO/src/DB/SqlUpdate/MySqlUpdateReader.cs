@@ -165,8 +165,10 @@ namespace DORRATRO.DB.SqlUpdate
           switch (delObject.type)
             {
 
-              case ObjectDataType.Table:
             case ObjectDataType.Index:
+              statements.Add(String.Format("DROP INDEX {0} ON {1}", delObject.objectName, delObject.associatedTableName), SqlMethod.DeleteObject);
+              break;
+              case ObjectDataType.Table:
             case ObjectDataType.Type:
               // The enum name becomes the keyword, e.g. Table gives "DROP TABLE name".
               statements.Add(String.Format("DROP {0} {1}", delObject.type.ToString().ToUpper(), delObject.objectName), SqlMethod.DeleteObject);
@@ -210,8 +212,9 @@ namespace DORRATRO.DB.SqlUpdate
             }
 
       /// <summary>
-      /// Builds the literal text for a value. A string becomes 'it''s' for it's. Dates and numbers
-      /// are unquoted and formatted with Format.NumberProvider rather than the current culture.
+      /// Builds the literal text for a value. A string becomes 'it''s' for it's. Dates are quoted as
+      /// 'yyyy-MM-dd HH:mm:ss'; numbers are unquoted. Both are formatted with Format.NumberProvider
+      /// rather than the current culture.
       /// </summary>
       public String GetSqlVariantValue(VariantType variant)
         {
@@ -231,6 +234,10 @@ namespace DORRATRO.DB.SqlUpdate
             }
             break;
           case ItemChoiceType.DateTimeValue:
+            {
+            val += String.Format(Format.NumberProvider, "'{0:yyyy-MM-dd HH:mm:ss}'", variant.Item);
+            }
+            break;
           case ItemChoiceType.FloatValue:
           case ItemChoiceType.IntValue:
             {
@@ -282,7 +289,7 @@ namespace DORRATRO.DB.SqlUpdate
       public string GetColumnTypeDefintion(DatabaseColumnDescription column)
         {
         ColumnDataType col = column.columnDataType;
-        // IdentityColumnDataType is mapped like Int4, which gives MEDIUMINT.
+        // IdentityColumnDataType is mapped like Int4, which gives INT.
         if (column.columnDataType == ColumnDataType.IdentityColumnDataType) col = ColumnDataType.Int4;
         switch (col)
           {
@@ -309,11 +316,11 @@ namespace DORRATRO.DB.SqlUpdate
           case ColumnDataType.Bit:
             return "BIT";
           case ColumnDataType.Int2:
-            // Int2 maps to TINYINT and Int4 to MEDIUMINT.
-            return "TINYINT";
+            // Int2 maps to SMALLINT and Int4 to INT.
+            return "SMALLINT";
 
           case ColumnDataType.Int4:
-            return "MEDIUMINT";
+            return "INT";
           case ColumnDataType.Int8:
             return "BIGINT";
 
