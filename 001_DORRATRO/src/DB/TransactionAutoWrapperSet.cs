@@ -40,9 +40,9 @@ namespace DORRATRO.DB
         /// <returns></returns>
         public TransactionAutoWrapper Add(IDataBaseHandler db) {
             if (db == null) throw new ArgumentNullException(nameof(db));
-            // A wrapper whose Database is null is reused before a new one is created; otherwise
+            // A wrapper already holding this handler is reused before a new one is created; otherwise
             // the handler gets a new wrapper.
-            var tawsh = Trans.FirstOrDefault(t => t is TransactionAutoWrapper && ((t as TransactionAutoWrapper).Database == null)) as TransactionAutoWrapper;
+            var tawsh = Trans.FirstOrDefault(t => t is TransactionAutoWrapper && ((t as TransactionAutoWrapper).Database == db)) as TransactionAutoWrapper;
             if (tawsh == null)
             {
                 tawsh = new TransactionAutoWrapper(db);
