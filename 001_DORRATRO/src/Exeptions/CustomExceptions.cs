@@ -120,17 +120,16 @@ namespace DORRATRO.Exeptions
         public AccessDeniedException(SerializationInfo info, StreamingContext context)
             : base("")
         {
-            // The keys read here must match the keys written in GetObjectData. Only "UserGroups"
-            // matches now.
-            UserName = info.GetString("UsrName");
+            // The keys read here must match the keys written in GetObjectData.
+            UserName = info.GetString("UserName");
             UserGroups = (string[])info.GetValue("UserGroups", typeof(string[]));
-            RequestedObjectId = info.GetValue("questedObjectId", typeof(object));
-            RequestedSecurityFlag = (SecurityFlags)info.GetValue("requestedSecurityFlag", typeof(SecurityFlags));
+            RequestedObjectId = info.GetValue("RequestedObjectId", typeof(object));
+            RequestedSecurityFlag = (SecurityFlags)info.GetValue("RequestedSecurityFlag", typeof(SecurityFlags));
             ObjectSecurityFlag = (SecurityFlags)info.GetValue("objectSecurityFlag", typeof(SecurityFlags));
-            RequestedAction = info.GetString("requestedAction");
+            RequestedAction = info.GetString("RequestedAction");
         }
         [System.Security.SecurityCritical]
-        public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             info.AddValue("UserName", UserName);
             info.AddValue("UserGroups", UserGroups);
