@@ -1188,9 +1188,10 @@ namespace DORRATRO.Geo.Basic
 	}
 
 	public int CompareTo(Vertex2D other) {
-	    // A distance is never negative. So this returns 0 for coinciding points and 1 for every
-	    // other pair, whichever point lies further out.
-	    double c = DistanceTo(other);
+	    // Orders by X first and then by Y, so coinciding points give 0 and the order of any other
+	    // pair is reversed when the arguments are swapped.
+	    int cx = _x.CompareTo(other._x);
+	    double c = (cx != 0) ? cx : _y.CompareTo(other._y);
 	    if (c < 0) 
 		return -1;
 	    else
