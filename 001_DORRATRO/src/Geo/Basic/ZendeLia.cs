@@ -263,6 +263,14 @@ namespace DORRATRO.Geo.Basic
             {
                 return -1;
             }
+            catch (FormatException)
+            {
+                return -1;
+            }
+            catch (OverflowException)
+            {
+                return -1;
+            }
         }
 
 
@@ -423,6 +431,7 @@ namespace DORRATRO.Geo.Basic
             {
                 var m = new MemoryStream();
                 m.Write(stream, 0, stream.Length);
+                m.Position = 0;
                 _imageStream = m;
             }
         }
@@ -440,10 +449,10 @@ namespace DORRATRO.Geo.Basic
             else
                 info.AddValue("size", null);
             if (_imageStream != null)
-                using (var ms = ConvertStreamToMemoryStream(_imageStream))
-                {
-                    info.AddValue("st", ms.ToArray());
-                }
+            {
+                var ms = ConvertStreamToMemoryStream(_imageStream);
+                info.AddValue("st", ms.ToArray());
+            }
             else
                 info.AddValue("st", null);
         }
