@@ -63,7 +63,7 @@ namespace DORRATRO.Geo.Clustering.Gvm {
                 return;
             if (count < capacity) {
                 GvmCluster<K> c = new GvmCluster<K>(this);
-                clusters[additions] = c;
+                clusters[count] = c;
                 c.set(w, xs);
                 // Pairs are built before count++, because addPairs reads the new cluster at index
                 // count and pairs it with the clusters before it.
