@@ -512,10 +512,11 @@ namespace DORRATRO.Geo
 				result.Title = "UTM 33 Nord / ETRS89 Brandenburg";
 				// 325833 is used as given; the Epsg getter turns an InvalidFormatException into
 				// NotSupportedException for pseudo codes.
-				result.Epsg = new Epsg(325833);
+				Epsg brandenburgEpsg = new Epsg(325833);
+				result.Epsg = brandenburgEpsg;
 				Extent tmpExtent = GeneralUtmExtent;
 				// The Brandenburg variant shifts the easting by 3000000.
-				result.Boundary = new Extent(tmpExtent.Min.x + 3000000, tmpExtent.Min.y, tmpExtent.Max.x + 3000000, tmpExtent.Max.y, result.Epsg.Code);
+				result.Boundary = new Extent(tmpExtent.Min.x + 3000000, tmpExtent.Min.y, tmpExtent.Max.x + 3000000, tmpExtent.Max.y, brandenburgEpsg.Code);
 				return result;
 			}
 		}
