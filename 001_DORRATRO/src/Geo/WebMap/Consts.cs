@@ -5,6 +5,6 @@ namespace DORRATRO.Geo.WebMap
         /// <summary>
         /// static readonly, so the reference cannot be replaced after type initialization.
         /// </summary>
-        public static readonly object NewSourceId;
+        public static readonly object NewSourceId = new object();
     }
 }
