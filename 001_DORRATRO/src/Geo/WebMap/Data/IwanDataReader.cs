@@ -60,6 +60,7 @@ namespace DORRATRO.Geo.WebMap.Data
                     _primaryGeomColumnIndex = i;
             }
             _columNamesUnique = columNamesUnique.ToArray();
+            _destroyReaderOnDispose = true;
             _isClosed = false;
         }
 
