@@ -284,7 +284,7 @@ namespace DORRATRO.Geo.WebMap.Data
                 // fetched page. _globalRecno counts rows across all pages and is not reset when a
                 // later page is fetched.
                 _currentRecno = -1;
-                _globalRecno = 0;
+                if (_globalRecno == null) _globalRecno = 0;
                 _isBoF = true;
                 _dataColumnOffset = 0;
                 _columnNameMap =new Hashtable(20,StringComparer.InvariantCultureIgnoreCase);
