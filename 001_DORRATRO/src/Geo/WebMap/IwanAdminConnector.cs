@@ -1064,7 +1064,7 @@ namespace DORRATRO.Geo.WebMap
 
         internal FastReaderResult OpenFastReader(string layerName, string queryXml, int? chunkSize)
         {
-            CheckLayerRight(layerName, SecurityFlags.LayerQuery, true);
+            layerName = CheckLayerRight(layerName, SecurityFlags.LayerQuery, true);
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(queryXml);
 
