@@ -10,10 +10,10 @@ namespace DORRATRO.Geo.WebMap
 
 		public Image GetGdiImage() {
 			// Wraps ImageBytes in a read-only stream without copying; a null ImageBytes throws.
-			using (var ms = new MemoryStream(ImageBytes, false)) {
-				ms.Position = 0;
-				return Image.FromStream(ms);
-			}
+			// The stream must stay open for the lifetime of the returned image.
+			var ms = new MemoryStream(ImageBytes, false);
+			ms.Position = 0;
+			return Image.FromStream(ms);
 		}
 	}
 }
