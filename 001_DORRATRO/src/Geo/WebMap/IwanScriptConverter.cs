@@ -139,12 +139,14 @@ namespace DORRATRO.Geo.WebMap
 						case "ogc":
 							return DriverType.POSTGRES;
 						case "ogcanno":
-							return DriverType.POSTGRES;
+							return DriverType.POSTGRES_ANNO;
 
 						case "binary":
 							return DriverType.ODBC_BINARY;
 
 						case "circle":
+							return DriverType.ODBC_CIRCLE;
+						case "line":
 							return DriverType.ODBC_LINE;
 						case "point":
 							return DriverType.ODBC_POINT;
