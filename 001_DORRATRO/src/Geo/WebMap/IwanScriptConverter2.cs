@@ -161,7 +161,7 @@ namespace DORRATRO.Geo.WebMap
                             // script concatenation; every other part becomes a quoted segment. For
                             // example, 'a[$+x+$]b' gives "a", "+x+", "b", emitted as
                             // E"EXPRESSION:a"+x+E"b".
-                            foreach (String splitStr in Regex.Split((string)prop.Value, @"\[\$(.*)\$\]", RegexOptions.Singleline))
+                            foreach (String splitStr in Regex.Split((string)prop.Value, @"\[\$(.*?)\$\]", RegexOptions.Singleline))
                             {
                                 if (splitStr.StartsWith("+"))
                                 {
@@ -752,10 +752,10 @@ namespace DORRATRO.Geo.WebMap
                     if ((lReader.ResultHintFromLastConvert & DORRATRO.Symbology.LegendWriterResult.RawIlf) == DORRATRO.Symbology.LegendWriterResult.RawIlf)
                     {
                         string nullScriptResult = string.Format(nullScript, lIlfFile, DORRATRO.Basic.StringEx.ToUpper(lReader.ColumnNameFromLastConvert));
-                        LayerSourceHelper.OverwriteDesignPropertyValue(PropertyType.theSymbol, PropertyValueType.Expression, nullScriptResult, layer);
-                        // The OverwriteDesignPropertyValue call just above sets theSymbol, and
-                        // this call runs right after it on the same property.
                         LayerSourceHelper.OverwriteDesignPropertyValue(PropertyType.theSymbol, propVType, null, layer);
+                        // theSymbol is cleared first, and the following call then sets it to the
+                        // lookup expression.
+                        LayerSourceHelper.OverwriteDesignPropertyValue(PropertyType.theSymbol, PropertyValueType.Expression, nullScriptResult, layer);
                     }
                 }
             }
