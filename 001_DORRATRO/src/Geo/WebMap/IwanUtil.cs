@@ -26,7 +26,7 @@ namespace DORRATRO.Geo.WebMap
 			// Example: 1000 map units on 1024 px gives 1000*1000/(1024*320/1024) = 3125.
 			double scaleUnit = mapSizeX * 10 * 100 / (imageX * 320 / 1024);
 			// damit soll der Maßstab nun (abh. vom Faktor zwischen zwei Koordinatensystemen) korrigiert werden.
-			if (!boundingBox.HasEpsg)
+			if (boundingBox.HasEpsg)
 			{
 				scaleUnit *= boundingBox.Epsg.MeterAdjustFactor;
 			}
