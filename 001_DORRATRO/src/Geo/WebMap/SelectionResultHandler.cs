@@ -205,9 +205,10 @@ namespace DORRATRO.Geo.WebMap
             {
                 case FieldTypes.BOOLEAN:
                     string s = value.ToString();
-                    // Only "t" and a case-insensitive "true" give true. Everything else, including
-                    // "1" or "yes", gives false.
+                    // Only "1", "t" and a case-insensitive "true" give true. Everything else,
+                    // including "yes", gives false.
                     if (s == "0")       return false;
+                    if (s == "1")       return true;
                     if (s == "t")       return true;
                     if (s == "f")       return false;
                     if (string.Compare(s, "true", true) == 0) return true;                    
