@@ -38,9 +38,9 @@ namespace DORRATRO.Geo.WebMap
 			contextType = ii.ImageContextType;
 			imageState = ii.ImageState;
 			targetImageType = ii.ImageFormat;
-			durationFromRequestToCompress = ii.CreationDurationMilliSeconds;
+			creationDurationMilliSeconds = ii.CreationDurationMilliSeconds;
 			// A missing DurationFromRequestToCompress is written as -1.
-			creationDurationMilliSeconds = ii.DurationFromRequestToCompress ?? -1;
+			durationFromRequestToCompress = ii.DurationFromRequestToCompress ?? -1;
 		}
 
 		/// <summary>
