@@ -44,6 +44,7 @@ namespace DORRATRO.IO
                 // null.
                 if (_encoding == null)
                     _encoding = Encoding.Default;
+                _decoder = null;
             }
         }
 
@@ -116,13 +117,18 @@ namespace DORRATRO.IO
 
         public override void Write(byte[] buffer, int offset, int count)
         {
-            // Each chunk is decoded on its own, so a multi-byte character split across two Write
-            // calls will not decode correctly.
-            _strBuilder.Append(_encoding.GetString(buffer, offset, count));
+            // A stateful decoder keeps the bytes of a multi-byte character split across two Write
+            // calls until the character is complete.
+            if (_decoder == null)
+                _decoder = _encoding.GetDecoder();
+            char[] chars = new char[_decoder.GetCharCount(buffer, offset, count)];
+            int n = _decoder.GetChars(buffer, offset, count, chars, 0);
+            _strBuilder.Append(chars, 0, n);
         }
 
         private int _currentPos;
         private Encoding _encoding;
+        private Decoder _decoder;
         private readonly StringBuilder _strBuilder;
     }
 
