@@ -473,11 +473,16 @@ public class SerializationHelper<TObjectType> where TObjectType : class
           string xmlString = xmlVal == null ? null : xmlVal.Value;
 
           // With SkipNullElements, NULL-typed and empty values leave the field unchanged; without
-          // it, they go on to the conversion below.
+          // it, NULL-typed reference fields become null and other values go on to the conversion below.
           if (type == "NULL" || string.IsNullOrEmpty(xmlString))
           {
             if ((behavior & Cardo2JsXmlConverterBehavior.SkipNullElements) == Cardo2JsXmlConverterBehavior.SkipNullElements)
               continue;
+            if (type == "NULL" && !fi.FieldType.IsValueType)
+            {
+              fi.SetValue(obj, null);
+              continue;
+            }
           }
 
           var UnderlyingFieldType = fi.FieldType;
@@ -498,6 +503,9 @@ public class SerializationHelper<TObjectType> where TObjectType : class
             switch (Type.GetTypeCode(UnderlyingFieldType))
             {
               case TypeCode.Char:
+                fi.SetValue(obj, Convert.ToChar(xmlString));
+                break;
+
               case TypeCode.String:
                 fi.SetValue(obj, xmlString);
                 break;

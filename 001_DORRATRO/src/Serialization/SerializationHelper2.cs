@@ -883,15 +883,22 @@ namespace DORRATRO.Serialization
                     string nodeText = typeNode == null ? null : typeNode.Value;
 
                     // With SkipNullElements, an element that is marked NULL or has no text leaves
-                    // the field unchanged. Without it, empty text still reaches the conversions
-                    // below.
+                    // the field unchanged. Without it, NULL-typed reference fields become null and
+                    // empty text still reaches the conversions below.
                     if ((typeName == "NULL" || string.IsNullOrEmpty(nodeText)) && (behavior & Cardo2JsXmlConverterBehavior.SkipNullElements) == Cardo2JsXmlConverterBehavior.SkipNullElements)
                         continue;
+                    if (typeName == "NULL" && !fi.FieldType.IsValueType)
+                    {
+                        fi.SetValue(obj, null);
+                        continue;
+                    }
 
                     // Mal nachschauen, was im XML Knoten drinsteht und unsere Objekt-Variable entsprechend ändern...
                     switch (Type.GetTypeCode(fi.FieldType))
                     {
                         case TypeCode.Char:
+                            fi.SetValue(obj, Convert.ToChar(nodeText));
+                            break;
                         case TypeCode.String:
                             fi.SetValue(obj, nodeText);
                             break;
