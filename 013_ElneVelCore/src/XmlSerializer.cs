@@ -28,7 +28,7 @@ namespace ElneVel.Core
 		{
 			if (reader.NodeType == XmlNodeType.None)
 			{
-				reader.Read();
+				reader.MoveToContent();
 			}
 
 			var ser = GetObjectSerializer(targetType, reader.LocalName, defaultNamespace ?? reader.NamespaceURI);

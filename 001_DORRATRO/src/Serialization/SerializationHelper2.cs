@@ -195,11 +195,10 @@ namespace DORRATRO.Serialization
 
             try
             {
-                // A fresh reader starts at NodeType None. One Read moves it onto the first node so
-                // LocalName and NamespaceURI hold a value. Only one node is read, so a leading
-                // declaration or whitespace node would supply its own name instead.
+                // A fresh reader starts at NodeType None. MoveToContent skips a leading declaration
+                // or whitespace and stops on the root element, so LocalName and NamespaceURI hold its value.
                 if (reader.NodeType == XmlNodeType.None)
-                    reader.Read();
+                    reader.MoveToContent();
                 // The root element name and namespace come from the reader's current node, so any
                 // element name is accepted as the root of objectType. Through the cache, each
                 // distinct name and namespace pair builds one serializer once.
@@ -922,10 +921,9 @@ namespace DORRATRO.Serialization
                             fi.SetValue(obj, DBHelper.ChangeType(nodeText, fi.FieldType));
                             break;
                         case TypeCode.DateTime:
-                            // The text must hold whole ticks in Int32 range, read with the current
-                            // culture. The writer emits Int64 ticks, so most real dates overflow
-                            // int.Parse. Values are marked as UTC.
-                            fi.SetValue(obj, new DateTime(int.Parse(nodeText), DateTimeKind.Utc));
+                            // The text must hold whole ticks in Int64 range, as the writer emits
+                            // them, read with the current culture. Values are marked as UTC.
+                            fi.SetValue(obj, new DateTime(long.Parse(nodeText), DateTimeKind.Utc));
                             break;
                         default:
                             throw new NotImplementedException(string.Format("Der Type {0} wird z.Z. nicht bei der Konvertierung aus dem cardo2 JsXml Format untersützt", Type.GetTypeCode(fi.FieldType)));

@@ -29,7 +29,7 @@ namespace DORRATRO.Core.Serialization
 		{
 			if (reader.NodeType == XmlNodeType.None)
 			{
-				reader.Read();
+				reader.MoveToContent();
 			}
 
 			System.Xml.Serialization.XmlSerializer serializer = GetObjectSerializer(targetType, reader.LocalName, defaultNamespace ?? reader.NamespaceURI);
