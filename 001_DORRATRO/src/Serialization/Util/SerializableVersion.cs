@@ -49,6 +49,10 @@ namespace DORRATRO.Serialization.Util
                     listData.Add(parts[i]);
                 }
 
+                // System.Version has no one-int constructor, so a lone Major part gets a Minor of 0.
+                if (listData.Count == 1)
+                    listData.Add(0);
+
                 // The number of collected ints decides which System.Version constructor Activator
                 // picks.
                 sysVersion = (System.Version)Activator.CreateInstance(typeof(System.Version), listData.ToArray());
