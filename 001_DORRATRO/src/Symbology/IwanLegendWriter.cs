@@ -391,7 +391,7 @@ namespace DORRATRO.Symbology
 			{
 				// Drops the trailing comma left by the last appended part.
 				minMaxWidth.Length--;
-				result.AppendFormat("SetMinMaxWidth({0},{1})\r\n", nSymbolNumber, minMaxWidth.ToString());
+				result.AppendFormat("SetMinMaxWidth({0},{1});\r\n", nSymbolNumber, minMaxWidth.ToString());
 			}
 
 			if (symbol.NextSymbol != null && symbol.NextSymbol.Symbol != null)
