@@ -158,9 +158,8 @@ namespace DORRATRO.Symbology
 			XmlNode marker = XmlHelper.BuildNodeElement(XmlHelper.SymbologyNs, "Marker", _xmlDoc);
 			XmlNode trueTypeMarker = marker.AppendChild (XmlHelper.BuildNodeElement(XmlHelper.SymbologyNs, "TrueTypeMarker", _xmlDoc));
 
-			// The angle uses the current culture's ToString, unlike the sizes, which go through
-			// XmlHelper.
-			trueTypeMarker.AppendChild (XmlHelper.BuildNodeElement(XmlHelper.SymbologyNs, "Angle", angle.ToString(), _xmlDoc));
+			// The angle goes through XmlHelper, like the sizes.
+			trueTypeMarker.AppendChild (XmlHelper.BuildNodeElement(XmlHelper.SymbologyNs, "Angle", XmlHelper.ToString(angle), _xmlDoc));
 			NameValueCollection attribs = new NameValueCollection();
 			attribs["unit"] = sizeIsPixel ? "px":"map";
 			trueTypeMarker.AppendChild (XmlHelper.BuildNodeElement(XmlHelper.SymbologyNs, "Size", markerSize, attribs, _xmlDoc));
