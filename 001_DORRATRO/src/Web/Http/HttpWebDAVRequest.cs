@@ -95,7 +95,7 @@ namespace DORRATRO.Web.Http
 			// The header is replaced rather than added, so calling this repeatedly on one instance
 			// does not stack Overwrite or Destination values.
 			this.HeaderArguments.AddOrReplace("Overwrite", this.OverwriteExisting ? "T" : "F");
-			this.HeaderArguments.AddOrReplace("Destination", targetFileName);
+			this.HeaderArguments.AddOrReplace("Destination", new Uri(this.Url, targetFileName).ToString());
 
 			HttpWebRequest req = this.GetWebRequest(sourceFileName, "MOVE");			
 			try
