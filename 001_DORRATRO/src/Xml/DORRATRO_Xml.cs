@@ -100,9 +100,9 @@ namespace DORRATRO.Xml
 			else {
                 XmlDeclaration xmldecl;
 				xmldecl = xmlDoc.CreateXmlDeclaration("1.0", encodingStr, null);
-				// The declaration has to come before the document element, so it is inserted there
-				// rather than appended.
-				xmlDoc.InsertBefore(xmldecl, xmlDoc.DocumentElement);
+				// The declaration has to come before every other node, so it is inserted before the
+				// first child rather than appended.
+				xmlDoc.InsertBefore(xmldecl, xmlDoc.FirstChild);
 			}
 		}
 
