@@ -84,9 +84,9 @@ namespace DORRATRO
                 value = HttpUtility.UrlEncode(value);
             queryStringBuilder.AppendFormat("{0}={1}", name, value);
 
-            // The old query, including its "?", is cut from the end of the string form of the URI.
-            // BuildUrl then adds a fresh "?" before the rebuilt query.
-            return new Uri(BuildUrl(uri.ToString().Substring(0, uri.ToString().Length - uri.Query.Length), null, queryStringBuilder.ToString()));
+            // The URI up to its path is kept, without the old query or fragment.
+            // BuildUrl then adds a fresh "?" before the rebuilt query, and the fragment follows.
+            return new Uri(BuildUrl(uri.GetLeftPart(UriPartial.Path), null, queryStringBuilder.ToString()) + uri.Fragment);
         }
 
         /// <summary>
