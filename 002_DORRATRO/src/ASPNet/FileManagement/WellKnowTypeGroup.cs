@@ -11,7 +11,7 @@ namespace DORRATRO.ASPNet.FileManagement {
 
         IsWebImage = 0x1,
 
-        IsWebVideo = 0x1,
+        IsWebVideo = 0x8,
 
         IsExecutable = 0x2,
 
