@@ -341,9 +341,9 @@ namespace DORRATRO.ASPNet.HttpHandler.RessourceCache
             string cacheFile = GetFullFileName(key, false);
             try
             {
-                // OpenWrite does not truncate, so rewriting an existing longer file would keep its
+                // Create truncates, so rewriting an existing longer file leaves none of its
                 // old trailing bytes.
-                using (FileStream fileStream = File.OpenWrite(cacheFile))
+                using (FileStream fileStream = File.Create(cacheFile))
                     stream.CopyTo(fileStream, 1024*1024);
 
                 // Setting the file time to the assembly time lets TryGetBinWriteTime report the
