@@ -23,7 +23,14 @@ namespace DORRATRO.ASPNet.Utility
 		{
 			if (string.IsNullOrEmpty(token))
 				return false;
-			return Task.FromEncrypted(token, result.ToString(), true) != null;
+			try
+			{
+				return Task.FromEncrypted(token, result.ToString(), true) != null;
+			}
+			catch (ImageInputValidatorValueReleased)
+			{
+				return false;
+			}
 		}
 
 		/// <summary>
@@ -54,7 +61,7 @@ namespace DORRATRO.ASPNet.Utility
 		}
 
 		/// <summary>
-		/// Each call issues a fresh question whose id is held until one correct answer releases it.
+		/// Each call issues a fresh question whose id is held until the first answer releases it.
 		/// With a null deliverPageUrl the current page path plus "?" is used, so a non-null value
 		/// must already end in "?" or "&amp;".
 		/// </summary>
@@ -152,12 +159,12 @@ namespace DORRATRO.ASPNet.Utility
 		}
 		#endregion
 
-		private static readonly string Key = typeof (ImageInputValidator).AssemblyQualifiedName;
+		private static readonly string Key = typeof (ImageInputValidator).AssemblyQualifiedName + Guid.NewGuid().ToString("N");
 		private static readonly Random RandomGenerator = new Random(DateTime.Now.Second);
 
 		/// <summary>
-		/// The payload is "imageText:result:id". The id is held in UsedKeys from creation until one
-		/// matching answer removes it, which makes each token usable once.
+		/// The payload is "imageText:result:id". The id is held in UsedKeys from creation until the
+		/// first answer removes it, which makes each token usable once.
 		/// </summary>
 		private sealed class Task
 		{
@@ -246,10 +253,14 @@ namespace DORRATRO.ASPNet.Utility
 					long id;
 					GetEncryptedParts(encryptedValue, out imageText, out result, out id);
 
-					// Only a matching answer reaches the constructor that releases the id, so a
-					// wrong guess leaves the token usable.
+					// A matching answer reaches the constructor that releases the id; any other
+					// answer releases it here, so each token allows one attempt.
 					if (result == resultToCompare)
 						return new Task(imageText, result, id);
+					lock (UsedKeys)
+					{
+						UsedKeys.Remove(id);
+					}
 				}
 
 				if (returnNullInsteadOfExceptionIfValueNotMatch)
