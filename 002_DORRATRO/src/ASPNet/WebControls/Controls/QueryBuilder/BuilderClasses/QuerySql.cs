@@ -480,6 +480,9 @@ namespace DORRATRO.ASPNet.WebControls.Controls.QueryBuilder.BuilderClasses
 					case EnumDataType._string:
 						retStr += string.Format(oSlq, fieldName, oper, EscapeSqlString(simple.Values[i]));
 						break;
+					case EnumDataType._float:
+						retStr += string.Format(oSlq, fieldName, oper, double.Parse(simple.Values[i]).ToString("R", System.Globalization.CultureInfo.InvariantCulture));
+						break;
 					default:
 						retStr += string.Format(oSlq, fieldName, oper, simple.Values[i]);
 						break;
