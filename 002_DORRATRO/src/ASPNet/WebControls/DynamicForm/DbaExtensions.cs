@@ -197,10 +197,9 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                 }
 
             string strCommand = dba.GetSelectStatement(classToLoad);
-            // Everything from the first "FROM" on, matched case-insensitively, is reused, so a
-            // column or alias containing that word before the real clause would cut the statement
-            // in the wrong place.
-            string fromPart = strCommand.Substring(strCommand.ToUpper().IndexOf( "FROM" ));
+            // Everything from the first standalone word "FROM" on, matched case-insensitively, is
+            // reused.
+            string fromPart = strCommand.Substring(Regex.Match(strCommand, @"\bFROM\b", RegexOptions.IgnoreCase).Index);
             // Distinct rows over the selector columns only, so objects differing in other
             // properties collapse into one entry.
             StringBuilder sb = new StringBuilder("select distinct ");
@@ -364,14 +363,12 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
 
                     for (int i = 0; i < joinTable.RefColumnNames.Length; i++)
                         {
-                        // Conditions of all joins are joined with ", ", not with "and".
-                        if (whereresult.Length > 0) whereresult += ", ";
+                        // Conditions of all joins are joined with "and".
+                        if (whereresult.Length > 0) whereresult += " and ";
                         whereresult += string.Format("{0}.{1} = {2}.{3}", joinTable.JoinTableName, joinTable.ColumnNames[i],
                             baseTableName, joinTable.RefColumnNames[i]);
 
                         }
-                    // A closing parenthesis is appended per join without a matching opening one.
-                    supresult += ")";
                     result = string.Format(" using {0} where {1}", supresult, whereresult);
                     }
                 // The result is rebuilt after the loop, so the assignment inside the loop has no
