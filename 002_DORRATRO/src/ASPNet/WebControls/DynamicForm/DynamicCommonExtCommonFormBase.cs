@@ -162,9 +162,9 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
         /// <returns></returns>
             protected bool CheckRights(UserRights userRights, UserRights rightToCheck)
             {
-            // True as soon as any requested flag is set, so checking Edit passes with Insert
-            // alone; to require all flags, compare the masked value with rightToCheck.
-            return ((userRights & rightToCheck)>0);
+            // True only when every requested flag is set, so checking Edit needs Insert,
+            // Update and Delete together.
+            return (rightToCheck != UserRights.None && (userRights & rightToCheck) == rightToCheck);
             }
 
         /// <summary>

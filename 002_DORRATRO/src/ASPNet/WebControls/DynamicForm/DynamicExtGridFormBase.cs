@@ -331,7 +331,7 @@ Ext.ux.extend('DynamicGridForm.PagingToolbar', Ext.PagingToolbar,function (Super
 
         private void RenderSelectorToolbar(StringBuilder sb, UserRights rights)
         {
-            if ((!this.CheckRights(rights, UserRights.Insert | UserRights.Delete)))
+            if (!this.CheckRights(rights, UserRights.Insert) && !this.CheckRights(rights, UserRights.Delete))
             {
                 return;
             }
