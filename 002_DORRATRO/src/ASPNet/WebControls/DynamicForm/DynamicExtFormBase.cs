@@ -176,10 +176,12 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
 				this.SetTitleStyle(this._titleHtml.Style);
 
 				sb.Append(
-				"{\r\n\txtype: 'box',\r\n\tregion: 'north',\r\n\tautoHeight: true,\r\n\tautoEl: {\r\n\t\ttag: 'div',\r\n\t\thtml: '");
-				this.RenderTitleHtml(sb);
+				"{\r\n\txtype: 'box',\r\n\tregion: 'north',\r\n\tautoHeight: true,\r\n\tautoEl: {\r\n\t\ttag: 'div',\r\n\t\thtml: ");
+				StringBuilder titleSb = new StringBuilder();
+				this.RenderTitleHtml(titleSb);
+				JavaScriptUtil.QuoteString(titleSb.ToString(), sb);
 				sb.Append(
-				"'\r\n\t}\r\n}");
+				"\r\n\t}\r\n}");
 			}
 
 			if (description)
@@ -188,10 +190,10 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
 					sb.Append(", ");
 
 				sb.Append(
-				"{\r\n\txtype: 'box',\r\n\tregion: 'south',\r\n\tautoHeight: true,\r\n\tautoEl: {\r\n\t\ttag: 'div',\r\n\t\tstyle: 'padding:5px;',\r\n\t\thtml: this.descriptionHtml = '");
-				sb.Append(this.DescriptionHTML);
+				"{\r\n\txtype: 'box',\r\n\tregion: 'south',\r\n\tautoHeight: true,\r\n\tautoEl: {\r\n\t\ttag: 'div',\r\n\t\tstyle: 'padding:5px;',\r\n\t\thtml: this.descriptionHtml = ");
+				JavaScriptUtil.QuoteString(this.DescriptionHTML, sb);
 				sb.Append(
-				"'\r\n\t}\r\n}");
+				"\r\n\t}\r\n}");
 			}
 
 			if (title | description)
@@ -352,6 +354,10 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
 		{
 			using (this.SafeAjaxRequest)
 			{
+				if (!ExtFormControlCreator.GetForm(typeof(T)).selector.allowEdit)
+				{
+					throw new FormValidationException("Keine Berechtigung zum Speichern des Eintrages.");
+				}
 				T obj = AjaxProUtility.CreateFromJavaScriptObject<T>(data, this.CreateNew, false, typeof(DBColumnAttribute), typeof(RecordFieldConfigAttribute));
 
 				this.BeforeWriteData(obj);
@@ -371,6 +377,10 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
 				}
 
 				DBAttributeBased db = new DBAttributeBased(this.GetDbHandler());
+				if (!ExtFormControlCreator.GetForm(typeof(T)).selector.allowInsert && !db.Exists(obj))
+				{
+					throw new FormValidationException("Keine Berechtigung zum Anlegen des Eintrages.");
+				}
 				db.InsertOrUpdate(obj);
 
 				return obj;
@@ -501,6 +511,10 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
 		{
 			using (this.SafeAjaxRequest)
 			{
+				if (!ExtFormControlCreator.GetForm(typeof(T)).selector.allowDelete)
+				{
+					throw new FormValidationException("Keine Berechtigung zum Löschen des Eintrages.");
+				}
 				T obj = AjaxProUtility.CreateFromJavaScriptObject<T>(data, this.CreateNew, false, typeof(DBColumnAttribute), typeof(RecordFieldConfigAttribute));
 
 				BeforeFormEventArgs e = new BeforeFormEventArgs(obj);

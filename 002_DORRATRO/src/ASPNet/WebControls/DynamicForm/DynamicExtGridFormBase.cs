@@ -412,7 +412,9 @@ Ext.ux.extend('DynamicGridForm.PagingToolbar', Ext.PagingToolbar,function (Super
 								tag: 'div',
 								html: '");
 
-                this.RenderTitleHtml(div, sb);
+                StringBuilder titleSb = new StringBuilder();
+                this.RenderTitleHtml(div, titleSb);
+                sb.Append(WebBasicHelper.JavaScriptEncode(titleSb.ToString()));
 
                 sb.Append(@"'
 							}
@@ -434,7 +436,7 @@ Ext.ux.extend('DynamicGridForm.PagingToolbar', Ext.PagingToolbar,function (Super
 								,style: 'padding:5px;'
 								,html: this.descriptionHtml = '");
 
-                sb.Append(this.DescriptionHTML);
+                sb.Append(WebBasicHelper.JavaScriptEncode(this.DescriptionHTML));
 
                 sb.Append(@"'
 							}
@@ -1374,6 +1376,10 @@ Ext.ux.extend('{0}.{1}Panel', Ext.Panel, function(Superclass, Class)", _jsNamesp
         {
             using (SafeAjaxRequest)
             {
+                if (!this.CheckRights(this.GetUserPermissions(), UserRights.Insert))
+                {
+                    throw new FormValidationException("Keine Berechtigung zum Speichern des Eintrages.");
+                }
                 DBAttributeBased dba = new DBAttributeBased(this.Database);
                 dba.Insert(data);
                 return true;
@@ -1385,6 +1391,10 @@ Ext.ux.extend('{0}.{1}Panel', Ext.Panel, function(Superclass, Class)", _jsNamesp
         {
             using (SafeAjaxRequest)
             {
+                if (!this.CheckRights(this.GetUserPermissions(), UserRights.Delete))
+                {
+                    throw new FormValidationException("Keine Berechtigung zum Löschen des Eintrages.");
+                }
                 var dba = new DBAttributeBased(this.Database);
 
                 DBAttributeBased.PreparedSelectStatement stmt = dba.GenerateDeleteStatement<T>(data);
