@@ -136,7 +136,7 @@ namespace DORRATRO.ASPNet.WebControls{
 			if(!string.IsNullOrEmpty(Request.QueryString["requestId"])) {
 				Response.Write(string.Format(@"
 						glbMap.removeRequest('{0}');
-					", Request.QueryString["requestId"]));
+					", HttpUtility.JavaScriptStringEncode(Request.QueryString["requestId"])));
 			}
 		}
 
@@ -733,7 +733,7 @@ namespace DORRATRO.ASPNet.WebControls{
 			Response.Write(string.Format(@"
 					glbMap.singleCommandFinished('{0}', {1});
 				",
-				callBackKey,
+				HttpUtility.JavaScriptStringEncode(callBackKey),
 				jsonResponse
 			));
 		}
