@@ -61,7 +61,7 @@ namespace DORRATRO.ASPNet.WebControls
             return MakeDialogCode();
         }
 
-        [AjaxMethod]
+        [AjaxMethod(HttpSessionStateRequirement.ReadWrite)]
         public AjaxRet_LoadResult LoadSource(JavaScriptArray names, JavaScriptArray values, int PageIndex)
         {
             if (names != null)
@@ -377,7 +377,7 @@ namespace DORRATRO.ASPNet.WebControls
             }
         }
 
-        [AjaxMethod]
+        [AjaxMethod(HttpSessionStateRequirement.ReadWrite)]
         public string RenderLayerDescription(string layerName)
         {
             MapActionManager map = HttpContext.Current.Session["MapActionManager"] as MapActionManager;
