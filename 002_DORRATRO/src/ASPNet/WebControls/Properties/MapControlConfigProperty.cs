@@ -167,9 +167,9 @@ namespace DORRATRO.ASPNet.WebControls.Properties
 
             if (DefaultExtent != null)
             {
-                // Same "xmin|ymin|xmax|ymax;epsg" format as ExtentProperty.ToString, without the
+                // Same "xmin|ymin|xmax|ymax;epsg" format as ExtentProperty.ToString, with the
                 // corner normalization of ToExtent.
-                map.MapSettings.DefaultExtent = String.Format(NumberProvider, "{0}|{1}|{2}|{3};{4}", DefaultExtent.XMin, DefaultExtent.YMin, DefaultExtent.XMax, DefaultExtent.YMax, DefaultExtent.EpsgCode);
+                map.MapSettings.DefaultExtent = String.Format(NumberProvider, "{0}|{1}|{2}|{3};{4}", Math.Min(DefaultExtent.XMin, DefaultExtent.XMax), Math.Min(DefaultExtent.YMin, DefaultExtent.YMax), Math.Max(DefaultExtent.XMin, DefaultExtent.XMax), Math.Max(DefaultExtent.YMin, DefaultExtent.YMax), DefaultExtent.EpsgCode);
             }
 
             if (MinScale.HasValue)
