@@ -516,7 +516,7 @@ namespace DORRATRO.ASPNet.WebControls.QueryBuilder
                     }
                     else
                     {
-                        to_fk += rel.GetSqlFragment();
+                        to_fk += (String.IsNullOrEmpty(to_fk) ? rel.GetSqlFragment() : ", " + rel.GetSqlFragment());
                     }
                     RemoveFromTcl(tcl, rel.LeftId);
                     RemoveFromTcl(tcl, rel.RightId);
@@ -710,7 +710,7 @@ namespace DORRATRO.ASPNet.WebControls.QueryBuilder
                 {
                     s += ", ";
                 }
-                s += String.Format("{0}.*", t.Alias);
+                s += String.Format("{0}.*", String.IsNullOrEmpty(t.Alias) ? t.Tablename : t.Alias);
             }
             return s;
         }
