@@ -751,7 +751,7 @@ table.qbtcss th{
                                 qbConditionData.Value = qbConditionData.Value + "%";
                             }
                         }
-                        result = string.Format("{0} {1} '{2}'", fieldName, GetEnumDescription(qboc), qbConditionData.Value);
+                        result = string.Format("{0} {1} '{2}'", fieldName, GetEnumDescription(qboc), qbConditionData.Value?.Replace("'", "''"));
                         break;
                     case DBFieldTypeClass.Boolean:
                         result = string.Format("{0} {1} {2}", fieldName, GetEnumDescription(qboc), qbConditionData.Value);
