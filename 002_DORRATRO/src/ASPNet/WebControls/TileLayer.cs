@@ -13,6 +13,7 @@ using DORRATRO.Geo;
 using DORRATRO.GeoLib;
 using DORRATRO.Web;
 using System.Reflection;
+using System.Globalization;
 
 namespace DORRATRO.ASPNet.WebControls
 {
@@ -186,8 +187,8 @@ namespace DORRATRO.ASPNet.WebControls
 				{14}
 			";
             s = string.Format(s,
-                 Id ?? "",
-                 Title ?? "",
+                 DORRATRO.ASPNet.BaseClasses.WebBasicHelper.JavaScriptEncode(Id ?? ""),
+                 DORRATRO.ASPNet.BaseClasses.WebBasicHelper.JavaScriptEncode(Title ?? ""),
                  "'" + string.Join("','", Urls.ToArray()) + "'",
                  DORRATRO.Format.ToString(Opacity),
                  TimeStamp ?? "0",
@@ -317,7 +318,7 @@ namespace DORRATRO.ASPNet.WebControls
                 throw new ApplicationException("Ein generischer TileLayer muss mindestens eine unterstütze Projektion bekanntgeben.");
             string extentJson = "null";
             if (Extent != null)
-                extentJson = string.Format(@"{{
+                extentJson = string.Format(CultureInfo.InvariantCulture, @"{{
 											min:{{ gx:{0}, gy:{1} }},
 											max:{{ gx:{2}, gy:{3} }}								
 										 }}", Extent.Min.x, Extent.Min.y, Extent.Max.x, Extent.Max.y);
