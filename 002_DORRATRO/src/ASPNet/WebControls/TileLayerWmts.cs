@@ -243,7 +243,7 @@ namespace DORRATRO.ASPNet.WebControls
 
 					foreach (var getTile in getTiles)
 					{
-						var operationConstraints = Capabilities.ExtractSimpleConstraintValues(_capabilies.OperationsMetadata.Constraint, "GetEncoding", true);
+						var operationConstraints = Capabilities.ExtractSimpleConstraintValues(getTile.Constraint, "GetEncoding", true);
 
 						foreach (var dcp in getTile.DCP)
 						{
