@@ -224,7 +224,7 @@ namespace DORRATRO.ASPNet.WebControls.Utility
             // The two bounds are appended in start, end order, and the clause below refers to them
             // by their positions Count - 2 and Count - 1, so whereParams must not change in
             // between.
-            whereParams.Add(colIsInUTC ? lastSqlCreationDateStart.Value.ToUniversalTime() : lastSqlCreationDateStart);
+            whereParams.Add(colIsInUTC && lastSqlCreationDateStart.Value != AxSqlDateTimeFilter.MinDate ? lastSqlCreationDateStart.Value.ToUniversalTime() : lastSqlCreationDateStart);
             whereParams.Add(colIsInUTC ? lastSqlCreationDateEnd.Value.ToUniversalTime() : lastSqlCreationDateEnd);
 
             // Parameter names are the prefix plus the list index, e.g. with 2 earlier parameters
@@ -254,7 +254,7 @@ namespace DORRATRO.ASPNet.WebControls.Utility
             if ((lastSqlCreationDateStart == null) || (lastSqlCreationDateEnd == null))
                 throw new Exception("AxSqlDateTimeFilter muss vor der Verwendung dalvitix InitStartEndTimes() initialisiert werden!");
 
-            whereParams.Add(colsAreInUTC ? lastSqlCreationDateStart.Value.ToUniversalTime() : lastSqlCreationDateStart);
+            whereParams.Add(colsAreInUTC && lastSqlCreationDateStart.Value != AxSqlDateTimeFilter.MinDate ? lastSqlCreationDateStart.Value.ToUniversalTime() : lastSqlCreationDateStart);
             whereParams.Add(colsAreInUTC ? lastSqlCreationDateEnd.Value.ToUniversalTime() : lastSqlCreationDateEnd);
             // Overlap test: a row matches when it starts before the filter end and ends after the
             // filter start, so intervals that only partly fall inside are included.
@@ -282,7 +282,7 @@ namespace DORRATRO.ASPNet.WebControls.Utility
             if ((lastSqlCreationDateStart == null) || (lastSqlCreationDateEnd == null))
                 throw new Exception("AxSqlDateTimeFilter muss vor der Verwendung dalvitix InitStartEndTimes() initialisiert werden!");
 
-            whereParams.Add(colsAreInUTC ? lastSqlCreationDateStart.Value.ToUniversalTime() : lastSqlCreationDateStart);
+            whereParams.Add(colsAreInUTC && lastSqlCreationDateStart.Value != AxSqlDateTimeFilter.MinDate ? lastSqlCreationDateStart.Value.ToUniversalTime() : lastSqlCreationDateStart);
             whereParams.Add(colsAreInUTC ? lastSqlCreationDateEnd.Value.ToUniversalTime() : lastSqlCreationDateEnd);
 
             // The interval is clipped to the filter: the later of column start and filter start up
