@@ -110,7 +110,7 @@ namespace DORRATRO.ASPNet.WebControls.Utility
             // The delimiter is escaped with a backslash and the whitespace around it is consumed,
             // so "a , b" splits into "a" and "b".
             Regex rx = new Regex(string.Format(@"\s*\{0}\s*", string.IsNullOrEmpty(_delimiter) ? AxSqlIPFilter.DEFAULT_DELIMITER : this._delimiter), RegexOptions.IgnoreCase);
-            return rx.Split(this._ipString);
+            return Array.FindAll(rx.Split(this._ipString), s => s.Trim().Length > 0);
         }
     }
 }
