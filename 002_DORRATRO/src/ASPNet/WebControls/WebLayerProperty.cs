@@ -67,10 +67,11 @@ namespace DORRATRO.ASPNet.WebControls
 		// returns the FormControl with a tooltip!
         public virtual LayerWebControl ControlWithLabel(WizardContext ctx)
         {
+            GenericLayerArgs arg = LayerArgument;
             LayerWebControl panel = new LayerWebControl(LabelControl(ctx), FormControl(ctx));
-			if (!string.IsNullOrEmpty(_myArg.Description))
+			if (!string.IsNullOrEmpty(arg.Description))
 			{
-				panel.Attributes.Add("title", _myArg.Description);
+				panel.Attributes.Add("title", arg.Description);
 				panel.Style.Add("Cursor", "Help");
 			}
             panel.Controls.Add(panel.Label);
