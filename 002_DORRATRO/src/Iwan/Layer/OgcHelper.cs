@@ -65,7 +65,7 @@ public class OgcHelper {
 
 			for (int i = 0; i < kwPairStrings.Length; i++) {
 				if (!string.IsNullOrEmpty(kwPairStrings[i])) {
-					string[] kwPairStringSplit = kwPairStrings[i].Split('=');
+					string[] kwPairStringSplit = kwPairStrings[i].Split(new char[] { '=' }, 2);
 
 					string kw = kwPairStringSplit[0].ToUpper();
 					string val = kwPairStringSplit.Length == 2 ? kwPairStringSplit[1] : "";
