@@ -35,7 +35,7 @@ public class GridDataSourceFilterCompBase : GridDataSourceFilterBase {
 	public GridDataSourceFilterCompBase() { }
 	public GridDataSourceFilterCompBase(string property, GridDataSourceFilterComparison? comparison)
 		: base(property) {
-		if (!Enum.IsDefined(typeof(GridDataSourceFilterComparison), comparison)) {
+		if (!comparison.HasValue || !Enum.IsDefined(typeof(GridDataSourceFilterComparison), comparison.Value)) {
 			this.comparison = GridDataSourceFilterComparison.eq;
 		} else {
 			this.comparison = comparison.Value;
@@ -93,7 +93,7 @@ public class GridDataSourceFilterNumeric : GridDataSourceFilterBase {
 	public GridDataSourceFilterNumeric(string property, double value, GridDataSourceFilterComparison? comparison)
 		: base(property) {
 		this.value = value;
-		if (!Enum.IsDefined(typeof(GridDataSourceFilterComparison), comparison)) {
+		if (!comparison.HasValue || !Enum.IsDefined(typeof(GridDataSourceFilterComparison), comparison.Value)) {
 			this.comparison = GridDataSourceFilterComparison.eq;
 		} else {
 			this.comparison = comparison.Value;
