@@ -16,7 +16,7 @@ namespace DORRATRO.KmiLib.AdminSources
 {
     /// <summary>
     /// Layer source that carries legend XML and driver properties. With skip-XML set, the legend
-    /// columns are left out of selects and deletes.
+    /// columns are left out of selects, updates and deletes.
     /// </summary>
     public class KmiLayerSource : KmiLayerSourceMinimum, IExtendedColumnAttributSupport
     {
@@ -156,13 +156,13 @@ namespace DORRATRO.KmiLib.AdminSources
 
         /// <summary>
         /// Returning null drops the column from the statement. That happens only for the two legend
-        /// columns, on Delete and Select, when skip-XML is set.
+        /// columns, on Delete, Select and Update, when skip-XML is set.
         /// </summary>
         public string FormatNonConstColumnName(DBColumnAttribute CurrentColumn, Method CurrentMethod)
         {
             if (_skipXmlLoad)
             {
-                if (CurrentMethod == Method.Delete || CurrentMethod == Method.Select)
+                if (CurrentMethod == Method.Delete || CurrentMethod == Method.Select || CurrentMethod == Method.Update)
                 {
                     if (CurrentColumn.ColumnName == "LEGENDXML" || CurrentColumn.ColumnName == "DESIGNLEGENDXML")
                     {
