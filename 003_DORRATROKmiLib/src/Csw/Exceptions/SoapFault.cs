@@ -13,7 +13,7 @@ namespace DORRATRO.KmiLib.Csw.Exceptions
         private OwsExceptionReport _exceptionReport;
 
         public const string SoapNamespace = "http://www.w3.org/2003/05/soap-envelope";
-        public const string XmlSoapNamesapce = "http://schemas.xmlsoap.org/soap/envelope";
+        public const string XmlSoapNamesapce = "http://schemas.xmlsoap.org/soap/envelope/";
         public const string SoapEncodingNamespace = "http://www.w3.org/2003/05/soap-encoding";
         public const string XmlSoapEncodingNamespace = "http://schemas.xmlsoap.org/soap/encoding";
         public const string OwsNamespace = "http://www.opengis.net/ows";
