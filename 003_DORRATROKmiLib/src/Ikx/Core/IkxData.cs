@@ -132,7 +132,10 @@ namespace DORRATRO.KmiLib.Ikx.Core
                             }
                             else
                             {
-                                ValueGeometry.TryParse(newValue.ToString());
+                                if (!ValueGeometry.TryParse(newValue.ToString()))
+                                {
+                                    throw new FormatException("Geometrie konnte nicht gelesen werden.");
+                                }
                             }
                             
                             break;
