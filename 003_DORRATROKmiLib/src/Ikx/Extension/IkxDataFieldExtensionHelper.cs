@@ -60,7 +60,7 @@ namespace DORRATRO.KmiLib.Ikx.Extension
 			Type instanceType = null;
 			IIkxDataFieldExtension result = null;
 
-			lock (_nameTypeCache)
+			lock (_nameObjectCache)
 			{
 				// A cached reusable instance is returned as it is, and ctx and
 				// optionalSubTypeConfig are not applied to it.
