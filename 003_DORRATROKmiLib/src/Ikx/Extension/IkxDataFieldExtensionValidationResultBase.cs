@@ -19,7 +19,7 @@ namespace DORRATRO.KmiLib.Ikx.Extension
 
 		public virtual XmlNode Xml(XmlDocument xmlDoc)
 		{
-			XmlNode valueNode = xmlDoc.CreateTextNode("Value");
+			XmlNode valueNode = xmlDoc.CreateElement("Value");
 			if (!this.IsEmpty)
 				valueNode.AppendChild(xmlDoc.CreateTextNode(this._Value));
 			return valueNode;
