@@ -655,7 +655,7 @@ namespace DORRATRO.KmiLib.Ikx
 						if (CanDelete())
 							ptr.Member.Remove(this);
 					}
-					ptr.InformObserver();
+					Parent.InformObserver();
 				}
 				else
 				{
