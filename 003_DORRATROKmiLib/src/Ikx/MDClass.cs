@@ -154,10 +154,10 @@ namespace DORRATRO.KmiLib.Ikx
                     continue;
                 }
                 string entityPath = entity.Ptr2OwnerClassId + "." + entity.ClassEntityId;
-                // Zyklus in den Klassendefinitionen: hier abbrechen
+                // Zyklus in den Klassendefinitionen: diese Referenz überspringen
                 if (parentPath.Contains(entityPath))
                 {
-                    return result;
+                    continue;
                 }
                 // A copy, so sibling branches never see each other's segments.
                 List<string> subPath = new List<string>(parentPath);
