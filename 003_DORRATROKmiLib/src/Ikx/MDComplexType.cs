@@ -242,7 +242,12 @@ namespace DORRATRO.KmiLib.Ikx
 
             //Fall 2: Dieser EntityTyp ist einfach.
             if (target.MaxOccurrance == 1)
-                return false;//Da nicht unendlich, kann er schon existieren, dann kein weiteres mal erzeugt werden.
+            {
+                foreach (MDEntryBase el in this.Member)
+                    if (el.EntityID == EntityID && !el.MarkAsDeleted)
+                        return false;//Da nicht unendlich, kann er schon existieren, dann kein weiteres mal erzeugt werden.
+                return true;
+            }
 
             //Fall 3: Der Eintrag kann mehrfach vorkommen.: Also prüfen, wie oft er schon existiert.
 
