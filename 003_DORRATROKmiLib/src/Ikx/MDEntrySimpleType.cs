@@ -273,7 +273,7 @@ namespace DORRATRO.KmiLib.Ikx
 								{
 									g1 = new GeoLib.Geometry();
 								}
-								else
+								else if (ReferenceEquals(_originalData, g1))
 								{
 									// The existing Geometry is modified in place below, and it may
 									// be the same object as the baseline. It is cloned first so
