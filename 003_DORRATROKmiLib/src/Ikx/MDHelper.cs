@@ -664,9 +664,15 @@ namespace DORRATRO.KmiLib.Ikx {
 			//Prüfen ob unions noch valide sind (sind nur eines der Entities belegt)
 
 			var clsDef = GetClassDefinitionById(ot.TypeId);
+			var filledEntities = new HashSet<string>( );
+			foreach ( MDEntryBase item in ot.Member ) {
+				if ( !item.Inherit && !item.MarkAsDeleted && item.HasData( ) ) {
+					filledEntities.Add( item.EntityID );
+				}
+			}
 			// A union class may have at most one filled entity after saving. Otherwise the save
 			// fails and rolls back.
-			if ( clsDef.IsUnion && clsDef.Member.Count > 1 ) {
+			if ( clsDef.IsUnion && filledEntities.Count > 1 ) {
 				throw new KmiInvalidOperationException(
 					"Beim Speichern der Entität \"" + ot.EntityID + "\", vom Typ eine Union-Klasse (" + 
 					clsDef.ClassId +  ") ist nach dem Speichern mehr als eine der Entitäten belegt.");
@@ -745,7 +751,8 @@ namespace DORRATRO.KmiLib.Ikx {
 			}
 
 			// ValueReset puts back the original Data after the data extension has replaced it with
-			// its store value, so the in-memory entry keeps the caller's object.
+			// its store value, so the in-memory entry keeps the caller's object. An upload
+			// descriptor that was replaced by its file info is not put back.
 			using ( new ValueReset( st ) ) {
 				if ( st.HasData( ) ) {
 					MDClassEntity entityDefinition = GetClassEntityDefinition( st.Parent.TypeId , st.EntityID );
@@ -2131,8 +2138,9 @@ namespace DORRATRO.KmiLib.Ikx {
 				throw new KmiInvalidOperationException("Es steht kein Datenbankobjekt zur Verfügung.");
 			}
 			DataTable tbl;
-			// Lookup tables are cached per type ID until InvalidateLookupCache is called.
-			if (!_lookUpTableCache.TryGetValue(TypeId, out tbl)) {
+			// Lookup tables are cached per type ID and empty-value flag until InvalidateLookupCache is called.
+			string cacheKey = TypeId + "|" + includeEmptyValue;
+			if (!_lookUpTableCache.TryGetValue(cacheKey, out tbl)) {
 				string sqlStr = "";
 				if (includeEmptyValue) {
 					// The empty row sorts with 0 so it comes before all labels, which sort with 1.
@@ -2145,7 +2153,7 @@ namespace DORRATRO.KmiLib.Ikx {
 				tbl.BeginLoadData();
 				tbl.Load(DBHelper.GetDataReader(_kmiCtxMin.Database, sqlStr, TypeId));
 				tbl.EndLoadData();
-				_lookUpTableCache.Add(TypeId, tbl);
+				_lookUpTableCache.Add(cacheKey, tbl);
 				return tbl;
 			} else {
 				DataTable clone = tbl.Clone();
@@ -2294,13 +2302,17 @@ namespace DORRATRO.KmiLib.Ikx {
 			private readonly object _oldData;
 			private readonly MDEntrySimpleType _st;
 			/// <summary>
-			/// Data is captured when the reset object is constructed and restored on Dispose.
+			/// Data is captured when the reset object is constructed and restored on Dispose,
+			/// unless an upload descriptor has meanwhile been replaced by its file info.
 			/// </summary>
 			public ValueReset(MDEntrySimpleType st) {
 				this._st = st;
 				this._oldData = this._st.Data;
 			}
 			public void Dispose() {
+				if ( this._oldData is UploadFileDescriptor && this._st.Data is FileContentInfo ) {
+					return;
+				}
 				this._st.Data = this._oldData;
 			}
 		}
