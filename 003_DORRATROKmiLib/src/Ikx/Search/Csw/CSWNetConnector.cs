@@ -214,9 +214,9 @@ namespace DORRATRO.KmiLib.Ikx.Search.Csw
                     xmlNode.Value = searchParams.MaxCount.ToString();
                     node.Attributes.SetNamedItem(xmlNode);
                 }
-                // A StartPosition from the capabilities that is above zero adds no attribute here.
-                // The server default applies in that case.
-                if (recordParams.StartPosition == null || recordParams.StartPosition <= 0)
+                // A StartPosition from the capabilities that is above zero adds no attribute here
+                // unless a later page is requested. The server default applies in that case.
+                if (recordParams.StartPosition == null || recordParams.StartPosition <= 0 || searchParams.StartIndex > 0)
                 {
                     if (searchParams.StartIndex > 0)
                     {
@@ -373,9 +373,9 @@ namespace DORRATRO.KmiLib.Ikx.Search.Csw
             else
             {
                 // Caps the second request's maxRecords at the hit count from the first request.
-                // This changes the caller's recordParams object, so later searches reuse the
-                // lowered value. Example: MaxRecords 50 with 12 matches sends maxRecords 12 from
-                // then on.
+                // The caller's recordParams value is restored afterwards. Example: MaxRecords 50
+                // with 12 matches sends maxRecords 12 for this request only.
+                var originalMaxRecords = recordParams.MaxRecords;
                 if (recordParams.MaxRecords > maxResults)
                 {
                     recordParams.MaxRecords = maxResults;
@@ -383,7 +383,14 @@ namespace DORRATRO.KmiLib.Ikx.Search.Csw
 
                 // Second pass with resultType "results" is sent to the same URL. The reply is
                 // loaded into the same xmlDoc, replacing the hits response.
-                recordXmlDoc = GetRecordsXML(searchParameters, recordParams, versionParams, compOperators, searchExpression, "results", soap, remoteProvider);
+                try
+                {
+                    recordXmlDoc = GetRecordsXML(searchParameters, recordParams, versionParams, compOperators, searchExpression, "results", soap, remoteProvider);
+                }
+                finally
+                {
+                    recordParams.MaxRecords = originalMaxRecords;
+                }
 				try
 				{
 					using (HttpWebResponse httpWResponse = SendPostRequest(serviceUrl, timeout, soap, UTF8WithoutBOM, recordXmlDoc))
@@ -972,6 +979,10 @@ namespace DORRATRO.KmiLib.Ikx.Search.Csw
                     attr.Value = "false";
                     searchParamNode.Attributes.SetNamedItem(attr);
                 }
+                else
+                {
+                    searchParamNode = GetPropertyIsLikeNode(xmlDoc);
+                }
 
 
                 //PropertyName - auf welcher Suchoption der Vergleich stattfindet (Titel, Alternativer Titel, Schlüsselwort)
@@ -1111,7 +1122,7 @@ namespace DORRATRO.KmiLib.Ikx.Search.Csw
             }
             XmlNamespaceManager ns = new XmlNamespaceManager(xmlDoc.NameTable);
             ns.AddNamespace("csw", GetCSWNamespace(versionParams.Version));
-            XmlNode node = xmlDoc.SelectSingleNode("csw:GetRecordById", ns);
+            XmlNode node = xmlDoc.SelectSingleNode("//csw:GetRecordById", ns);
 
             if (!string.IsNullOrEmpty(recordParams.OutputFormat))
             {
@@ -1130,7 +1141,7 @@ namespace DORRATRO.KmiLib.Ikx.Search.Csw
             foreach (string id in recordParams.Id)
             {
                 // Each id becomes its own Id element, in the same order as in the parameter list.
-                XmlNode newNode = xmlDoc.CreateNode(XmlNodeType.Element, "Id", "http://www.opengis.net/cat/csw");
+                XmlNode newNode = xmlDoc.CreateNode(XmlNodeType.Element, "Id", GetCSWNamespace(versionParams.Version));
                 newNode.InnerText = id;
                 node.AppendChild(newNode);
             }
@@ -2147,10 +2158,9 @@ namespace DORRATRO.KmiLib.Ikx.Search.Csw
                     searchResultData.Rights = resultNode.Value;
                 }
 
-                // The string "null" is not empty, so ParseKeywords builds paths with a "null:"
-                // prefix here rather than falling back to smXML.
-                searchResultData.KeywordsOfTypeTheme = ParseKeywords(smResNode, "iso19115full:identificationInfo/" + mdDataNodeLocalXPath + "/smXML:descriptiveKeywords", "theme", "smXML", "null", ns);
-                searchResultData.KeywordsOfTypePlace = ParseKeywords(smResNode, "iso19115full:identificationInfo/" + mdDataNodeLocalXPath + "/smXML:descriptiveKeywords", "place", "smXML", "null", ns);
+                // No string-node namespace is given, so ParseKeywords falls back to smXML.
+                searchResultData.KeywordsOfTypeTheme = ParseKeywords(smResNode, "iso19115full:identificationInfo/" + mdDataNodeLocalXPath + "/smXML:descriptiveKeywords", "theme", "smXML", null, ns);
+                searchResultData.KeywordsOfTypePlace = ParseKeywords(smResNode, "iso19115full:identificationInfo/" + mdDataNodeLocalXPath + "/smXML:descriptiveKeywords", "place", "smXML", null, ns);
 
                 if (isService)
                 {
