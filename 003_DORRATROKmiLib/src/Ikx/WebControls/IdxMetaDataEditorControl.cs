@@ -176,8 +176,8 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                 AjaxPro.Utility.RegisterEnumForAjax(typeof(MDEntityUsageHint));
                 AjaxPro.Utility.RegisterEnumForAjax(typeof(DORRATRO.KmiLib.Ikx.BuildinTypes.Geom.GeomOperationButtonType));
 
-                int? ikxStoreId = InitIkxStoreFromRequest();
-                // ClassDefInfoInstance is only read once a store id came from the request. Without
+                int? ikxStoreId = IkxStoreInitCalled ? InitIkxStoreIdFromInitCall : InitIkxStoreFromRequest();
+                // ClassDefInfoInstance is only read once a store id is known. Without
                 // one, cdi stays null, and the filters below then let every extension through.
                 ClassDefInfo cdi = ikxStoreId.HasValue ? ClassDefInfoInstance : null;
 

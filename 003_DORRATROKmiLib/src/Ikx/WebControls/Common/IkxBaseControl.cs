@@ -22,6 +22,8 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Common
 
 	    private int? _initIkxStoreId = null;
 
+	    private bool _ikxStoreInitCalled = false;
+
 	    public IkxBaseControl()
 	    {
 			RenderInFullPage = true;
@@ -57,6 +59,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Common
 		public void InitIkxStoreById(int? ikxStoreId)
 		{
 			_initIkxStoreId = ikxStoreId;
+			_ikxStoreInitCalled = true;
 			InitIkxContext(ikxStoreId);
 		}
 
@@ -68,7 +71,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Common
 			
 			// An id set through InitIkxStoreById before Init wins over the request, so the context
 			// is not initialised twice.
-			if (!_initIkxStoreId.HasValue)
+			if (!_ikxStoreInitCalled)
 				InitIkxStoreFromRequest();
 
 			IkxAjaxHelper.RegisterEnumTypes();
@@ -108,5 +111,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Common
 		}
 
 		protected int? InitIkxStoreIdFromInitCall => _initIkxStoreId;
+
+		protected bool IkxStoreInitCalled => _ikxStoreInitCalled;
     }
 }
