@@ -683,6 +683,9 @@ namespace DORRATRO.KmiLib.Ikx.WebControls
                     }
                     OnAfterAnyThingChanged();
                     txWrapper.Commit();
+                    #region remove all cached information for currently mounted store
+                    CacheManager.RemoveByOperation(Ctx.InstanceId, WellKnownOperation.IkxModifyData);
+                    #endregion
                     return cntDeleted;
                 }
             }
