@@ -143,10 +143,13 @@ public sealed class NodeData
 							// When a is a simple, non-lookup node carrying FileContentInfo, b is
 							// cast the same way, so the comparison assumes both nodes of one
 							// entity type hold file content. A b.data of another type throws
-							// InvalidCastException, and a null b.data throws
-							// NullReferenceException.
+							// InvalidCastException, and a null b.data sorts before a.
 							if (a.data is FileContentInfo)
 							{
+								if (b.data == null)
+								{
+									return 1;
+								}
 								return Comparer<string>.Default.Compare(((FileContentInfo)a.data).FileName, ((FileContentInfo)b.data).FileName);
 							}
 							// Comparer<object>.Default needs a.data to implement IComparable. A
