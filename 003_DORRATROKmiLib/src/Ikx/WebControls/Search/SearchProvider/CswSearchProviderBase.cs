@@ -177,7 +177,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider
                                 // Wechsel auf die originale Service-url
                                 SearchResultData sr = new SearchResultData();
                                 sr.Title = "Fehler bei GetRecords (SOAP)";
-                                sr.ExceptionOccured = String.Format("{0}<br/>{1}", HttpUtiltiyHelper.HtmlEncode(HandleOperationException(webEx, "GetRecords", String.Format("unter Verwendung des SOAP-Protokolls (dalvitix der Request-URL: {0})", postUrl), _serviceUrl)), String.Format("Es wird versucht die Anfrage unter Verwendung der ursprünglichen Request-URL {0} zu wiederholen...", _serviceUrl));
+                                sr.ExceptionOccured = String.Format("{0}<br/>{1}", HandleOperationException(webEx, "GetRecords", String.Format("unter Verwendung des SOAP-Protokolls (dalvitix der Request-URL: {0})", postUrl), _serviceUrl), String.Format("Es wird versucht die Anfrage unter Verwendung der ursprünglichen Request-URL {0} zu wiederholen...", _serviceUrl));
 
                                 AddToSearchResult(result.Data, sr);
 
@@ -190,7 +190,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider
                                 // Soap-Fehler (interne Fehlermeldung, ggf. aufgetreten durch den upstream-UmhüllungsService)
                                 SearchResultData sr = new SearchResultData();
                                 sr.Title = "Fehler bei GetRecords (SOAP)";
-                                sr.ExceptionOccured = String.Format("{0}<br/>{1}", HttpUtiltiyHelper.HtmlEncode(HandleOperationException(webEx, "GetRecords", String.Format("unter Verwendung des SOAP-Protokolls (dalvitix der Request-URL: {0})", postUrl), _serviceUrl)), "Es wird versucht die Anfrage ohne Verwendung des SOAP-Protokolls zu wiederholen...");
+                                sr.ExceptionOccured = String.Format("{0}<br/>{1}", HandleOperationException(webEx, "GetRecords", String.Format("unter Verwendung des SOAP-Protokolls (dalvitix der Request-URL: {0})", postUrl), _serviceUrl), "Es wird versucht die Anfrage ohne Verwendung des SOAP-Protokolls zu wiederholen...");
 
                                 AddToSearchResult(result.Data, sr);
 
@@ -212,8 +212,8 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider
                         {
 
                             // With no HTTP response, only non-timeout errors are retried, and only
-                            // when an XML POST URL exists. Otherwise nothing is retried and
-                            // xmlResponse stays the empty document.
+                            // when an XML POST URL exists. Otherwise nothing is retried and the
+                            // error goes to the outer handler.
                             if (webEx.Status != WebExceptionStatus.Timeout)
                             {
                                 // Testen, ob ein Alternativer Pfad des CSW-Server vorhanden ist
@@ -221,13 +221,17 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider
                                 {
                                     SearchResultData sr = new SearchResultData();
                                     sr.Title = "Fehler bei GetRecords (SOAP)";
-                                    sr.ExceptionOccured = String.Format("{0}<br/>{1}", HttpUtiltiyHelper.HtmlEncode(HandleOperationException(webEx, "GetRecords", String.Format("unter Verwendung des SOAP-Protokolls (dalvitix der Request-URL: {0})", postUrl), _serviceUrl)), "Es wird versucht die Anfrage ohne Verwendung des SOAP-Protokolls zu wiederholen...");
+                                    sr.ExceptionOccured = String.Format("{0}<br/>{1}", HandleOperationException(webEx, "GetRecords", String.Format("unter Verwendung des SOAP-Protokolls (dalvitix der Request-URL: {0})", postUrl), _serviceUrl), "Es wird versucht die Anfrage ohne Verwendung des SOAP-Protokolls zu wiederholen...");
 
                                     AddToSearchResult(result.Data, sr);
 
                                     postUrl = capData.GetRecordParameter.XMLPostUrl;
                                     xmlResponse = _cswHelper.GetRecordsByPost(postUrl, searchParams, capData.GetRecordParameter, capData.VersionParameter, capData.ComparsionOperators, searchText, false, _timeout, remoteProvider,
                                         out xmlResponse2);
+                                }
+                                else
+                                {
+                                    throw;
                                 }
                             }
                             else
@@ -372,8 +376,8 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider
 		}
 
 		/// <summary>
-		/// Builds the user-facing message, logs it together with the stack trace, and returns it.
-		/// Callers place it in ExceptionOccured, where parts are joined with "&lt;br/&gt;".
+		/// Builds the user-facing message, logs it together with the stack trace, and returns it
+		/// HTML-encoded. Callers place it in ExceptionOccured, where parts are joined with "&lt;br/&gt;".
 		/// </summary>
 		private string HandleOperationException(Exception ex, string operation, string details, string serviceUrl)
 		{
@@ -420,9 +424,8 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider
 				}
 				else if ((webEx.Response != null) && webEx.Response.ContentType.Contains("html"))
 				{
-					// HTML bodies are encoded before they are appended.
 					var responseText = HttpRequestHelper.ConvertResponseToString(webEx.Response);
-					resultText.AppendFormat(" {0} (Status: {1})", HttpUtiltiyHelper.HtmlEncode(responseText), webEx.Status.ToString());
+					resultText.AppendFormat(" {0} (Status: {1})", responseText, webEx.Status.ToString());
 				}
 				else
 				{
@@ -451,7 +454,7 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Search.SearchProvider
 				$"StackTrace: {ex.StackTrace}");
 			Logger.Info("---------------------------------------------------------------------------------------------");
 
-			return resultText.ToString();
+			return HttpUtiltiyHelper.HtmlEncode(resultText.ToString());
 		}
 
 		/// <summary>
