@@ -31,9 +31,10 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Search
 		}
 		public void ApplyTo(List<string> activatedProviderIds)
 		{
-			if (activatedProviderIds == null || activatedProviderIds.Count == 0) return;
+			if (activatedProviderIds == null || ActivatedProviderIds == null || ReferenceEquals(activatedProviderIds, ActivatedProviderIds)) return;
 
-			activatedProviderIds = ActivatedProviderIds;
+			activatedProviderIds.Clear();
+			activatedProviderIds.AddRange(ActivatedProviderIds);
 		}
 	}
 }
