@@ -134,16 +134,16 @@ namespace DORRATRO.KmiLib
             {
                 if (_sessionInformation == null)
                 {
-                    if (_sessionInformation == null)
+                    lock (_lockObject)
                     {
-                        lock (_lockObject)
+                        if (_sessionInformation == null)
                         {
-                            _sessionInformation = new SessionInformations();
+                            SessionInformations info = new SessionInformations();
                             // Provide an unique session id (e.g. for temporary tables)
-                            _sessionInformation.SessionId = Guid.NewGuid().ToString().TrimEnd('}').TrimStart('{') + ".kmi";
-                            _sessionInformation.MapServerUrl = this.GetKmiPropertyString("MAPSERVER_URL", "");
-                            _sessionInformation.ProjectName = CurrentProjectName;
-
+                            info.SessionId = Guid.NewGuid().ToString().TrimEnd('}').TrimStart('{') + ".kmi";
+                            info.MapServerUrl = this.GetKmiPropertyString("MAPSERVER_URL", "");
+                            info.ProjectName = CurrentProjectName;
+                            _sessionInformation = info;
                         }
                     }
                 }
@@ -535,7 +535,7 @@ namespace DORRATRO.KmiLib
                 // A null value yields the default. A KeyNotFoundException from the lookup also
                 // yields the default; any other exception propagates.
                 ApplicationProperty ap = this.ReadProperty(propertyName, null, true);
-                if (ap.EffectiveValue == null || String.IsNullOrEmpty(ap.ToString()))
+                if (ap.EffectiveValue == null || String.IsNullOrEmpty(ap.EffectiveValue.ToString()))
                 {
                     return defaultValue;
                 }
@@ -579,7 +579,7 @@ namespace DORRATRO.KmiLib
             try
             {
                 ApplicationProperty ap = this.ReadProperty(propertyName, null, true);
-                if (ap.EffectiveValue == null || String.IsNullOrEmpty(ap.ToString()))
+                if (ap.EffectiveValue == null || String.IsNullOrEmpty(ap.EffectiveValue.ToString()))
                 {
                     return defaultValue;
                 }
@@ -651,10 +651,10 @@ namespace DORRATRO.KmiLib
                 }
                 else
                 {
-                    // Dots become commas, so "1.5" reads as 1.5 under a culture whose decimal
-                    // separator is a comma. Text that does not parse throws FormatException, which
+                    // Commas become dots and the invariant culture is used, so "1,5" and "1.5"
+                    // both read as 1.5. Text that does not parse throws FormatException, which
                     // is not caught here.
-                    return Convert.ToDouble(val.Replace('.', ','));
+                    return Convert.ToDouble(val.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             catch (KeyNotFoundException)
