@@ -146,8 +146,8 @@ namespace DORRATRO.KmiLib.View
             // Alle Knoten ansehen.
             startNode.Visit(VisitorBehavior.DepthFirst, delegate(GenericTreeNodeItem<KmiViewNodeResult, NullableString> node)
             {
-                // Unlike AllSourceLayers, Value is read without a HasValue check.
-                if (node.Value.IsLayer) asList.Add(node);
+                // As in AllSourceLayers, items without a value are skipped.
+                if (node.HasValue && node.Value.IsLayer) asList.Add(node);
                 return VisitorHint.None;
             }
             );
