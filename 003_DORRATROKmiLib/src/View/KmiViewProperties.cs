@@ -434,6 +434,10 @@ namespace DORRATRO.KmiLib.View
             }
             catch (ArgumentException e)
             {
+                if (!throwInvalid)
+                {
+                    return false;
+                }
                 throw new KmiViewPropertiesInvalidException("Ip-Adresse", e.Message);
             }
 
