@@ -512,7 +512,7 @@ namespace DORRATRO.Distributes.Cache
             if (ReferenceEquals(previousStored, obj))
                 return true;
             //
-            return AddToCache(instanceId, typeof(TClassType).FullName, obj);
+            return AddToCache(instanceId, typeof(TClassType).FullName, (object)obj);
         }
 
         public static TClassType GetOrAdd<TClassType>(string instanceId, string key, Func<TClassType> add) where TClassType : class
@@ -538,7 +538,7 @@ namespace DORRATRO.Distributes.Cache
             if (ReferenceEquals(previousStored, obj))
                 return true;
             //
-            return AddToCache(instanceId, string.Format("{0}.{1}", key, typeof(TClassType).FullName), obj);
+            return AddToCache(instanceId, string.Format("{0}.{1}", key, typeof(TClassType).FullName), (object)obj);
         }
 
         /// <summary>
