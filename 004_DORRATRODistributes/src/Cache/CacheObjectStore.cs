@@ -223,7 +223,9 @@ namespace DORRATRO.Distributes.Cache
 
             public CacheStatusBase CopyStatus()
             {
-                return (CacheStatusBase)MemberwiseClone();
+                var copy = (CacheStatus)MemberwiseClone();
+                copy._cacheValuesRemovedByOperations = new Dictionary<WellKnownOperation, int>(_cacheValuesRemovedByOperations);
+                return copy;
             }
         }
 
