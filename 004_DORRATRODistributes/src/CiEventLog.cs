@@ -72,7 +72,7 @@ namespace DORRATRO.Distributes
 					if(_initMessages!=null)
 						_initMessages.Add(MessageType.Debug, "Prüfe, ob das EventLog {0} auf dem Rechner {1} installiert ist", 
 							EventLogName, Environment.MachineName);
-					if( ! EventLog.SourceExists(EventLogName, Environment.MachineName)) 
+					if( ! EventLog.SourceExists(_eventLogSourceName, Environment.MachineName)) 
 					{
 						if(_initMessages!=null)
 							_initMessages.Add(MessageType.Information, "Ein Ereignisprotokoll {0} ist auf dem Rechner {1} nicht vorhanden, es wird versucht dieses zu erstellen.", 
