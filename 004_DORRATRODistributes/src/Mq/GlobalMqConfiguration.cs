@@ -214,7 +214,7 @@ namespace DORRATRO.Distributes.Mq
 				bool permissionsSet=false;
 				try
 				{
-					_globalQueue.SetPermissions(@"Everyone",MessageQueueAccessRights.FullControl);
+					_globalQueue.SetPermissions(@"Everyone",MessageQueueAccessRights.WriteMessage|MessageQueueAccessRights.ReceiveMessage|MessageQueueAccessRights.PeekMessage|MessageQueueAccessRights.GetQueueProperties|MessageQueueAccessRights.SetQueueProperties);
 					permissionsSet=true;
 				}
 					//
@@ -229,7 +229,7 @@ namespace DORRATRO.Distributes.Mq
 						//
 						// Für die Sprache "Deutsch" zu nutzen.
 						//
-					_globalQueue.SetPermissions(@"Jeder",MessageQueueAccessRights.FullControl);
+					_globalQueue.SetPermissions(@"Jeder",MessageQueueAccessRights.WriteMessage|MessageQueueAccessRights.ReceiveMessage|MessageQueueAccessRights.PeekMessage|MessageQueueAccessRights.GetQueueProperties|MessageQueueAccessRights.SetQueueProperties);
 					permissionsSet=true;
 				}
 					//
