@@ -24,8 +24,11 @@ namespace DORRATRO.GeoLib
             if (distance < 0)
                 return -1;
 
-            // Distance is never negative: 0 for identical coordinates, otherwise 1.
-            return distance == 0 ? 0 : 1;
+            // Distance is never negative: 0 for identical coordinates, otherwise ordered by x, then y.
+            if (distance == 0)
+                return 0;
+            var byX = x.CompareTo(other.x);
+            return byX != 0 ? byX : y.CompareTo(other.y);
         }
 
         public int CompareTo(object obj)
