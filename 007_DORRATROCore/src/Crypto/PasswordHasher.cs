@@ -31,9 +31,9 @@ namespace DORRATRO.Core.Crypto
 			{
 				case null:
 				case "sha256":
-					return Hex2Str(new StringBuilder(Sha256Md5MarkerPrefix), SHA256(password.Decrypted())).ToString();
+					return ToNGHash(password);
 				case "md5":
-					return Hex2Str(new StringBuilder(Md5MarkerPrefix), MD5(password.Decrypted()), "X2").ToString();
+					return ToNGHash(password);
 				case "ng":
 					return ToNGHash(password);
 				default:
