@@ -588,7 +588,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased
                 {
                     if (this.ContainsEntity(ent, path, out dummy))
                     {
-                        if (!skipIfDefined || foundContainer != dummy)
+                        if (!skipIfDefined || (foundContainer != null && foundContainer != dummy))
                             throw new Exceptions.ComplexClassEntityLayoutException(string.Format("Die Entität \"{0}\" kann nicht in einen Container vom Typ \"{1}\" gerendert werden, da sie vom Typ einer Klasse ist und mehrfach auftauchen kann.", entity.Title, GetType().Name));
                         foundContainer = dummy;
                     }
