@@ -52,13 +52,14 @@ namespace DORRATRO.Core.DataStructures.DocumentBased.Model {
             if(entity.OwnerClass != this)
                 throw new ArgumentException("Der Entität \"" + entity.EntityId + "\" wurde bereits eine andere Klasse zugewiesen");
 
-            // Adding the same instance again is allowed and adds it a second time; another
+            // Adding the same instance again is allowed and keeps it stored only once; another
             // instance with the same id throws. This comparison is case-sensitive, unlike the
             // lookup by name.
             if(!Entities.Contains(entity) && Entities.Find(et => et.EntityId == entity.EntityId) != null)
                 throw new DuplicatedEntityException(entity.EntityId, ClassId);
 
-            Entities.Add(entity);
+            if(!Entities.Contains(entity))
+                Entities.Add(entity);
             return entity;
         }
 
