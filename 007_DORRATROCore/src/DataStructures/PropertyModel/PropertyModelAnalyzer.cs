@@ -156,11 +156,11 @@ namespace DORRATRO.Core.DataStructures.PropertyModel
 					{
 						// For a generic collection the first type argument is taken as the element
 						// type, so with Dictionary<K,V> this gives K. For a non-generic, non-array
-						// collection GetElementType returns null.
+						// collection GetElementType returns null, so object is used instead.
 						if (p.PropertyType.IsGenericType)
 							mr.InternalTargetType = mr.InternalTargetType.GetGenericArguments()[0];
 						else
-							mr.InternalTargetType = p.PropertyType.GetElementType();
+							mr.InternalTargetType = p.PropertyType.GetElementType() ?? typeof(object);
 					}
 
 					// Nullable<T> is unwrapped to T. Any other type that is neither primitive nor
