@@ -160,7 +160,7 @@ namespace DORRATRO.Core.Db.Conn
                     bool? nullable = false;
                     if (oNullable is string)
                     {
-                        switch (r.ToString())
+                        switch ((string)oNullable)
                         {
                             case "YES":
                                 nullable = true;
@@ -173,7 +173,7 @@ namespace DORRATRO.Core.Db.Conn
                                 break;
                         }
                     }
-                    else nullable = nullable = !DBHelper.ChangeNullableType<bool>(oNullable);
+                    else nullable = DBHelper.ChangeNullableType<bool>(oNullable);
 
                     int? ordinal = DBHelper.ChangeNullableType<int>(r["ORDINAL_POSITION"]);
                     string defaultValue = string.Empty;
@@ -197,7 +197,7 @@ namespace DORRATRO.Core.Db.Conn
                         Description = defaultValue,
                         ExOrdinal = ordinal,
                         name = colName,
-                        notNull = nullable ?? true,
+                        notNull = !(nullable ?? false),
                         Size = size ?? basis
                     };
 
