@@ -62,8 +62,8 @@ namespace DORRATRO.Core.Db.Conn
 						ExOrdinal = ordinalPos,
 						name = colName,
 						notNull = nullable!=null?nullable.Value:true,
-						Size = charMaxLen != null ? charMaxLen : numericScale,
-						Precision = numericPrecision,
+						Size = charMaxLen != null ? charMaxLen : numericPrecision,
+						Precision = numericScale,
 						columnDataType = MapOleDbType(oleType, numericPrecision, numericScale)
 					};
 
@@ -228,7 +228,7 @@ namespace DORRATRO.Core.Db.Conn
 
 		public bool Exists(QDbObjectName qViewOrTableName)
 		{
-			return GetObjectInfo(qViewOrTableName).Type != QObjectType.Unkown;
+			return GetObjectInfo(qViewOrTableName).Type != QObjectType.NonExisting;
 		}
 
 		public List<DatabaseColumnDescription> GetColumnDefinitionFromViewOrTable(QDbObjectName qViewOrTableName)
