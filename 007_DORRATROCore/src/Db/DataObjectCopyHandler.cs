@@ -29,7 +29,7 @@ namespace DORRATRO.Core.Db
             // Spalten sind dalvitix hte order by attname nach name sortiert
             columns.Sort((DatabaseColumnDescription a, DatabaseColumnDescription b) => Comparer<int?>.Default.Compare(a.ExOrdinal, b.ExOrdinal));
 
-            UniqueNameCreator uq = new UniqueNameCreator(StringComparer.OrdinalIgnoreCase, sourceDb.ConfigOptions.MaxColumnNameLength);
+            UniqueNameCreator uq = new UniqueNameCreator(StringComparer.OrdinalIgnoreCase, targetDb.ConfigOptions.MaxColumnNameLength);
 
             switch (sourceDb.WellKnownDatabaseType)
             {
@@ -56,7 +56,7 @@ namespace DORRATRO.Core.Db
                     // original column names.
                     string[] sourceSelectColumns = typedValueAccessors.Select(c => c.SelectColumnExpression).ToArray();
 
-                    // Renaming afterwards gives unique target names within the source's maximum
+                    // Renaming afterwards gives unique target names within the target's maximum
                     // column name length, case-insensitively.
                     columns.ForEach(col => col.name = uq.GetUniqueName(col.name));
 
