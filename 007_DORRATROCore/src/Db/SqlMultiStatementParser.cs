@@ -49,7 +49,7 @@ namespace DORRATRO.Core.Db
                     else if (c == ';')
                     {
                         // Each statement is trimmed; two semicolons in a row yield an empty
-                        // string, and text after the last semicolon is never returned.
+                        // string, and text after the last semicolon is returned unless blank.
                         yield return currentStmt.ToString().Trim();
                         currentStmt.Clear();
                     }
@@ -70,6 +70,12 @@ namespace DORRATRO.Core.Db
                     }
 
                     nextC = reader.Read();
+                }
+
+                string rest = currentStmt.ToString().Trim();
+                if (rest.Length > 0)
+                {
+                    yield return rest;
                 }
             }
         }
@@ -165,11 +171,16 @@ namespace DORRATRO.Core.Db
                     throw new Exception("Single-Quote missing");
                 }
 
-                // An escaped backslash is written twice here; the character after it is then read
-                // normally, so a quote following a backslash still ends the string.
+                // A backslash is copied together with the character after it, so a quote
+                // following a backslash does not end the string.
                 if (EscapeStrings && (nextC == '\\'))
                 {
                     target.Append((char)nextC);
+                    nextC = reader.Read();
+                    if (nextC == Eof)
+                    {
+                        throw new Exception("Single-Quote missing");
+                    }
                 }
 
                 target.Append((char)nextC);
