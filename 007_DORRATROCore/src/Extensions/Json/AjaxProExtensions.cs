@@ -252,7 +252,7 @@ namespace DORRATRO.Core.Extensions.Json
         /// <returns></returns>
         public static int? GetIntValue(this JavaScriptObject col, string name, int? defaultValue)
         {
-            var v = col.GetObjectValue(name);
+            var v = col.GetOptionalObjectValue(name);
             if (v == null)
                 return defaultValue;
             if (v is JavaScriptNumber)
