@@ -157,7 +157,18 @@ namespace DORRATRO.Core.Extensions.Json
                 return null;
             }
             var obj = root[EntityId];
-            if (SimpleTypeOnly && !(obj is JavaScriptObject))
+            if (Index.HasValue)
+            {
+                var arr = obj as JavaScriptArray;
+                if (arr == null || Index.Value < 0 || Index.Value >= arr.Count)
+                {
+                    if (!noThrow)
+                        throw new MissingJsonArgumentException(root, ToString(false));
+                    return null;
+                }
+                obj = (IJavaScriptObject)arr[Index.Value];
+            }
+            if (SimpleTypeOnly && obj is JavaScriptObject)
                 throw new Exception($"Die Entität \"{ToString(false)}\" wurde gefunden, ist aber kein SimpleType.");
             return obj;
         }
