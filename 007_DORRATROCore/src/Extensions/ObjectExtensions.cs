@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Collections.Generic;
 
 namespace DORRATRO.Core.Extensions {
 	public static class ObjectExtensions {
@@ -8,6 +9,7 @@ namespace DORRATRO.Core.Extensions {
 			// The wrapping pre element keeps the dot indentation aligned.
 			if(instance==null) return "{null}";
 			var indent=0;
+			dumpPath=new List<Object>();
 			var sb=new StringBuilder();
 			sb.Append("<pre>");
 			instance.GetType().DumpHtml(ref indent, instance, sb);
@@ -33,6 +35,9 @@ namespace DORRATRO.Core.Extensions {
 		}
 		#endregion
 
+		[ThreadStatic]
+		private static List<Object> dumpPath;
+
 		private static void DumpHtml(this Type t, ref int indent, Object instance, StringBuilder target)
 		{
 			if(instance==null) {
@@ -55,6 +60,13 @@ namespace DORRATRO.Core.Extensions {
 				return;
 			}
 
+			foreach(var o in dumpPath)
+				if(Object.ReferenceEquals(o, instance)) {
+					target.Append("{cycle}");
+					return;
+				}
+			dumpPath.Add(instance);
+
 			if(indent>0)
 				target.Append("<br/>");
 			// The depth is raised before the properties and lowered afterward. Each nested level
@@ -63,6 +75,8 @@ namespace DORRATRO.Core.Extensions {
 
 			foreach(var prop in t.GetProperties())
 			{
+				if(prop.GetIndexParameters().Length>0)
+					continue;
 				for(var i = 0;  i<indent; i++)
 					target.Append(".");
 				if(indent>0)
@@ -71,6 +85,7 @@ namespace DORRATRO.Core.Extensions {
 				prop.PropertyType.DumpHtml(ref indent, prop.GetValue(instance,null), target);
 				target.Append("<br/>");
 			}
+			dumpPath.RemoveAt(dumpPath.Count-1);
 			indent--;
 		}
 	}
