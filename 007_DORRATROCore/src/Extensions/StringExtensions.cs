@@ -297,7 +297,7 @@ namespace DORRATRO.Core.Extensions
 
             var tag = string.Join("|", tags.Select(t => Regex.Escape(t)));
             Regex _htmlReplaceSpaceRxCustom = new Regex(@"</(?:" + tag + @")[^>]*><(?=[^/])", RegexOptions.IgnoreCase);
-            Regex _htmlReplaceNoSpaceRxCustom = new Regex(@"<(?:" + tag + @")(?:\s|/)?[^>]*>(?:\s*<(?:" + tag + @")(?:\s|/)?[^>]*>)*", RegexOptions.IgnoreCase);
+            Regex _htmlReplaceNoSpaceRxCustom = new Regex(@"</?(?:" + tag + @")(?:\s|/)?[^>]*>(?:\s*</?(?:" + tag + @")(?:\s|/)?[^>]*>)*", RegexOptions.IgnoreCase);
 
             return _htmlReplaceNoSpaceRxCustom.Replace(_htmlReplaceSpaceRxCustom.Replace(str, " <"), string.Empty).Trim();
         }
