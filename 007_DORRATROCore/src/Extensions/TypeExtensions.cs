@@ -19,6 +19,8 @@ namespace DORRATRO.Core.Extensions {
 			if(typeToBe.IsInterface) {
 				// For a generic interface target, every interface implemented by the checked type
 				// is compared against it.
+				if(ImplementsGenericType(typeToCheck, typeToBe))
+					return true;
 				foreach(Type intType in typeToCheck.GetInterfaces())
 					if(ImplementsGenericType(intType, typeToBe))
 						return true;
