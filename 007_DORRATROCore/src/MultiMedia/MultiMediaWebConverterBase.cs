@@ -277,6 +277,7 @@ namespace DORRATRO.Core.MultiMedia
 						proc.Kill();
 						throw new MultiMediaConversionFailedException("Ein Timeout bei der Konvertierung nach " + (timeOut / 1000) + " Sekunden trat auf.");
 					}
+					proc.WaitForExit();
 				}
 				else
 					throw new MultiMediaConversionFailedException("Der Prozess konnte nicht gestartet werden.");
@@ -338,11 +339,16 @@ namespace DORRATRO.Core.MultiMedia
 							proc.Kill();
 							throw new MultiMediaConversionFailedException("Ein Timeout bei der Konvertierung nach " + (timeOut / 1000) + " Sekunden trat auf.");
 						}
+						proc.WaitForExit();
 						// Abort clears _currentProc after killing the process, so a null value
 						// after a normal exit means the run was cancelled.
 						if (_currentProc == null)
 						{
 							throw new MultiMediaConversionFailedException("Der Vorgang wurde abgebrochen");
+						}
+						if (proc.ExitCode != 0)
+						{
+							throw new MultiMediaConversionFailedException("Der Prozess wurde mit dem Code " + proc.ExitCode + " beendet.");
 						}
 					}
 					else
