@@ -94,10 +94,11 @@ namespace DORRATRO.Core.MultiMedia.Video
 			var converters = new Dictionary<WellKnownFileExtensions, Func<string, StringMessages, string>>();
 			WellKnownFileExtensions ext;
 			// The Html5VideoFormat name is matched to the file extension enum ignoring case, for
-			// example Mp4 to WellKnownFileExtensions.Mp4. If no name matches, the dictionary stays
-			// empty and only the source file entry comes back.
-			if (Enum.TryParse<WellKnownFileExtensions>(targetFormat.ToString(), true, out ext))
-				converters.Add(ext, Converters[ext]);
+			// example Mp4 to WellKnownFileExtensions.Mp4. If no name matches or no converter is
+			// registered for it, the dictionary stays empty and only the source file entry comes back.
+			Func<string, StringMessages, string> converter;
+			if (Enum.TryParse<WellKnownFileExtensions>(targetFormat.ToString(), true, out ext) && Converters.TryGetValue(ext, out converter))
+				converters.Add(ext, converter);
 			return InternalConvertToHtml5Formats(converters, sourceFileName, deleteSourceFile, msg, processHandler);
 		}
 
@@ -237,7 +238,7 @@ namespace DORRATRO.Core.MultiMedia.Video
 				var version = parts[2];
 				var numbers = version.Split('.');
 				// Example: "4.2.1" parses to main version 4 with the label "4.2.1 Stable".
-				if (numbers.Length >= 3)
+				if (numbers.Length >= 2)
 				{
 					int mainVersion;
 					if (int.TryParse(numbers[0], out mainVersion))
