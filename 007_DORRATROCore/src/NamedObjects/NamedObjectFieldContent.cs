@@ -63,7 +63,7 @@ namespace DORRATRO.Core.NamedObjects
 
 			public override string ToHtml()
 			{
-				return this.Xml;
+				return HttpUtility.HtmlEncode(this.Xml);
 			}
 		}
 		/// <summary>
