@@ -90,7 +90,7 @@ namespace DORRATRO.Core.Net.Http
                     ms.Write(BitConverter.GetBytes((int)(record.Value?.Length ?? 0)), 0, sizeof(int));
                     if (record.Value != null)
                     {
-                        record.Value.CopyTo(ms);
+                        record.Value.WriteTo(ms);
                     }
                 }
                 if (ms.Length > 0)
