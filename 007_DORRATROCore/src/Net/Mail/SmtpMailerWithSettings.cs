@@ -285,7 +285,7 @@ namespace DORRATRO.Core.Net.Mail
                 {
                     // Handlers run in the order they were added, so afterSend sees the message
                     // before the client is disposed.
-                    smtpClient.SendCompleted += (object sender, AsyncCompletedEventArgs e) => afterSend(message);
+                    smtpClient.SendCompleted += (object sender, AsyncCompletedEventArgs e) => { if (e.Error == null && !e.Cancelled) afterSend(message); };
                 }
 
                 smtpClient.SendCompleted += (object sender, AsyncCompletedEventArgs e) => { smtpClient.Dispose(); }; //Dispose, wenn Async gearbeitet wird --> nach send!
