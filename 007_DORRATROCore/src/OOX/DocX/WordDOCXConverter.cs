@@ -320,7 +320,8 @@ namespace DORRATRO.Core.OOX.DocX {
 
             if (target == HeaderFooterValues.First) {
                 // 'TitePage' muss vorhanden sein
-                GetDocumentSettings<TitlePage>().Val = true;
+                var titleSectionProps = _mainPart.Document.Body.Descendants<SectionProperties>().FirstOrDefault() ?? _mainPart.Document.Body.AppendChild(new SectionProperties());
+                (titleSectionProps.GetFirstChild<TitlePage>() ?? titleSectionProps.AppendChild(new TitlePage())).Val = true;
             }
 
             var sectionProps = _mainPart.Document.Body.Descendants<SectionProperties>().FirstOrDefault();
@@ -331,7 +332,7 @@ namespace DORRATRO.Core.OOX.DocX {
 
             // An existing reference is reused when its Type equals the target. For the plain
             // Header case the target is null, so the match is a reference without a Type.
-            var headerRef = sectionProps.ChildElements.FirstOrDefault(e => ((e is HeaderReference) ? ((e as HeaderReference).Type?.Value == target) : target == null)) as HeaderReference;
+            var headerRef = sectionProps.ChildElements.FirstOrDefault(e => (e is HeaderReference) && ((e as HeaderReference).Type?.Value == target)) as HeaderReference;
 
             HeaderPart hp = null;
             if (headerRef != null) {
@@ -373,7 +374,8 @@ namespace DORRATRO.Core.OOX.DocX {
 
             if (target == HeaderFooterValues.First) {
                 // 'TitlePage' muss vorhanden sein.
-                GetDocumentSettings<TitlePage>().Val = true;
+                var titleSectionProps = _mainPart.Document.Body.Descendants<SectionProperties>().FirstOrDefault() ?? _mainPart.Document.Body.AppendChild(new SectionProperties());
+                (titleSectionProps.GetFirstChild<TitlePage>() ?? titleSectionProps.AppendChild(new TitlePage())).Val = true;
             }
 
             var sectionProps = _mainPart.Document.Body.Descendants<SectionProperties>().FirstOrDefault();
@@ -382,7 +384,7 @@ namespace DORRATRO.Core.OOX.DocX {
                 sectionProps = _mainPart.Document.Body.AppendChild(new SectionProperties());
             }
 
-            var footerRef = sectionProps.ChildElements.FirstOrDefault(e => ((e is FooterReference) ? ((e as FooterReference).Type?.Value == target) : target == null)) as FooterReference;
+            var footerRef = sectionProps.ChildElements.FirstOrDefault(e => (e is FooterReference) && ((e as FooterReference).Type?.Value == target)) as FooterReference;
 
             FooterPart fp = null;
             if (footerRef != null) {
