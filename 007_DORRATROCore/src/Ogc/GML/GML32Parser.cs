@@ -44,9 +44,9 @@ namespace DORRATRO.Core.Ogc.GML
         {
             using (var r = CreateXmlReader(sourceXmlFileName))
             {
-                // Moves the reader onto the first node so Parse sees the root element; a leading
-                // XML declaration or other non-element node would fail the namespace check.
-                r.Read();
+                // Moves the reader onto the root element so Parse sees it; a leading XML
+                // declaration or other non-content node is skipped.
+                r.MoveToContent();
                 return Parse(r);
             }
         }
@@ -201,8 +201,8 @@ namespace DORRATRO.Core.Ogc.GML
             {
                 var t = new PointList();
                 var a = node.Attribute(XName.Get("numArc"));
-                // Each arc takes three consecutive positions (start, a point on the arc, end) with
-                // no position shared between arcs, so numArc=2 reads indices 0..5.
+                // Each arc takes three consecutive positions (start, a point on the arc, end) and
+                // neighbouring arcs share their end point, so numArc=2 reads indices 0..4.
                 var numArc = (a == null)?1:int.Parse(a.Value);
                 ReadPosListOrPos(t, node);
                 var nr = 0;
@@ -210,7 +210,7 @@ namespace DORRATRO.Core.Ogc.GML
                 {
                     var start = t[nr++];
                     var dummy = t[nr++];
-                    var end = t[nr++];
+                    var end = t[nr];
                     // The middle position is only a point the arc passes through; the interpolated
                     // result supplies the actual vertices.
                     using (var r = Geometry.CreateInterpolatedArc(start, dummy, end, DefaultArcInterpolationDistance, DefaultArcInterpolationUnits, null))
