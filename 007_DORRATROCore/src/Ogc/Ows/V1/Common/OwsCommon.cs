@@ -329,9 +329,9 @@ namespace DORRATRO.Core.Ogc.Ows.V1.Common
 
             foreach (Version v in ServiceTypeVersion)
             {
-                // ToString(3) throws if a version was built with only two components. For example,
-                // new Version(1,1) fails, while 1.1.0 gives "1.1.0".
-                writer.WriteElementString("ServiceTypeVersion", "http://www.opengis.net/ows/1.1", v.ToString(3));
+                // Always written with three components; a missing build part is written as 0, so
+                // new Version(1,1) gives "1.1.0", as 1.1.0 does.
+                writer.WriteElementString("ServiceTypeVersion", "http://www.opengis.net/ows/1.1", string.Format("{0}.{1}.{2}", v.Major, v.Minor, Math.Max(v.Build, 0)));
             }
 
             // Fees is only written when not null, but AccessConstraints below always appears and

@@ -40,9 +40,9 @@ namespace DORRATRO.Core.Ogc.Ows.V2.Common
 
 			foreach (Version v in ServiceTypeVersion)
 			{
-				// ToString(3) throws for a Version that has only two components, for example 2.0.
+				// Always written with three components; a missing build part is written as 0, so 2.0 gives "2.0.0".
 				// A version built as 2.0.0 gives "2.0.0".
-				writer.WriteElementString("ServiceTypeVersion", "http://www.opengis.net/ows/1.1", v.ToString(3));
+				writer.WriteElementString("ServiceTypeVersion", "http://www.opengis.net/ows/1.1", string.Format("{0}.{1}.{2}", v.Major, v.Minor, Math.Max(v.Build, 0)));
 			}
 
 			// Unlike the other version, Fees and AccessConstraints are always written and fall
