@@ -103,8 +103,8 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
     }
 
     public Crs TryReadSrsName() {
-      // Matches the lowercase attribute "srsname" only.
-      XmlNode node = document.SelectSingleNode("//@*[local-name() = 'srsname']/text()");
+      // Matches the Query's attribute "srsName" as well as the lowercase "srsname".
+      XmlNode node = document.SelectSingleNode("//*[local-name() = 'Query']/@*[local-name() = 'srsName' or local-name() = 'srsname']");
       if (node == null || string.IsNullOrEmpty(node.Value))
         return null;
       else
