@@ -42,8 +42,8 @@ namespace DORRATRO.Core.Ogc.Wfs.V2.Writer
 
         /// <summary>
         /// Writes only counts, for resultType=hits. The first call puts the count on the root
-        /// header. Later calls open a nested collection with numberReturned 0 and leave it
-        /// unclosed.
+        /// header. Later calls write a nested collection with numberReturned 0 and close it
+        /// again.
         /// </summary>
         public void AddHits(WfsQName typename, int count)
         {
@@ -63,6 +63,9 @@ namespace DORRATRO.Core.Ogc.Wfs.V2.Writer
 
                 Writer.WriteAttributeString("numberMatched", count.ToString());
                 Writer.WriteAttributeString("numberReturned", "0");
+
+                Writer.WriteEndElement();
+                Writer.WriteEndElement();
             }
         }
 
@@ -202,9 +205,9 @@ namespace DORRATRO.Core.Ogc.Wfs.V2.Writer
                                     g.Transform(optionalTargetEpsg.Epsg);
                                 }
 
-                                // gmlId is still null when RowIdFieldIndex is -1, and then this
-                                // call throws.
-                                writer.Write(g, Writer, gmlId.ToString());
+                                // gmlId is still null when RowIdFieldIndex is -1, and then an
+                                // empty id is passed.
+                                writer.Write(g, Writer, gmlId == null ? string.Empty : gmlId.ToString());
                             }
                             else
                             {
