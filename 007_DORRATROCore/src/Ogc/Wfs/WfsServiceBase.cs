@@ -249,9 +249,21 @@ namespace DORRATRO.Core.Ogc.Wfs
                 {
                     if (data != null && result != null)
                     {
-                        // Unlike the KVP path, XML requests always add full results; ResultType is
-                        // not consulted here.
-                        result.AddReader(item.QName, data, item, inputSrs, features.Count > 1);
+                        if (item.ResultType == WfsGetFeatureResultType.Results)
+                        {
+                            result.AddReader(item.QName, data, item, inputSrs, features.Count > 1);
+                            continue;
+                        }
+                        else if (item.ResultType == WfsGetFeatureResultType.Hits)
+                        {
+                            // As in the KVP path, the reader's first row and column hold the count.
+                            if (data.Read())
+                            {
+                                result.AddHits(item.QName, data.GetInt32(0));
+                            }
+                            continue;
+                        }
+                        throw new Exception("INTERN FEHLER: ENUM UNDEFINED: " + item.ResultType.ToString());
                     }
                 }
             }
