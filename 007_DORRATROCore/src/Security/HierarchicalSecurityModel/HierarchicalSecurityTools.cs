@@ -171,6 +171,11 @@ namespace DORRATRO.Core.Security.HierarchicalSecurityModel
             public static IEnumerable<TFlagsType> GetEnumByMeanung(
                 params GeneralSecurityMeaning[] meanings)
             {
+                if (null == Default.__SecAttributes)
+                {
+                    yield break;
+                }
+
                 foreach (GeneralSecurityMeaning m in meanings)
                 {
                     foreach (KeyValuePair<long,
@@ -187,6 +192,11 @@ namespace DORRATRO.Core.Security.HierarchicalSecurityModel
             public static IEnumerable<long> GetEnumLongValueByMeaning(
                 params GeneralSecurityMeaning[] meanings)
             {
+                if (null == Default.__SecAttributes)
+                {
+                    yield break;
+                }
+
                 foreach (GeneralSecurityMeaning m in meanings)
                 {
                     foreach (KeyValuePair<long,
