@@ -220,6 +220,10 @@ namespace DORRATRO.Core.Security.RoleSecurityModel
                             t = DORRATRO.Reflection.ReflectionTools.Instance.TryFindType(r.EnumTypeFullName);
                             tDic.Add(r.EnumTypeFullName, t);
                         }
+                        if (t == null)
+                        {
+                            continue;
+                        }
                         mdic.Add(t.TypeHandle, r);
                     }
 
