@@ -157,6 +157,8 @@ namespace DORRATRO.Core.TypeScript.CodeGen
 					,	{ typeof(long?), "number" }
 					,	{ typeof(NullableString?), "string" }
 					,	{ typeof(TrimmedString?), "string" }
+					,	{ typeof(NullableString), "string" }
+					,	{ typeof(TrimmedString), "string" }
 					,	{ typeof(DateTime?), "Date" }
 					};
 		}
@@ -282,12 +284,12 @@ export interface IAxResult<T> extends IAxEmptyResult
 			if (!ctx.TypeToInterfaceName.TryGetValue(type, out QName qName))
 			{
 				var sb = new StringBuilder();
-				ctx.TypeToInterfaceName.Add(type, string.Empty); // rekursion verhindern
-
 				List<string> ms = ctx.ModuleTypeDeclaration(type, out qName);
+				ctx.TypeToInterfaceName.Add(type, qName); // rekursion verhindern
+
 				if (type.IsEnum)
 				{
-					sb.AppendLine("enum " + qName.Name + "\r\n{");
+					sb.AppendLine("export enum " + qName.Name + "\r\n{");
 					foreach (object vType in Enum.GetValues(type))
 					{
 						sb.AppendFormat("\t{0} = {1},\r\n", Enum.GetName(type, vType), (int)vType);
@@ -377,10 +379,12 @@ export interface IAxResult<T> extends IAxEmptyResult
 				if (t.GetGenericTypeDefinition().Equals(typeof(System.Nullable<>)))
 				{
 					isNullable = true;
-					return t;
+					return t.GetGenericArguments()[0];
 				}
-				isCollection = t.GetInterfaces().Any(iface => iface.IsGenericType && iface.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>));
-				return t.GetGenericArguments()[0];
+				Type item = new[] { t }.Concat(t.GetInterfaces()).FirstOrDefault(iface => iface.IsGenericType && iface.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>))?.GetGenericArguments()[0];
+				// Dictionaries (items KeyValuePair) and other generic types have no TypeScript name here and become "any".
+				isCollection = item != null && !(item.IsGenericType && item.GetGenericTypeDefinition() == typeof(KeyValuePair<,>));
+				return isCollection ? item : typeof(object);
 			}
 			return t;
 		}
