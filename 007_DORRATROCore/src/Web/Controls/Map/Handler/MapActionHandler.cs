@@ -63,7 +63,8 @@ namespace DORRATRO.Core.Web.Controls.Map.Handler
 		{
 			context.Response.ContentType = "application/json";
 			string allowOrigin = null;
-			if (!string.IsNullOrEmpty(context.Request.Headers["Origin"]))
+			if (!string.IsNullOrEmpty(context.Request.Headers["Origin"])
+				&& string.Equals(context.Request.Headers["Origin"], context.Request.Url.GetLeftPart(UriPartial.Authority), StringComparison.OrdinalIgnoreCase))
 				allowOrigin = context.Request.Headers["Origin"];
 
 			context.Response.AddHeader("Access-Control-Allow-Origin", allowOrigin ?? "*"); // * = jeder
