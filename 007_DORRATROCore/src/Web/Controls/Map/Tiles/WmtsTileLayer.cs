@@ -25,7 +25,7 @@ namespace DORRATRO.Core.Web.Controls.Map.Tiles
             if (url == null)
                 throw new ArgumentNullException("url", "Beim Anlengen eines WMTS-Layers muss eine URL angegeben werden.");
 
-            _baseUrl = url;
+            BaseUrl = url;
             Proxy = proxy;
             Credentials = credentials;
         }
@@ -220,7 +220,7 @@ namespace DORRATRO.Core.Web.Controls.Map.Tiles
                     foreach (var operation in _capabilies.OperationsMetadata.Operation.FindAll(a => a.name == "GetTile"))
                     {
                         var operationEncodings = Capabilities.ExtractSimpleConstraintValues(
-                            _capabilies.OperationsMetadata.Constraint,
+                            operation.Constraint,
                             "GetEncoding",
                             true);
 
