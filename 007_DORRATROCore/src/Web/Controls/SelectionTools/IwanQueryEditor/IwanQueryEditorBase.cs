@@ -117,7 +117,7 @@ namespace DORRATRO.Core.Web.Controls.SelectionTools.IwanQueryEditor {
          base.ClientScriptRegistrationHelper.RegisterExtJs4(registrator, base.ExtJs4Theme, base.ExtJs4Locale);
          // This exposes the runtime subclass to AjaxPro so that the Ajax methods can be called
          // from the client.
-         this.ResourceCollector.AddTypeForAjax(this.GetType());
+         registrator.ResourceCollector.AddTypeForAjax(this.GetType());
 
          this.RegisterStyleSheets(registrator);
          this.RegisterClientScripts(registrator);
