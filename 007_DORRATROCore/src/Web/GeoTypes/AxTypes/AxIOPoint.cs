@@ -116,8 +116,8 @@ namespace DORRATRO.Core.Web.GeoTypes.AxTypes
         #region IAxType Member
         public AxIOPoint Clone()
         {
-            // Indexes AllEpsgCodes directly, with no IsValid check as in GetEpsg.
-            return new AxIOPoint(X, Y, Epsg.AllEpsgCodes[EpsgCode]);
+            // Copies the stored code as is, so points without a valid reference system copy too.
+            return new AxIOPoint { X = X, Y = Y, EpsgCode = EpsgCode };
         }
 
         /// <summary>
