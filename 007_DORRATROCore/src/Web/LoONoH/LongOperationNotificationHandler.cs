@@ -188,13 +188,26 @@ namespace DORRATRO.Core.Web.LoONoH
       /// <param name="requestId">Beim Aufruf des handlers durch den aufrufer generierte Guid</param>
       internal void Unregister(string pageGuid, int requestId)
       {
-        Dictionary<int, ILongOperation> dictRequest;
-        if (_runningOperations.TryGetValue(pageGuid, out dictRequest))
+        lock (_runningOperations)
         {
-          dictRequest.Remove(requestId);
-          //or if no mo operations are registered for page, remove the page form dict
-          if (dictRequest.Count == 0)
-            _runningOperations.Remove(pageGuid);
+          Dictionary<int, ILongOperation> dictRequest;
+          if (_runningOperations.TryGetValue(pageGuid, out dictRequest))
+          {
+            dictRequest.Remove(requestId);
+            //or if no mo operations are registered for page, remove the page form dict
+            if (dictRequest.Count == 0)
+              _runningOperations.Remove(pageGuid);
+          }
+        }
+        lock (_pendingProgressStates)
+        {
+          Dictionary<int, OperationProgressState> dictProgress;
+          if (_pendingProgressStates.TryGetValue(pageGuid, out dictProgress))
+          {
+            dictProgress.Remove(requestId);
+            if (dictProgress.Count == 0)
+              _pendingProgressStates.Remove(pageGuid);
+          }
         }
       }
 
@@ -217,8 +230,11 @@ namespace DORRATRO.Core.Web.LoONoH
       {
         Dictionary<int, ILongOperation> dictRequest;
         ILongOperation result;
-        return _runningOperations.TryGetValue(pageGuid, out dictRequest) && dictRequest.TryGetValue(requestId, out result)
-          ? result : default(ILongOperation);
+        lock (_runningOperations)
+        {
+          return _runningOperations.TryGetValue(pageGuid, out dictRequest) && dictRequest.TryGetValue(requestId, out result)
+            ? result : default(ILongOperation);
+        }
       }
 
       /// <summary>
@@ -232,27 +248,30 @@ namespace DORRATRO.Core.Web.LoONoH
       internal bool AddProgressStateIfDiffers(string pageGuid, int requestId, OperationProgressState state)
       {
         if (state == null) { return false; }
-        Dictionary<int, OperationProgressState> dictRequest;
-        if (_pendingProgressStates.TryGetValue(pageGuid, out dictRequest) == false)
+        lock (_pendingProgressStates)
         {
-          dictRequest = new Dictionary<int, OperationProgressState>();
-          _pendingProgressStates.Add(pageGuid, dictRequest);
-        }
-        OperationProgressState opState;
-        if (dictRequest.TryGetValue(requestId, out opState) == false)
-        {            
-          dictRequest.Add(requestId, state.Copy());
-          return true;
-        }
-        else
-        {
-          if (opState.PercentOrMessageDiffers(state))
+          Dictionary<int, OperationProgressState> dictRequest;
+          if (_pendingProgressStates.TryGetValue(pageGuid, out dictRequest) == false)
           {
-            dictRequest[requestId] = state.Copy();
+            dictRequest = new Dictionary<int, OperationProgressState>();
+            _pendingProgressStates.Add(pageGuid, dictRequest);
+          }
+          OperationProgressState opState;
+          if (dictRequest.TryGetValue(requestId, out opState) == false)
+          {            
+            dictRequest.Add(requestId, state.Copy());
             return true;
           }
+          else
+          {
+            if (opState.PercentOrMessageDiffers(state))
+            {
+              dictRequest[requestId] = state.Copy();
+              return true;
+            }
+          }
+          return false;
         }
-        return false;
       }
     }
 
