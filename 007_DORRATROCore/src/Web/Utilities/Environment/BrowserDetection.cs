@@ -38,7 +38,7 @@ namespace DORRATRO.Core.Web.Utilities.Environment
 			{ @"OPR/", Browser.Opera },
 			{ @"Dolfin/", Browser.Dolphin },
 			{ @"CrMo/", Browser.Chrome },	// Chrome on Android (Galaxy S3)
-			{ @"CriOs/", Browser.Chrome }	// Chrome on iOS7.0/iPhone 5s
+			{ @"CriOS/", Browser.Chrome }	// Chrome on iOS7.0/iPhone 5s
 		};
 		private static Dictionary<string, BrowserEngine> _enginePrefixes = new Dictionary<string, BrowserEngine>
 		{
@@ -159,8 +159,9 @@ namespace DORRATRO.Core.Web.Utilities.Environment
 				}
 			}
 			// An OPR/ version overrides the Version/ or Opera/ number that may have matched first.
-			if (browserDetectionResult.Browser == Browser.Opera)
+			if (browserDetectionResult.Browser == Browser.Opera || userAgent.Contains("OPR/"))
 			{
+				browserDetectionResult.Browser = Browser.Opera;
 				Regex regexOpera = new Regex(@"OPR/(\d+.\d+)");
 				Match matchOpera = regexOpera.Match(userAgent);
 
