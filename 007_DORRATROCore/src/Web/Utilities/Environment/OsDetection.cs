@@ -15,13 +15,13 @@ namespace DORRATRO.Core.Web.Utilities.Environment
 		}
 
 		/// <summary>
-		/// The lookup below uses the matched text as a key. Patterns with wildcards or capture
-		/// groups rarely equal their own match, so a hit can leave the OS Undefined.
+		/// The lookup below picks the pattern that the matched text satisfies in full, so
+		/// patterns with wildcards resolve to their own operating system.
 		/// </summary>
 		private static Dictionary<string, OperatingSystem> _osPrefixes = new Dictionary<string, OperatingSystem>
 		{
 			{ @"i(?:Pad|Phone|Pod)(?:.*)CPU(?: iPhone)? OS ", OperatingSystem.Ios },
-			{ @"(Android |HTC_|Silk/) ", OperatingSystem.Android },
+			{ @"(?:Android |HTC_|Silk/)", OperatingSystem.Android },
 			{ @"Windows Phone ", OperatingSystem.WindowsPhone },
 			{ @"(?:BlackBerry|BB)(?:.*)Version/", OperatingSystem.Blackberry },
 			{ @"(?:webOS|hpwOS)/", OperatingSystem.WebOs },
@@ -60,7 +60,9 @@ namespace DORRATRO.Core.Web.Utilities.Environment
 
 			if (osMatch.Success)
 			{
-				if (_osPrefixes.ContainsKey(osMatch.Groups[1].Value)) { osDetectionResult.OperatingSystem = _osPrefixes[osMatch.Groups[1].Value]; }
+				string prefixText = osMatch.Groups[1].Value;
+				KeyValuePair<string, OperatingSystem> prefix = _osPrefixes.FirstOrDefault(p => Regex.IsMatch(prefixText, @"^(?:" + p.Key + @")$"));
+				if (prefix.Key != null) { osDetectionResult.OperatingSystem = prefix.Value; }
 
 				// HTC_ and Silk/ carry no usable version and are pinned to 2.3.
 				if (osMatch.Groups[1].Value == @"HTC_" || osMatch.Groups[1].Value == @"Silk/")
