@@ -108,8 +108,8 @@ namespace DORRATRO.Core.Web.Utilities
 
             public void AppendHtml(string html)
             {
-                // Whitespace-only content is dropped, so a lone space inside a tag is lost.
-                if (string.IsNullOrWhiteSpace(html))
+                // Empty content is dropped; whitespace-only content is kept.
+                if (string.IsNullOrEmpty(html))
                 {
                     return;
                 }
@@ -286,8 +286,8 @@ namespace DORRATRO.Core.Web.Utilities
             }
 
             this.ThrowIfVoidTag(); // Void-Tags dürfen keinen Inhalt haben.
-            // Raw HTML inside textarea throws. WriteText still gets there, because it passes
-            // encoded text through this same path.
+            // Raw HTML inside textarea throws. WriteText appends its encoded text directly,
+            // so it does not take this path.
             ThrowIfNoHtmlTag(); // Raw-Text-Tags können immer aufgelöst werden, Escapable Raw-Text-Tags NICHT!!
             // http://www.w3.org/TR/html5/syntax.html#void-elements
 
@@ -319,7 +319,17 @@ namespace DORRATRO.Core.Web.Utilities
             if (!string.IsNullOrEmpty(text))
             {
                 // The text is HTML-encoded first, so "<b>" is written as "&lt;b&gt;".
-                WriteHtml(HttpUtility.HtmlEncode(text));
+                this.ThrowIfVoidTag(); // Void-Tags dürfen keinen Inhalt haben.
+                var encoded = HttpUtility.HtmlEncode(text);
+
+                if (_tagStack.Count > 0)
+                {
+                    _tagStack.Peek().AppendHtml(encoded);
+                }
+                else
+                {
+                    _bld.Append(encoded);
+                }
             }
 
             return this;
