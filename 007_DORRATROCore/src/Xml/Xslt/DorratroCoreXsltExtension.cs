@@ -1422,7 +1422,7 @@ namespace DORRATRO.Core.Xml.Xslt
         private readonly Dictionary<string, string> _downloadUrlToLocalFileName = new Dictionary<string, string>(StringComparer.CurrentCultureIgnoreCase);
 
         /// <summary>
-        /// Results are cached per input string, case-insensitive. Variables are resolved only on a
+        /// Results are cached per input string and file-URI setting, case-insensitive. Variables are resolved only on a
         /// cache miss. The two early returns for absolute file URIs in web mode skip the cache.
         /// </summary>
         public string ResolveImageUrlToLocalFile(string imageUri)
@@ -1431,8 +1431,9 @@ namespace DORRATRO.Core.Xml.Xslt
                 return string.Empty;
 
             string res = null;
+            string cacheKey = (ForcePdfCompatibleURIs ? "\u0001" : string.Empty) + imageUri;
 
-            if (!_resolvedFileNames.TryGetValue(imageUri, out res))
+            if (!_resolvedFileNames.TryGetValue(cacheKey, out res))
             {
                 Environment.ResolveVariables(ref imageUri);
 
@@ -1535,7 +1536,7 @@ namespace DORRATRO.Core.Xml.Xslt
 
                 // Add throws if the same key was added already. Only the first resolution of a
                 // string is stored.
-                _resolvedFileNames.Add(imageUri, res);
+                _resolvedFileNames.Add(cacheKey, res);
             }
             return res;
         }
