@@ -359,6 +359,10 @@ namespace DORRATRO.Core.Xsd.CodeGen
 			else if (ct.ContentTypeParticle is XmlSchemaElement)
 			{
 				// A single element
+				var single = new XmlMappedComplexType(this, ct.QualifiedName);
+				single.ReadAnnotations(ct);
+				single.Fields.Add(ProcessField(ct.ContentTypeParticle as XmlSchemaElement));
+				res = single;
 			}
 				else if (ct.ContentTypeParticle is XmlSchemaGroupBase)
 				{
@@ -376,14 +380,17 @@ namespace DORRATRO.Core.Xsd.CodeGen
 
                         // An empty extension of gml AbstractMemberType that only adds the gml
                         // AssociationAttributeGroup is mapped onto the already processed gml
-                        // ReferenceType. The early return leaves the null placeholder in
+                        // ReferenceType. The early return removes the null placeholder from
                         // AllProcessedTypes for this name.
                         if (se.BaseTypeName.Name == "AbstractMemberType" && se.BaseTypeName.Namespace == "http://www.opengis.net/gml/3.2" 
                             && se.Attributes.Count==1 &&  se.Attributes[0] is XmlSchemaAttributeGroupRef && (se.Attributes[0] as XmlSchemaAttributeGroupRef).RefName == new XmlQualifiedName("AssociationAttributeGroup" ,"http://www.opengis.net/gml/3.2") )
                         {
                             var  qn = new XmlQualifiedName("ReferenceType", "http://www.opengis.net/gml/3.2");
 							if (AllProcessedTypes.TryGetValue(qn.ToString(), out res))
+							{
+								AllProcessedTypes.Remove(name);
 								return res;
+							}
 						}
 					}
 
@@ -1066,6 +1073,8 @@ namespace DORRATRO.Core.Xsd.CodeGen
 						case XmlTypeCode.QName:
 						case XmlTypeCode.Language:
 						case XmlTypeCode.NmToken:
+						case XmlTypeCode.NCName:
+						case XmlTypeCode.Token:
 						case XmlTypeCode.Id:
 							return true;
 						default:
@@ -1921,7 +1930,7 @@ namespace DORRATRO.Core.Xsd.CodeGen
 					if (QName.IsEmpty)
 						QName = new XmlQualifiedName(attribute.Name);
 					IsAttribute = true;
-					IsOptional = attribute.Use == XmlSchemaUse.Optional;
+					IsOptional = attribute.Use != XmlSchemaUse.Required;
 				}
 				ReadAnnotations(attribute);
 			}
