@@ -127,6 +127,7 @@ namespace DORRATRO.DWV.MapHandler {
                                         return;
 									}
 									if (!de.Cancelled && !String.IsNullOrEmpty(de.Result)) {
+										try {
 										const string INSERT_STATEMENT = "INTO IMPORTED_LAYERS(SOURCE_ID,LAYER_NAME,LAYER_TITEL, EXORT_TIME,IMPORT_NOTICE,IS_FAILURE,DOWNLOAD_FILE_LENGTH_BYTES,LOCAL_FILE_NAMES) VALUES(?,?,?,?,?,?,?,?)";
 										LayerExportInfo[] result = AjaxPro.JavaScriptDeserializer.DeserializeFromJson<LayerExportInfo[]>(de.Result);
 										msg?.Add(MessageType.Info, "Status erhalten, Verfügbare Ebenen:\r\n{0}\r\nNicht verfügbare Ebenen:\r\n{1}",
@@ -227,6 +228,10 @@ namespace DORRATRO.DWV.MapHandler {
 											asyncWait.Set();
                                             return;
                                         }
+										} catch(Exception ex) {
+											msg?.Add(MessageType.Error, ex.Message);
+											asyncWait.Set();
+										}
 									}
 									else {
 										asyncWait.Set();
