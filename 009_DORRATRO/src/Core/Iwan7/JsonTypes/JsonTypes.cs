@@ -195,7 +195,7 @@ namespace DORRATRO.Core.Iwan7.JsonTypes
     public sealed class TileLevel
     {
         [AjaxProperty("level")]
-        int Level { get; set; }
+        public int Level { get; set; }
 
         [AjaxProperty("tileCount")]
         public int TileCount { get; set; }
@@ -297,7 +297,7 @@ namespace DORRATRO.Core.Iwan7.JsonTypes
         public string Description { get; set; }
 
         [AjaxProperty("tileState")]
-        TileProgress TileState { get; set; }
+        public TileProgress TileState { get; set; }
 
         [AjaxProperty("message")]
         public string Message { get; set; }
@@ -326,7 +326,7 @@ namespace DORRATRO.Core.Iwan7.JsonTypes
     public sealed class TileLevelProduceInfo
     {
         [AjaxProperty("level")]
-        int Level { get; set; }
+        public int Level { get; set; }
 
         /// <summary>
         /// Anzahl der zu produzierende Kacheln in der Stufe
@@ -344,10 +344,10 @@ namespace DORRATRO.Core.Iwan7.JsonTypes
     public sealed class TileProgress
     {
         [AjaxProperty("current")]
-        TileUpdateResult Current { get; set; }
+        public TileUpdateResult Current { get; set; }
 
         [AjaxProperty("overview")]
-        TileLevelProduceInfo[] Overview { get; set; }
+        public TileLevelProduceInfo[] Overview { get; set; }
     }
 
     public sealed class MapRenderStat

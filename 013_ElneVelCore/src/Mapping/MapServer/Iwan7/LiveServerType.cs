@@ -116,12 +116,8 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7
     [TypeScript.CodeGen.GenerateTSCode]
     public sealed class TileLevel
     {
-        /// <summary>
-        /// Private but still serialized, since Newtonsoft reads members marked with JsonProperty
-        /// whatever their access.
-        /// </summary>
         [JsonProperty("level")]
-        private int Level { get; set; }
+        public int Level { get; set; }
 
         [JsonProperty("tileCount")]
         public int TileCount { get; set; }

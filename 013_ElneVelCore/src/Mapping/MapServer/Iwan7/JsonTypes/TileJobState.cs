@@ -19,12 +19,8 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes
         [JsonProperty( "description" )]
         public string? Description { get; set; }
 
-        /// <summary>
-        /// Private but still read and written by Newtonsoft.Json because of the JsonProperty
-        /// attribute, so it travels in JSON without being reachable from C#.
-        /// </summary>
         [JsonProperty( "tileState" )]
-        private TileProgress TileState { get; set; }
+        public TileProgress TileState { get; set; }
 
         [JsonProperty( "message" )]
         public string Message { get; set; }
@@ -62,11 +58,8 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes
     /// </summary>
     public sealed class TileLevelProduceInfo
     {   
-        /// <summary>
-        /// Private, yet serialized because of the JsonProperty attribute.
-        /// </summary>
         [JsonProperty( "level" )]
-        private int Level { get; set; }
+        public int Level { get; set; }
 
         [JsonProperty( "required" )]
         public int Required { get; set; }
@@ -75,15 +68,12 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes
         public int? TilesProduced { get; set; }
     }
 
-    /// <summary>
-    /// Private members are serialized through their JsonProperty attributes only.
-    /// </summary>
     public sealed class TileProgress
     {
         [JsonProperty( "current" )]
-        private TileUpdateResult Current { get; set; }
+        public TileUpdateResult Current { get; set; }
 
         [JsonProperty( "overview" )]
-        private TileLevelProduceInfo[] Overview { get; set; }
+        public TileLevelProduceInfo[] Overview { get; set; }
     }
 }
