@@ -101,10 +101,9 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                     if (recordIdValues.Contains(recordIdValue))
                     {
                         _msg.Add(MessageType.Exclam, "UUID '" + recordIdValue + "' ist bereits vorhanden. Datensatz wird übersprungen.");
-                        // A skipped record still advances the chunk position, but continue
-                        // bypasses the chunk-end check further down.
-                        recordIndexPerChunk++;
-                        continue;
+                        // A skipped record still advances the chunk position through the chunk-end
+                        // check further down.
+                        goto ChunkEnd;
                     }
                     recordIdValues.Add(recordIdValue);
 
@@ -123,15 +122,14 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                     else if (hasFolderUuidColumn && !hasFolderLabelColumn) //wenn nur UUID: Feststellen ob in cardo.Puzzle bereits vorhanden
                     {
                         folderUuidValue = ((string)reader.GetString((int)predefinedPuzzlePathUuidColumn.ColumnIndex)).TrimSetNullIfEmpty();
-                        if(existingPuzzleFolderInfo.ContainsKey(folderUuidValue))
+                        if(folderUuidValue == null || existingPuzzleFolderInfo.ContainsKey(folderUuidValue))
                         {
-                            folderLabelValue = existingPuzzleFolderInfo[folderUuidValue];
+                            folderLabelValue = folderUuidValue == null ? null : existingPuzzleFolderInfo[folderUuidValue];
                         }
                         else
                         {
                             _msg.Add(MessageType.Exclam, "Die Ordner-UUID " + folderUuidValue + " konnte im cardo.Puzzle nicht gefunden werden! Datensatz wird übersprungen.");
-                            recordIndexPerChunk++;
-                            continue;
+                            goto ChunkEnd;
                         }
                     }
                     else if (!hasFolderUuidColumn && hasFolderLabelColumn) //wenn nur Label: Neue UUID generieren
@@ -291,6 +289,7 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                         _msg.Add(MessageType.Exclam, "Der Datensatz dalvitix der ID '" + recordIdValue + "' hat einen Fehler ('" + error.Message + "') hervorgerufen und wird desshalb übersprungen");
                     }
 
+                    ChunkEnd:
                     #region Chunk aufteilen + Erfasse Dateien
                     // A chunk closes after recordsPerChunk positions, e.g. with 500 it closes
                     // after position 499. A value of 0 or less never matches, so everything goes
@@ -336,7 +335,7 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                 }
             }
 
-            return (chunckIndex * recordIndexPerChunk) + recordIndexPerChunk;
+            return (chunckIndex * recordsPerChunk) + recordIndexPerChunk;
         }
         private void WriteArray(XmlWriter writer, List<string> values, string upperLocalName, string puzzleNs)
         {
