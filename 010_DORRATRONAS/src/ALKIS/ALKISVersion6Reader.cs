@@ -98,8 +98,9 @@ namespace DORRATRO.NAS.ALKIS
         }
 
         /// <summary>
-        /// Returns null for an unknown type or for a failed deserialization, and that null is still
-        /// yielded to the caller. The import tag is stamped onto every object that supports it.
+        /// Returns null for an unknown type, which the readers skip, or for a failed
+        /// deserialization, and that null is still yielded to the caller. The import tag is stamped
+        /// onto every object that supports it.
         /// </summary>
         object TryDeserializeFeatureMemberInstance(XmlReader reader, Type xmlType)
         {
@@ -125,7 +126,13 @@ namespace DORRATRO.NAS.ALKIS
             reader.ReadStartElement("Insert", Namespaces.WfsNamespaceName);
             while (reader.IsStartElement())
             {
-                yield return TryDeserializeFeatureMemberInstance(reader, TryGetAutoType(reader, true, newType));
+                var insertType = TryGetAutoType(reader, true, newType);
+                if (insertType == null)
+                {
+                    reader.Skip();
+                    continue;
+                }
+                yield return TryDeserializeFeatureMemberInstance(reader, insertType);
             }
             if (reader.NodeType == XmlNodeType.EndElement)
                 reader.Read();
@@ -146,7 +153,11 @@ namespace DORRATRO.NAS.ALKIS
                     // This steps into featureMember so the reader is positioned on the feature
                     // element itself.
                     reader.ReadStartElement();
-                    yield return TryDeserializeFeatureMemberInstance(reader, TryGetAutoType(reader, true, newType));
+                    var memberType = TryGetAutoType(reader, true, newType);
+                    if (memberType == null)
+                        reader.Skip();
+                    else
+                        yield return TryDeserializeFeatureMemberInstance(reader, memberType);
                     if (reader.NodeType == XmlNodeType.EndElement)
                         reader.Read();
                 }
@@ -337,7 +348,7 @@ namespace DORRATRO.NAS.ALKIS
                                 {
                                     featuresReaded++;
                                     var delete = DORRATRO.Core.Serialization.XmlSerializer.Deserialize<Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfs.DeleteElementType>(reader);
-                                    if (updateStatment != null && dbForChange != null)
+                                    if (deleteStmt != null && dbForChange != null)
                                         deleteStmt(ConvertDeleteElementToStmtBuilder(delete, reader, dbForChange), delete);
                                     if (reader.NodeType == XmlNodeType.EndElement)
                                         reader.Read();

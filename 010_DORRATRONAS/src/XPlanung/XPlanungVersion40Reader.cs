@@ -126,9 +126,9 @@ namespace DORRATRO.NAS.XPlanung
                             {
                                 while (true)
                                 {
-                                    // Only elements with a known class are read. The loop waits
-                                    // for Deserialize to move the reader forward, so an unknown
-                                    // child element is never passed over.
+                                    // Only elements with a known class are read. An unknown
+                                    // child element ends the member; the search for the next
+                                    // featureMember passes over it.
                                     t = this.TryGetAutoType(reader, true, newType);
                                     if (t != null)
                                     {
@@ -159,6 +159,8 @@ namespace DORRATRO.NAS.XPlanung
                                         if (reader.NodeType == XmlNodeType.EndElement)
                                             break;
                                     }
+                                    else
+                                        break;
                                 }
                             }
                         }

@@ -127,8 +127,9 @@ namespace DORRATRO.NAS.XPlanung
                             {
                                 while (true)
                                 {
-                                    // Only elements with a known class are read. The loop relies
-                                    // on Deserialize moving the reader forward.
+                                    // Only elements with a known class are read. An unknown
+                                    // child element ends the member; the search for the next
+                                    // featureMember passes over it.
                                     t = this.TryGetAutoType(reader, true, newType);
                                     if (t != null)
                                     {
@@ -157,6 +158,8 @@ namespace DORRATRO.NAS.XPlanung
                                         if (reader.NodeType == XmlNodeType.EndElement)
                                             break;
                                     }
+                                    else
+                                        break;
                                 }
                             }
                         }
