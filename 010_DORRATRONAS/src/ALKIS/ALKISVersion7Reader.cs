@@ -143,10 +143,15 @@ namespace DORRATRO.NAS.ALKIS
             reader.ReadStartElement("Insert", Namespaces.WfsNamespaceName);
             while (reader.IsStartElement())
             {
-                // Yields null for unmapped elements, and callers pass it on unchanged. An unmapped
-                // element is not skipped here, so the deserializer has to advance the reader or
-                // the loop would not progress.
-                yield return TryDeserializeFeatureMemberInstance(reader, TryGetAutoType(reader, true, newType));
+                // Unmapped elements are skipped as a whole subtree, so no feature is yielded for
+                // them and the loop always progresses.
+                var xmlType = TryGetAutoType(reader, true, newType);
+                if (xmlType == null)
+                {
+                    reader.Skip();
+                    continue;
+                }
+                yield return TryDeserializeFeatureMemberInstance(reader, xmlType);
             }
             if (reader.NodeType == XmlNodeType.EndElement)
             {
@@ -167,7 +172,10 @@ namespace DORRATRO.NAS.ALKIS
                     if (!reader.IsEmptyElement)
                     {
                         reader.ReadStartElement();
-                        var res = TryDeserializeFeatureMemberInstance(reader, TryGetAutoType(reader, true, newType));
+                        var memberType = TryGetAutoType(reader, true, newType);
+                        if (memberType == null)
+                            reader.Skip();
+                        var res = TryDeserializeFeatureMemberInstance(reader, memberType);
                         if (res != null)
                             yield return res;
                         if (reader.NodeType == XmlNodeType.EndElement)
