@@ -552,9 +552,9 @@ namespace DORRATRO.NAS.ALKIS
                             index = text.LastIndexOf(" ", index);
 
                             string anzahl = string.Empty;
-                            // Position 0 is never read, so a number starting at the very beginning
-                            // of the text loses its first digit.
-                            for (int i = index - 1; i > 0; i--)
+                            // Position 0 is read as well, so a number starting at the very beginning
+                            // of the text keeps its first digit.
+                            for (int i = index - 1; i >= 0; i--)
                             {
                                 if (!char.IsDigit(text[i]))
                                     break;
