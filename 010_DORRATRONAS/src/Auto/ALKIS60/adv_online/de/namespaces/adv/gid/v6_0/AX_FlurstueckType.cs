@@ -576,9 +576,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
       if (!string.IsNullOrEmpty(flurstuecksnummer_AX_Flurstuecksnummer_nenner) && !int.TryParse(flurstuecksnummer_AX_Flurstuecksnummer_nenner, out _)) {
         // Nenner ist nicht numerisch ("0a" o.ä.)
         string fname = (flurstuecksnummer_AX_Flurstuecksnummer_zaehler ?? string.Empty) + flurstuecksnummer_AX_Flurstuecksnummer_nenner;
-        // Only the first character of the denominator feeds the numeric code. Any further
+        // Only the last character of the denominator feeds the numeric code. Any earlier
         // characters affect only Alknr, through fname.
-        char lnr = flurstuecksnummer_AX_Flurstuecksnummer_nenner[0];
+        char lnr = flurstuecksnummer_AX_Flurstuecksnummer_nenner[flurstuecksnummer_AX_Flurstuecksnummer_nenner.Length - 1];
         int charNr;
         // An upper-case letter maps into 9051..9076. For example, 'A' gives 9050 + 65 - 64 = 9051
         // and 'Z' gives 9076.

@@ -525,12 +525,12 @@ public class AX_FlurstueckType : TA_MultiSurfaceComponentType
         if (!string.IsNullOrEmpty(flurstuecksnummer_AX_Flurstuecksnummer_nenner) && !int.TryParse(flurstuecksnummer_AX_Flurstuecksnummer_nenner, out var buch))
         {
             var fln = (flurstuecksnummer_AX_Flurstuecksnummer_zaehler ?? string.Empty) + flurstuecksnummer_AX_Flurstuecksnummer_nenner;
-            // The denominator is non-empty here, so index 0 exists. Only its first character feeds
-            // the alternative number, which means "a" and "ab" produce the same AlknrAlternative.
-            var c = flurstuecksnummer_AX_Flurstuecksnummer_nenner[0];
+            // The denominator is non-empty here, so its last index exists. Only its last character
+            // feeds the alternative number, which means "a" and "0a" produce the same AlknrAlternative.
+            var c = flurstuecksnummer_AX_Flurstuecksnummer_nenner[flurstuecksnummer_AX_Flurstuecksnummer_nenner.Length - 1];
             int tmpZaehler;
             // Uppercase 'A'..'Z' map to 9051..9076, for example 'B' gives 9050 + 2 = 9052. Every
-            // first character outside 'A'..'Z' takes the second formula, and 'a'..'z' map to
+            // last character outside 'A'..'Z' takes the second formula, and 'a'..'z' map to
             // 9001..9026. The two letter ranges do not overlap, so case stays distinguishable in
             // AlknrAlternative.
             if (c >= 'A' && c <= 'Z')
