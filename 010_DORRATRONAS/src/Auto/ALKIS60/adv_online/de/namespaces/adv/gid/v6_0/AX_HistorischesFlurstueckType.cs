@@ -97,17 +97,16 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
         	}
         	set
         	{
-        		// Assigning null here drops the whole point, including a geometry set earlier, so
-        		// loading a row with a null id after its geometry clears OBJEKTKOORDINATEN as
-        		// well.
+        		// Assigning null here clears only the gml id, so a geometry set earlier is kept
+        		// when a row with a null id is loaded after its geometry.
         		if (value != null)
         		{
         			if (objektkoordinaten == null)
         				objektkoordinaten = new opengis.gml.v3_2.PointPropertyType();
         			objektkoordinaten.GmlId = value;
         		}
-        		else
-        			objektkoordinaten = null;
+        		else if (objektkoordinaten != null)
+        			objektkoordinaten.GmlId = null;
         	}
         }
 
