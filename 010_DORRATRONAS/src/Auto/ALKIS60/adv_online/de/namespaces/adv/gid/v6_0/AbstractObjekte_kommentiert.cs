@@ -60,16 +60,15 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 			}
 			set
 			{
-				// Setting the id to null also discards any geometry already set on the wrapper.
-				// Loading a row with an id column of null after the geometry column would leave no
-				// curve.
+				// Setting the id to null only clears the id; any geometry already set on the wrapper
+				// is kept.
 				if (value != null)
 				{
 					this.gml_CompositeCurve = this.gml_CompositeCurve ?? new AbstractGeometryType();
 					this.gml_CompositeCurve.GmlId = value;
 				}
-				else
-					this.gml_CompositeCurve = null;
+				else if (this.gml_CompositeCurve != null)
+					this.gml_CompositeCurve.GmlId = null;
 			}
 		}
 
