@@ -111,6 +111,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 		/// </summary>
 		[AjaxPro.AjaxNonSerializable()]
 		[DORRATRO.DB.DBColumn("OBJEKTKOORDINATEN_GMLID")]
+		[System.Xml.Serialization.XmlIgnore()]
 		public string objektkoordinatenGmlId { get
 			{
 				if (objektkoordinaten == null)
@@ -129,10 +130,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 				}
 				else
 				{
-    				// As with the geometry setter, null discards the whole point, geometry
-    				// included. Loading this column as null after the geometry has been set leaves
-    				// objektkoordinaten null.
-    				objektkoordinaten = null;
+    				// Null clears only the id and keeps any geometry already set on the point.
+    				if (objektkoordinaten != null)
+        				objektkoordinaten.GmlId = null;
 				}
 			}
 		}
