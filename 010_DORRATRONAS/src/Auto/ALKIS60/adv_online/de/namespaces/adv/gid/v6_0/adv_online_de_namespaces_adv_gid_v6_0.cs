@@ -123,8 +123,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
     }
 
     /// <summary>
-    /// Holds exactly one positional accuracy element from the gmd namespace as metadata. It has no
-    /// JSON_PROPS column, so this child is not packed into the table the way the other wrappers
+    /// Holds exactly one positional accuracy element from the gmd namespace as metadata. The child
+    /// has no column of its own, so it is packed into JSON_PROPS the way the other wrappers
     /// pack theirs.
     /// </summary>
     [AjaxNoTypeUsage]
@@ -136,6 +136,21 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
         /// </summary>
         [XmlElement("DQ_AbsoluteExternalPositionalAccuracy", Namespace = "http://www.isotc211.org/2005/gmd")]
         public DORRATRO.NAS.Auto.isotc211.org.v2005.gmd.DQ_AbsoluteExternalPositionalAccuracy_Type gmd_DQ_AbsoluteExternalPositionalAccuracy { get; set; }    //C(1)
+
+        /// <summary>
+        /// JSon-Beschreibung des Inhalts, insofern nicht in der Tabelle abgelegt
+        /// </summary>
+        [AjaxNonSerializable]
+        [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+        public string OtherContentAsJson
+        {
+            get
+            {
+                var jo = new JSONObject();
+                if (gmd_DQ_AbsoluteExternalPositionalAccuracy != null) jo.Add("gmd_DQ_AbsoluteExternalPositionalAccuracy", this.gmd_DQ_AbsoluteExternalPositionalAccuracy);
+                return JavaScriptSerializer.Serialize(jo);
+            }
+        }
     }
 
     /// <summary>
