@@ -24,8 +24,8 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
         [XmlElement("redefine", Namespace="http://www.w3.org/2001/XMLSchema")]
         public anonymous_type_2162 ns115redefine { get; set; }
         /// <summary>
-        /// This property and ns115annotation1 both declare the element name "annotation" in the
-        /// same namespace. Keep their attributes in step if either one changes.
+        /// ns115annotation1 declares the same element name "annotation" in the same namespace and is
+        /// ignored by the XML serializer, so annotation elements are read into this property.
         /// </summary>
         [XmlElement("annotation", Namespace="http://www.w3.org/2001/XMLSchema")]
         public anonymous_type_2166 ns115annotation { get; set; }
@@ -48,6 +48,7 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
         /// which is different from an empty list.
         /// </summary>
         [XmlElement("annotation", Namespace="http://www.w3.org/2001/XMLSchema")]
+        [XmlIgnore]
         public List<anonymous_type_2173> ns115annotation1 { get; set; }
     
         /// <summary>

@@ -737,10 +737,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
 
 		/// <summary>
 		/// Uses the same XML element name "annotation" as ns115annotation above, in the same
-		/// namespace. Both are stored in JSON under separate keys, ns115annotation and
+		/// namespace, so it is ignored by the XML serializer and annotation elements are read into
+		/// ns115annotation. Both are stored in JSON under separate keys, ns115annotation and
 		/// ns115annotation1.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("annotation", Namespace="http://www.w3.org/2001/XMLSchema")]
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
         public List<anonymous_type_2143> ns115annotation1 {
             get {
                 return this.xannotation1Field;
