@@ -118,8 +118,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.adv_online.de.namespaces.adv.gid.ogc {
         }
 
         /// <summary>
-        /// Same rule as the geometry column. A null id discards the whole geometry object,
-        /// including any geometry already set.
+        /// Same rule as the geometry column. A null id clears only the id when a geometry is
+        /// already set, and otherwise discards the whole geometry object.
         /// </summary>
         [DBColumn("gml_ABSTRACTGEOMETRY_GMLID")]        
         public string gml_AbstractGeometryGmlId {        
@@ -131,6 +131,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.adv_online.de.namespaces.adv.gid.ogc {
               gml_AbstractGeometry = gml_AbstractGeometry ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.AbstractGeometryType();
               gml_AbstractGeometry.GmlId = value; 
             }
+            else if (gml_AbstractGeometry != null && gml_AbstractGeometry.Geom != null)
+              gml_AbstractGeometry.GmlId = null;
             else 
               gml_AbstractGeometry = null;
           }
@@ -241,6 +243,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.adv_online.de.namespaces.adv.gid.ogc {
               gml_AbstractGeometry = gml_AbstractGeometry ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.AbstractGeometryType();
               gml_AbstractGeometry.GmlId = value; 
             }
+            else if (gml_AbstractGeometry != null && gml_AbstractGeometry.Geom != null)
+              gml_AbstractGeometry.GmlId = null;
             else 
               gml_AbstractGeometry = null;
           }
