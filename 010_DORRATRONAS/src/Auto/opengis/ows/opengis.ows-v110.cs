@@ -156,10 +156,17 @@ namespace DORRATRO.NAS.Auto.opengis.ows {
 		}
 		
 		/// <remarks/>
-		[XmlAttribute("dimensions", Namespace="")][DBColumn("DIMENSIONS", TcDescription="dimensions")]
+		[XmlIgnore][DBColumn("DIMENSIONS", TcDescription="dimensions")]
 		public System.Nullable<ulong> dimensions {
 			get;
 			set;
+		}
+		
+		/// <remarks/>
+		[XmlAttribute("dimensions", Namespace="")][AjaxNonSerializable]
+		public string dimensionsText {
+			get { return dimensions.HasValue ? XmlConvert.ToString(dimensions.Value) : null; }
+			set { dimensions = string.IsNullOrEmpty(value) ? (ulong?)null : XmlConvert.ToUInt64(value); }
 		}
 	}
 

@@ -20,8 +20,16 @@
         /// Nullable, so an absent dimensions attribute can be stored as a null column value rather
         /// than as zero.
         /// </summary>
-        [System.Xml.Serialization.XmlAttribute("dimensions", Namespace="")]
+        [System.Xml.Serialization.XmlIgnore]
         [DBColumn("DIMENSIONS", TcDescription="dimensions")]
         public ulong? dimensions { get; set; }
+
+        [System.Xml.Serialization.XmlAttribute("dimensions", Namespace="")]
+        [AjaxPro.AjaxNonSerializable]
+        public string dimensionsText
+        {
+            get { return dimensions.HasValue ? System.Xml.XmlConvert.ToString(dimensions.Value) : null; }
+            set { dimensions = string.IsNullOrEmpty(value) ? (ulong?)null : System.Xml.XmlConvert.ToUInt64(value); }
+        }
     }
  } /* end of namespace DORRATRO.NAS.Auto7.opengis.ows.v1_1 */

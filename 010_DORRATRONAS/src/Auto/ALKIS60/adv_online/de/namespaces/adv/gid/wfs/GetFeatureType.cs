@@ -44,8 +44,11 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfs {
 		/// passed on unchanged.
 		/// </summary>
 		[DBColumn("MAXFEATURES", TcDescription="maxFeatures")]
-		[XmlAttribute(AttributeName="maxFeatures", Namespace="")]
+		[XmlIgnore]
 		public System.Nullable<ulong> maxFeatures { get; set; }
+		
+		[XmlAttribute(AttributeName="maxFeatures", Namespace="")]
+		public string maxFeaturesText { get { return maxFeatures.HasValue ? XmlConvert.ToString(maxFeatures.Value) : null; } set { maxFeatures = string.IsNullOrEmpty(value) ? (ulong?)null : XmlConvert.ToUInt64(value); } }
 		
 		[AjaxNonSerializable]
 		[DBColumn("JSON_PROPS", TcDescription="Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType=true)]

@@ -39,8 +39,11 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfs {
 		/// is filled in here.
 		/// </summary>
 		[DBColumn("EXPIRY", TcDescription="expiry")]
-		[XmlAttribute(AttributeName="expiry", Namespace="")]
+		[XmlIgnore]
 		public System.Nullable<ulong> expiry { get; set; }
+		
+		[XmlAttribute(AttributeName="expiry", Namespace="")]
+		public string expiryText { get { return expiry.HasValue ? XmlConvert.ToString(expiry.Value) : null; } set { expiry = string.IsNullOrEmpty(value) ? (ulong?)null : XmlConvert.ToUInt64(value); } }
 		
 		[DBColumn("OUTPUTFORMAT", TcDescription="outputFormat")]
 		[XmlAttribute(AttributeName="outputFormat", Namespace="")]
@@ -50,8 +53,11 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfs {
 		/// Null means the attribute was not given. No other limit is applied here.
 		/// </summary>
 		[DBColumn("MAXFEATURES", TcDescription="maxFeatures")]
-		[XmlAttribute(AttributeName="maxFeatures", Namespace="")]
+		[XmlIgnore]
 		public System.Nullable<ulong> maxFeatures { get; set; }
+		
+		[XmlAttribute(AttributeName="maxFeatures", Namespace="")]
+		public string maxFeaturesText { get { return maxFeatures.HasValue ? XmlConvert.ToString(maxFeatures.Value) : null; } set { maxFeatures = string.IsNullOrEmpty(value) ? (ulong?)null : XmlConvert.ToUInt64(value); } }
 		
 		[AjaxNonSerializable]
 		[DBColumn("JSON_PROPS", TcDescription="Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength=-1, TcForceInternalJsonType=true)]

@@ -34,8 +34,11 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.wfs {
 		/// Null when the attribute is missing, and no default is applied here.
 		/// </summary>
 		[DBColumn("EXPIRY", TcDescription="expiry")]
-		[XmlAttribute(AttributeName="expiry", Namespace="")]
+		[XmlIgnore]
 		public System.Nullable<ulong> expiry { get; set; }
+		
+		[XmlAttribute(AttributeName="expiry", Namespace="")]
+		public string expiryText { get { return expiry.HasValue ? XmlConvert.ToString(expiry.Value) : null; } set { expiry = string.IsNullOrEmpty(value) ? (ulong?)null : XmlConvert.ToUInt64(value); } }
 		
 		/// <summary>
 		/// Stored as enum text of up to 255 characters, the same way as releaseAction on a

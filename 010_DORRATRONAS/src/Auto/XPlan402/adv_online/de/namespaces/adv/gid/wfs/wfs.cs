@@ -49,9 +49,19 @@ namespace DORRATRO.NAS.Auto.XPlan402.adv_online.de.namespaces.adv.gid.wfs
 		///<summary>
 		/// Get-/Seter für EXPIRY
 		///</summary>
-		[XmlAttribute("expiry", Namespace = "")]
+		[XmlIgnore]
 		[DBColumn("EXPIRY", TcDescription ="expiry")]
 		public System.UInt64? expiry {get;set;}
+		
+		///<summary>
+		/// Get-/Seter für EXPIRY als Attributtext
+		///</summary>
+		[XmlAttribute("expiry", Namespace = "")]
+		public string expiryText
+		{
+			get { return expiry.HasValue ? XmlConvert.ToString(expiry.Value) : null; }
+			set { expiry = string.IsNullOrEmpty(value) ? (System.UInt64?)null : XmlConvert.ToUInt64(value); }
+		}
 		
 		///<summary>
 		/// Get-/Seter für OUTPUTFORMAT
@@ -63,9 +73,19 @@ namespace DORRATRO.NAS.Auto.XPlan402.adv_online.de.namespaces.adv.gid.wfs
 		///<summary>
 		/// Get-/Seter für MAXFEATURES
 		///</summary>
-		[XmlAttribute("maxFeatures", Namespace = "")]
+		[XmlIgnore]
 		[DBColumn("MAXFEATURES", TcDescription ="maxFeatures")]
 		public System.UInt64? maxFeatures {get;set;}
+		
+		///<summary>
+		/// Get-/Seter für MAXFEATURES als Attributtext
+		///</summary>
+		[XmlAttribute("maxFeatures", Namespace = "")]
+		public string maxFeaturesText
+		{
+			get { return maxFeatures.HasValue ? XmlConvert.ToString(maxFeatures.Value) : null; }
+			set { maxFeatures = string.IsNullOrEmpty(value) ? (System.UInt64?)null : XmlConvert.ToUInt64(value); }
+		}
 	}
 	
 	/// <summary>
@@ -142,9 +162,19 @@ namespace DORRATRO.NAS.Auto.XPlan402.adv_online.de.namespaces.adv.gid.wfs
 		///<summary>
 		/// Get-/Seter für EXPIRY
 		///</summary>
-		[XmlAttribute("expiry", Namespace = "")]
+		[XmlIgnore]
 		[DBColumn("EXPIRY", TcDescription ="expiry")]
 		public System.UInt64? expiry {get;set;}
+		
+		///<summary>
+		/// Get-/Seter für EXPIRY als Attributtext
+		///</summary>
+		[XmlAttribute("expiry", Namespace = "")]
+		public string expiryText
+		{
+			get { return expiry.HasValue ? XmlConvert.ToString(expiry.Value) : null; }
+			set { expiry = string.IsNullOrEmpty(value) ? (System.UInt64?)null : XmlConvert.ToUInt64(value); }
+		}
 		
 		///<summary>
 		/// Get-/Seter für LOCKACTION
@@ -739,9 +769,19 @@ namespace DORRATRO.NAS.Auto.XPlan402.adv_online.de.namespaces.adv.gid.wfs
 		///<summary>
 		/// Get-/Seter für MAXFEATURES
 		///</summary>
-		[XmlAttribute("maxFeatures", Namespace = "")]
+		[XmlIgnore]
 		[DBColumn("MAXFEATURES", TcDescription ="maxFeatures")]
 		public System.UInt64? maxFeatures {get;set;}
+		
+		///<summary>
+		/// Get-/Seter für MAXFEATURES als Attributtext
+		///</summary>
+		[XmlAttribute("maxFeatures", Namespace = "")]
+		public string maxFeaturesText
+		{
+			get { return maxFeatures.HasValue ? XmlConvert.ToString(maxFeatures.Value) : null; }
+			set { maxFeatures = string.IsNullOrEmpty(value) ? (System.UInt64?)null : XmlConvert.ToUInt64(value); }
+		}
 	}
 	
 	/// <summary>
