@@ -29,8 +29,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
         }
 
         /// <summary>
-        /// Setting the GmlId to null also drops the geometry, because the whole position is
-        /// cleared.
+        /// Setting the GmlId to null keeps the geometry; the position is cleared only when no
+        /// geometry is left.
         /// </summary>
         [DORRATRO.DB.DBColumnAttribute("POSITION_GMLID")]
         public string positionGmlId {
@@ -42,8 +42,11 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     this.position = this.position ?? new opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
                 }
-                else {
-                    this.position = null;
+                else if (this.position != null) {
+                    this.position.GmlId = null;
+                    if (this.position.Geom == null) {
+                        this.position = null;
+                    }
                 }
             }
         }
