@@ -65,10 +65,16 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
                     this.position.GmlId = value;
                 }
                 else {
-                    // A null id removes position entirely, geometry included. Loading a row whose
-                    // POSITION_GMLID is null after POSITION can therefore wipe the geometry just
-                    // set.
-                    this.position = null;
+                    // A null id clears only the id; position is removed only when it holds no
+                    // geometry, so a geometry loaded before it is kept.
+                    if ((this.position != null)) {
+                        if ((this.position.Geom == null)) {
+                            this.position = null;
+                        }
+                        else {
+                            this.position.GmlId = null;
+                        }
+                    }
                 }
             }
         }
