@@ -46,8 +46,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                 }
                 else
                 {
-                    // Null id also clears the geometry, so column load order matters.
-                    position = null;
+                    // Null id clears only the id; an already loaded geometry is kept.
+                    if (position != null) { position.GmlId = null; }
                 }
             }
         }
