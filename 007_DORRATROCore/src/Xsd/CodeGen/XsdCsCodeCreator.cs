@@ -581,8 +581,8 @@ namespace DORRATRO.Core.Xsd.CodeGen
 				/// <summary>
 				/// Emits two database-mapped properties per geometry field: the geometry itself and
 				/// its gml id, in column "&lt;col&gt;_GMLID". Setting either to a value creates the
-				/// wrapper on demand. Setting either to null clears the whole wrapper field, so
-				/// both columns are lost.
+				/// wrapper on demand. Setting the geometry to null clears the whole wrapper field, so
+				/// both columns are lost; setting the gml id to null clears only the id.
 				/// </summary>
 				public override bool  WriteDBACode(StringBuilder bld, string fieldName, string colName)
 				{
@@ -610,8 +610,8 @@ namespace DORRATRO.Core.Xsd.CodeGen
 						                 "                        {{\r\n" +
 						                 "                            {0} = {0} ?? new {2}();\r\n" +
 						                 "                            {0}.GmlId = value;\r\n" +
-						                 "                        }}\r\n" + "                        else\r\n" +
-						                 "                            {0} = null;\r\n" + "                    }}\r\n" +
+						                 "                        }}\r\n" + "                        else if({0} != null)\r\n" +
+						                 "                            {0}.GmlId = null;\r\n" + "                    }}\r\n" +
 						                 "                }}\r\n", fieldName, colName, NetTypeFullName,
 						             "Geometrie zu " + fieldName, fldInit);
 					return true;

@@ -110,10 +110,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
                 if (value != null) {
                     gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     gml_pointProperty.GmlId = value;
-                } else {
-                    // A null identifier also clears the geometry set earlier. The two columns
-                    // therefore only survive together when neither of them is null.
-                    gml_pointProperty = null;
+                } else if (gml_pointProperty != null) {
+                    // A null id clears only the id and keeps the geometry.
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }

@@ -54,9 +54,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
         }
 
         /// <summary>
-        /// Shares gml_pointProperty with the geometry column above. Setting the id to null removes
-        /// the property and its geometry. When both columns are loaded and the id is null, it must
-        /// be assigned before the geometry, or it clears the geometry.
+        /// Shares gml_pointProperty with the geometry column above. A null id clears only the id
+        /// and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_POINTPROPERTY_GMLID")]
@@ -72,7 +71,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
                     this.gml_pointProperty = (this.gml_pointProperty != null ? this.gml_pointProperty : new PointPropertyType());
                 else
                 {
-                    this.gml_pointProperty = (PointPropertyType)null;
+                    if (this.gml_pointProperty != null)
+                        this.gml_pointProperty.GmlId = null;
                     return;
                 }
                 this.gml_pointProperty.GmlId = value;
@@ -108,8 +108,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
         }
 
         /// <summary>
-        /// A null id here also discards the pointRep geometry, so the load order with
-        /// _dbGeom_gml_pointRep matters.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_POINTREP_GMLID")]
@@ -125,7 +124,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
                     this.gml_pointRep = (this.gml_pointRep != null ? this.gml_pointRep : new PointPropertyType());
                 else
                 {
-                    this.gml_pointRep = (PointPropertyType)null;
+                    if (this.gml_pointRep != null)
+                        this.gml_pointRep.GmlId = null;
                     return;
                 }
                 this.gml_pointRep.GmlId = value;

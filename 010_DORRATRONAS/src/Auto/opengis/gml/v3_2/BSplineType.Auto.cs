@@ -60,8 +60,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 			}
 		}
 		/// <summary>
-		/// The id column shares the pointProperty wrapper with the geometry column above. Setting
-		/// either one to null drops the whole wrapper, which also clears the other value.
+		/// The id column shares the pointProperty wrapper with the geometry column above. A null id
+		/// clears only the id and keeps the geometry.
 		/// </summary>
 		[DBColumn( "gml_POINTPROPERTY_GMLID" )]
 		[AjaxNonSerializable()]
@@ -79,8 +79,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 					this.gml_pointProperty = this.gml_pointProperty ?? new gml.v3_2.PointPropertyType();
 					this.gml_pointProperty.GmlId = value;
 				}
-				else
-					this.gml_pointProperty = null;
+				else if (this.gml_pointProperty != null)
+					this.gml_pointProperty.GmlId = null;
 			}
 		}
 		/// <summary>
@@ -113,7 +113,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 			}
 		}
 		/// <summary>
-		/// Writing null here also discards a geometry already loaded into pointRep.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[DBColumn( "gml_POINTREP_GMLID" )]
 		[AjaxNonSerializable()]
@@ -129,8 +129,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 					this.gml_pointRep = this.gml_pointRep ?? new gml.v3_2.PointPropertyType();
 					this.gml_pointRep.GmlId = value;
 				}
-				else
-					this.gml_pointRep = null;
+				else if (this.gml_pointRep != null)
+					this.gml_pointRep.GmlId = null;
 			}
 		}
 		/// <summary>

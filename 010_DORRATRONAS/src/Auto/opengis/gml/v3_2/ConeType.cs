@@ -92,8 +92,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
         }
 
         /// <summary>
-        /// A non-null identifier keeps any geometry already set. A null identifier removes both
-        /// values.
+        /// A non-null identifier keeps any geometry already set. A null identifier clears only the
+        /// identifier.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_POINTPROPERTY_GMLID")]
@@ -105,8 +105,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
                 if (value != null) {
                     gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     gml_pointProperty.GmlId = value;
-                } else {
-                    gml_pointProperty = null;
+                } else if (gml_pointProperty != null) {
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }

@@ -90,8 +90,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
         }
 
         /// <summary>
-        /// The identifier shares the point property with the geometry column. A null identifier
-        /// clears both.
+        /// The identifier shares the point property with the geometry column. A null id clears only
+        /// the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_POINTPROPERTY_GMLID")]
@@ -103,8 +103,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
                 if (value != null) {
                     gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     gml_pointProperty.GmlId = value;
-                } else {
-                    gml_pointProperty = null;
+                } else if (gml_pointProperty != null) {
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }

@@ -66,11 +66,10 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 					gml_AbstractGeometry = gml_AbstractGeometry ?? new AbstractGeometryType();
 					gml_AbstractGeometry.GmlId = value;
 				}
-				else
+				else if (gml_AbstractGeometry != null)
 				{
-					// A null id discards the geometry, even when a geometry value was already
-					// loaded.
-					gml_AbstractGeometry = null;
+					// A null id clears only the id and keeps the geometry.
+					gml_AbstractGeometry.GmlId = null;
 				}
 			}
 		}

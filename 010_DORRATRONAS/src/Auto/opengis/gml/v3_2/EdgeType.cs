@@ -125,11 +125,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 					}
 	        gml_curveProperty.GmlId = value; 
 				}
-				else {
-					// A null identifier drops the whole curve property, including its geometry.
-					// For a row with a geometry but no identifier, a null written here after the
-					// geometry clears it.
-					gml_curveProperty = null;
+				else if (gml_curveProperty != null) {
+					// A null id clears only the id and keeps the geometry.
+					gml_curveProperty.GmlId = null;
 				}
 	    }
 		}

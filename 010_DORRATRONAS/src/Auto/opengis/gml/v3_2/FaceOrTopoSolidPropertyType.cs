@@ -114,13 +114,12 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
 		public string gml_surfacePropertyGmlId {
 			get { return gml_surfaceProperty == null? null: gml_surfaceProperty.GmlId; }
 			set {
-				// Setting the id to null also drops a geometry already set, so loading a null id
-				// after the geometry loses it.
+				// A null id clears only the id and keeps the geometry.
 				if (value != null) {
 					gml_surfaceProperty = gml_surfaceProperty == null? new SurfacePropertyType(): gml_surfaceProperty;
 					gml_surfaceProperty.GmlId = value;
 				}
-				else gml_surfaceProperty = null;
+				else if (gml_surfaceProperty != null) gml_surfaceProperty.GmlId = null;
 			}
 		}
 

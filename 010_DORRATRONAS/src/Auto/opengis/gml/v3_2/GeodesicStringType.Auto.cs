@@ -77,8 +77,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 					this.gml_pointProperty = this.gml_pointProperty ?? new gml.v3_2.PointPropertyType();
 					this.gml_pointProperty.GmlId = value;
 				}
-				else
-					this.gml_pointProperty = null;
+				else if (this.gml_pointProperty != null)
+					this.gml_pointProperty.GmlId = null;
 			}
 		}
 		/// <summary>

@@ -71,11 +71,10 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
                     this.gml_AbstractSolid = this.gml_AbstractSolid ?? new AbstractGeometryType();
                     this.gml_AbstractSolid.GmlId = value;
                 }
-                else
+                else if (this.gml_AbstractSolid != null)
                 {
-                    // A null id clears the whole gml_AbstractSolid, geometry included; loading a
-                    // NULL id after a geometry therefore wipes that geometry.
-                    this.gml_AbstractSolid = null;
+                    // A null id clears only the id and keeps the geometry.
+                    this.gml_AbstractSolid.GmlId = null;
                 }
             }
         }
@@ -613,9 +612,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
                     this.gml_pointProperty = this.gml_pointProperty ?? new PointPropertyType();
                     this.gml_pointProperty.GmlId = value;
                 }
-                else
+                else if (this.gml_pointProperty != null)
                 {
-                    this.gml_pointProperty = null;
+                    this.gml_pointProperty.GmlId = null;
                 }
             }
         }
@@ -668,9 +667,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
                     this.gml_pointRep = this.gml_pointRep ?? new PointPropertyType();
                     this.gml_pointRep.GmlId = value;
                 }
-                else
+                else if (this.gml_pointRep != null)
                 {
-                    this.gml_pointRep = null;
+                    this.gml_pointRep.GmlId = null;
                 }
             }
         }

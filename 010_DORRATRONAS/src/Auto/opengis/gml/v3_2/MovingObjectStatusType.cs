@@ -70,12 +70,10 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
                     this.gml_position = this.gml_position ?? new GeometryPropertyType();
                     this.gml_position.GmlId = value;
                 }
-                else
+                else if (this.gml_position != null)
                 {
-                    // A null id removes the whole position, geometry included. Loading the id
-                    // column after the geometry column with a null id therefore discards a
-                    // geometry that was just set.
-                    this.gml_position = null;
+                    // A null id clears only the id and keeps the geometry.
+                    this.gml_position.GmlId = null;
                 }
             }
         }

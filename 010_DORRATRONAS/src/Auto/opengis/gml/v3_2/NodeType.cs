@@ -83,9 +83,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 			// Returns null when there is no point property, so an absent point and an absent id
 			// look the same in the column.
 			get { return gml_pointProperty == null ? null : gml_pointProperty.GmlId; }
-			// Same rule as the geometry setter: a non-null id creates the wrapper on demand and
-			// keeps an existing geometry, while null discards the whole point property, geometry
-			// included.
+			// A null id clears only the id and keeps the geometry.
 			set
 			{
 				if (value != null)
@@ -93,8 +91,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 					gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
 					gml_pointProperty.GmlId = value;
 				}
-				else
-					gml_pointProperty = null;
+				else if (gml_pointProperty != null)
+					gml_pointProperty.GmlId = null;
 			}
 		}
 

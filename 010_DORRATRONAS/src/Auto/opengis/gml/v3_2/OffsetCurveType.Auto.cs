@@ -50,7 +50,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 			}
 		}
 		/// <summary>
-		/// Setting this to null drops the whole offsetBase, including any geometry already loaded.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[DBColumn( "gml_OFFSETBASE_GMLID" )]
 		[AjaxNonSerializable()]
@@ -66,8 +66,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 					this.gml_offsetBase = this.gml_offsetBase ?? new gml.v3_2.CurvePropertyType();
 					this.gml_offsetBase.GmlId = value;
 				}
-				else
-					this.gml_offsetBase = null;
+				else if (this.gml_offsetBase != null)
+					this.gml_offsetBase.GmlId = null;
 			}
 		}
 		/// <summary>

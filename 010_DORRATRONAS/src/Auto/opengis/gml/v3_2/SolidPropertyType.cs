@@ -65,11 +65,10 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 					gml_AbstractSolid = gml_AbstractSolid ?? new AbstractGeometryType();
 					gml_AbstractSolid.GmlId = value;
 				}
-				else
+				else if (gml_AbstractSolid != null)
 				{
-					// A null id also removes the solid and its geometry, so a null from the
-					// database can wipe a geometry set earlier.
-					gml_AbstractSolid = null;
+					// A null id clears only the id and keeps the geometry.
+					gml_AbstractSolid.GmlId = null;
 				}
 			}
 		}

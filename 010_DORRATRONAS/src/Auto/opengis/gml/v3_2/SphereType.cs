@@ -91,8 +91,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
         }
 
         /// <summary>
-        /// A non-null identifier keeps the geometry. A null identifier removes the whole point
-        /// property.
+        /// A non-null identifier keeps the geometry. A null identifier clears only the identifier.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_POINTPROPERTY_GMLID")]
@@ -104,8 +103,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
                 if (value != null) {
                     gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     gml_pointProperty.GmlId = value;
-                } else {
-                    gml_pointProperty = null;
+                } else if (gml_pointProperty != null) {
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }

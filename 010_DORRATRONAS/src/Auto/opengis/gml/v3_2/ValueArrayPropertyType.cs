@@ -30,12 +30,10 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
 		}
 		/// <summary>
 		/// This column shares the same backing object as _dbGeom_gml_AbstractGeometry. A null id
-		/// discards the geometry too, and a non-null id creates an empty AbstractGeometryType if
-		/// none exists. The order in which the two columns are assigned therefore decides what
-		/// survives when one of them is null.
+		/// clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxNonSerializable, DBColumn("gml_ABSTRACTGEOMETRY_GMLID")]
-		public string gml_AbstractGeometryGmlId { get { if (gml_AbstractGeometry == null) { return null; } return gml_AbstractGeometry.GmlId; } set { if (value != null) { gml_AbstractGeometry = gml_AbstractGeometry ?? new AbstractGeometryType(); gml_AbstractGeometry.GmlId = value; } else { gml_AbstractGeometry = null; } } }
+		public string gml_AbstractGeometryGmlId { get { if (gml_AbstractGeometry == null) { return null; } return gml_AbstractGeometry.GmlId; } set { if (value != null) { gml_AbstractGeometry = gml_AbstractGeometry ?? new AbstractGeometryType(); gml_AbstractGeometry.GmlId = value; } else if (gml_AbstractGeometry != null) { gml_AbstractGeometry.GmlId = null; } } }
 		/// <summary>
 		/// This property carries no DBColumn of its own. It reaches the database only through the
 		/// geometry and GmlId wrapper properties above.

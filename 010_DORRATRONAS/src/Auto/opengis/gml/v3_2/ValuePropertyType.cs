@@ -64,11 +64,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
 					if (gml_AbstractGeometry == null) { gml_AbstractGeometry = new AbstractGeometryType(); }
 					gml_AbstractGeometry.GmlId = value;
 				}
-				else {
-					// A null GmlId discards the whole AbstractGeometry element, including a
-					// geometry set earlier. For example, geometry then GmlId=null leaves
-					// gml_AbstractGeometry null.
-					gml_AbstractGeometry = null;
+				else if (gml_AbstractGeometry != null) {
+					// A null id clears only the id and keeps the geometry.
+					gml_AbstractGeometry.GmlId = null;
 				}
 			}
 		}

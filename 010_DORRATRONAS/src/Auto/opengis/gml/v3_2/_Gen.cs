@@ -148,8 +148,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                 return gml_pointProperty.GmlId;
             }
-            // Mirrors the geometry setter. A non-null id creates the point property if needed, and
-            // null removes the whole point property, geometry included.
+            // A null id clears only the id and keeps the geometry.
             set
             {
                 if (value != null)
@@ -158,11 +157,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                     gml_pointProperty.GmlId = value;
                 }
-                else
+                else if (gml_pointProperty != null)
                 {
-                    // Clears the geometry as well as the id, so a null in this column after a
-                    // geometry has been set leaves no point property at all.
-                    gml_pointProperty = null;
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }
@@ -217,8 +214,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                 return gml_pointRep.GmlId;
             }
-            // A non-null id creates the pointRep holder if it is absent. Null removes it, geometry
-            // and all.
+            // A non-null id creates the pointRep holder if it is absent. A null id clears only the
+            // id and keeps the geometry.
             set
             {
                 if (value != null)
@@ -227,9 +224,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                     gml_pointRep.GmlId = value;
                 }
-                else
+                else if (gml_pointRep != null)
                 {
-                    gml_pointRep = null;
+                    gml_pointRep.GmlId = null;
                 }
             }
         }
@@ -455,8 +452,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                 return gml_pointProperty.GmlId;
             }
-            // A null id removes the whole point property, so it must not be assigned after a
-            // geometry that should be kept.
+            // A null id clears only the id and keeps the geometry.
             set
             {
                 if (value != null)
@@ -465,9 +461,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                     gml_pointProperty.GmlId = value;
                 }
-                else
+                else if (gml_pointProperty != null)
                 {
-                    gml_pointProperty = null;
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }
@@ -520,8 +516,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                 return gml_pointRep.GmlId;
             }
-            // A null id also drops the pointRep geometry, because both columns share one holder
-            // object.
+            // A null id clears only the id and keeps the geometry.
             set
             {
                 if (value != null)
@@ -530,9 +525,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                     gml_pointRep.GmlId = value;
                 }
-                else
+                else if (gml_pointRep != null)
                 {
-                    gml_pointRep = null;
+                    gml_pointRep.GmlId = null;
                 }
             }
         }
@@ -828,8 +823,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                 return gml_pointProperty.GmlId;
             }
-            // A null id removes the whole point property, so the geometry set through the other
-            // column is lost as well.
+            // A null id clears only the id and keeps the geometry.
             set
             {
                 if (value != null)
@@ -838,9 +832,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                     gml_pointProperty.GmlId = value;
                 }
-                else
+                else if (gml_pointProperty != null)
                 {
-                    gml_pointProperty = null;
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }
@@ -892,7 +886,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                 return gml_pointRep.GmlId;
             }
-            // A null id clears pointRep entirely, so the pointRep geometry goes too.
+            // A null id clears only the id and keeps the geometry.
             set
             {
                 if (value != null)
@@ -901,9 +895,9 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 
                     gml_pointRep.GmlId = value;
                 }
-                else
+                else if (gml_pointRep != null)
                 {
-                    gml_pointRep = null;
+                    gml_pointRep.GmlId = null;
                 }
             }
         }

@@ -63,10 +63,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
             }
             set
             {
-                // Assigning null here drops the whole geometry element, not just its id, so a
-                // geometry already set through _dbGeom_gml_AbstractGeometry is lost as well. When
-                // loading a row, a null id column that is applied after the geometry column
-                // therefore removes the geometry.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null)
                 {
                     // This creates the geometry element on demand, so a row that has an id but no
@@ -75,8 +72,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
                     gml_AbstractGeometry = gml_AbstractGeometry ?? new AbstractGeometryType();
                     gml_AbstractGeometry.GmlId = value;
                 }
-                else
-                    gml_AbstractGeometry = null;
+                else if (gml_AbstractGeometry != null)
+                    gml_AbstractGeometry.GmlId = null;
             }
         }
         /// <summary>AbstractGeometry</summary>

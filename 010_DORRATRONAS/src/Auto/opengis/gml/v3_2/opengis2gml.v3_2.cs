@@ -117,16 +117,15 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2 {
             }
             set
             {
-                // As with the geometry setter, null removes the entire element, including a
-                // geometry already assigned. A non-null id on an empty property creates an object
-                // with no geometry yet.
+                // A null id clears only the id and keeps the geometry. A non-null id on an empty
+                // property creates an object with no geometry yet.
                 if(value != null)
                 {
                     this.gml_MultiSurface = this.gml_MultiSurface ?? new AbstractGeometryType();
                     this.gml_MultiSurface.GmlId = value;
                 }
-                else
-                    this.gml_MultiSurface = null;
+                else if(this.gml_MultiSurface != null)
+                    this.gml_MultiSurface.GmlId = null;
             }
         }
         /// <summary>

@@ -172,14 +172,12 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 		internal DORRATRO.GeoLib.Geometry _dbGeom_gml_MultiSolid { get { return this.gml_MultiSolid == null ? null : this.gml_MultiSolid.Geom; } set { if (value != null) { this.gml_MultiSolid = this.gml_MultiSolid == null ? new AbstractGeometryType() : this.gml_MultiSolid; this.gml_MultiSolid.Geom = value; } else this.gml_MultiSolid = null; } }
 
 		/// <summary>
-		/// This shares its wrapper with the geometry column above. Setting it to null clears
-		/// gml_MultiSolid, which discards a geometry that was already loaded. The reverse is also
-		/// true. So when a row has one column null and the other set, the final state depends on
-		/// which setter runs last.
+		/// This shares its wrapper with the geometry column above. A null id clears only the id and
+		/// keeps the geometry.
 		/// </summary>
 		[AjaxPro.AjaxNonSerializable]
 		[DORRATRO.DB.DBColumn("gml_MULTISOLID_GMLID")]
-		public string gml_MultiSolidGmlId { get { return this.gml_MultiSolid == null ? null : this.gml_MultiSolid.GmlId; } set { if (value != null) { this.gml_MultiSolid = this.gml_MultiSolid == null ? new AbstractGeometryType() : this.gml_MultiSolid; this.gml_MultiSolid.GmlId = value; } else this.gml_MultiSolid = null; } }
+		public string gml_MultiSolidGmlId { get { return this.gml_MultiSolid == null ? null : this.gml_MultiSolid.GmlId; } set { if (value != null) { this.gml_MultiSolid = this.gml_MultiSolid == null ? new AbstractGeometryType() : this.gml_MultiSolid; this.gml_MultiSolid.GmlId = value; } else if (this.gml_MultiSolid != null) this.gml_MultiSolid.GmlId = null; } }
 
 		/// <summary>
 		/// This is the element the two columns above read from and write into. Replacing it also
@@ -247,12 +245,11 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 		internal DORRATRO.GeoLib.Geometry _dbGeom_gml_AbstractGeometricAggregate { get { return this.gml_AbstractGeometricAggregate == null ? null : this.gml_AbstractGeometricAggregate.Geom; } set { if (value != null) { this.gml_AbstractGeometricAggregate = this.gml_AbstractGeometricAggregate == null ? new AbstractGeometryType() : this.gml_AbstractGeometricAggregate; this.gml_AbstractGeometricAggregate.Geom = value; } else this.gml_AbstractGeometricAggregate = null; } }
 
 		/// <summary>
-		/// A null id clears the whole aggregate, geometry included, so the load order against the
-		/// geometry column matters.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxPro.AjaxNonSerializable]
 		[DORRATRO.DB.DBColumn("gml_ABSTRACTGEOMETRICAGGREGATE_GMLID")]
-		public string gml_AbstractGeometricAggregateGmlId { get { return this.gml_AbstractGeometricAggregate == null ? null : this.gml_AbstractGeometricAggregate.GmlId; } set { if (value != null) { this.gml_AbstractGeometricAggregate = this.gml_AbstractGeometricAggregate == null ? new AbstractGeometryType() : this.gml_AbstractGeometricAggregate; this.gml_AbstractGeometricAggregate.GmlId = value; } else this.gml_AbstractGeometricAggregate = null; } }
+		public string gml_AbstractGeometricAggregateGmlId { get { return this.gml_AbstractGeometricAggregate == null ? null : this.gml_AbstractGeometricAggregate.GmlId; } set { if (value != null) { this.gml_AbstractGeometricAggregate = this.gml_AbstractGeometricAggregate == null ? new AbstractGeometryType() : this.gml_AbstractGeometricAggregate; this.gml_AbstractGeometricAggregate.GmlId = value; } else if (this.gml_AbstractGeometricAggregate != null) this.gml_AbstractGeometricAggregate.GmlId = null; } }
 
 		[System.Xml.Serialization.XmlElementAttribute("AbstractGeometricAggregate", Namespace="http://www.opengis.net/gml/3.2", IsNullable = false)]
 		public AbstractGeometryType gml_AbstractGeometricAggregate { get; set; }
@@ -312,12 +309,11 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 		internal DORRATRO.GeoLib.Geometry _dbGeom_gml_Point { get { return this.gml_Point == null ? null : this.gml_Point.Geom; } set { if (value != null) { this.gml_Point = this.gml_Point == null ? new AbstractGeometryType() : this.gml_Point; this.gml_Point.Geom = value; } else this.gml_Point = null; } }
 
 		/// <summary>
-		/// Setting a null id also drops the point geometry, because both share the gml_Point
-		/// wrapper.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxPro.AjaxNonSerializable]
 		[DORRATRO.DB.DBColumn("gml_POINT_GMLID")]
-		public string gml_PointGmlId { get { return this.gml_Point == null ? null : this.gml_Point.GmlId; } set { if (value != null) { this.gml_Point = this.gml_Point == null ? new AbstractGeometryType() : this.gml_Point; this.gml_Point.GmlId = value; } else this.gml_Point = null; } }
+		public string gml_PointGmlId { get { return this.gml_Point == null ? null : this.gml_Point.GmlId; } set { if (value != null) { this.gml_Point = this.gml_Point == null ? new AbstractGeometryType() : this.gml_Point; this.gml_Point.GmlId = value; } else if (this.gml_Point != null) this.gml_Point.GmlId = null; } }
 
 		[System.Xml.Serialization.XmlElementAttribute("Point", Namespace="http://www.opengis.net/gml/3.2", IsNullable = false)]
 		public AbstractGeometryType gml_Point { get; set; }
@@ -343,11 +339,11 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 		internal DORRATRO.GeoLib.Geometry _dbGeom_gml_AbstractCurve { get { return this.gml_AbstractCurve == null ? null : this.gml_AbstractCurve.Geom; } set { if (value != null) { this.gml_AbstractCurve = this.gml_AbstractCurve == null ? new AbstractGeometryType() : this.gml_AbstractCurve; this.gml_AbstractCurve.Geom = value; } else this.gml_AbstractCurve = null; } }
 
 		/// <summary>
-		/// A null id removes the curve geometry as well, since both live on the same wrapper.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxPro.AjaxNonSerializable]
 		[DORRATRO.DB.DBColumn("gml_ABSTRACTCURVE_GMLID")]
-		public string gml_AbstractCurveGmlId { get { return this.gml_AbstractCurve == null ? null : this.gml_AbstractCurve.GmlId; } set { if (value != null) { this.gml_AbstractCurve = this.gml_AbstractCurve == null ? new AbstractGeometryType() : this.gml_AbstractCurve; this.gml_AbstractCurve.GmlId = value; } else this.gml_AbstractCurve = null; } }
+		public string gml_AbstractCurveGmlId { get { return this.gml_AbstractCurve == null ? null : this.gml_AbstractCurve.GmlId; } set { if (value != null) { this.gml_AbstractCurve = this.gml_AbstractCurve == null ? new AbstractGeometryType() : this.gml_AbstractCurve; this.gml_AbstractCurve.GmlId = value; } else if (this.gml_AbstractCurve != null) this.gml_AbstractCurve.GmlId = null; } }
 
 		[System.Xml.Serialization.XmlElementAttribute("AbstractCurve", Namespace="http://www.opengis.net/gml/3.2", IsNullable = false)]
 		public AbstractGeometryType gml_AbstractCurve { get; set; }
@@ -373,11 +369,11 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 		internal DORRATRO.GeoLib.Geometry _dbGeom_gml_AbstractSurface { get { return this.gml_AbstractSurface == null ? null : this.gml_AbstractSurface.Geom; } set { if (value != null) { this.gml_AbstractSurface = this.gml_AbstractSurface == null ? new AbstractGeometryType() : this.gml_AbstractSurface; this.gml_AbstractSurface.Geom = value; } else this.gml_AbstractSurface = null; } }
 
 		/// <summary>
-		/// A null id removes the surface geometry as well, since both live on the same wrapper.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxPro.AjaxNonSerializable]
 		[DORRATRO.DB.DBColumn("gml_ABSTRACTSURFACE_GMLID")]
-		public string gml_AbstractSurfaceGmlId { get { return this.gml_AbstractSurface == null ? null : this.gml_AbstractSurface.GmlId; } set { if (value != null) { this.gml_AbstractSurface = this.gml_AbstractSurface == null ? new AbstractGeometryType() : this.gml_AbstractSurface; this.gml_AbstractSurface.GmlId = value; } else this.gml_AbstractSurface = null; } }
+		public string gml_AbstractSurfaceGmlId { get { return this.gml_AbstractSurface == null ? null : this.gml_AbstractSurface.GmlId; } set { if (value != null) { this.gml_AbstractSurface = this.gml_AbstractSurface == null ? new AbstractGeometryType() : this.gml_AbstractSurface; this.gml_AbstractSurface.GmlId = value; } else if (this.gml_AbstractSurface != null) this.gml_AbstractSurface.GmlId = null; } }
 
 		[System.Xml.Serialization.XmlElementAttribute("AbstractSurface", Namespace="http://www.opengis.net/gml/3.2", IsNullable = false)]
 		public AbstractGeometryType gml_AbstractSurface { get; set; }

@@ -100,7 +100,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         }
 
         /// <summary>
-        /// Setting null clears the geometry as well, because the whole pointProperty is discarded.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable()]
         [DBColumn("gml_POINTPROPERTY_GMLID")]
@@ -114,9 +114,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
                     gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     gml_pointProperty.GmlId = value;
                 }
-                else
+                else if (gml_pointProperty != null)
                 {
-                    gml_pointProperty = null;
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }

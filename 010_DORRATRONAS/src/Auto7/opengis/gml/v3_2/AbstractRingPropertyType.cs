@@ -24,9 +24,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		public string gml_AbstractRingGmlId
 		{
 			get { return (gml_AbstractRing == null ? null : gml_AbstractRing.GmlId); }
-			// A null gml:id drops the ring, including any geometry already assigned through the
-			// geometry setter.
-			set { if (value != null) { if (gml_AbstractRing == null) gml_AbstractRing = new AbstractGeometryType(); gml_AbstractRing.GmlId = value; } else gml_AbstractRing = null; }
+			// A null id clears only the id and keeps the geometry.
+			set { if (value != null) { if (gml_AbstractRing == null) gml_AbstractRing = new AbstractGeometryType(); gml_AbstractRing.GmlId = value; } else if (gml_AbstractRing != null) gml_AbstractRing.GmlId = null; }
 		}
 		[XmlElement("AbstractRing", Namespace = "http://www.opengis.net/gml/3.2")]
 		public AbstractGeometryType gml_AbstractRing { get; set; }

@@ -25,9 +25,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                 return gml_pointProperty.Geom;
             }
             set {
-                // A null value clears the whole gml_pointProperty, so it also drops its GmlId. If
-                // a loader sets the geometry and then a null id, or the other way round, the half
-                // set first is lost.
+                // A null value clears the whole gml_pointProperty, so it also drops its GmlId.
                 if (value != null) {
                     // Reuses the existing object so that setting the geometry keeps an id set
                     // earlier, and setting the id keeps an earlier geometry.
@@ -49,14 +47,13 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                 return gml_pointProperty.GmlId;
             }
             set {
-                // A null id discards the whole point property, including its geometry, just like
-                // the geometry setter does.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null) {
                     gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     gml_pointProperty.GmlId = value;
                 }
-                else {
-                    gml_pointProperty = null;
+                else if (gml_pointProperty != null) {
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }
@@ -95,13 +92,13 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                 return gml_pointRep.GmlId;
             }
             set {
-                // A null id removes gml_pointRep along with any geometry it held.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null) {
                     gml_pointRep = gml_pointRep ?? new PointPropertyType();
                     gml_pointRep.GmlId = value;
                 }
-                else {
-                    gml_pointRep = null;
+                else if (gml_pointRep != null) {
+                    gml_pointRep.GmlId = null;
                 }
             }
         }
@@ -300,13 +297,13 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                 return gml_pointProperty.GmlId;
             }
             set {
-                // A null id also discards the geometry held in gml_pointProperty.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null) {
                     gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     gml_pointProperty.GmlId = value;
                 }
-                else {
-                    gml_pointProperty = null;
+                else if (gml_pointProperty != null) {
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }
@@ -344,13 +341,13 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                 return gml_pointRep.GmlId;
             }
             set {
-                // A null id also discards the geometry held in gml_pointRep.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null) {
                     gml_pointRep = gml_pointRep ?? new PointPropertyType();
                     gml_pointRep.GmlId = value;
                 }
-                else {
-                    gml_pointRep = null;
+                else if (gml_pointRep != null) {
+                    gml_pointRep.GmlId = null;
                 }
             }
         }

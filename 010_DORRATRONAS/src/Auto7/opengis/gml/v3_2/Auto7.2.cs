@@ -38,12 +38,10 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { if (gml_pointProperty == null) { return null; } return gml_pointProperty.GmlId; }
 			set
 			{
-				// Setting the id to null discards the whole point property, including any geometry
-				// already set through _dbGeom_gml_pointProperty, so the order in which the loader
-				// sets these two columns matters.
+				// A null id clears only the id and keeps the geometry.
 				if (value != null) { gml_pointProperty = gml_pointProperty ?? new PointPropertyType(); gml_pointProperty.GmlId = value; }
-				else
-				{ gml_pointProperty = null; }
+				else if (gml_pointProperty != null)
+				{ gml_pointProperty.GmlId = null; }
 			}
 		}
 		#region Einfache Eigenschaft gml_posList vom Typ DirectPositionListType : DirectPositionListType
@@ -169,11 +167,10 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			get { if (gml_pointProperty == null) { return null; } return gml_pointProperty.GmlId; }
 			set
 			{
-				// As in the geometry setter, a null id clears the whole point property and its
-				// geometry; a non-null id keeps any existing geometry and only replaces the id.
+				// A null id clears only the id and keeps the geometry.
 				if (value != null) { gml_pointProperty = gml_pointProperty ?? new PointPropertyType(); gml_pointProperty.GmlId = value; }
-				else
-				{ gml_pointProperty = null; }
+				else if (gml_pointProperty != null)
+				{ gml_pointProperty.GmlId = null; }
 			}
 		}
 		#region Einfache Eigenschaft gml_posList vom Typ DirectPositionListType : DirectPositionListType

@@ -82,8 +82,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			}
 			set {
 				// Assigning null discards the whole PointPropertyType, including a GmlId set
-				// earlier. If the loader writes the geometry column and then a null id column, the
-				// geometry set first is lost as well. The same holds in the reverse order.
+				// earlier.
 				if (value != null) {
 					// Creates the wrapper lazily, so the geometry and id columns can be filled in
 					// either order.
@@ -102,13 +101,12 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 				return gml_pointProperty.GmlId;
 			}
 			set {
-				// Null clears the whole wrapper, not just the id, so a geometry assigned before is
-				// lost too.
+				// A null id clears only the id and keeps the geometry.
 				if (value != null) {
 					if (gml_pointProperty == null) gml_pointProperty = new PointPropertyType();
 					gml_pointProperty.GmlId = value;
-				} else {
-					gml_pointProperty = null;
+				} else if (gml_pointProperty != null) {
+					gml_pointProperty.GmlId = null;
 				}
 			}
 		}
@@ -146,8 +144,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 				if (value != null) {
 					if (gml_pointRep == null) gml_pointRep = new PointPropertyType();
 					gml_pointRep.GmlId = value;
-				} else {
-					gml_pointRep = null;
+				} else if (gml_pointRep != null) {
+					gml_pointRep.GmlId = null;
 				}
 			}
 		}
@@ -251,8 +249,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 				if (value != null) {
 					if (gml_pointProperty == null) gml_pointProperty = new PointPropertyType();
 					gml_pointProperty.GmlId = value;
-				} else {
-					gml_pointProperty = null;
+				} else if (gml_pointProperty != null) {
+					gml_pointProperty.GmlId = null;
 				}
 			}
 		}
@@ -286,8 +284,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 				if (value != null) {
 					if (gml_pointRep == null) gml_pointRep = new PointPropertyType();
 					gml_pointRep.GmlId = value;
-				} else {
-					gml_pointRep = null;
+				} else if (gml_pointRep != null) {
+					gml_pointRep.GmlId = null;
 				}
 			}
 		}

@@ -54,8 +54,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
     }
 
     /// <summary>
-    /// Row type with the same pointProperty behaviour as anonymous_type_1335. A null geometry or a
-    /// null id clears the whole pointProperty.
+    /// Row type with the same pointProperty behaviour as anonymous_type_1335. A null geometry
+    /// clears the whole pointProperty.
     /// </summary>
     [AjaxNoTypeUsage()]
     [DBTable("anonymous_type_1338")]
@@ -91,7 +91,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         }
 
         /// <summary>
-        /// Setting null here also drops the geometry.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable()]
         [DBColumn("gml_POINTPROPERTY_GMLID")]
@@ -105,9 +105,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
                     gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     gml_pointProperty.GmlId = value;
                 }
-                else
+                else if (gml_pointProperty != null)
                 {
-                    gml_pointProperty = null;
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }

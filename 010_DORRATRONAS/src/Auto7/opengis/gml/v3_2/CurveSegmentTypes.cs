@@ -66,9 +66,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
         }
 
         /// <summary>
-        /// Holds the gml:id of gml_pointProperty in its own column, next to the geometry column.
-        /// The null rule mirrors the geometry column: null removes the whole point property,
-        /// geometry included, and any other value creates the wrapper on demand.
+        /// Holds the gml:id of gml_pointProperty in its own column, next to the geometry column. A
+        /// null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_POINTPROPERTY_GMLID")]
@@ -82,8 +81,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                     this.gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     this.gml_pointProperty.GmlId = value;
                 }
-                else
-                    this.gml_pointProperty = null;
+                else if (this.gml_pointProperty != null)
+                    this.gml_pointProperty.GmlId = null;
             }
         }
 
@@ -120,8 +119,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
         }
 
         /// <summary>
-        /// gml:id of gml_pointRep. Assigning null discards the pointRep, and with it any geometry
-        /// loaded before.
+        /// gml:id of gml_pointRep. A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_POINTREP_GMLID")]
@@ -135,8 +133,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                     this.gml_pointRep = gml_pointRep ?? new PointPropertyType();
                     this.gml_pointRep.GmlId = value;
                 }
-                else
-                    this.gml_pointRep = null;
+                else if (this.gml_pointRep != null)
+                    this.gml_pointRep.GmlId = null;
             }
         }
 
@@ -336,7 +334,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
         }
 
         /// <summary>
-        /// gml:id column for gml_pointProperty. Null removes the geometry as well.
+        /// gml:id column for gml_pointProperty. A null id clears only the id and keeps the
+        /// geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_POINTPROPERTY_GMLID")]
@@ -350,8 +349,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                     this.gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     this.gml_pointProperty.GmlId = value;
                 }
-                else
-                    this.gml_pointProperty = null;
+                else if (this.gml_pointProperty != null)
+                    this.gml_pointProperty.GmlId = null;
             }
         }
 
@@ -387,7 +386,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
         }
 
         /// <summary>
-        /// gml:id column for gml_pointRep. Null removes the geometry as well.
+        /// gml:id column for gml_pointRep. A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_POINTREP_GMLID")]
@@ -401,8 +400,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                     this.gml_pointRep = gml_pointRep ?? new PointPropertyType();
                     this.gml_pointRep.GmlId = value;
                 }
-                else
-                    this.gml_pointRep = null;
+                else if (this.gml_pointRep != null)
+                    this.gml_pointRep.GmlId = null;
             }
         }
 
@@ -659,7 +658,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
         }
 
         /// <summary>
-        /// gml:id column for gml_offsetBase. Null discards the geometry too.
+        /// gml:id column for gml_offsetBase. A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("gml_OFFSETBASE_GMLID")]
@@ -673,8 +672,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                     this.gml_offsetBase = gml_offsetBase ?? new CurvePropertyType();
                     this.gml_offsetBase.GmlId = value;
                 }
-                else
-                    this.gml_offsetBase = null;
+                else if (this.gml_offsetBase != null)
+                    this.gml_offsetBase.GmlId = null;
             }
         }
 

@@ -75,12 +75,10 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
                     }
                     gml_AbstractGeometry.GmlId = value;
                 }
-                else
+                else if (gml_AbstractGeometry != null)
                 {
-                    // Assigning null drops the whole gml_AbstractGeometry, and its geometry goes
-                    // with it. So a row with a geometry but a null id column ends up with no
-                    // geometry if this setter runs after the geometry setter.
-                    gml_AbstractGeometry = null;
+                    // A null id clears only the id and keeps the geometry.
+                    gml_AbstractGeometry.GmlId = null;
                 }
             }
         }

@@ -67,9 +67,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
             // The gml id column follows the same wrapper as the geometry column, so both columns
             // describe one surfaceProperty element.
             get { return gml_surfaceProperty == null ? null : gml_surfaceProperty.GmlId; }
-            // Setting null discards the wrapper together with any geometry already assigned to it.
-            // Loading the geometry after the id avoids losing the id.
-            set { if (value != null) { gml_surfaceProperty = gml_surfaceProperty ?? new SurfacePropertyType(); gml_surfaceProperty.GmlId = value; } else gml_surfaceProperty = null; }
+            // A null id clears only the id and keeps the geometry.
+            set { if (value != null) { gml_surfaceProperty = gml_surfaceProperty ?? new SurfacePropertyType(); gml_surfaceProperty.GmlId = value; } else if (gml_surfaceProperty != null) gml_surfaceProperty.GmlId = null; }
         }
 
         #endregion Hilfselemente ohne DB-Bezug

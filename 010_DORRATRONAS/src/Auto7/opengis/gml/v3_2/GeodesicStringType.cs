@@ -49,9 +49,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
         }
 
         /// <summary>
-        /// Mirrors the geometry setter. Setting null drops the entire pointProperty, geometry
-        /// included. If a row has a GmlId but no geometry, the order in which the two setters run
-        /// decides what survives.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable()]
         [DBColumn("gml_POINTPROPERTY_GMLID")]
@@ -65,9 +63,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
                     gml_pointProperty = gml_pointProperty ?? new PointPropertyType();
                     gml_pointProperty.GmlId = value;
                 }
-                else
+                else if (gml_pointProperty != null)
                 {
-                    gml_pointProperty = null;
+                    gml_pointProperty.GmlId = null;
                 }
             }
         }

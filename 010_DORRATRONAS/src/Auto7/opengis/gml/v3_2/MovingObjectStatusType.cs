@@ -67,12 +67,10 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
           this.gml_position = this.gml_position ?? new GeometryPropertyType();
           this.gml_position.GmlId = value;
         }
-        else
+        else if (this.gml_position != null)
         {
-          // A null GmlId discards the whole position object, geometry included. If the GmlId
-          // column is read as null after the geometry column, the geometry is lost too. A non-null
-          // geometry assigned afterwards creates a fresh position that has no GmlId.
-          this.gml_position = null;
+          // A null id clears only the id and keeps the geometry.
+          this.gml_position.GmlId = null;
         }
       }
     }

@@ -93,11 +93,10 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 					}
 					this.gml_MultiSurface.GmlId = value;
 				}
-				else
+				else if (this.gml_MultiSurface != null)
 				{
-					// Setting the id to null discards the whole MultiSurface element, geometry
-					// included, and not just the id.
-					this.gml_MultiSurface = null;
+					// A null id clears only the id and keeps the geometry.
+					this.gml_MultiSurface.GmlId = null;
 				}
 			}
 		}

@@ -86,11 +86,11 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                 return gml_pointProperty.GmlId;
             }
             set {
-                // A null id also drops the whole gml_pointProperty, and the geometry with it. If
-                // the id column is assigned after the geometry column and the row holds a null id,
-                // the point geometry is gone again.
-                if (value == null)
-                    gml_pointProperty = null;
+                // A null id clears only the id and keeps the geometry.
+                if (value == null) {
+                    if (gml_pointProperty != null)
+                        gml_pointProperty.GmlId = null;
+                }
                 else {
                     // As in the geometry setter, an existing wrapper is reused so that a geometry
                     // set earlier is kept when the id arrives later.

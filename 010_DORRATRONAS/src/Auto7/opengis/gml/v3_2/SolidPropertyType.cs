@@ -41,8 +41,7 @@ public class SolidPropertyType {
 	}
 
 	/// <summary>
-	/// Shares the wrapper with the geometry column, so column load order matters: a null id loaded
-	/// after the geometry discards the geometry too.
+	/// A null id clears only the id and keeps the geometry.
 	/// </summary>
 	[AjaxNonSerializable()]
 	[DBColumn("gml_ABSTRACTSOLID_GMLID")]
@@ -57,7 +56,8 @@ public class SolidPropertyType {
 				gml_AbstractSolid.GmlId = value;
 				return;
 			}
-			gml_AbstractSolid = null;
+			if (gml_AbstractSolid != null)
+				gml_AbstractSolid.GmlId = null;
 		}
 	}
 

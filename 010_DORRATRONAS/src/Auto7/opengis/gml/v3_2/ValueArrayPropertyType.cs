@@ -40,16 +40,15 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 			set { if (value != null) { gml_AbstractGeometry = gml_AbstractGeometry ?? new AbstractGeometryType(); gml_AbstractGeometry.Geom = value; } else { gml_AbstractGeometry = null; } }
 		}
 		/// <summary>
-		/// Shares one AbstractGeometryType with the geometry column, so the two setters interact.
-		/// Setting this to null after the geometry was loaded clears the geometry as well, and
-		/// loading GmlId first and then a non-null geometry keeps both.
+		/// Shares one AbstractGeometryType with the geometry column, so the two setters interact. A
+		/// null id clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxNonSerializable()]
 		[DBColumn("gml_ABSTRACTGEOMETRY_GMLID")]
 		public string gml_AbstractGeometryGmlId
 		{
 			get { return gml_AbstractGeometry == null ? null : gml_AbstractGeometry.GmlId; }
-			set { if (value != null) { gml_AbstractGeometry = gml_AbstractGeometry ?? new AbstractGeometryType(); gml_AbstractGeometry.GmlId= value; } else { gml_AbstractGeometry = null; } }
+			set { if (value != null) { gml_AbstractGeometry = gml_AbstractGeometry ?? new AbstractGeometryType(); gml_AbstractGeometry.GmlId= value; } else if (gml_AbstractGeometry != null) { gml_AbstractGeometry.GmlId = null; } }
 		}
 		[XmlElement("AbstractGeometry", Namespace="http://www.opengis.net/gml/3.2")]
 		public DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGeometryType gml_AbstractGeometry

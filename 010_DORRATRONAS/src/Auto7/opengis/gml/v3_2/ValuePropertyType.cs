@@ -54,11 +54,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                 return this.gml_AbstractGeometry == null ? null : this.gml_AbstractGeometry.GmlId;
             }
             set {
-                // A null id clears the whole geometry, including any Geom already assigned, so
-                // loading a row whose id column is null after its geometry column leaves
-                // gml_AbstractGeometry null.
+                // A null id clears only the id and keeps any Geom already assigned.
                 if (value == null) {
-                    this.gml_AbstractGeometry = null;
+                    if (this.gml_AbstractGeometry != null) this.gml_AbstractGeometry.GmlId = null;
                 } else {
                     // Reuses an existing geometry object when present so a Geom already set
                     // through _dbGeom_gml_AbstractGeometry survives; the two column setters can

@@ -87,12 +87,10 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
                     gml_AbstractGeometry = gml_AbstractGeometry ?? new AbstractGeometryType();
                     gml_AbstractGeometry.GmlId = value;
                 }
-                else
+                else if (gml_AbstractGeometry != null)
                 {
-                    // A null id discards the whole geometry element, including any Geom set
-                    // earlier through _dbGeom_gml_AbstractGeometry. Load order decides which of
-                    // the two columns wins.
-                    gml_AbstractGeometry = null;
+                    // A null id clears only the id and keeps the geometry.
+                    gml_AbstractGeometry.GmlId = null;
                 }
             }
         }

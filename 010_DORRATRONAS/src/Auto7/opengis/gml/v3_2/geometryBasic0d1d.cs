@@ -405,10 +405,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 
                 return gml_MultiSolid.GmlId;
             }
-            // Clearing the ID with null discards the whole gml_MultiSolid element, including any
-            // geometry already set through _dbGeom_gml_MultiSolid. When both columns are loaded, a
-            // null ID applied after the geometry wipes the geometry, and a null geometry applied
-            // after the ID wipes the ID.
+            // A null id clears only the id and keeps the geometry.
             set
             {
                 if(value != null)
@@ -419,9 +416,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 
                     gml_MultiSolid.GmlId = value;
                 }
-                else
+                else if(gml_MultiSolid != null)
                 {
-                    gml_MultiSolid = null;
+                    gml_MultiSolid.GmlId = null;
                 }
             }
         }
@@ -530,10 +527,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 
                 return gml_AbstractGeometricAggregate.GmlId;
             }
-            // Null drops the entire gml_AbstractGeometricAggregate element, so a geometry set
-            // earlier through _dbGeom_gml_AbstractGeometricAggregate is lost too. The two setters
-            // therefore depend on the order in which they are called when either value can be
-            // null.
+            // A null id clears only the id and keeps the geometry.
             set
             {
                 if(value != null)
@@ -544,9 +538,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 
                     gml_AbstractGeometricAggregate.GmlId = value;
                 }
-                else
+                else if(gml_AbstractGeometricAggregate != null)
                 {
-                    gml_AbstractGeometricAggregate = null;
+                    gml_AbstractGeometricAggregate.GmlId = null;
                 }
             }
         }
@@ -648,9 +642,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 
                 return gml_Point.GmlId;
             }
-            // Null clears gml_Point completely, which also discards any geometry set via
-            // _dbGeom_gml_Point. If one of the two values is null, the result depends on which
-            // setter runs last.
+            // A null id clears only the id and keeps the geometry.
             set
             {
                 if(value != null)
@@ -660,9 +652,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 
                     gml_Point.GmlId = value;
                 }
-                else
+                else if(gml_Point != null)
                 {
-                    gml_Point = null;
+                    gml_Point.GmlId = null;
                 }
             }
         }
@@ -730,9 +722,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 
                 return gml_AbstractCurve.GmlId;
             }
-            // Null removes gml_AbstractCurve as a whole, so a geometry set through
-            // _dbGeom_gml_AbstractCurve is lost too. The order of the two setters matters whenever
-            // one of the values is null.
+            // A null id clears only the id and keeps the geometry.
             set
             {
                 if(value != null)
@@ -742,9 +732,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 
                     gml_AbstractCurve.GmlId = value;
                 }
-                else
+                else if(gml_AbstractCurve != null)
                 {
-                    gml_AbstractCurve = null;
+                    gml_AbstractCurve.GmlId = null;
                 }
             }
         }

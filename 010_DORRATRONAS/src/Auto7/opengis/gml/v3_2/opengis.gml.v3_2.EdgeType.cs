@@ -102,9 +102,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
                     return null;
                 return gml_curveProperty.GmlId;
             }
-            // This mirrors the geometry setter. A non-null id creates the property if needed and
-            // keeps any geometry already there. A null id sets gml_curveProperty to null and so
-            // drops the geometry as well.
+            // A null id clears only the id and keeps the geometry. A non-null id creates the
+            // property if needed and keeps any geometry already there.
             set
             {
                 if (value != null)
@@ -115,12 +114,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
                     gml_curveProperty = gml_curveProperty ?? new CurvePropertyType();
                     gml_curveProperty.GmlId = value;
                 }
-                else
+                else if (gml_curveProperty != null)
                 {
-                    // Assigning null here discards the curve geometry too, not just the id.
-                    // Loading a row with a null id after its geometry therefore leaves the edge
-                    // with no curve.
-                    gml_curveProperty = null;
+                    gml_curveProperty.GmlId = null;
                 }
             }
         }

@@ -28,10 +28,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		public string gml_AbstractSurfaceGmlId
 		{
 			get { return (gml_AbstractSurface == null ? null : gml_AbstractSurface.GmlId); }
-			// The same rule as the geometry setter: a null gml:id clears the child and its
-			// geometry too. Loading a row with a geometry but no gml:id in the wrong order would
-			// lose the geometry.
-			set { if (value != null) { if (gml_AbstractSurface == null) gml_AbstractSurface = new AbstractGeometryType(); gml_AbstractSurface.GmlId = value; } else gml_AbstractSurface = null; }
+			// A null id clears only the id and keeps the geometry.
+			set { if (value != null) { if (gml_AbstractSurface == null) gml_AbstractSurface = new AbstractGeometryType(); gml_AbstractSurface.GmlId = value; } else if (gml_AbstractSurface != null) gml_AbstractSurface.GmlId = null; }
 		}
 		[XmlElement("AbstractSurface", Namespace = "http://www.opengis.net/gml/3.2")]
 		public AbstractGeometryType gml_AbstractSurface { get; set; }
@@ -62,8 +60,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2
 		public string gml_AbstractSolidGmlId
 		{
 			get { return (gml_AbstractSolid == null ? null : gml_AbstractSolid.GmlId); }
-			// Assigning null here discards any geometry already set on the solid.
-			set { if (value != null) { if (gml_AbstractSolid == null) gml_AbstractSolid = new AbstractGeometryType(); gml_AbstractSolid.GmlId = value; } else gml_AbstractSolid = null; }
+			// A null id clears only the id and keeps the geometry.
+			set { if (value != null) { if (gml_AbstractSolid == null) gml_AbstractSolid = new AbstractGeometryType(); gml_AbstractSolid.GmlId = value; } else if (gml_AbstractSolid != null) gml_AbstractSolid.GmlId = null; }
 		}
 		[XmlElement("AbstractSolid", Namespace = "http://www.opengis.net/gml/3.2")]
 		public AbstractGeometryType gml_AbstractSolid { get; set; }

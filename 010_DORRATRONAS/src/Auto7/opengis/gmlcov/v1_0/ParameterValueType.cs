@@ -64,7 +64,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gmlcov.v1_0
         internal DORRATRO.GeoLib.Geometry _dbGeom_ns49geometryValue { get { return ns49geometryValue == null ? null : ns49geometryValue.Geom; } set { if (value != null) { if (ns49geometryValue == null) ns49geometryValue = new GeometryPropertyType(); ns49geometryValue.Geom = value; } else ns49geometryValue = null; } }
         [AjaxPro.AjaxNonSerializable]
         [DBColumn("ns49GEOMETRYVALUE_GMLID")]
-        public String ns49geometryValueGmlId { get { return ns49geometryValue == null ? null : ns49geometryValue.GmlId; } set { if (value != null) { if (ns49geometryValue == null) ns49geometryValue = new GeometryPropertyType(); ns49geometryValue.GmlId = value; } else ns49geometryValue = null; } }
+        public String ns49geometryValueGmlId { get { return ns49geometryValue == null ? null : ns49geometryValue.GmlId; } set { if (value != null) { if (ns49geometryValue == null) ns49geometryValue = new GeometryPropertyType(); ns49geometryValue.GmlId = value; } else if (ns49geometryValue != null) ns49geometryValue.GmlId = null; } }
         /// <summary>
         /// Serialized to XML directly. For the database it goes through the two wrapper properties
         /// above, and it is never added to JSON_PROPS.

@@ -136,20 +136,18 @@ namespace DORRATRO.NAS.Auto7.opengis.gmlcov.v1_0 {
         }
         
         /// <summary>
-        /// The gml:id shares the grid object with the geometry column. If the loader assigns this
-        /// after the geometry and the id is null, the geometry just loaded is dropped.
+        /// The gml:id shares the grid object with the geometry column. A null id clears only the id
+        /// and keeps the geometry.
         /// </summary>
         [AjaxPro.AjaxNonSerializable]
         [DORRATRO.DB.DBColumn("ns49ABSTRACTREFERENCEABLEGRID_GMLID")]
         public string ns49AbstractReferenceableGridGmlId {
             get => ns49AbstractReferenceableGrid?.GmlId;
             set {
-                // A null id clears the whole grid, so a row whose id column is empty but whose
-                // geometry is filled depends on the order in which the columns are assigned.
                 if(value!=null) {
                     ns49AbstractReferenceableGrid = ns49AbstractReferenceableGrid ?? new DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGeometryType();
                     ns49AbstractReferenceableGrid.GmlId=value;
-                } else { ns49AbstractReferenceableGrid = null; }
+                } else if(ns49AbstractReferenceableGrid != null) { ns49AbstractReferenceableGrid.GmlId = null; }
             }
         }
     }

@@ -52,8 +52,7 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gss
 		}
 
 		/// <summary>
-		/// Same pattern as the geometry bridge: a null ID drops the holder and its geometry, so
-		/// loading a null ID after a geometry loses that geometry.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxNonSerializable]
 		[DBColumn("gml_ABSTRACTGEOMETRY_GMLID")]
@@ -70,9 +69,9 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gss
 					gml_AbstractGeometry = (gml_AbstractGeometry == null) ? new AbstractGeometryType() : gml_AbstractGeometry;
 					gml_AbstractGeometry.GmlId = value;
 				}
-				else
+				else if (gml_AbstractGeometry != null)
 				{
-					gml_AbstractGeometry = null;
+					gml_AbstractGeometry.GmlId = null;
 				}
 			}
 		}

@@ -80,11 +80,10 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gss
                     gml_Point = gml_Point == null ? new global::DORRATRO.NAS.Auto.opengis.gml.v3_2.AbstractGeometryType() : gml_Point;
                     gml_Point.GmlId = value;
                 }
-                else
+                else if (gml_Point != null)
                 {
-                    // A null id also discards the geometry held in gml_Point, so a null id column
-                    // read after the geometry column empties the point.
-                    gml_Point = null;
+                    // A null id clears only the id and keeps the geometry.
+                    gml_Point.GmlId = null;
                 }
             }
         }

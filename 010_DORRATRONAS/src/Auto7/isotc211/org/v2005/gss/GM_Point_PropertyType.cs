@@ -40,9 +40,7 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gss {
         }
         
         /// <summary>
-        /// The GmlId column shares the wrapper with the geometry column, so the order in which the
-        /// two are loaded matters. A null GmlId loaded after the geometry removes the geometry as
-        /// well.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxPro.AjaxNonSerializable()]
         [DBIS.DBColumn("gml_POINT_GMLID")]
@@ -55,8 +53,8 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gss {
                 if (value != null) {
                     this.gml_Point = this.gml_Point ?? new DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGeometryType();
                     this.gml_Point.GmlId = value;
-                } else {
-                    this.gml_Point = null;
+                } else if (this.gml_Point != null) {
+                    this.gml_Point.GmlId = null;
                 }
             }
         }

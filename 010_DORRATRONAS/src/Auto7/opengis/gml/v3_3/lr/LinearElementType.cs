@@ -39,7 +39,7 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr
         #region "ns41curveGmlId"
         [DBColumn("ns41CURVE_GMLID")]
         [AjaxPro.AjaxNonSerializable()]
-        public string ns41curveGmlId { get { if (ns41curve == null) { return null; }; return ns41curve.GmlId; } set { if (value != null) { ns41curve = ns41curve ?? ( new DORRATRO.NAS.Auto7.opengis.gml.v3_2.CurvePropertyType()); ns41curve.GmlId = value; } else { ns41curve = null; } } }
+        public string ns41curveGmlId { get { if (ns41curve == null) { return null; }; return ns41curve.GmlId; } set { if (value != null) { ns41curve = ns41curve ?? ( new DORRATRO.NAS.Auto7.opengis.gml.v3_2.CurvePropertyType()); ns41curve.GmlId = value; } else if (ns41curve != null) { ns41curve.GmlId = null; } } }
         #endregion
 
 

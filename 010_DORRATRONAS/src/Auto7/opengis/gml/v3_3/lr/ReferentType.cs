@@ -74,10 +74,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr
                     
                 return ns41position.GmlId;
             }
-            // This mirrors the geometry setter. A non-null id creates the point property if needed
-            // and keeps an existing geometry. A null id discards ns41position completely,
-            // including a geometry that was already assigned. Loading a null id after a geometry
-            // would lose that geometry.
+            // A null id clears only the id and keeps the geometry. A non-null id creates the point
+            // property if needed and keeps an existing geometry.
             set
             {
                 if (value != null)
@@ -88,8 +86,8 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.lr
 						ns41position = new DORRATRO.NAS.Auto7.opengis.gml.v3_2.PointPropertyType();
                     ns41position.GmlId = value;
                 }
-                else
-                    ns41position = null;
+                else if (ns41position != null)
+                    ns41position.GmlId = null;
             }
         }
         

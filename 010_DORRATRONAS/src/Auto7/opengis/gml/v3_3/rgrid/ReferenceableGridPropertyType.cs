@@ -54,13 +54,12 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.rgrid
 			get { return ns45AbstractReferenceableGrid == null ? null : ns45AbstractReferenceableGrid.GmlId; }
 			set
 			{
-				// A null id discards the whole grid element, geometry included. Loading a row
-				// whose id column is null after its geometry column leaves no grid.
+				// A null id clears only the id and keeps the geometry.
 				if( value != null ) {
 					ns45AbstractReferenceableGrid = ns45AbstractReferenceableGrid ?? new global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGeometryType();
 					ns45AbstractReferenceableGrid.GmlId = value;
-				} else
-					ns45AbstractReferenceableGrid = null;
+				} else if (ns45AbstractReferenceableGrid != null)
+					ns45AbstractReferenceableGrid.GmlId = null;
 			}
 		}
 	//CodeDBColumnType=ns45ABSTRACTREFERENCEABLEGRID_GMLID

@@ -60,14 +60,12 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.tin
 			get { return gml_pointProperty == null ? null : gml_pointProperty.GmlId; }
 			set
 			{
-				// Like the geometry setter, a null id clears the point property and drops any
-				// geometry already loaded. Load order between the two columns therefore matters
-				// when one of them is null.
+				// A null id clears only the id and keeps the geometry.
 				if( value != null ) {
 					gml_pointProperty = gml_pointProperty ?? new global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.PointPropertyType();
 					gml_pointProperty.GmlId = value;
-				} else
-					gml_pointProperty = null;
+				} else if (gml_pointProperty != null)
+					gml_pointProperty.GmlId = null;
 			}
 		}
 	//CodeDBColumnType=gml_POINTPROPERTY_GMLID

@@ -65,13 +65,12 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_3.tin
 			get { return ns46elementGeometry == null ? null : ns46elementGeometry.GmlId; }
 			set
 			{
-				// A null id nulls the whole property, which also clears a geometry set earlier.
-				// When one column is null and the other is not, the result depends on load order.
+				// A null id clears only the id and keeps the geometry.
 				if( value != null ) {
 					ns46elementGeometry = ns46elementGeometry ?? new global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometryPropertyType();
 					ns46elementGeometry.GmlId = value;
-				} else
-					ns46elementGeometry = null;
+				} else if (ns46elementGeometry != null)
+					ns46elementGeometry.GmlId = null;
 			}
 		}
 	//CodeDBColumnType=ns46ELEMENTGEOMETRY_GMLID

@@ -560,10 +560,9 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
 			// Reads through the same position wrapper as the geometry, so both columns are null
 			// together when the element is absent.
 			get { return( (this.position == null ? null : this.position.GmlId) ); }
-			// A null GML ID discards the whole position, geometry included, so loading a row whose
-			// POSITION_GMLID is null after POSITION clears the geometry just read. A non-null ID
-			// creates the wrapper when needed and keeps any geometry already set.
-			set { if (value != null) { this.position = this.position ?? new GeometryPropertyType(); this.position.GmlId = value; } else this.position = null; }
+			// A null id clears only the id and keeps the geometry. A non-null ID creates the
+			// wrapper when needed and keeps any geometry already set.
+			set { if (value != null) { this.position = this.position ?? new GeometryPropertyType(); this.position.GmlId = value; } else if (this.position != null) this.position.GmlId = null; }
 		}	//	property
 
 		/// <summary>

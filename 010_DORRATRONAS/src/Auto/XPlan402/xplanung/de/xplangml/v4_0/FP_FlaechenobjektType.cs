@@ -40,8 +40,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
 			}
 		}
         /// <summary>
-        /// Shares the position wrapper with the geometry column: setting this to null also discards
-        /// the geometry, so the load order of the two columns matters.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [DB.DBColumn("POSITION_GMLID")]
         public String positionGmlId
@@ -57,8 +56,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
 					if (position == null) { position = new opengis.gml.v3_2.GeometryPropertyType(); }
 					position.GmlId = value; 
 				}
-				else 
-				{  position = null; }
+				else if (position != null) 
+				{  position.GmlId = null; }
 			}
         }
         #endregion

@@ -27,8 +27,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
         }
 
         /// <summary>
-        /// A null GmlId clears the geometry as well; set the geometry after the GmlId if only the
-        /// identifier should be removed.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [DORRATRO.DB.DBColumnAttribute("POSITION_GMLID")]
         public string positionGmlId {
@@ -40,8 +39,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     this.position = this.position ?? new opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
                 }
-                else {
-                    this.position = null;
+                else if (this.position != null) {
+                    this.position.GmlId = null;
                 }
             }
         }

@@ -71,9 +71,9 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
 					position.GmlId = value;
 					return;
 				}
-				// Writing a null id drops the whole position, geometry included. Order matters
-				// when loading both columns: a null id written after the geometry erases it.
-				position = null;
+				// A null id clears only the id and keeps the geometry.
+				if (position != null)
+					position.GmlId = null;
 			}
 		}
 		#endregion

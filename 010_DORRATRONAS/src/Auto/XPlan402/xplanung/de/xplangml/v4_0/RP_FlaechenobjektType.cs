@@ -47,11 +47,10 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     position.GmlId = value;
                 }
-                else
+                else if (position != null)
                 {
-                    // Null id also removes the geometry, so the order of column loads matters when
-                    // one value is null.
-                    position = null;
+                    // A null id clears only the id and keeps the geometry.
+                    position.GmlId = null;
                 }
             }
         }

@@ -46,8 +46,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                 }
                 else
                 {
-                    // Null id also clears the geometry, so column load order matters.
-                    position = null;
+                    // Null id only clears the id and keeps an already loaded geometry.
+                    if (position != null) { position.GmlId = null; }
                 }
             }
         }

@@ -39,8 +39,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
 		}
 
 		/// <summary>
-		/// Setting null discards position with its geometry, so if the loader sets this after
-		/// POSITION, a null id would erase an already loaded geometry.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[DORRATRO.DB.DBColumn("POSITION_GMLID")]
 		public string positionGmlId {
@@ -58,9 +57,9 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     position.GmlId = value;
                 }
-		        else
+		        else if (position != null)
 		        {
-		            position = null;
+		            position.GmlId = null;
 		        }
             }
 		}

@@ -67,7 +67,9 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     this.position.GmlId = value;
                     return;
                 }
-                this.position = null;
+                if ((this.position != null)) {
+                    this.position.GmlId = null;
+                }
             }
         }
         

@@ -185,8 +185,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
             {
                 return position==null ? null : position.GmlId;
             }
-            // Mirrors the geometry setter. A null id drops the whole position, including any
-            // geometry already assigned.
+            // A null id clears only the id and keeps the geometry.
             set {
                 if (value!=null) {
                     // Keeps geometry already placed in position. Otherwise setting the id after
@@ -194,9 +193,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
                 }
-                else {
-                    // Discards the geometry as well as the id.
-                    this.position = null;
+                else if (this.position != null) {
+                    this.position.GmlId = null;
                 }
             }
         }
@@ -564,17 +562,16 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
             {
                 return position==null ? null : position.GmlId;
             }
-            // A null id removes the whole position, including any geometry. Setting a non-null id
-            // keeps geometry already present.
+            // A null id clears only the id and keeps the geometry. Setting a non-null id keeps
+            // geometry already present.
             set {
                 if (value!=null) {
                     // Reuses the position so that geometry assigned before the id is not lost.
                     this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
                 }
-                else {
-                    // Drops the geometry as well.
-                    this.position = null;
+                else if (this.position != null) {
+                    this.position.GmlId = null;
                 }
             }
         }

@@ -178,10 +178,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
                     else
                         return this.position.GmlId;                   
                 }
-                // Assigning null here also drops the position object, including its geometry. When
-                // the POSITION and POSITION_GMLID columns are loaded one after the other, a null
-                // id read after the geometry leaves position null. Keep that order in mind when
-                // changing how rows are mapped.
+                // A null id clears only the id and keeps the geometry.
                 set
                 {
                     // A non-null id creates an empty position if needed, so the object can carry
@@ -192,8 +189,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
                             this.position = new opengis.gml.v3_2.GeometryPropertyType();
                         this.position.GmlId = value;
                     }
-                    else
-                        this.position = null;                    
+                    else if (this.position != null)
+                        this.position.GmlId = null;                    
                 }
             }
 

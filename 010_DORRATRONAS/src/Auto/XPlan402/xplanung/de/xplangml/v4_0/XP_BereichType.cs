@@ -90,8 +90,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
         }
         
         /// <summary>
-        /// This shares the wrapper with _dbGeom_geltungsbereich. Setting null here also discards
-        /// the geometry, so when loading a row a null id written after the geometry wipes it out.
+        /// This shares the wrapper with _dbGeom_geltungsbereich. A null id clears only the id and
+        /// keeps the geometry.
         /// </summary>
         [DBColumn("GELTUNGSBEREICH_GMLID")]
         public string geltungsbereichGmlId
@@ -114,9 +114,9 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     }
                     this.geltungsbereich.GmlId = value;
                 }
-                else
+                else if (this.geltungsbereich != null)
                 {
-                    this.geltungsbereich = null;
+                    this.geltungsbereich.GmlId = null;
                 }
             }
         }

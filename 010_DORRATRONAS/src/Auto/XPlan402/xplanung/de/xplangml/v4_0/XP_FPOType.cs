@@ -50,8 +50,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
         }
         
         /// <summary>
-        /// This shares the position wrapper with _dbGeom_position. A null write clears the geometry
-        /// too, so the order of writes matters when loading.
+        /// This shares the position wrapper with _dbGeom_position. A null id clears only the id and
+        /// keeps the geometry.
         /// </summary>
         [DBColumn("POSITION_GMLID")]
         public string positionGmlId
@@ -74,9 +74,9 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     }
                     this.position.GmlId = value;
                 }
-                else
+                else if (this.position != null)
                 {
-                    this.position = null;
+                    this.position.GmlId = null;
                 }
             }
         }

@@ -30,8 +30,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
         }
 
 		/// <summary>
-		/// This setter and the geometry setter share one wrapper, so the order of assignment
-		/// matters. Setting either one to null wipes out the other.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[DORRATRO.DB.DBColumn("POSITION_GMLID")]
         public string positionGmlId
@@ -44,7 +43,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
                 }
-                else this.position = null;
+                else if (this.position != null) this.position.GmlId = null;
             }
         }
         /// <summary>The &quot;position&quot; contains the geometry of the position (location).</summary>

@@ -117,9 +117,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
         }
         
         /// <summary>
-        /// This uses the same wrapper as the geometry column. A null id clears the geometry as
-        /// well, so a row with a geometry but no id only survives loading if the id is written
-        /// first.
+        /// This uses the same wrapper as the geometry column. A null id clears only the id and
+        /// keeps the geometry.
         /// </summary>
         [DBColumn("RAEUMLICHERGELTUNGSBEREICH_GMLID")]
         public string raeumlicherGeltungsbereichGmlId
@@ -142,9 +141,9 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     }
                     this.raeumlicherGeltungsbereich.GmlId = value;
                 }
-                else
+                else if (this.raeumlicherGeltungsbereich != null)
                 {
-                    this.raeumlicherGeltungsbereich = null;
+                    this.raeumlicherGeltungsbereich.GmlId = null;
                 }
             }
         }

@@ -131,11 +131,9 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
                     this.geltungsbereichAenderung = (this.geltungsbereichAenderung ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType());
                     this.geltungsbereichAenderung.GmlId = value;
                 }
-                else {
-                    // A null id discards the wrapper and with it any geometry already set. When
-                    // loading a row whose id column is null, this setter must run before the
-                    // geometry setter, or the geometry is lost.
-                    this.geltungsbereichAenderung = null;
+                else if (this.geltungsbereichAenderung != null) {
+                    // A null id clears only the id and keeps the geometry.
+                    this.geltungsbereichAenderung.GmlId = null;
                 }
             }
         }

@@ -112,7 +112,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
         }
 
         /// <summary>
-        /// A null id clears position entirely, including any geometry already assigned.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [DBColumn("POSITION_GMLID")]
         public string positionGmlId {
@@ -124,8 +124,8 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
               position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
               position.GmlId = value; 
             }
-            else 
-              position = null;
+            else if (position != null) 
+              position.GmlId = null;
           }
         }
         

@@ -76,11 +76,10 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
 					this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
 					position.GmlId = value;
 				}
-				else
+				else if (this.position != null)
 				{
-					// A null id clears position entirely, geometry included, so a null GmlId
-					// column read after the geometry column erases the geometry.
-					this.position = null;
+					// A null id clears only the id and keeps the geometry.
+					this.position.GmlId = null;
 				}
 			}
 		}
@@ -173,11 +172,10 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
 					this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
 					position.GmlId = value;
 				}
-				else
+				else if (this.position != null)
 				{
-					// A null id nulls the whole position, geometry included, so the order in which
-					// both columns are assigned matters when either is null.
-					this.position = null;
+					// A null id clears only the id and keeps the geometry.
+					this.position.GmlId = null;
 				}
 			}
 		}
@@ -537,10 +535,10 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
 					this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
 					position.GmlId = value;
 				}
-				else
+				else if (this.position != null)
 				{
-					// A null id clears position, so a geometry assigned earlier is lost as well.
-					this.position = null;
+					// A null id clears only the id and keeps the geometry.
+					this.position.GmlId = null;
 				}
 			}
 		}

@@ -398,12 +398,10 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                     this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
                 }
-                else
+                else if (this.position != null)
                 {
-                    // Null here also clears the geometry, because both values live on the one
-                    // position object; loading a null id after a geometry would discard that
-                    // geometry.
-                    this.position = null;
+                    // A null id clears only the id and keeps the geometry.
+                    this.position.GmlId = null;
                 }
             }
         }

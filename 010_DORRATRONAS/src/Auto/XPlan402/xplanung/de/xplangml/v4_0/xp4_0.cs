@@ -330,9 +330,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
         public string positionGmlId
         {
             get { return position==null ? null : position.GmlId; }
-            // Setting this to null clears the geometry as well, because the whole position is
-            // dropped. The order in which the two columns are read back matters for that reason: a
-            // null id applied after the geometry discards the geometry.
+            // A null id clears only the id and keeps the geometry.
             set
             {
               // A non-null id creates the position wrapper when absent, so loading the id before
@@ -341,7 +339,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
                 position = position ?? new opengis.gml.v3_2.GeometryPropertyType();
                 position.GmlId = value;
               }
-              else position = null;
+              else if (position != null) position.GmlId = null;
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("position", Namespace="http://www.xplanung.de/xplangml/4/0")]

@@ -493,8 +493,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
                     this.position.Geom = value;
                 } else {
                     // A null geometry drops the whole position object, including any GmlId set
-                    // earlier. If the loader sets a geometry and then a null GmlId, the geometry
-                    // is lost as well, so the order of the two assignments matters.
+                    // earlier.
                     this.position = null;
                 }
             }
@@ -513,10 +512,9 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0 {
                 if (value != null) {
                     this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
-                } else {
-                    // A null id discards position completely, including its geometry. Setting
-                    // POSITION after this restores only the geometry, without an id.
-                    this.position = null;
+                } else if (this.position != null) {
+                    // A null id clears only the id and keeps the geometry.
+                    this.position.GmlId = null;
                 }
             }
         }

@@ -41,8 +41,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         }
 
         /// <summary>
-        /// Shares position with _dbGeom_position: assigning null here also discards the geometry,
-        /// so loading a row with a NULL id after its geometry loses the shape.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("POSITION_GMLID")]
@@ -55,8 +54,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
                 if (value != null) {
                     if (this.position == null) this.position = new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
-                } else {
-                    this.position = null;
+                } else if (this.position != null) {
+                    this.position.GmlId = null;
                 }
             }
         }

@@ -24,14 +24,12 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         [DORRATRO.DB.DBColumn("POSITION", TcDescription = "Geometrie zu position")]
         internal DORRATRO.GeoLib.Geometry _dbGeom_position { get => position?.Geom; set { if (value != null) { position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType(); position.Geom = value; } else position = null; } }
 		/// <summary>
-		/// This setter, like the one for the geometry column, creates position on demand. Setting
-		/// either column value to null clears the whole position, which also drops the other value.
-		/// For example, geometry loaded first and then a null GMLID leaves position null. So the
-		/// order in which the database layer assigns these two columns matters.
+		/// This setter, like the one for the geometry column, creates position on demand. A null id
+		/// clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxNonSerializable()]
         [DORRATRO.DB.DBColumn("POSITION_GMLID")]
-        public string positionGmlId { get => position?.GmlId; set { if (value != null) { position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType(); position.GmlId = value; } else position = null; } }
+        public string positionGmlId { get => position?.GmlId; set { if (value != null) { position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType(); position.GmlId = value; } else if (position != null) position.GmlId = null; } }
 		/// <summary>
 		/// position has multiplicity 1..1, but it can still be null after the null assignments
 		/// above. Code reading position.Geom or position.GmlId must check position for null first.

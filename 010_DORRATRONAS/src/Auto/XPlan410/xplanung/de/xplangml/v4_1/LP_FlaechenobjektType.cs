@@ -28,14 +28,12 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 		internal GeomBase _dbGeom_position { get { return this.position == null ? null : this.position.Geom; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.Geom = value; } else { position = null; } } }
 
 		/// <summary>
-		/// Shares the position object with _dbGeom_position. Assigning null here drops the whole
-		/// position, including a geometry already set. Assigning a value creates the position if it
-		/// is missing. When loading from the DB, a null GML id therefore clears the geometry if it
-		/// is applied after POSITION.
+		/// Shares the position object with _dbGeom_position. A null id clears only the id and keeps
+		/// the geometry. Assigning a value creates the position if it is missing.
 		/// </summary>
 		[AjaxNonSerializable]
 		[DBColumn("POSITION_GMLID")]
-		public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.GmlId = value; } else { position = null; } } }
+		public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.GmlId = value; } else if (position != null) { position.GmlId = null; } } }
 
 		/// <summary>
 		/// Die zeichnerische Umsetzung der Festlegung besitzt eine Flaechengeometrie.

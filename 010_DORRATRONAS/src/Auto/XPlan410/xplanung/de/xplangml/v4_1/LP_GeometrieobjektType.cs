@@ -28,13 +28,12 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 		internal GeomBase _dbGeom_position { get { return this.position == null ? null : this.position.Geom; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.Geom = value; } else { position = null; } } }
 
 		/// <summary>
-		/// Shares position with _dbGeom_position. Setting null removes the whole position, geometry
-		/// included. Setting a value creates the position on demand. When loading, the order in
-		/// which the two columns are applied therefore matters if one of them is null.
+		/// Shares position with _dbGeom_position. A null id clears only the id and keeps the
+		/// geometry. Setting a value creates the position on demand.
 		/// </summary>
 		[AjaxNonSerializable]
 		[DBColumn("POSITION_GMLID")]
-		public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.GmlId = value; } else { position = null; } } }
+		public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.GmlId = value; } else if (position != null) { position.GmlId = null; } } }
 
 		/// <summary>
 		/// Die zeichnerische Umsetzung der Festlegung besitzt eine Punktgeometrie.

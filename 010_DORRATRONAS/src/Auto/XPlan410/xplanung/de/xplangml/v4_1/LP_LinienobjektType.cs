@@ -28,12 +28,12 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 		internal GeomBase _dbGeom_position { get { return this.position == null ? null : this.position.Geom; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.Geom = value; } else { position = null; } } }
 
 		/// <summary>
-		/// Assigning null clears the whole position, so a geometry already loaded from POSITION is
-		/// lost. A non-null value creates the position when needed and keeps any existing geometry.
+		/// A null id clears only the id and keeps the geometry. A non-null value creates the
+		/// position when needed and keeps any existing geometry.
 		/// </summary>
 		[AjaxNonSerializable]
 		[DBColumn("POSITION_GMLID")]
-		public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.GmlId = value; } else { position = null; } } }
+		public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null) { position = position ?? new GeometryPropertyType(); position.GmlId = value; } else if (position != null) { position.GmlId = null; } } }
 
 		/// <summary>
 		/// Die zeichnerische Umsetzung der Festlegung besitzt eine Liniengeometrie.

@@ -51,15 +51,14 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
                 }
                 return this.position.GmlId;
             }
-            // The setter mirrors the geometry setter. A null id discards the geometry as well, so
-            // the order in which the two columns are loaded matters.
+            // A null id clears only the id and keeps the geometry.
             set {
                 if (value != null) {
                     this.position = this.position ?? new GeometryPropertyType();
                     this.position.GmlId = value;
                 }
-                else {
-                    this.position = null;
+                else if (this.position != null) {
+                    this.position.GmlId = null;
                 }
             }
         }

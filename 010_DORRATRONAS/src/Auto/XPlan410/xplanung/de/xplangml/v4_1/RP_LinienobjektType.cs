@@ -53,14 +53,13 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
             }
             set
             {
-                // Setting null drops the whole position element, geometry included, not just the
-                // id.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null)
                 {
                     if (position == null) position = new GeometryPropertyType();
                     position.GmlId = value;
                 }
-                else this.position = null;
+                else if (this.position != null) this.position.GmlId = null;
             }
         }
 

@@ -35,9 +35,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         public string positionGmlId
         {
             get => position?.GmlId;
-            // Setting null clears position entirely, geometry included. Loading a row whose
-            // POSITION_GMLID is null after POSITION was set would therefore lose the geometry.
-            set { if (value != null) { position = position ?? new opengis.gml.v3_2.GeometryPropertyType(); position.GmlId = value; } else { position = null; } }
+            // A null id clears only the id and keeps the geometry.
+            set { if (value != null) { position = position ?? new opengis.gml.v3_2.GeometryPropertyType(); position.GmlId = value; } else if (position != null) { position.GmlId = null; } }
         }
         [XmlElement("position", Namespace = "http://www.xplanung.de/xplangml/4/1")]
         public opengis.gml.v3_2.GeometryPropertyType position { get; set; }

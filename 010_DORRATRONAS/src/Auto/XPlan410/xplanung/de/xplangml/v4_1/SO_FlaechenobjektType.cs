@@ -35,8 +35,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         }
 
         /// <summary>
-        /// POSITION_GMLID shares the wrapper with POSITION. Setting null here also clears the
-        /// geometry, so set it to null only when both should go.
+        /// POSITION_GMLID shares the wrapper with POSITION. A null id clears only the id and keeps
+        /// the geometry.
         /// </summary>
         [DORRATRO.DB.DBColumnAttribute("POSITION_GMLID")]
         [AjaxPro.AjaxNonSerializableAttribute()]
@@ -46,8 +46,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
                 if (value != null) {
                     position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     position.GmlId = value;
-                } else
-                    position = null;
+                } else if (position != null)
+                    position.GmlId = null;
             }
         }
         

@@ -38,8 +38,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
                 if (value != null) {
                     position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     position.GmlId = value;
-                } else
-                    position = null;
+                } else if (position != null)
+                    position.GmlId = null;
             }
         }
         

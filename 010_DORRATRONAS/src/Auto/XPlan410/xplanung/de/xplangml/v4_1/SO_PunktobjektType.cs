@@ -40,12 +40,11 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
 			// throwing.
 			get => position?.GmlId;
 			set {
-				// Writing null clears position entirely, which also discards a geometry loaded
-				// earlier through _dbGeom_position.
+				// A null id clears only the id and keeps the geometry.
 				if (value != null) {
 					position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
 					position.GmlId = value;
-				} else { position = null; }
+				} else if (position != null) { position.GmlId = null; }
 			}
 		}
 		[XmlElement("position", Namespace = "http://www.xplanung.de/xplangml/4/1")]

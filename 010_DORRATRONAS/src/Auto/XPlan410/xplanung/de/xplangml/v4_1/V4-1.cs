@@ -65,8 +65,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
                 return this.position.GmlId;
             }
             set {
-                // A null id clears the position as a whole, which also discards any geometry
-                // already set through _dbGeom_position.
+                // A null id clears only the id and keeps the geometry.
                 if ((value != null)) {
                     if ((this.position == null)) {
                         // The wrapper is created here as well, so either column may be applied
@@ -76,8 +75,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
                     }
                     this.position.GmlId = value;
                 }
-                else {
-                    this.position = null;
+                else if (this.position != null) {
+                    this.position.GmlId = null;
                 }
             }
         }
@@ -399,8 +398,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
                     }
                     this.position.GmlId = value;
                 }
-                else {
-                    this.position = null;
+                else if (this.position != null) {
+                    this.position.GmlId = null;
                 }
             }
         }
@@ -536,8 +535,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
                     }
                     this.position.GmlId = value;
                 }
-                else {
-                    this.position = null;
+                else if (this.position != null) {
+                    this.position.GmlId = null;
                 }
             }
         }

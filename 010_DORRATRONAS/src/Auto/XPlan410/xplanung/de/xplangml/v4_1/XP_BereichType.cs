@@ -121,15 +121,14 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 			}
 			set
 			{
-				// Setting null drops the whole geltungsbereich, including any geometry already
-				// assigned. Loading order between the two columns therefore matters.
+				// A null id clears only the id and keeps the geometry.
 				if(value != null)
 				{
 					this.geltungsbereich = geltungsbereich ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
 					this.geltungsbereich.GmlId = value;
 				}
-				else
-					this.geltungsbereich = null;
+				else if(this.geltungsbereich != null)
+					this.geltungsbereich.GmlId = null;
 			}
 		}
 		

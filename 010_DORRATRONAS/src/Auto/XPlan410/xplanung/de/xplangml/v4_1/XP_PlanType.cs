@@ -147,8 +147,7 @@ public abstract class XP_PlanType : AbstractFeatureType, IObjectWithImportTagInt
     /// <summary>
     /// DB-side view of the geometry. Setting null drops the whole raeumlicherGeltungsbereich
     /// property, which also discards its GmlId. If the DB layer sets the GmlId column after this
-    /// one, a null geometry is recreated by a non-null id, and a null id erases a geometry that was
-    /// just set.
+    /// one, a null geometry is recreated by a non-null id.
     /// </summary>
     [AjaxNonSerializable()]
     [DBColumn("RAEUMLICHERGELTUNGSBEREICH", TcDescription = "Geometrie zu raeumlicherGeltungsbereich")]
@@ -172,8 +171,8 @@ public abstract class XP_PlanType : AbstractFeatureType, IObjectWithImportTagInt
     }
 
     /// <summary>
-    /// Shares the wrapper with _dbGeom_raeumlicherGeltungsbereich. Assigning null here clears the
-    /// geometry as well.
+    /// Shares the wrapper with _dbGeom_raeumlicherGeltungsbereich. A null id clears only the id and
+    /// keeps the geometry.
     /// </summary>
     [AjaxNonSerializable()]
     [DBColumn("RAEUMLICHERGELTUNGSBEREICH_GMLID")]
@@ -187,9 +186,9 @@ public abstract class XP_PlanType : AbstractFeatureType, IObjectWithImportTagInt
                 raeumlicherGeltungsbereich = raeumlicherGeltungsbereich ?? new GeometryPropertyType();
                 raeumlicherGeltungsbereich.GmlId = value;
             }
-            else
+            else if (raeumlicherGeltungsbereich != null)
             {
-                raeumlicherGeltungsbereich = null;
+                raeumlicherGeltungsbereich.GmlId = null;
             }
         }
     }

@@ -126,12 +126,9 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
                   geltungsbereichAenderung = geltungsbereichAenderung ?? new GeometryPropertyType();
                   geltungsbereichAenderung.GmlId = value;
               }
-              else {
-                  // Assigning null to the GmlId discards the whole geometry wrapper, geometry
-                  // included. While a row is loaded, a null GMLID column assigned after the
-                  // geometry column would throw away the geometry just set. The assignment order
-                  // of these two columns therefore matters.
-                  geltungsbereichAenderung = null;
+              else if (geltungsbereichAenderung != null) {
+                  // A null id clears only the id and keeps the geometry.
+                  geltungsbereichAenderung.GmlId = null;
               }
           }
         }

@@ -405,10 +405,9 @@ if(this.gesetzlicheGrundlage!=null) {
 				return (this.position == null) ? null : this.position.GmlId;
 			}
 			set {
-				// A null id clears the whole position, geometry included. A loader that writes a
-				// null POSITION_GMLID after POSITION erases the geometry it has just set.
+				// A null id clears only the id and keeps the geometry.
 				if (value == null) {
-					this.position = null;
+					if (this.position != null) this.position.GmlId = null;
 				} else {
                     // The wrapper is reused when present, so setting the id after the geometry
                     // keeps the geometry.
@@ -541,9 +540,9 @@ if(this.gesetzlicheGrundlage!=null) {
 				return (this.position == null) ? null : this.position.GmlId;
 			}
 			set {
-				// A null id drops the geometry along with the wrapper.
+				// A null id clears only the id and keeps the geometry.
 				if (value == null) {
-					this.position = null;
+					if (this.position != null) this.position.GmlId = null;
 				} else {
                     // Lazy creation lets the id and the geometry be assigned in either order when
                     // both are non-null.

@@ -331,7 +331,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
         /// </remarks>
         [AjaxPro.AjaxNonSerializable()] //ignore in json serialization
         [DBColumn("POSITION_GMLID")]
-        public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null) { this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType(); this.position.GmlId = value; } else this.position = null; } }
+        public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null) { this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType(); this.position.GmlId = value; } else if (this.position != null) this.position.GmlId = null; } }
 
 
         /// <summary>

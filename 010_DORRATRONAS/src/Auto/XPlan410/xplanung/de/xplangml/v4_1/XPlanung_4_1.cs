@@ -387,18 +387,15 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
             }
             set
             {
-                // Setting null clears the whole position, so a geometry loaded earlier from the
-                // POSITION column is lost as well. When loading from the database, the GmlId
-                // column must therefore be applied before POSITION, or a null id would wipe the
-                // geometry.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null)
                 {
                     if (position == null)
                         position = new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     position.GmlId = value;
                 }
-                else
-                    position = null;
+                else if (position != null)
+                    position.GmlId = null;
             }
         }
 
@@ -483,16 +480,15 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
             }
             set
             {
-                // Setting null discards the whole position, geometry included, so the order in
-                // which POSITION and POSITION_GMLID are restored matters, as in XP_FPOType.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null)
                 {
                     if (position == null)
                         position = new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     position.GmlId = value;
                 }
-                else
-                    position = null;
+                else if (position != null)
+                    position.GmlId = null;
             }
         }
 

@@ -338,18 +338,15 @@ public List<ReferenceType> wirdAusgeglichenDurchSPE
 			}
 			set
 			{
-				// This mirrors the geometry setter, so the order of assignment matters. A null id
-				// drops the whole position, and with it any geometry already set. If a row has a
-				// geometry but no id, assigning POSITION and then POSITION_GMLID leaves position
-				// null. The reverse order keeps the geometry.
+				// A null id clears only the id and keeps the geometry.
 				if (value!=null)
 				{
 					if (position == null)
 						position = new GeometryPropertyType();
 					position.GmlId=value;
 				}
-				else
-				   position = null;
+				else if (position != null)
+				   position.GmlId = null;
 			}
         }
 
@@ -501,16 +498,15 @@ public List<ReferenceType> wirdAusgeglichenDurchSPE
 			}
 			set
 			{
-				// A null id clears the line geometry too. If POSITION was already assigned from
-				// the same row, it is lost when this column is null.
+				// A null id clears only the id and keeps the geometry.
 				if (value!=null)
 				{
 					if (position == null)
 						position = new GeometryPropertyType();
 					position.GmlId=value;
 				}
-				else
-				   position = null;
+				else if (position != null)
+				   position.GmlId = null;
 			}
         }
 		

@@ -35,8 +35,8 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
                     // first is kept.
                     this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
-                } else
-                    this.position = null;
+                } else if(this.position != null)
+                    this.position.GmlId = null;
             }
         }
 

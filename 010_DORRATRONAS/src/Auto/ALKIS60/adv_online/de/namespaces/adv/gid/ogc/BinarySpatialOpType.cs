@@ -31,13 +31,11 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.ogc
 		internal GeoLib.Geometry _dbGeom_gml_AbstractGeometry { get { if(this.gml_AbstractGeometry == null) return null ; return this.gml_AbstractGeometry.Geom; } set { if(value != null) {AbstractGeometryType __abst = this.gml_AbstractGeometry ?? new AbstractGeometryType(); this.gml_AbstractGeometry = __abst; __abst.Geom = value;} else this.gml_AbstractGeometry = null; } }
 
 		/// <summary>
-		/// This setter follows the same rule as the geometry column. A null value removes the whole
-		/// AbstractGeometry element, which also clears a geometry set earlier. When both columns
-		/// are loaded, a null in either one leaves the element empty, whatever the order.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxPro.AjaxNonSerializable]
 		[DBColumn( "gml_ABSTRACTGEOMETRY_GMLID")]
-		public string gml_AbstractGeometryGmlId { get { if(this.gml_AbstractGeometry == null) return null ; return this.gml_AbstractGeometry.GmlId; } set { if(value != null) {AbstractGeometryType __abst = this.gml_AbstractGeometry ?? new AbstractGeometryType(); this.gml_AbstractGeometry = __abst; __abst.GmlId = value;} else this.gml_AbstractGeometry = null; } }
+		public string gml_AbstractGeometryGmlId { get { if(this.gml_AbstractGeometry == null) return null ; return this.gml_AbstractGeometry.GmlId; } set { if(value != null) {AbstractGeometryType __abst = this.gml_AbstractGeometry ?? new AbstractGeometryType(); this.gml_AbstractGeometry = __abst; __abst.GmlId = value;} else if(this.gml_AbstractGeometry != null) this.gml_AbstractGeometry.GmlId = null; } }
 
 		/// <summary>
 		/// This element is not added to the JSON column. It is stored only through the geometry and

@@ -30,12 +30,11 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.ogc
 		internal GeoLib.Geometry _dbGeom_gml_AbstractGeometry { get { if(this.gml_AbstractGeometry == null) return null ; return this.gml_AbstractGeometry.Geom; } set { if(value != null) {AbstractGeometryType __abst = this.gml_AbstractGeometry ?? new AbstractGeometryType(); this.gml_AbstractGeometry = __abst; __abst.Geom = value;} else this.gml_AbstractGeometry = null; } }
 
 		/// <summary>
-		/// A null value removes the whole AbstractGeometry element, geometry included. Because of
-		/// this, loading a null GmlId after a geometry leaves no geometry.
+		/// A null id clears only the id and keeps the geometry.
 		/// </summary>
 		[AjaxPro.AjaxNonSerializable]
 		[DBColumn( "gml_ABSTRACTGEOMETRY_GMLID")]
-		public string gml_AbstractGeometryGmlId { get { if(this.gml_AbstractGeometry == null) return null ; return this.gml_AbstractGeometry.GmlId; } set { if(value != null) {AbstractGeometryType __abst = this.gml_AbstractGeometry ?? new AbstractGeometryType(); this.gml_AbstractGeometry = __abst; __abst.GmlId = value;} else this.gml_AbstractGeometry = null; } }
+		public string gml_AbstractGeometryGmlId { get { if(this.gml_AbstractGeometry == null) return null ; return this.gml_AbstractGeometry.GmlId; } set { if(value != null) {AbstractGeometryType __abst = this.gml_AbstractGeometry ?? new AbstractGeometryType(); this.gml_AbstractGeometry = __abst; __abst.GmlId = value;} else if(this.gml_AbstractGeometry != null) this.gml_AbstractGeometry.GmlId = null; } }
 
 		[XmlElement("AbstractGeometry", Namespace="http://www.opengis.net/gml/3.2")]
 		public AbstractGeometryType gml_AbstractGeometry { get; set; }

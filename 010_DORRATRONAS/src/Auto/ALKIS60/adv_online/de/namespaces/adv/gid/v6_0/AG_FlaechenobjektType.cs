@@ -44,14 +44,13 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 				if(this.position == null) return null;
 				else return this.position.GmlId;
 			}
-			// A null value clears the whole position, the geometry included, so the order of
-			// assignment matters.
+			// A null id clears only the id and keeps the geometry.
 			set {
 				if(value != null) {
 					if(this.position == null) this.position = new opengis.gml.v3_2.GeometryPropertyType();
 					this.position.GmlId = value;
 				}
-				else this.position = null;
+				else if(this.position != null) this.position.GmlId = null;
 			}
 		}
 

@@ -34,14 +34,13 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                 return this.position.GmlId;
             }
             set{
-                // Null here also removes the geometry, because both values live on the same
-                // position object.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null) {
                     if(this.position == null)
                         this.position = new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
-                } else
-                    this.position = null;
+                } else if (this.position != null)
+                    this.position.GmlId = null;
             }
         }
 

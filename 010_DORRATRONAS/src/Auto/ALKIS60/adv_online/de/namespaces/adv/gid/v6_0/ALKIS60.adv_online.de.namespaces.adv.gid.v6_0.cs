@@ -300,8 +300,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                     gml_CompositeCurve = gml_CompositeCurve ?? new AbstractGeometryType();
                     gml_CompositeCurve.GmlId = value;
                 }
-                else
-                    gml_CompositeCurve = null;
+                else if (gml_CompositeCurve != null)
+                    gml_CompositeCurve.GmlId = null;
             }
         }
         /// <summary>

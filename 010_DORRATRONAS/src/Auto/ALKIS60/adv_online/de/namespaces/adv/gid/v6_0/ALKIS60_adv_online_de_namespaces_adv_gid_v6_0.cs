@@ -372,10 +372,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                     this.position = (this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType());
                     this.position.GmlId = value;
                 }
-                else {
-                    // A null id clears the geometry too. A row with a geometry but no gml:id
-                    // therefore comes back with neither, depending on which setter runs last.
-                    this.position = null;
+                else if (this.position != null) {
+                    // A null id clears only the id and keeps the geometry.
+                    this.position.GmlId = null;
                 }
             }
         }
@@ -491,8 +490,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                     this.position = (this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.MultiCurvePropertyType());
                     this.position.GmlId = value;
                 }
-                else {
-                    this.position = null;
+                else if (this.position != null) {
+                    this.position.GmlId = null;
                 }
             }
         }

@@ -43,8 +43,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
         }
 
         /// <summary>
-        /// A null id removes the whole position, geometry included, so loaders must not assign null
-        /// ids after geometries.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("POSITION_GMLID")]
@@ -63,8 +62,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
                     position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     position.GmlId = value;
                 }
-                else
-                    position = null;
+                else if (position != null)
+                    position.GmlId = null;
             }
         }
 

@@ -64,9 +64,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 					if (value != null) {
 						position = position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.CurvePropertyType();
 						position.GmlId = value;
-					} else {
-						// A null GmlId also discards position and any geometry already set on it.
-						position = null;
+					} else if (position != null) {
+						// A null id clears only the id and keeps the geometry.
+						position.GmlId = null;
 					}
 				}
 			}

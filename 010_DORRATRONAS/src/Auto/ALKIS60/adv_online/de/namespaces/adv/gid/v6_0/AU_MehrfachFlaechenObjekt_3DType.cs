@@ -43,11 +43,10 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
                 {
                     (this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType()).GmlId= value;
                 }
-                else
+                else if(this.position != null)
                 {
-                    // A null id drops the whole position, including any Geom already set, so the
-                    // order in which the two columns are loaded matters.
-                    this.position = null;
+                    // A null id clears only the id and keeps the geometry.
+                    this.position.GmlId = null;
                 }
             }
         }

@@ -39,8 +39,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                     if (this.position == null)
                         this.position = new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
-                } else
-                    this.position = null;
+                } else if (this.position != null)
+                    this.position.GmlId = null;
             }
         }
 

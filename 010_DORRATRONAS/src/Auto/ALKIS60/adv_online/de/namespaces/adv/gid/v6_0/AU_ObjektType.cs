@@ -47,9 +47,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                     this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.GeometryPropertyType();
                     this.position.GmlId = value;
                 }
-                else
+                else if (this.position != null)
                 {
-                    this.position = null;
+                    this.position.GmlId = null;
                 }
             }
         }

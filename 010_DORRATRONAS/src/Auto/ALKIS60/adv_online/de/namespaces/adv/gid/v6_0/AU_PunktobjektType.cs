@@ -34,8 +34,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         }
         
         /// <summary>
-        /// A null id drops a geometry that is already loaded, because the whole position is set to
-        /// null.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxNonSerializable()]
         [DB.DBColumn(TcName = "POSITION_GMLID")]
@@ -50,9 +49,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                     this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.PointPropertyType();
                     this.position.GmlId = value;
                 }
-                else
+                else if (this.position != null)
                 {
-                    this.position = null;
+                    this.position.GmlId = null;
                 }
             }
         }

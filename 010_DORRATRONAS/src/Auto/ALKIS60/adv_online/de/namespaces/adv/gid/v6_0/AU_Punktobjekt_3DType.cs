@@ -43,15 +43,15 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
                 return this.position.GmlId;
             }
             set {
-                // Null clears both the geometry and the id, not just the id.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null)
                 {
                     this.position = this.position ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.PointPropertyType();
                     this.position.GmlId = value;
                 }
-                else
+                else if (this.position != null)
                 {
-                    this.position = null;
+                    this.position.GmlId = null;
                 }
             }
         }

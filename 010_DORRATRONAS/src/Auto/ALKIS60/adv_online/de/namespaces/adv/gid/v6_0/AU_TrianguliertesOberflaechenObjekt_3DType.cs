@@ -126,9 +126,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 
 #pragma warning disable CA2211 // Non-constant fields should not be visible
         /// <summary>
-        /// The same rule applies in reverse: assigning null here discards the geometry too. A
-        /// loader that sets the geometry and then a null id ends up with no surface, so null ids
-        /// must not be written after the geometry.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [global::AjaxPro.AjaxNonSerializable]
         [global::DORRATRO.DB.DBColumn("gml_TRIANGULATEDSURFACE_GMLID")]
@@ -136,7 +134,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
  // Reuses the existing wrapper so that a geometry assigned earlier is kept.
  this.gml_TriangulatedSurface = this.gml_TriangulatedSurface ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.AbstractGeometryType();
  this.gml_TriangulatedSurface.GmlId = value;
-} else this.gml_TriangulatedSurface = null; } }
+} else if (this.gml_TriangulatedSurface != null) this.gml_TriangulatedSurface.GmlId = null; } }
 #pragma warning restore CA2211 // Non-constant fields should not be visible
 
         /// <summary>
@@ -177,15 +175,14 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 
 #pragma warning disable CA2211 // Non-constant fields should not be visible
         /// <summary>
-        /// Assigning null removes the whole position and with it the geometry. Write a null id only
-        /// when the geometry should vanish as well.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [global::AjaxPro.AjaxNonSerializable]
         [global::DORRATRO.DB.DBColumn("POSITION_GMLID")]
         public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null){
  this.position = this.position ?? new opengis.gml.v3_2.SurfacePropertyType();
  this.position.GmlId = value;
-} else this.position = null; } }
+} else if (this.position != null) this.position.GmlId = null; } }
 #pragma warning restore CA2211 // Non-constant fields should not be visible
 
         /// <summary>
@@ -282,14 +279,14 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 
 #pragma warning disable CA2211 // Non-constant fields should not be visible
         /// <summary>
-        /// Setting null clears the whole position, so the curve geometry is lost as well.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [global::AjaxPro.AjaxNonSerializable]
         [global::DORRATRO.DB.DBColumn("POSITION_GMLID")]
         public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null){
  this.position = this.position ?? new opengis.gml.v3_2.CurvePropertyType();
  this.position.GmlId = value;
-} else this.position = null; } }
+} else if (this.position != null) this.position.GmlId = null; } }
 #pragma warning restore CA2211 // Non-constant fields should not be visible
 
         /// <summary>
@@ -388,14 +385,14 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 
 #pragma warning disable CA2211 // Non-constant fields should not be visible
         /// <summary>
-        /// Setting null removes the whole position, geometry included, not just the id.
+        /// A null id clears only the id and keeps the geometry.
         /// </summary>
         [global::AjaxPro.AjaxNonSerializable]
         [global::DORRATRO.DB.DBColumn("POSITION_GMLID")]
         public string positionGmlId { get { return this.position == null ? null : this.position.GmlId; } set { if (value != null){
  this.position = this.position ?? new opengis.gml.v3_2.MultiCurvePropertyType();
  this.position.GmlId = value;
-} else this.position = null; } }
+} else if (this.position != null) this.position.GmlId = null; } }
 #pragma warning restore CA2211 // Non-constant fields should not be visible
 
         /// <summary>

@@ -112,8 +112,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     }
 
     /// <summary>
-    /// Paired with _dbGeom_objektkoordinaten on the same objektkoordinaten object. Either setter
-    /// can create the object, and either setter given null removes it.
+    /// Paired with _dbGeom_objektkoordinaten on the same objektkoordinaten object. A null id clears
+    /// only the id and keeps the geometry.
     /// </summary>
     [AjaxPro.AjaxNonSerializable]
     [DBColumn("OBJEKTKOORDINATEN_GMLID")]
@@ -129,9 +129,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
           objektkoordinaten = objektkoordinaten ?? new opengis.gml.v3_2.PointPropertyType();
           objektkoordinaten.GmlId = value;
         }
-        else {
-          // A null id also discards any geometry already stored in objektkoordinaten.
-          objektkoordinaten = null;
+        else if (objektkoordinaten != null) {
+          objektkoordinaten.GmlId = null;
         }
       }
     }

@@ -175,9 +175,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
         public string objektkoordinatenGmlId 
         { 
             get { return objektkoordinaten == null ? null : objektkoordinaten.GmlId; } 
-            // Assigning null discards the whole wrapper, including any geometry already set
-            // through _dbGeom_objektkoordinaten.
-            set { if (value != null) { objektkoordinaten = objektkoordinaten ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.PointPropertyType(); objektkoordinaten.GmlId = value; } else objektkoordinaten = null; } 
+            // A null id clears only the id and keeps the geometry.
+            set { if (value != null) { objektkoordinaten = objektkoordinaten ?? new DORRATRO.NAS.Auto.opengis.gml.v3_2.PointPropertyType(); objektkoordinaten.GmlId = value; } else if (objektkoordinaten != null) objektkoordinaten.GmlId = null; } 
         }
         [XmlElement("objektkoordinaten", Namespace="http://www.adv-online.de/namespaces/adv/gid/6.0")]
         public DORRATRO.NAS.Auto.opengis.gml.v3_2.PointPropertyType objektkoordinaten {

@@ -32,10 +32,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
             )]
         public string gml_CompositeSolidGmlId {
             get { return gml_CompositeSolid == null ? null : gml_CompositeSolid.GmlId; }
-            // This mirrors the geometry setter. A null id discards the wrapper together with its
-            // geometry, so the order in which the two columns are assigned matters when either one
-            // is null.
-            set { if(value != null) { gml_CompositeSolid = gml_CompositeSolid ?? new AbstractGeometryType(); gml_CompositeSolid.GmlId = value; } else gml_CompositeSolid = null; }
+            // A null id clears only the id and keeps the geometry.
+            set { if(value != null) { gml_CompositeSolid = gml_CompositeSolid ?? new AbstractGeometryType(); gml_CompositeSolid.GmlId = value; } else if(gml_CompositeSolid != null) gml_CompositeSolid.GmlId = null; }
         }
 
         [XmlElement( "CompositeSolid", Namespace = "http://www.opengis.net/gml/3.2" )]
@@ -337,9 +335,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
             )]
         public string positionGmlId {
             get { return position == null ? null : position.GmlId; }
-            // A null GmlId clears position, including its geometry. A non-null value creates an
+            // A null id clears only the id and keeps the geometry. A non-null value creates an
             // empty PointPropertyType if none exists yet.
-            set { if(value != null) { position = position ?? new PointPropertyType(); position.GmlId = value; } else position = null; }
+            set { if(value != null) { position = position ?? new PointPropertyType(); position.GmlId = value; } else if(position != null) position.GmlId = null; }
         }
 
         [XmlElement( "position", Namespace = "http://www.adv-online.de/namespaces/adv/gid/6.0" )]

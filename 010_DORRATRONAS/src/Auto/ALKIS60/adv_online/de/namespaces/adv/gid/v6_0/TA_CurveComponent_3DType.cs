@@ -60,8 +60,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
         if (this.position == null) return null;
         return this.position.GmlId;
       }
-      // Setting null drops the geometry as well. When columns are mapped, this setter and the
-      // geometry setter interfere with each other.
+      // A null id clears only the id and keeps the geometry.
       set
       {
         if (value != null)
@@ -73,9 +72,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 
           this.position.GmlId = value;
         }
-        else
+        else if (this.position != null)
         {
-          this.position = null;
+          this.position.GmlId = null;
         }
       }
     }

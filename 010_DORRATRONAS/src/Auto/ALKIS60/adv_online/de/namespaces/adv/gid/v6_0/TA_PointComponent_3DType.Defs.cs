@@ -65,9 +65,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
                     this.position = this.position ?? new PointPropertyType();
                     this.position.GmlId = value;
                 }
-                else
+                else if (this.position != null)
                 {
-                    this.position = null;
+                    this.position.GmlId = null;
                 }
             }
         }

@@ -54,8 +54,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
       }
     }
     /// <summary>
-    /// This shares the position wrapper with _dbGeom_position. Setting either one to null discards
-    /// the other value too.
+    /// This shares the position wrapper with _dbGeom_position. A null id clears only the id and
+    /// keeps the geometry.
     /// </summary>
     [DBColumn("POSITION_GMLID")]
     [AjaxPro.AjaxNonSerializable]
@@ -66,8 +66,6 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
         if (this.position == null) return null;
         return this.position.GmlId;
       }
-      // Setting null removes the geometry as well. A row whose POSITION_GMLID is null therefore
-      // loses its geometry if this setter runs after the geometry setter.
       set
       {
         if (value != null)
@@ -79,9 +77,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 
           this.position.GmlId = value;
         }
-        else
+        else if (this.position != null)
         {
-          this.position = null;
+          this.position.GmlId = null;
         }
       }
     }

@@ -50,10 +50,11 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
           return this.gml_CompositeCurve.GmlId;
       }
       set {
-        // Mirrors the geometry setter: a null id also drops the geometry, so a row with a geometry
-        // but no id loses its curve if the id is set afterwards.
-        if (value == null)
-          this.gml_CompositeCurve = null;
+        // A null id clears only the id and keeps the geometry.
+        if (value == null) {
+          if (this.gml_CompositeCurve != null)
+            this.gml_CompositeCurve.GmlId = null;
+        }
         else {
           if (this.gml_CompositeCurve == null)
             this.gml_CompositeCurve = new AbstractGeometryType();

@@ -50,16 +50,14 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
             get { return this.gml_CompositeCurve?.GmlId; }
             set
             {
-                // Setting null removes the whole curve and so clears the geometry as well. Order
-                // matters when loading from the database: if a null id is applied after the
-                // geometry, the geometry is lost.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null)
                 {
                     this.gml_CompositeCurve = this.gml_CompositeCurve ?? new AbstractGeometryType();
                     this.gml_CompositeCurve.GmlId = value;
                 }
-                else
-                    this.gml_CompositeCurve = null;
+                else if (this.gml_CompositeCurve != null)
+                    this.gml_CompositeCurve.GmlId = null;
             }
         }
 

@@ -50,13 +50,12 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
 				if (this.position==null) return null;
 				return this.position.GmlId; 
 			} set {
-				// A null id drops position together with its geometry, so loading POSITION_GMLID
-				// as null after POSITION would erase the geometry.
+				// A null id clears only the id and keeps the geometry.
 				if (value!=null) {
 					if (this.position==null) this.position = new DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometryPropertyType();
 					this.position.GmlId = value; 
-				} else {
-					this.position = null; 
+				} else if (this.position != null) {
+					this.position.GmlId = null; 
 				}
 			}
 		}

@@ -49,13 +49,12 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
 				if (this.position==null) return null;
 				return this.position.GmlId; 
 			} set {
-				// Setting a null id discards the geometry as well, so the order in which these two
-				// columns are loaded matters.
+				// A null id clears only the id and keeps the geometry.
 				if (value!=null) {
 					if (this.position==null) this.position = new DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometryPropertyType();
 					this.position.GmlId = value; 
-				} else {
-					this.position = null; 
+				} else if (this.position != null) {
+					this.position.GmlId = null; 
 				}
 			}
 		}

@@ -85,14 +85,15 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
                     return (string)null;
                 return position.GmlId;
             }
-            // Setting null clears position entirely, which also drops any geometry already set
-            // through _dbGeom_position. A loader that writes a null ID after the geometry would
-            // lose the point. A non-null ID only creates or updates the container and leaves its
-            // geometry alone.
+            // Setting null clears only the ID and keeps the geometry. A non-null ID only creates
+            // or updates the container and leaves its geometry alone.
             set
             {
                 if (value == null)
-                    this.position = null;
+                {
+                    if (this.position != null)
+                        this.position.GmlId = null;
+                }
                 else
                 {
                     // Same rule as in the geometry setter: keep the existing container so a
@@ -627,12 +628,15 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
                     return (string)null;
                 return position.GmlId;
             }
-            // Setting null clears position, which also removes a geometry already set. A non-null
-            // ID keeps any existing container.
+            // Setting null clears only the ID and keeps the geometry. A non-null ID keeps any
+            // existing container.
             set
             {
                 if (value == null)
-                    this.position = null;
+                {
+                    if (this.position != null)
+                        this.position.GmlId = null;
+                }
                 else
                 {
                     // Keeps the existing container so a geometry set earlier is not lost.

@@ -41,10 +41,9 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
           set { if (value != null) {
                   gml_CompositeCurve = gml_CompositeCurve == null ? new DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGeometryType() : gml_CompositeCurve;
                   gml_CompositeCurve.GmlId = value;
-                } else {
-                  // A null id also discards the curve and its geometry, so the order in which the
-                  // columns are loaded matters.
-                  gml_CompositeCurve = null;
+                } else if (gml_CompositeCurve != null) {
+                  // A null id clears only the id and keeps the geometry.
+                  gml_CompositeCurve.GmlId = null;
                 }
           }
         }

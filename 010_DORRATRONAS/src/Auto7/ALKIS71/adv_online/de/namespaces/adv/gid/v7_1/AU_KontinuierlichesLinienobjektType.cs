@@ -49,15 +49,14 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
                 else return this.position.GmlId;
             }
             set {
-                // A null GmlId clears the whole position, so a loader that sets a null id after
-                // the geometry loses that geometry.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null) {
                     if (this.position == null)
                         this.position = new DORRATRO.NAS.Auto7.opengis.gml.v3_2.CurvePropertyType();
                     this.position.GmlId = value;
                 }
-                else  {
-                    this.position = null;
+                else if (this.position != null)  {
+                    this.position.GmlId = null;
                 }
             }
         }

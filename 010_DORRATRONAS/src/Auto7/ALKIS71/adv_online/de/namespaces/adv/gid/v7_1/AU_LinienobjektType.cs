@@ -61,10 +61,9 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
                         this.position = new DORRATRO.NAS.Auto7.opengis.gml.v3_2.MultiCurvePropertyType();
                     this.position.GmlId = value;
                 }
-                else  {
-                    // Same rule in reverse: a null GmlId also drops a geometry that was already
-                    // loaded.
-                    this.position = null;
+                else if (this.position != null)  {
+                    // A null id clears only the id and keeps the geometry.
+                    this.position.GmlId = null;
                 }
             }
         }

@@ -59,10 +59,10 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 					position = position ?? new global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometryPropertyType();
 					position.GmlId = value;
 				}
-				else
+				else if (position != null)
 				{
-					// Clearing the id also discards the geometry held in position.
-					position = null;
+					// A null id clears only the id and keeps the geometry.
+					position.GmlId = null;
 				}
 			}
 		}

@@ -65,11 +65,10 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 					position = position ?? new global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometryPropertyType();
 					position.GmlId = value;
 				}
-				else
+				else if (position != null)
 				{
-					// Setting null discards the whole position, including any geometry already set
-					// through _dbGeom_position.
-					position = null;
+					// A null id clears only the id and keeps the geometry.
+					position.GmlId = null;
 				}
 			}
 		}

@@ -60,10 +60,10 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 					position = position ?? new global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.MultiPointPropertyType();
 					position.GmlId = value;
 				}
-				else
+				else if (position != null)
 				{
-					// Null discards the geometry too, not just the id.
-					position = null;
+					// A null id clears only the id and keeps the geometry.
+					position.GmlId = null;
 				}
 			}
 		}

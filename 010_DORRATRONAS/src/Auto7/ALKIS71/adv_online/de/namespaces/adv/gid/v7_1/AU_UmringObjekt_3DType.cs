@@ -25,11 +25,10 @@ public class AU_UmringObjekt_3DType : AU_ObjektDalvitixUnabhaengigerGeometrie_3D
     [DORRATRO.DB.DBColumn("POSITION_GMLID")]
     public string positionGmlId {
         get { return position?.GmlId; }
-        // Shares position with the geometry setter: a null here removes a geometry set earlier, so
-        // a row with a geometry but no GmlId loses its geometry if this column is applied last.
+        // A null id clears only the id and keeps the geometry.
         set {
             if (value != null) { position = position??new DORRATRO.NAS.Auto7.opengis.gml.v3_2.MultiCurvePropertyType(); position.GmlId = value; }
-            else position = null;
+            else if (position != null) position.GmlId = null;
         }
     }
 

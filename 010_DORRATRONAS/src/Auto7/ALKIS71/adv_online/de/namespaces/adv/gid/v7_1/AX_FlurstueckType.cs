@@ -122,9 +122,8 @@ public class AX_FlurstueckType : TA_MultiSurfaceComponentType
     public string objektkoordinatenGmlId
     {
         get => objektkoordinaten?.GmlId;
-        // Writing null here drops the whole objektkoordinaten point, including the geometry. If
-        // the geometry is assigned first and a null GmlId after it, the geometry is lost. A
-        // non-null value reuses an existing point or creates one, so its geometry stays.
+        // A null id clears only the id and keeps the geometry. A non-null value reuses an existing
+        // point or creates one, so its geometry stays.
         set
         {
             if (value != null)
@@ -132,9 +131,9 @@ public class AX_FlurstueckType : TA_MultiSurfaceComponentType
                 objektkoordinaten = objektkoordinaten ?? new();
                 objektkoordinaten.GmlId = value;
             }
-            else
+            else if (objektkoordinaten != null)
             {
-                objektkoordinaten = null;
+                objektkoordinaten.GmlId = null;
             }
         }
     }

@@ -84,9 +84,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
             get => objektkoordinaten?.GmlId;
             set
             {
-                // Clearing the id also clears the geometry, because both live in the same
-                // PointPropertyType. Setting a null id after a geometry therefore discards that
-                // geometry.
+                // A null id clears only the id and keeps the geometry.
                 if (null != value)
                 {
                     // Reuses an existing point so a geometry loaded first survives the id being
@@ -94,9 +92,9 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
                     objektkoordinaten = objektkoordinaten ?? new PointPropertyType();
                     objektkoordinaten.GmlId = value;
                 }
-                else
+                else if (objektkoordinaten != null)
                 {
-                    objektkoordinaten = null;
+                    objektkoordinaten.GmlId = null;
                 }
             }
         }

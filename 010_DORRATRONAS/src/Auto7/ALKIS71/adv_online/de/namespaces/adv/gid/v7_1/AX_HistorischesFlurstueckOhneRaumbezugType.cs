@@ -125,16 +125,14 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 				if (this.objektkoordinaten == null) return null;
 				return this.objektkoordinaten.GmlId;
 			}
-			// Same pattern as the geometry column. Because both setters share one wrapper, a null
-			// GmlId removes the geometry too. If the loader sets the geometry after the id and the
-			// id column is null, the point is lost.
+			// A null id clears only the id and keeps the geometry.
 			set {
 				if (value != null) {
 					if (this.objektkoordinaten == null) this.objektkoordinaten = new PointPropertyType();
 					this.objektkoordinaten.GmlId = value;
 				}
-				else {
-					this.objektkoordinaten = null;
+				else if (this.objektkoordinaten != null) {
+					this.objektkoordinaten.GmlId = null;
 				}
 			}
 		}

@@ -133,8 +133,8 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
                     this.objektkoordinaten = (this.objektkoordinaten ?? new PointPropertyType());
                     this.objektkoordinaten.GmlId = value;
                 }
-                else {
-                    this.objektkoordinaten = null;
+                else if (this.objektkoordinaten != null) {
+                    this.objektkoordinaten.GmlId = null;
                 }
             }
         }

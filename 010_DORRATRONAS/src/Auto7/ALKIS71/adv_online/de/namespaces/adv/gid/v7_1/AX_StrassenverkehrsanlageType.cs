@@ -314,9 +314,8 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 		[DBColumn("gml_COMPOSITECURVE_GMLID")]
 		public string gml_CompositeCurveGmlId {
 			get { return (this.gml_CompositeCurve==null ? null : this.gml_CompositeCurve.GmlId); }
-			// A null id also discards the geometry, because the whole element is dropped, exactly
-			// as in the geometry setter.
-			set { if (value==null) this.gml_CompositeCurve = null; else (this.gml_CompositeCurve = this.gml_CompositeCurve ?? new AbstractGeometryType()).GmlId = value; }
+			// A null id clears only the id and keeps the geometry.
+			set { if (value==null) { if (this.gml_CompositeCurve!=null) this.gml_CompositeCurve.GmlId = null; } else (this.gml_CompositeCurve = this.gml_CompositeCurve ?? new AbstractGeometryType()).GmlId = value; }
 		}
 
 	}

@@ -35,15 +35,13 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
 			[AjaxNonSerializable()][DBColumn("POSITION_GMLID")]
 			public string positionGmlId {
 				get { return position?.GmlId; }
-				// Shares the position wrapper with the geometry column, so the order of column
-				// loads matters: writing null here after a geometry was loaded discards that
-				// geometry, and writing null to the geometry discards this id.
+				// A null id clears only the id and keeps the geometry.
 				set {
 					 if(value != null) {
 						position = position ?? new DORRATRO.NAS.Auto7.opengis.gml.v3_2.GeometryPropertyType();
 						position.GmlId = value;
-					 } else {
-						position = null;
+					 } else if(position != null) {
+						position.GmlId = null;
 					 }
 				}
 			}

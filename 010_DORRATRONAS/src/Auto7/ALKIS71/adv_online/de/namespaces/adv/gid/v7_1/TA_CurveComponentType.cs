@@ -60,11 +60,10 @@ public abstract class TA_CurveComponentType : AG_ObjektDalvitixGemeinsamerGeomet
 				position = position ?? new CurvePropertyType();
 				position.GmlId = value;
 			}
-			else
+			else if (position != null)
 			{
-				// A null id discards the geometry as well. Column load order decides which value
-				// survives.
-				position = null;
+				// A null id clears only the id and keeps the geometry.
+				position.GmlId = null;
 			}
 		} 
 	}

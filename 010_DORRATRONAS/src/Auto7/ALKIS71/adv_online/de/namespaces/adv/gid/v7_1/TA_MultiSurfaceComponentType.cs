@@ -57,11 +57,10 @@ public abstract class TA_MultiSurfaceComponentType : AG_ObjektDalvitixGemeinsame
 				position = position ?? new GeometryPropertyType();
 				position.GmlId = value;
 			}
-			else
+			else if (position != null)
 			{
-				// A null id also drops the geometry. The outcome depends on the order in which the
-				// two columns are loaded.
-				position = null;
+				// A null id clears only the id and keeps the geometry.
+				position.GmlId = null;
 			}
 		} 
 	}

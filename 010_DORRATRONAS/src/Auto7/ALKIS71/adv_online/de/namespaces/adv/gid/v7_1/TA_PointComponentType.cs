@@ -58,10 +58,10 @@ public abstract class TA_PointComponentType : AG_ObjektDalvitixGemeinsamerGeomet
 				position = position ?? new PointPropertyType();
 				position.GmlId = value;
 			}
-			else
+			else if (position != null)
 			{
-				// A null id clears the geometry too, so the later of the two column writes wins.
-				position = null;
+				// A null id clears only the id and keeps the geometry.
+				position.GmlId = null;
 			}
 		} 
 	}

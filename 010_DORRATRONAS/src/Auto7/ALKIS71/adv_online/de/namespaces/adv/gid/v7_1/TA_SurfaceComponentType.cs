@@ -54,7 +54,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
         else
           return position.GmlId;
       }
-      // Assigning null drops the whole position, so the geometry is cleared with the id.
+      // A null id clears only the id and keeps the geometry.
       set
       {
         if (value != null)
@@ -63,8 +63,8 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
           position = position ?? new NAS.Auto7.opengis.gml.v3_2.SurfacePropertyType();
           position.GmlId = value;
         }
-          else
-          position = null;
+          else if (position != null)
+          position.GmlId = null;
       }
     }
 

@@ -191,9 +191,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
             }
             set
             {
-                // A null id clears the whole position, including any geometry already assigned.
-                // Load order matters here: if the id column is null and is applied after the
-                // geometry, the geometry is dropped.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null)
                 {
                     // Reuses an existing wrapper so a geometry loaded earlier is kept when the id
@@ -201,8 +199,8 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
                     this.position = (this.position != null) ? this.position : new MultiPointPropertyType();
                     this.position.GmlId = value;
                 }
-                else
-                    this.position = null;
+                else if (this.position != null)
+                    this.position.GmlId = null;
             }
         }
         
@@ -459,16 +457,15 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
             }
             set
             {
-                // A null id removes the whole position, geometry included, so the order in which
-                // the columns are applied decides the result.
+                // A null id clears only the id and keeps the geometry.
                 if (value != null)
                 {
                     // Creates a wrapper only if none exists, keeping any geometry already set.
                     this.position = (this.position != null) ? this.position : new PointPropertyType();
                     this.position.GmlId = value;
                 }
-                else
-                    this.position = null;
+                else if (this.position != null)
+                    this.position.GmlId = null;
             }
         }
         
@@ -563,15 +560,15 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
             }
             set
             {
-                // A null id drops the whole position, including its geometry. A non-null id
-                // attaches to the existing wrapper or to a new one.
+                // A null id clears only the id and keeps the geometry. A non-null id attaches to
+                // the existing wrapper or to a new one.
                 if (value != null)
                 {
                     this.position = (this.position != null) ? this.position : new GeometryPropertyType();
                     this.position.GmlId = value;
                 }
-                else
-                    this.position = null;
+                else if (this.position != null)
+                    this.position.GmlId = null;
             }
         }
         

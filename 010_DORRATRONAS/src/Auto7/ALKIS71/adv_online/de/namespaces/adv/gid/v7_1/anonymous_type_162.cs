@@ -49,13 +49,12 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
 				if (this.gml_CompositeCurve==null) return null;
 				return this.gml_CompositeCurve.GmlId; 
 			} set {
-				// Same rule as the geometry: a non-null id creates the curve object if needed,
-				// while null discards the object and the geometry with it.
+				// A null id clears only the id and keeps the geometry.
 				if (value!=null) {
 					if (this.gml_CompositeCurve==null) this.gml_CompositeCurve = new DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGeometryType();
 					this.gml_CompositeCurve.GmlId = value; 
-				} else {
-					this.gml_CompositeCurve = null; 
+				} else if (this.gml_CompositeCurve != null) {
+					this.gml_CompositeCurve.GmlId = null; 
 				}
 			}
 		}

@@ -23,11 +23,10 @@ public class anonymous_type_196 : DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractMe
     [DORRATRO.DB.DBColumn("gml_TRIANGULATEDSURFACE_GMLID")]
     public string gml_TriangulatedSurfaceGmlId {
         get { return gml_TriangulatedSurface?.GmlId; }
-        // Mirrors the geometry setter, so writing a null GmlId after a geometry discards that
-        // geometry too; load order from the database matters.
+        // A null id clears only the id and keeps the geometry.
         set {
             if (value != null) { gml_TriangulatedSurface = gml_TriangulatedSurface??new DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGeometryType(); gml_TriangulatedSurface.GmlId = value; }
-            else gml_TriangulatedSurface = null;
+            else if (gml_TriangulatedSurface != null) gml_TriangulatedSurface.GmlId = null;
         }
     }
 

@@ -28,14 +28,12 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
         set { if(value != null) {gml_CompositeCurve = gml_CompositeCurve ?? new AbstractGeometryType(); gml_CompositeCurve.Geom = value;} else { gml_CompositeCurve = null; }}	}
 
         /// <summary>
-        /// Column view of the gml id. Setting it to null discards the wrapper and with it the
-        /// stored geometry. A loader that sets both columns has to set the non-null one last,
-        /// otherwise a null in the other column wipes out what was already set.
+        /// Column view of the gml id. A null id clears only the id and keeps the geometry.
         /// </summary>
         [AjaxPro.AjaxNonSerializable()]
         [DORRATRO.DB.DBColumn("gml_COMPOSITECURVE_GMLID")]
         public string gml_CompositeCurveGmlId { get {	return gml_CompositeCurve != null ? gml_CompositeCurve.GmlId : null;}
-        set { if(value != null) {gml_CompositeCurve = gml_CompositeCurve ?? new AbstractGeometryType(); gml_CompositeCurve.GmlId = value;} else { gml_CompositeCurve = null; }}	}
+        set { if(value != null) {gml_CompositeCurve = gml_CompositeCurve ?? new AbstractGeometryType(); gml_CompositeCurve.GmlId = value;} else if(gml_CompositeCurve != null) { gml_CompositeCurve.GmlId = null; }}	}
     }
 
 }

@@ -60,8 +60,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
         [DBColumnAttribute("gml_POLYHEDRALSURFACE_GMLID")]
         [AjaxPro.AjaxNonSerializableAttribute()]
         public string gml_PolyhedralSurfaceGmlId {
-            // Mirrors the geometry column. Setting a non-null id creates an empty surface if
-            // needed; setting null removes the surface and its geometry.
+            // A null id clears only the id and keeps the geometry.
             get {
                 if ((this.gml_PolyhedralSurface == null)) {
                     return null;
@@ -75,10 +74,8 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
                     }
                     this.gml_PolyhedralSurface.GmlId = value;
                 }
-                else {
-                    // Clearing the id throws away the geometry as well, so writing columns in an
-                    // order that passes null here after the geometry loses the geometry.
-                    this.gml_PolyhedralSurface = null;
+                else if (this.gml_PolyhedralSurface != null) {
+                    this.gml_PolyhedralSurface.GmlId = null;
                 }
             }
         }
