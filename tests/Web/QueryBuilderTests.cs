@@ -86,5 +86,21 @@ namespace DORRATRO.Tests.Web
 			Assert.Equal("<html><head><meta charset=\"utf-8\"/></head><body><table><thead><tr><th>ort</th></tr></thead>"
 				+ "<tbody><tr><td>Bonn</td></tr><tr><td>Aachen</td></tr></tbody></table></body></html>", file.Text);
 		}
+
+		[Fact]
+		public void AQueryOfTwoSeparateJoinsRuns()
+		{
+			string Table(string id, string alias, string field) => "<Table id=\\\"" + id + "\\\" alias=\\\"" + alias + "\\\" name=\\\"orte\\\" schema=\\\"" + Schema
+				+ "\\\" x=\\\"0\\\" y=\\\"0\\\" w=\\\"160\\\" h=\\\"40\\\"><Fields>" + field + "</Fields></Table>";
+			string Relation(string id, string left, string right) => "<Relation id=\\\"" + id + "\\\" join=\\\"inner join\\\"><Tables leftid=\\\"" + left
+				+ "\\\" rightid=\\\"" + right + "\\\"><Field left=\\\"id\\\" right=\\\"id\\\"/></Tables></Relation>";
+			string xml = "<Query><Tables>" + Table("t1", "a", "<Field alias=\\\"erster\\\" name=\\\"name\\\"/>") + Table("t2", "b", "")
+				+ Table("t3", "c", "<Field alias=\\\"zweiter\\\" name=\\\"name\\\"/>") + Table("t4", "d", "") + "</Tables>"
+				+ "<Relations>" + Relation("r1", "t1", "t2") + Relation("r2", "t3", "t4") + "</Relations>"
+				+ "<Clauses><Clause id=\\\"c1\\\">a.id = 1</Clause><Clause id=\\\"c2\\\">c.id = 2</Clause></Clauses></Query>";
+
+			Assert.Equal("{\"value\":\"<table><thead><tr><th>erster</th><th>zweiter</th></tr></thead><tbody><tr><td>Bonn</td><td>Aachen</td></tr></tbody></table>\"}",
+				Call("ExecuteQuery", "{\"s\":\"" + xml + "\"}").Text);
+		}
 	}
 }
