@@ -78,6 +78,17 @@ namespace DORRATRO.Tests.Web
 		}
 
 		[Fact]
+		public void DialogNamesAWmsAlsoByAParameterWhoseValueEndsInAnEqualsSign()
+		{
+			var loaded = Call(OpenPage(), "LoadSource", LoadArgs("http://wms.example/service?SERVICE=WMS&key=YWI="));
+			Assert.Null(loaded["error"]);
+			string md5;
+			using (var hash = MD5.Create())
+				md5 = string.Concat(hash.ComputeHash(Encoding.UTF8.GetBytes("http://wms.example/service?key=YWI=&")).Select(b => b.ToString("X2")));
+			Assert.Equal("UL_M" + md5, (string)loaded["value"]["LayerName"]);
+		}
+
+		[Fact]
 		public void DialogRefusesAWmsWithoutAddress()
 		{
 			var refused = Call(OpenPage(), "LoadSource", LoadArgs(""));
