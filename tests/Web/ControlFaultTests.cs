@@ -1,4 +1,7 @@
+using System.Linq;
 using System.Text.RegularExpressions;
+using DORRATRO.DB;
+using DORRATRO.Tests.Programs;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -29,6 +32,23 @@ namespace DORRATRO.Tests.Web
 
 			Assert.StartsWith("[this.selector=newExt.grid.GridPanel({id:'grid1_selector'", Items("GridContactForm"));
 			Assert.Matches("^\\[\\{xtype:'box',region:'south'.*html:this.descriptionHtml='Kontakte'\\}\\},this.selector=newExt.grid.GridPanel\\(", Items("DescribedGridContactForm"));
+		}
+
+		[Fact]
+		public void GridFormSelectorListsAColumnWithFromInItsName()
+		{
+			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
+			{
+				db.Execute("drop schema if exists mendsc_grid cascade");
+				db.Execute("create schema mendsc_grid");
+				db.Execute("create table mendsc_grid.termin (id serial primary key, valid_from varchar)");
+				db.Execute("insert into mendsc_grid.termin (valid_from) values ('2024'), ('2025'), ('2024')");
+			}
+			string address = Regex.Match(_site.Request("MendsCGridForm.aspx").Text, "<script src=\"/(ajaxpro/[^\"]*\\+TerminForm,[^\"]*)\"").Groups[1].Value;
+			var answer = _site.Request(address, "POST", "{\"selectorData\":{}}", "application/json", ("X-AjaxPro-Method", "GetSelectorValues"));
+			Assert.Equal(200, answer.Status);
+			// the distinct values of the selector column
+			Assert.Equal(new[] { "2024", "2025" }, JObject.Parse(answer.Text)["value"]["Root"].Select(r => (string)r["ValidFrom"]).OrderBy(v => v));
 		}
 
 		[Fact]
