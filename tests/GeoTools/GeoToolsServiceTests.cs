@@ -153,6 +153,44 @@ namespace DORRATRO.Tests.GeoTools
 		}
 
 		[Fact]
+		public void ToPuzzleStartsTheNextFileAfterARecordSkippedAtTheEndOfAFile()
+		{
+			var (host, url, data) = StartCardo();
+			using (host)
+			{
+				File.WriteAllText(Path.Combine(data, "puzzle-store.xml"), "<PuzzleStore><InstanceId>test</InstanceId>"
+					+ "<Category IkxStoreId=\"0\" CategoryId=\"baum\" ClassId=\"cls_baum\" NodeId=\"5\">"
+					+ "<Entity ClassEntityId=\"nummer\" Ptr2BuildinTypeId=\"INTEGER\" Label=\"Nummer\" MinOccurrance=\"0\" MaxOccurrance=\"1\" /></Category></PuzzleStore>");
+				string outFolder = NewFolder();
+				// The second record repeats the first id and is skipped as the last one of the first file.
+				ProgramRun.Run(Geo, Connect(CreateSites(), "sites")
+					+ $"topuzzle from:sites cardoSrv:{url} cardoUser:admin cardoPwd:x puzzleCategoryID:baum puzzleOutputFolder:{outFolder} xmlRecordsPerFile:2 "
+					+ "query:\"select 'id-' || (case when id = 2 then 1 else id end) as pzl_node_id, name as pzl_node_title, nummer from sites order by id\"\nexit\n");
+				Assert.DoesNotContain("id-3", File.ReadAllText(Path.Combine(outFolder, "ImportXML_baum_c0.xml")));
+				Assert.Contains("uuidOfConnectedObject=\"id-3\"", File.ReadAllText(Path.Combine(outFolder, "ImportXML_baum_c1.xml")));
+			}
+		}
+
+		[Fact]
+		public void ToPuzzleTakesARecordWithAnEmptyFolderIdWithoutAFolder()
+		{
+			var (host, url, data) = StartCardo();
+			using (host)
+			{
+				File.WriteAllText(Path.Combine(data, "puzzle-store.xml"), "<PuzzleStore><InstanceId>test</InstanceId>"
+					+ "<Category IkxStoreId=\"0\" CategoryId=\"baum\" ClassId=\"cls_baum\" NodeId=\"5\">"
+					+ "<Entity ClassEntityId=\"nummer\" Ptr2BuildinTypeId=\"INTEGER\" Label=\"Nummer\" MinOccurrance=\"0\" MaxOccurrance=\"1\" /></Category></PuzzleStore>");
+				var (_, output) = ProgramRun.Run(Geo, Connect(CreateSites(), "sites")
+					+ $"topuzzle from:sites cardoSrv:{url} cardoUser:admin cardoPwd:x puzzleCategoryID:baum puzzleOutputFolder:{NewFolder()} "
+					+ "query:\"select 'id-' || id as pzl_node_id, name as pzl_node_title, nummer, ' ' as plz_node_path_uuid from sites\"\nexit\n");
+				Assert.Contains("Vorgang 'ToPuzzle' abgeschlossen!", output);
+				string store = File.ReadAllText(Path.Combine(data, "puzzle-store.xml"));
+				Assert.Contains("UniqueId=\"id-3\" Title=\"C\" Type=\"Document\"", store);
+				Assert.DoesNotContain("Type=\"Node\"", store);
+			}
+		}
+
+		[Fact]
 		public void SendReportMailsTheMessagesSoFar()
 		{
 			using (var sink = new SmtpSink())
