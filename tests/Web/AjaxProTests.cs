@@ -6,6 +6,7 @@ using Xunit;
 namespace DORRATRO.Tests.Web
 {
 	/// <summary>The example page's form (DynamicExtFormBase&lt;Contact&gt;) through ajaxpro/*.ashx, as its scripts call it.</summary>
+	[Collection("web/")]
 	public sealed class AjaxProTests : IClassFixture<WebSite>
 	{
 		private readonly WebSite _site;

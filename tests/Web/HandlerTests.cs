@@ -160,6 +160,8 @@ namespace DORRATRO.Tests.Web
 	}
 
 	/// <summary>Each handler path of web/web.config: a request that gets its content, and one the handler refuses.</summary>
+	// the three classes on web/ itself run one after another: Mono compiles its App_Code once per folder, and hosts starting together on one folder race for that build
+	[Collection("web/")]
 	public sealed class HandlerTests : IClassFixture<WebSite>
 	{
 		private readonly WebSite _site;

@@ -12,6 +12,7 @@ using Xunit;
 namespace DORRATRO.Tests.Web
 {
 	/// <summary>The web map: the example page's Map control, webmap.aspx and webmap.ashx on the map server stand-in.</summary>
+	[Collection("web/")]
 	public sealed class MapTests : IClassFixture<WebSite>
 	{
 		private readonly WebSite _site;
