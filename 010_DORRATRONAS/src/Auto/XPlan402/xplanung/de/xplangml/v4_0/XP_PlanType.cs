@@ -22,6 +22,7 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
         /// Used only by the database, with no XML binding. Null means the object is untagged.
         /// </summary>
         [DBColumn("IMPORT_TAG", TcDescription = "Import_Tag")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public Int32? Import_Tag { get; set; } = null;
         [DBColumn("NAME", TcDescription="http://www.xplanung.de/xplangml/4/0:name")]
         [System.Xml.Serialization.XmlElementAttribute("name", Namespace="http://www.xplanung.de/xplangml/4/0")]
