@@ -24,6 +24,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
         /// a plain column and is never written to the XML.
         /// </summary>
         [DBColumn("IMPORT_TAG", TcDescription = "Import_Tag")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public Nullable<Int32>Import_Tag { get; set; }
 
         /// <summary>
