@@ -166,11 +166,24 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gco
 	{
 		/// <summary>
 		/// This type maps the gco:DateTime element and the gco_DATETIME column, just as
-		/// DateTime_PropertyType does. A missing element reads back as DateTime.MinValue.
+		/// DateTime_PropertyType does; a gco:Date element is read into the same member.
+		/// A missing element reads back as DateTime.MinValue.
 		/// </summary>
 		[DORRATRO.DB.DBColumn("gco_DATETIME", TcDescription = "http://www.isotc211.org/2005/gco:DateTime")]
 		[System.Xml.Serialization.XmlElement("DateTime", Namespace = "http://www.isotc211.org/2005/gco")]
 		public System.DateTime gco_DateTime { get; set; }
+
+		/// <summary>
+		/// Reads the gco:Date element into gco_DateTime. It is never written back out.
+		/// </summary>
+		[AjaxPro.AjaxNonSerializableAttribute()]
+		[System.Xml.Serialization.XmlElement("Date", Namespace = "http://www.isotc211.org/2005/gco", DataType = "date")]
+		public System.DateTime gco_Date { get { return gco_DateTime; } set { gco_DateTime = value; } }
+
+		/// <summary>
+		/// Keeps gco_Date out of the serialized output.
+		/// </summary>
+		public bool ShouldSerializegco_Date() { return false; }
 	}
 
 

@@ -89,6 +89,18 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gco {
             get;
             set;
         }
+
+        /// <summary>
+        /// Reads the gco:Date element into gco_DateTime. It is never written back out.
+        /// </summary>
+        [AjaxPro.AjaxNonSerializableAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute("Date", Namespace="http://www.isotc211.org/2005/gco", DataType="date")]
+        public System.DateTime gco_Date {
+            get { return gco_DateTime; }
+            set { gco_DateTime = value; }
+        }
+
+        public bool ShouldSerializegco_Date() { return false; }
     }
     [System.Xml.Serialization.XmlRootAttribute("CI_RoleCode", Namespace="http://www.isotc211.org/2005/gmd")]
     [AjaxPro.AjaxNoTypeUsage()]
