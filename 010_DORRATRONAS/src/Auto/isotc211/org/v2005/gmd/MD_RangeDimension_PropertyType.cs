@@ -30,7 +30,8 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmd {
         /// <summary>
         /// The declared type is MD_RangeDimension_Type, which MD_Band_Type extends.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("MD_RangeDimension", Namespace="http://www.isotc211.org/2005/gmd")]
+        [System.Xml.Serialization.XmlElementAttribute("MD_Band", typeof(MD_Band_Type), Namespace="http://www.isotc211.org/2005/gmd")]
+        [System.Xml.Serialization.XmlElementAttribute("MD_RangeDimension", typeof(MD_RangeDimension_Type), Namespace="http://www.isotc211.org/2005/gmd")]
         public MD_RangeDimension_Type gmd_MD_RangeDimension {
             get {
                 return this.gmd_MD_RangeDimensionField;

@@ -32,11 +32,11 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmd {
         private string uuidrefField;
         
         /// <summary>
-        /// Typed as MD_RangeDimension_Type, but MD_Band_Type derives from it; writing a band here
-        /// keeps the MD_RangeDimension element name unless the serializer is given the subtype
-        /// mapping.
+        /// Typed as MD_RangeDimension_Type, which MD_Band_Type extends; a band is read and written
+        /// as the MD_Band element.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("MD_RangeDimension", Namespace="http://www.isotc211.org/2005/gmd")]
+        [System.Xml.Serialization.XmlElementAttribute("MD_Band", typeof(MD_Band_Type), Namespace="http://www.isotc211.org/2005/gmd")]
+        [System.Xml.Serialization.XmlElementAttribute("MD_RangeDimension", typeof(MD_RangeDimension_Type), Namespace="http://www.isotc211.org/2005/gmd")]
         public MD_RangeDimension_Type gmd_MD_RangeDimension {
             get {
                 return this.itemField;
