@@ -31,16 +31,18 @@ public class AX_Punktstabilitaet_HoehenfestpunktType {
     
     /// <summary>
     /// Each property maps to one optional XML element; when the element is absent the property
-    /// stays null, and XmlSerializer omits null values when writing.
+    /// stays UndefinedDefault, and its ShouldSerialize method keeps it out of the XML written.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("vermuteteHoehenstabilitaet", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
         [DBColumn("VERMUTETEHOEHENSTABILITAET", System.Data.DbType.String, TcHintLength=255, TcDescription= "VERMUTETEHOEHENSTABILITAET" )]
     public AX_Punktstabilitaet_Hoehenfestpunkt_VermuteteHoehenstabilitaetType vermuteteHoehenstabilitaet {
-        // Plain auto-properties with no validation: any value, including null, is accepted and
-        // passed through to XML and the database as given.
+        // Plain auto-properties with no validation: any value is accepted and passed through to
+        // XML and the database as given; an element left at UndefinedDefault is not written.
         get;
         set;
     }
+    
+    public bool ShouldSerializevermuteteHoehenstabilitaet() { return vermuteteHoehenstabilitaet != AX_Punktstabilitaet_Hoehenfestpunkt_VermuteteHoehenstabilitaetType.UndefinedDefault; }
     
     [System.Xml.Serialization.XmlElementAttribute("gueteDesVermarkungstraegers", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
         [DBColumn("GUETEDESVERMARKUNGSTRAEGERS", System.Data.DbType.String, TcHintLength=255, TcDescription= "GUETEDESVERMARKUNGSTRAEGERS" )]
@@ -49,12 +51,16 @@ public class AX_Punktstabilitaet_HoehenfestpunktType {
         set;
     }
     
+    public bool ShouldSerializegueteDesVermarkungstraegers() { return gueteDesVermarkungstraegers != AX_Punktstabilitaet_Hoehenfestpunkt_GueteDesVermarkungstraegersType.UndefinedDefault; }
+    
     [System.Xml.Serialization.XmlElementAttribute("topographieUndUmwelteinfluesse", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
         [DBColumn("TOPOGRAPHIEUNDUMWELTEINFLUESSE", System.Data.DbType.String, TcHintLength=255, TcDescription= "TOPOGRAPHIEUNDUMWELTEINFLUESSE" )]
     public AX_Punktstabilitaet_Hoehenfestpunkt_TopographieUndUmweltType topographieUndUmwelteinfluesse {
         get;
         set;
     }
+    
+    public bool ShouldSerializetopographieUndUmwelteinfluesse() { return topographieUndUmwelteinfluesse != AX_Punktstabilitaet_Hoehenfestpunkt_TopographieUndUmweltType.UndefinedDefault; }
     
     [System.Xml.Serialization.XmlElementAttribute("gueteDesBaugrundes", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
         [DBColumn("GUETEDESBAUGRUNDES", System.Data.DbType.String, TcHintLength=255, TcDescription= "GUETEDESBAUGRUNDES" )]
@@ -63,12 +69,16 @@ public class AX_Punktstabilitaet_HoehenfestpunktType {
         set;
     }
     
+    public bool ShouldSerializegueteDesBaugrundes() { return gueteDesBaugrundes != AX_Punktstabilitaet_Hoehenfestpunkt_GueteDesBaugrundesType.UndefinedDefault; }
+    
     [System.Xml.Serialization.XmlElementAttribute("geologischeStabilitaet", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
         [DBColumn("GEOLOGISCHESTABILITAET", System.Data.DbType.String, TcHintLength=255, TcDescription= "GEOLOGISCHESTABILITAET" )]
     public AX_Punktstabilitaet_Hoehenfestpunkt_GeologischeStabilitaetType geologischeStabilitaet {
         get;
         set;
     }
+    
+    public bool ShouldSerializegeologischeStabilitaet() { return geologischeStabilitaet != AX_Punktstabilitaet_Hoehenfestpunkt_GeologischeStabilitaetType.UndefinedDefault; }
     
     /// <summary>
     /// Groundwater level and its variation are separate elements and separate columns; setting one
@@ -81,12 +91,16 @@ public class AX_Punktstabilitaet_HoehenfestpunktType {
         set;
     }
     
+    public bool ShouldSerializegrundwasserstand() { return grundwasserstand != AX_Punktstabilitaet_Hoehenfestpunkt_GrundwasserstandType.UndefinedDefault; }
+    
     [System.Xml.Serialization.XmlElementAttribute("grundwasserschwankung", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
         [DBColumn("GRUNDWASSERSCHWANKUNG", System.Data.DbType.String, TcHintLength=255, TcDescription= "GRUNDWASSERSCHWANKUNG" )]
     public AX_Punktstabilitaet_Hoehenfestpunkt_GrundwasserschwankungType grundwasserschwankung {
         get;
         set;
     }
+    
+    public bool ShouldSerializegrundwasserschwankung() { return grundwasserschwankung != AX_Punktstabilitaet_Hoehenfestpunkt_GrundwasserschwankungType.UndefinedDefault; }
     
     /// <summary>
     /// Declaration order sets the element order XmlSerializer writes, so reordering properties
@@ -98,5 +112,7 @@ public class AX_Punktstabilitaet_HoehenfestpunktType {
         get;
         set;
     }
+    
+    public bool ShouldSerializehoehenstabilitaetAusWiederholungsmessungen() { return hoehenstabilitaetAusWiederholungsmessungen != AX_Punktstabilitaet_Hoehenfestpunkt_HoehenstabilitaetAusWiederholungType.UndefinedDefault; }
 }
 }
