@@ -426,6 +426,7 @@ namespace DORRATRO.NAS.Auto7.opengis.fes.v2_0 {
                 // through ns9Function_name for the FUNC_NAME column.
                 if (ns9Function != null) __json.Add("ns9Function", ns9Function);
                 if (ns9_Id != null) __json.Add("ns9_Id", ns9_Id);
+                if (ResourceId != null) __json.Add("ResourceId", ResourceId);
                 return AjaxPro.JavaScriptSerializer.Serialize(__json);
             }
         } 
