@@ -23,7 +23,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
         }
         
         /// <summary>
-        /// Packs the inherited pos, posList, coordinates and normal elements into one JSON column.
+        /// Packs the inherited pos, posList, coordinates, bulge and normal elements into one JSON column.
         /// Null elements are left out, so a segment with none of them yields an empty JSON object.
         /// </summary>
         [AjaxNonSerializable]
@@ -40,6 +40,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
                     tcJsonReturn.Add("gml_posList", this.gml_posList);
                 if (this.gml_coordinates != null)
                     tcJsonReturn.Add("gml_coordinates", this.gml_coordinates);
+                if (this.gml_bulge != null)
+                    tcJsonReturn.Add("gml_bulge", this.gml_bulge);
                 if (this.gml_normal != null)
                     tcJsonReturn.Add("gml_normal", this.gml_normal);
                 

@@ -246,8 +246,9 @@ namespace DORRATRO.NAS.Auto7.opengis.gml.v3_2 {
                  jsonObj.Add("gml_posList", this.gml_posList);
                 if (this.gml_coordinates != null)
                  jsonObj.Add("gml_coordinates", this.gml_coordinates);
-                // Unlike the base version, gml_bulge is not written. A bulge set on this type is
-                // kept in the XML but is not carried into JSON_PROPS by this getter.
+                // As in the base version, gml_bulge is carried into JSON_PROPS by this getter.
+                if (this.gml_bulge != null)
+                 jsonObj.Add("gml_bulge", this.gml_bulge);
                 if (this.gml_normal != null)
                  jsonObj.Add("gml_normal", this.gml_normal);
                 return AjaxPro.JavaScriptSerializer.Serialize(jsonObj);
