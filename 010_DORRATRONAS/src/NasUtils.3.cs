@@ -288,6 +288,7 @@ namespace DORRATRO.NAS
 					}
 				}
 				XmlSchemaFolder.Assign(unzipFolder);
+				UnzipLockObject.ReleaseMutex();
 			}
 
 			// The archive holds one folder per NAS version. This method resolves inside NAS_6.0.1,
@@ -329,6 +330,7 @@ namespace DORRATRO.NAS
 					}
 				}
 				XmlSchemaFolder.Assign(unzipFolder);
+				UnzipLockObject.ReleaseMutex();
 			}
 
 			string xmlSchemaFolder = System.IO.Path.Combine(XmlSchemaFolder.Folder, "NAS_7.1.1");
