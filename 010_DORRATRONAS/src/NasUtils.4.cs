@@ -56,7 +56,7 @@ namespace DORRATRO.NAS
                         {
                             defValue = DBHelper.BoolNumericFalse.ToString();
                         }
-                        else if (this.ColumnTypes[i] == typeof(int) || this.ColumnTypes[i] == typeof(long))
+                        else if (this.ColumnTypes[i] == typeof(int) || this.ColumnTypes[i] == typeof(long) || this.ColumnTypes[i] == typeof(double) || this.ColumnTypes[i] == typeof(decimal))
                         {
                             defValue = "0";
                         }
@@ -68,7 +68,8 @@ namespace DORRATRO.NAS
                         sb.Append(" '-' ");
                         sb.Append(db.ConfigOptions.StringConcatOperator);
                     }
-                    sb.AppendFormat("COALESCE({0},{1})", Columns[i], defValue);
+                    if (defValue.Length > 0) sb.AppendFormat("COALESCE({0},{1})", Columns[i], defValue);
+                    else sb.Append(Columns[i]);
                     
                 }
                 return sb.ToString() + " AS SYMBOL_HINT";
