@@ -23,6 +23,8 @@ namespace DORRATRO.NAS
         private static XmlSchemaSet _cachedXplan402SchemaSet = null;
         // reuse the schemaset to avoid reread, recompile of xsd files between files of the same type
         private static XmlSchemaSet _cachedXplan410SchemaSet = null;
+        // reuse the schemaset to avoid reread, recompile of xsd files between files of the same type
+        private static XmlSchemaSet _cachedAlkis711SchemaSet = null;
 
         /// <summary>
         /// Caching is off by default, so every call to the schema set loaders below reads and
@@ -219,6 +221,8 @@ namespace DORRATRO.NAS
                         {
                             searchPattern = Path.GetFileName(folder);
                             folder = Path.GetDirectoryName(folder);
+                            if (string.IsNullOrEmpty(folder))
+                                folder = ".";
                         }
                         else
                         {
@@ -597,13 +601,12 @@ namespace DORRATRO.NAS
 
         /// <summary>
         /// Builds the ALKIS 6.0.2 schema set from the shared "schema" folder, skipping every XPlan
-        /// schema and the XPlan GML profile so the two standards do not clash. It shares
-        /// _cachedSchemaSet with the 7.1.1 loader below.
+        /// schema and the XPlan GML profile so the two standards do not clash. The 7.1.1 loader
+        /// below keeps its own cache.
         /// </summary>
         internal static XmlSchemaSet GetALKISX602mlSchemaSet(StringMessages msg)
         {
-            // This cache slot is the same one the 7.1.1 loader fills. Once caching is enabled,
-            // whichever version loads first is returned for both.
+            // This cache slot holds only the 6.0.2 set.
             if (_cachedSchemaSet != null)
             {
                 return _cachedSchemaSet;
@@ -667,9 +670,9 @@ namespace DORRATRO.NAS
         /// </summary>
         internal static XmlSchemaSet GetALKISX711mlSchemaSet(StringMessages msg)
         {
-            if (_cachedSchemaSet != null)
+            if (_cachedAlkis711SchemaSet != null)
             {
-                return _cachedSchemaSet;
+                return _cachedAlkis711SchemaSet;
             }
             XmlSchemaSet result = new XmlSchemaSet(new NameTable());
             {
@@ -744,7 +747,7 @@ namespace DORRATRO.NAS
             result.Compile();
             if (_allowCacheXsdSchemaSet)
             {
-                _cachedSchemaSet = result;
+                _cachedAlkis711SchemaSet = result;
             }
             return result;
         }
@@ -766,6 +769,7 @@ namespace DORRATRO.NAS
                     _cachedSchemaSet = null;
                     _cachedXplan402SchemaSet = null;
                     _cachedXplan410SchemaSet = null;
+                    _cachedAlkis711SchemaSet = null;
                 }
                 _allowCacheXsdSchemaSet = value;
             }
