@@ -33,7 +33,7 @@ public sealed class DbCodeGen
 SELECT DISTINCT
     a.attnum as num,
     a.attname as name,
-    format_type(a.atttypid, a.atttypmod) as typ,
+    format_type(a.atttypid, NULL) as typ,
     a.attnotnull as notnull, 
     com.description as comment,
     coalesce(i.indisprimary,false) as primary_key,
