@@ -82,6 +82,7 @@ namespace DORRATRO.NAS.Cli
                 "select matviewname from pg_matviews where schemaname = (select case when current_schema() = 'public' then '" + schemaLiteral + "' else current_schema() end)");
 
             var targets = DbContext.DbaInstance.Db.GetVector(sql).Select(v => v.ToString()).ToArray();
+            var targetSchema = DbContext.DbaInstance.Db.GetVector("select case when current_schema() = 'public' then '" + schemaLiteral + "' else current_schema() end").Select(v => v.ToString()).First();
             var ct = 0;
             var hpSw = new HiPertimerSw();
             hpSw.Start();
@@ -94,11 +95,11 @@ namespace DORRATRO.NAS.Cli
                 {
                     // Names come back from the catalog as stored, so they are quoted to keep mixed
                     // case or special characters intact.
-                    DbContext.DbaInstance.Db.Execute("analyze " + QuoteIdentifier(target));
+                    DbContext.DbaInstance.Db.Execute("analyze " + QuoteIdentifier(targetSchema) + "." + QuoteIdentifier(target));
                 }
                 else
                 {
-                    DbContext.DbaInstance.Db.Execute("vacuum analyze " + QuoteIdentifier(target));
+                    DbContext.DbaInstance.Db.Execute("vacuum analyze " + QuoteIdentifier(targetSchema) + "." + QuoteIdentifier(target));
                 }
             }
             Msg.Add(MessageType.Emphasized, "{0} {1}analyze in {2} ausgeführt.", targets.Length, analyzeOnly ? string.Empty : "vacuum ", TimeSpan.FromMilliseconds(hpSw.StopMs()).ToString());
