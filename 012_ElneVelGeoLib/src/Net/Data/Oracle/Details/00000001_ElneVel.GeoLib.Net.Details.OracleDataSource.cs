@@ -136,11 +136,11 @@ internal sealed partial class OracleCommand : IDbCommand
 
 	/// <summary>
 	/// Reads the first column of the first row, or returns null when there are no rows or columns.
-	/// The reader is left open.
+	/// The reader is disposed before returning.
 	/// </summary>
 	public object? ExecuteScalar()
 	{
-		IDataReader val = ExecuteReader();
+		using IDataReader val = ExecuteReader();
 		if (val != null && val.Read() && val.FieldCount > 0)
 		{
 			object value = val.GetValue(0);
