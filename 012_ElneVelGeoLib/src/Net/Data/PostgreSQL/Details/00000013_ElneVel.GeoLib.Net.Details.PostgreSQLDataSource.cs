@@ -152,11 +152,11 @@ internal sealed partial class PostgreSQLCommand : IDbCommand
 
 	/// <summary>
 	/// Returns the first column of the first row, or null when there is no row or column. The
-	/// reader is not disposed here.
+	/// reader is disposed before returning.
 	/// </summary>
 	public object? ExecuteScalar()
 	{
-		IDataReader val = ExecuteReader();
+		using IDataReader val = ExecuteReader();
 		if (val != null && val.Read() && val.FieldCount > 0)
 		{
 			object value = val.GetValue(0);
