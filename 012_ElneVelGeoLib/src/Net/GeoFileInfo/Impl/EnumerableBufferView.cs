@@ -85,7 +85,7 @@ namespace ElneVel.GeoLib.Net.GeoFileInfo.Impl
 			/// </summary>
 			private unsafe void ReleaseOwner()
 			{
-				var v = _owner;
+				var v = System.Threading.Interlocked.Exchange(ref _owner, null);
 
 				if (v != null)
 				{
