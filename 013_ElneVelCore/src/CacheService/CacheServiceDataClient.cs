@@ -46,13 +46,13 @@ namespace ElneVel.Core.CacheService
             }
 
             /// <summary>
-            /// The value is formatted as given with a literal Z, so its Kind is not converted to
-            /// UTC here.
+            /// The value is formatted with a literal Z; a local Kind is converted to UTC first,
+            /// other Kinds are sent as given.
             /// </summary>
             public PutArgs ( string key, DateTime expiresAbsolut )
                 : this ( key )
             {
-                Expires = expiresAbsolut.ToString ( "yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture );
+                Expires = ( expiresAbsolut.Kind == DateTimeKind.Local ? expiresAbsolut.ToUniversalTime () : expiresAbsolut ).ToString ( "yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture );
             }
 
             public PutArgs ( string key, TimeSpan expiresAbsolut )
@@ -271,9 +271,10 @@ namespace ElneVel.Core.CacheService
                 throw new ArgumentException ( "Beim Aufruf an den Cache-Server dalvitix Key muss das Ziel vollständig (Datenbank.Schema.Tabelle) angegeben werden." );
             }
 
-            // Names are joined without escaping; with no key or table the path ends in empty
-            // segments, e.g. "/DB/db/s//".
-            Uri url = new Uri ( Endpoint, "/DB/" + target.DatabaseName + "/" + target.SchemaName + "/" + target.ObjectName + "/" + key );
+            // Names are joined without escaping, the key is escaped except "*"; with no key or
+            // table the path ends in empty segments, e.g. "/DB/db/s//".
+            string escapedKey = string.IsNullOrEmpty ( key ) || key == "*" ? key : Uri.EscapeDataString ( key );
+            Uri url = new Uri ( Endpoint, "/DB/" + target.DatabaseName + "/" + target.SchemaName + "/" + target.ObjectName + "/" + escapedKey );
             return await RawRequest ( m, url, content, extractResult );
         }
 
