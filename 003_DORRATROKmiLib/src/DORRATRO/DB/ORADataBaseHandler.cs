@@ -854,7 +854,7 @@ namespace DORRATRO.DB
                 {
                     // This Oracle error number makes the schema query fall back to reading column
                     // data from the data dictionary views; all other errors are rethrown.
-                    if (röx.Number == -1450)
+                    if (röx.Number == 1450)
                     {
                         MultiDictionary<string, string> columns = new MultiDictionary<string, string>(true);
                         columns.Add("TableName", "TableName");

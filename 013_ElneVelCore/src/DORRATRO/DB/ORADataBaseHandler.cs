@@ -718,7 +718,7 @@ namespace DORRATRO.DB
 				catch (OracleException ex) 
 				{	//	Wenn die Standardmethode scheitert, deren Exception aber richtig interpretieren, 
 					//	müssen wir einen Workaround durchführen
-					if(ex.Number == -1450)
+					if(ex.Number == 1450)
 					{
 						MultiDictionary<String, String> dict = new MultiDictionary<string, string>(true);
 						dict.Add("TableName","TableName");
