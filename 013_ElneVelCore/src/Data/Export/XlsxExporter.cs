@@ -76,9 +76,25 @@ namespace ElneVel.Core.Data.Export
             // otherwise the same instance comes back.
             if (txt.Any(c => !XmlConvert.IsXmlChar(c)))
             {
-                return new String(txt.Where(ch => XmlConvert.IsXmlChar(ch)).ToArray());
+                return KeepXmlChars(txt);
             }
             return txt;
+        }
+
+        private static String KeepXmlChars(String txt)
+        {
+            var sb = new System.Text.StringBuilder(txt.Length);
+            for (int i = 0; i < txt.Length; ++i)
+            {
+                if (XmlConvert.IsXmlChar(txt[i]))
+                { sb.Append(txt[i]); }
+                else if (i + 1 < txt.Length && XmlConvert.IsXmlSurrogatePair(txt[i + 1], txt[i]))
+                {
+                    sb.Append(txt[i]).Append(txt[i + 1]);
+                    ++i;
+                }
+            }
+            return sb.ToString();
         }
 
         public ExportSettings PrepareExport(IDataReader reader)
