@@ -98,7 +98,7 @@ namespace ElneVel.Core.Data.Filter.Json.Converter
             // read as null (empty geometry) stay in the array as null entries.
             foreach (var compToken in json["comparisons"])
             {
-                items.Add(Read(compToken, serializer));
+                items.Add(compToken.Type == JTokenType.Null ? null : Read(compToken, serializer));
             }
 
             comparison.Items = items.ToArray();
@@ -116,7 +116,7 @@ namespace ElneVel.Core.Data.Filter.Json.Converter
 
             comparison.JSON = filterJson;
 
-            return comparison;
+            return ReadComparisonBase(comparison, json, serializer);
         }
 
         private DORRATRO.Mg.iXRH.ComparisonBaseType ReadColumnValue(JToken json, JsonSerializer serializer)
@@ -142,7 +142,7 @@ namespace ElneVel.Core.Data.Filter.Json.Converter
             // because long is not nullable. Enum names are not accepted here.
             comparison.Is = (DORRATRO.Mg.iXRH.OperatorType)(int)json.Value<long>("is");
 
-            var jsonCompareBehavior = json["compareBehavior"]?.Values<long>();
+            var jsonCompareBehavior = json["compareBehavior"]?.Type == JTokenType.Null ? null : json["compareBehavior"]?.Values<long>();
             if (jsonCompareBehavior != null)
             {
                 // Duplicates are dropped, so [2,2,3] becomes {2,3}. An empty array becomes one
@@ -282,6 +282,8 @@ namespace ElneVel.Core.Data.Filter.Json.Converter
 
             writer.WritePropertyName("comparisonType");
             serializer.Serialize(writer, ComparisonType.Iwan7Raw);
+
+            WriteComparisonBase(comparison, writer, serializer);
 
             writer.WriteEndObject();
         }
