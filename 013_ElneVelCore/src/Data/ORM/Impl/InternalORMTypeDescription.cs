@@ -773,12 +773,11 @@ namespace ElneVel.Core.Data.ORM.Impl
                     }
                     else
                     {
-                        // The skip path removes the last character of the buffer to take back a
-                        // separator. This relies on b2 being true only when the previous step
-                        // emitted an item.
+                        // The skip path removes the separator from the end of the buffer to take
+                        // it back. This relies on b2 being true only when an item has already
+                        // been emitted.
                         if(b2)
-                            sb_jt.Length--;
-                        b2 = false;
+                            sb_jt.Length -= ("," + Environment.NewLine).Length;
                     }
                     
                     
