@@ -448,7 +448,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 					using(var reader = _cmd.ExecuteReader(CommandBehavior.SingleResult)) {
 						if(reader.Read()) {
 							for(int x = 0; x < colCount; x++) {
-								_returningFields[x].Setter(value, reader.GetValue(x));
+								_returningFields[x].Setter(value, reader.IsDBNull(x) ? null : reader.GetValue(x));
 							}
 
 							return 1;
@@ -675,7 +675,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 				this._colBindings = r.PrimaryColumns.Select(pkCol => new ValueToDbBinding(pkCol, this._cmd, DbOperation.Delete, impl)).ToArray();
 				this._cmd.CommandText = String.Format(
 					"DELETE FROM {0} WHERE {1}",
-					r.PrimaryTableName,
+					r.PrimaryTableName[WellKnownDatabase.MsSqlServer],
 					String.Join(" AND ", this._colBindings.Select(col => col.Col.ColumnName + " = " + col.ValueFragment))
 				);
 			}
