@@ -80,9 +80,9 @@ namespace ElneVel.Core.Data.ORM.Impl
 				case GeomOperatorType.BBoxCompare:
 					return $"SDO_FILTER({geomExpr0},{geomExpr1},'querytype=WINDOW'){boolComp}";
 				case GeomOperatorType.DefaultRelateT8Stars:
-					// SDO_RELATE with several masks yields the name of the matching mask or
-					// 'FALSE', so only "not FALSE" means a hit, not "= 'TRUE'".
-					boolComp = asBoolCompExpr ? " <> 'FALSE'" : string.Empty;
+					// SDO_RELATE as an operator yields 'TRUE' for a hit even with several masks,
+					// so it is compared with "= 'TRUE'" like the other operators.
+					boolComp = asBoolCompExpr ? " = 'TRUE'" : string.Empty;
 					return $"SDO_RELATE({geomExpr0},{geomExpr1},'mask=contains+coveredby+covers+inside+on+overlapbdydisjoint+overlapbdyintersect+equal querytype=WINDOW'){boolComp}";
 				case GeomOperatorType.Intersects:
 					return $"SDO_RELATE({geomExpr0},{geomExpr1},'mask=anyinteract querytype=WINDOW'){boolComp}";
