@@ -809,7 +809,7 @@ namespace ElneVel.Core.Data.ORM {
             if (t.HasMultiplePrimaryColumns)
                 throw new ORMMisuseException("Der Typ definierte mehrere PK Spalten", typeof(T));
 
-            var sql = $"DELETE FROM  {t.PrimaryTableName} WHERE {t.PrimaryColumn.ColumnName} = {Impl.DorratroDb.ParameterPrefixName}0";
+            var sql = $"DELETE FROM  {t.PrimaryTableName[SqlDialect.Dialect]} WHERE {t.PrimaryColumn.ColumnName} = {Impl.DorratroDb.ParameterPrefixName}0";
 
             // Commit runs only on the 0 and 1 branches. A count above 1 throws before Commit, so
             // the wrapper is disposed uncommitted.

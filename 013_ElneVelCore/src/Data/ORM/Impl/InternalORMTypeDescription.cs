@@ -785,7 +785,7 @@ namespace ElneVel.Core.Data.ORM.Impl
             }
             sb_jt.AppendLine();
             sb_jt.AppendLine(" FROM");
-            sb_jt.Append(indent).Append(PrimaryTableName).Append(" ").AppendLine(jt_alias_my);
+            sb_jt.Append(indent).Append(PrimaryTableName[dbType]).Append(" ").AppendLine(jt_alias_my);
 
 
             // Ordering on ParentAlias (null as "#") emits joins hanging off the primary table

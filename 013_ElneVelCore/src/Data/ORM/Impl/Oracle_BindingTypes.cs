@@ -387,7 +387,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 					return InsertBindings;
 				}).ToArray();
 
-				_sql = $"DELETE FROM {r.PrimaryTableName} WHERE {string.Join(" AND ", _colBindings.Select(col => col.Col.ColumnName + " = " + col.ValueFragment))}";
+				_sql = $"DELETE FROM {r.PrimaryTableName[WellKnownDatabase.OracleDatabaseServer]} WHERE {string.Join(" AND ", _colBindings.Select(col => col.Col.ColumnName + " = " + col.ValueFragment))}";
 			}
 		}
 

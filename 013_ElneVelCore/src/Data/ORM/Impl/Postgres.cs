@@ -326,7 +326,7 @@ namespace ElneVel.Core.Data.ORM.Impl
 				).ToArray();
 				_cmd.CommandText = string.Format(
 					"DELETE FROM {0} WHERE {1}",
-					r.PrimaryTableName,
+					r.PrimaryTableName[WellKnownDatabase.PostgreSqlServer],
 					string.Join(
 						" AND ",
 						_colBindings.Select(
