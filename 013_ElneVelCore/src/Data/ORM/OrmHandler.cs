@@ -254,9 +254,9 @@ namespace ElneVel.Core.Data.ORM {
             if (leftCol == null) throw new InvalidORMDefinitionException($"Für die Eigenschaft \"{leftColInfo.Name}\" sind keine DB Attribute vergeben.", typeof(T0));
             if (rightCol == null) throw new InvalidORMDefinitionException($"Für die Eigenschaft \"{rightColInfo.Name}\" sind keine DB Attribute vergeben.", typeof(T1));
 
-            // The "t0" and "t1" handed to postSqlBuilder become table names in the other overload.
+            // No table names are passed, so the other overload uses each type's queryable source.
             // The SQL it builds still aliases the sources as T0 and T1.
-            return this.GetMerge<T0, T1>(leftCol.Name, rightCol.Name, "t0", "t1", new MergeConfig() { PostSQL = postSqlBuilder?.Invoke("t0", "t1") }, args);
+            return this.GetMerge<T0, T1>(leftCol.Name, rightCol.Name, null, null, new MergeConfig() { PostSQL = postSqlBuilder?.Invoke("t0", "t1") }, args);
         }
 
 
