@@ -714,7 +714,7 @@ INNER JOIN sys.columns c_child
     ON c_child.object_id = t_child.object_id
     AND fkc.referenced_column_id = c_child.column_id
 inner JOIN sys.schemas s 
-	on s.schema_id  = t.schema_id
+	on s.schema_id  = t_child.schema_id
 where t_parent.object_id = t.object_id for json path) as fks"
         : ",null as fks";
 
@@ -1275,7 +1275,7 @@ WHERE
 		LEFT JOIN (select * from pg_index where indisprimary = true) pidx on pidx.indrelid = a.attrelid and a.attnum = ANY(pidx.indkey) 
 		LEFT JOIN pg_description As d ON (d.objoid = c.oid AND d.objsubid = a.attnum and d.classoid = 'pg_class'::regclass)
 		LEFT JOIN pg_attrdef ad ON ad.adrelid = c.oid AND ad.adnum = a.attnum  
- 		LEFT JOIN pg_constraint p ON p.contype = 'f' and p.conrelid = c.oid AND a.attnum = ANY (p.conkey)
+ 		LEFT JOIN LATERAL (select pc.conname from pg_constraint pc where pc.contype = 'f' and pc.conrelid = c.oid AND a.attnum = ANY (pc.conkey) limit 1) p ON true
 			where attisdropped = false		-- This column has been dropped and is no longer valid. A dropped column is still physically present in the table, but is ignored by the parser and so cannot be accessed via SQL.
 				and attnum >0 			-- The number of the column. Ordinary columns are numbered from 1 up. System columns, such as oid, have (arbitrary) negative numbers.
 			ORDER BY a.attnum
