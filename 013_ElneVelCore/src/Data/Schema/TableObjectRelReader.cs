@@ -296,25 +296,25 @@ namespace ElneVel.Core.Data.Schema
                     // the target's own columns and foreign keys are embedded.
                     string sql = CreateSelectSQL(m, subMd, recursiveCheck, directOnly: true);
 
-                    // Correlates the subquery with the outer row. The outer columns are only
-                    // qualified when tablePrefix is set.
+                    // Correlates the subquery with the outer row. The outer columns are qualified
+                    // with tablePrefix, or with the table name when no prefix is set.
                     sql += "\r\nWHERE " +
                            string.Join(
                                " AND ",
                                fk.TargetColumnNames.Select(
                                    (col, index) => col + " = " +
-                                                   tablePrefix + fk.SourceColumnNames[index]
+                                                   (tablePrefix ?? table.Name + ".") + fk.SourceColumnNames[index]
                                    )
                                );
 
                     switch (_orm.SqlDialect.Dialect)
                     {
                         case WellKnownDatabase.PostgreSqlServer:
-                            cols.Add("(select json_agg(row_to_json(v)) FROM(\r\n\t" + sql + "\r\n\t) v)\r\nas " + fk.FkName);
+                            cols.Add("(select json_agg(row_to_json(v)) FROM(\r\n\t" + sql + "\r\n\t) v)\r\nas " + subMd.Name);
                             break;
 
                         case WellKnownDatabase.MsSqlServer:
-                            cols.Add("(" + sql + " for json path) as " + fk.FkName);
+                            cols.Add("(" + sql + " for json path) as " + subMd.Name);
                             break;
 
                         default:
@@ -358,13 +358,13 @@ namespace ElneVel.Core.Data.Schema
                     switch (_orm.SqlDialect.Dialect)
                     {
                         case WellKnownDatabase.PostgreSqlServer:
-                            cols.Add("(select json_agg(row_to_json(v)) FROM(\r\n\t" + sql + "\r\n\t) v)\r\nas " + fkTar.FkName);
+                            cols.Add("(select json_agg(row_to_json(v)) FROM(\r\n\t" + sql + "\r\n\t) v)\r\nas " + subMd.Name);
                             break;
 
                         case WellKnownDatabase.MsSqlServer:
-                            // A running number names the SQL Server column instead of the key
+                            // The metadata name labels the SQL Server column instead of the key
                             // name, so two children cannot collide on the same alias.
-                            cols.Add("(" + sql + $" for json path) as SUB{ss++}");
+                            cols.Add("(" + sql + " for json path) as " + subMd.Name);
                             break;
 
                         default:
@@ -537,8 +537,11 @@ namespace ElneVel.Core.Data.Schema
             public object GetValue(object v)
             {
                 // Expects the JSON array text produced by the json_agg or "for json path"
-                // subquery. Each array element becomes one dictionary keyed by the child names.
-                JArray array = JArray.Parse((string) v);
+                // subquery, or inside a related record the array itself (JSON null for no rows).
+                // Each array element becomes one dictionary keyed by the child names.
+                JArray array = v is JToken token ? token as JArray : JArray.Parse((string) v);
+                if (array == null)
+                    return null;
 
                 List<Dictionary<string, object>> retval = new List<Dictionary<string, object>>();
 
