@@ -177,7 +177,7 @@ namespace ElneVel.Core.Data.SqlDialects
                 limit = String.Empty;
             }
 
-            if (ctx.Dialect.Dialect == WellKnownDatabase.OracleDatabaseServer && !String.IsNullOrEmpty(limit))
+            if (ctx.Dialect.Dialect == WellKnownDatabase.OracleDatabaseServer && !String.IsNullOrEmpty(limit) && String.IsNullOrEmpty(order))
             {
                 if (!string.IsNullOrEmpty(filter))
                 {
@@ -205,7 +205,15 @@ namespace ElneVel.Core.Data.SqlDialects
 
             if (!string.IsNullOrEmpty(limit))
             {
-                statements.Add(limit);
+                if (ctx.Dialect.Dialect == WellKnownDatabase.OracleDatabaseServer)
+                {
+                    statements.Insert(0, "SELECT * FROM (");
+                    statements.Add(") WHERE " + limit);
+                }
+                else
+                {
+                    statements.Add(limit);
+                }
             }
 
             return new Select(string.Join(" ", statements), ctx.Ctx.Arguments, colNames);
@@ -320,7 +328,7 @@ namespace ElneVel.Core.Data.SqlDialects
                     case OperatorType.Like:
                     case OperatorType.NotLike:
                         var orCond = new CombinedComparisonOrType();
-                        orCond.Items = val.Select(v => new SingleComparisonType() { Item = f.Item, Is = f.Is, negateExpression = f.negateExpression, Item1 = new Value_Type() { Items = new object[] { v } } }).ToArray();
+                        orCond.Items = val.Select(v => new SingleComparisonType() { Item = f.Item, Is = f.Is, negateExpression = f.negateExpression, compareBehavior = f.compareBehavior, Item1 = new Value_Type() { Items = new object[] { v } } }).ToArray();
                         return HandleFilter(ctx, orCond);
                 }
             }
@@ -386,7 +394,7 @@ namespace ElneVel.Core.Data.SqlDialects
             {
                 if (g is ColumnName_Type)
                 {
-                    return (g as ColumnName_Type).Value;
+                    return ctx.Ctx.GetDefinedColum((g as ColumnName_Type).Value).Name;
                 }
                 else if (g is ElneVel.GeoLib.Net.Geometry)
                 {
