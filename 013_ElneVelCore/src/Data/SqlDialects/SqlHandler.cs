@@ -318,7 +318,7 @@ namespace ElneVel.Core.Data.SqlDialects
                 recordsAffected = 0;
                 // An update needs filter values set since creation or the last run, in addition to
                 // the update values checked in Exec.
-                if (_filterState == ValueState.NotSet)
+                if (_filterState != ValueState.Set)
                 {
                     throw new Exception("Es ist noch kein Filter gesetzt.");
                 }
