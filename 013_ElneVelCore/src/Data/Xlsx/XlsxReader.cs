@@ -410,12 +410,11 @@ namespace ElneVel.Core.Data.Xlsx
             }
 
             /// <summary>
-            /// Checks only the stored row data, so calling it with a computed column's ordinal goes
-            /// out of range.
+            /// Checks the stored row data, and evaluates computed columns through GetValue.
             /// </summary>
             public bool IsDBNull(int i)
             {
-                return _currentRowData[i] == null;
+                return GetValue(i) == null;
             }
 
             public bool NextResult()
@@ -614,7 +613,7 @@ namespace ElneVel.Core.Data.Xlsx
                                     var cellFormat = cellFormats.ChildElements[styleIndex] as CellFormat;
                                     // Cells without a type attribute are classified by their
                                     // number format id. Ids 14 to 22 are read as OLE Automation
-                                    // dates, 0 as decimal, 1 as long, and 49 through ParseValue
+                                    // dates, 0 as decimal, 1 as long (decimal when fractional), and 49 through ParseValue
                                     // with numbers only.
                                     if (cellFormat.NumberFormatId >= 14 && cellFormat.NumberFormatId <= 22)
                                     {
@@ -626,7 +625,9 @@ namespace ElneVel.Core.Data.Xlsx
                                     }
                                     else if (cellFormat.NumberFormatId == 1)
                                     {
-                                        res[cnt] = long.Parse(c.CellValue.Text, CultureInfo.InvariantCulture);
+                                        res[cnt] = long.TryParse(c.CellValue.Text, NumberStyles.Integer, CultureInfo.InvariantCulture, out long whole)
+                                            ? (object)whole
+                                            : (decimal)double.Parse(c.CellValue.Text, CultureInfo.InvariantCulture);
                                     }
                                     else if (cellFormat.NumberFormatId == 49)
                                     {
