@@ -153,15 +153,14 @@ public static class DateTimeUtil
 			case DateTimeOffset dtoff:
 				{
 					// DateTimeOffset.DateTime always has Kind Unspecified, so this check never
-					// returns early; the value is re-read as machine-local and converted to
-					// Berlin.
+					// returns early; the instant is converted to Berlin.
 					if (dtoff.DateTime.Kind == DateTimeKind.Local)
 					{
 						return dtoff;
 					}
-					var ldt = ConvertToLocal(dtoff.DateTime);
-					// The new offset comes from the machine's local zone for ldt, not from Berlin.
-					return new DateTimeOffset(ldt);
+					var ldt = ConvertToLocal(dtoff.UtcDateTime);
+					// The new offset comes from Berlin for the same instant.
+					return new DateTimeOffset(SetKind(ldt, DateTimeKind.Unspecified), OurDateTimeZone.GetUtcOffset(Instant.FromDateTimeOffset(dtoff)).ToTimeSpan());
 				}
 
 			default:
