@@ -57,8 +57,8 @@ namespace ElneVel.Core.Extensions
         this.FileVersion = Version.Parse(fileVersionInfo.FileVersion);
         DebuggableAttribute attr = (DebuggableAttribute)Attribute.GetCustomAttribute(asm, typeof(DebuggableAttribute));
         this.IsDebugBuild = false;
-        // Counts as debug whenever a DebuggableAttribute is present, whatever its flags.
-        if (null != attr)
+        // Counts as debug when a DebuggableAttribute is present with the JIT optimizer disabled.
+        if (null != attr && attr.IsJITOptimizerDisabled)
           this.IsDebugBuild = true;
       }
     }
