@@ -85,7 +85,8 @@ namespace ElneVel.Core.Extensions
             case JTokenType.Date:
               // File time in UTC makes the bytes independent of the local time zone of the
               // DateTime.
-              enc(t.Type, BitConverter.GetBytes(((DateTime)((JValue)t).Value).ToFileTimeUtc()));
+              var dt = (DateTime)((JValue)t).Value;
+              enc(t.Type, BitConverter.GetBytes((dt.Kind == DateTimeKind.Local ? dt.ToUniversalTime() : dt).Ticks - new DateTime(1601, 1, 1).Ticks));
               break;
           }
         return byteStream.ToArray();
