@@ -664,7 +664,7 @@ namespace ElneVel.Core.Geometry
 
 			// Splitting into parts is done by PostGIS ST_Dump, one EWKB row per part.
 			var stm = "SELECT ST_AsEWKB((ST_Dump(ST_GeomFromEWKB(:0))).geom)";
-			var res = DBHelper.GetVector<byte[]>(dbh, stm, inputGeom.OgcEWkb).Select(bytes => new Geometry() {OgcWkb = bytes}).ToList();
+			var res = DBHelper.GetVector<byte[]>(dbh, stm, inputGeom.OgcEWkb).Select(bytes => new Geometry() {OgcEWkb = bytes}).ToList();
 
 			// Returned parts are disposed after serialisation; none may be null.
 			return new JsonResult<IEnumerable<Geometry>>(res, list =>
