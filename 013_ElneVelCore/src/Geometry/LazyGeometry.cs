@@ -91,6 +91,8 @@ namespace ElneVel.Core.Geometry {
           while (reader.TokenType != JsonToken.EndObject && reader.Read()) {
           }
           return new LazyGeometry(id, colName);
+        } else if (reader.TokenType == JsonToken.Null) {
+          return null;
         } else {
           throw new InvalidOperationException("LazyGeometry-Converter kann nicht angewendet werden.");
         }
