@@ -104,7 +104,7 @@ namespace ElneVel.Core
 
 			using (var drawingContext = drawingVisual.RenderOpen())
 			{ 
-				drawingContext.DrawImage(bitmap, new Rect(0.0, 0.0, bitmap.PixelWidth, bitmap.PixelHeight));
+				drawingContext.DrawImage(bitmap, new Rect(0.0, 0.0, bitmap.Width, bitmap.Height));
 				// The geometry built at this line is not used.
 				text.BuildGeometry(new System.Windows.Point(5, bitmap.PixelHeight - 5 - text.Height));
 				var geom = text.BuildGeometry(textLocation);
