@@ -118,6 +118,7 @@ namespace ElneVel.Core.Json
             switch (usage)
             {
                 case SettingsUsage.Ajax:
+                    settings.SerializationBinder = SecureSerializationBinder.Instance;
                     settings.MetadataPropertyHandling = MetadataPropertyHandling.ReadAhead;
                     settings.DateParseHandling = DateParseHandling.None;
                     settings.Converters.Add(new AjaxDateTimeConverter());
