@@ -140,10 +140,10 @@ namespace ElneVel.Core.Kiss {
             // do not affect the original's stack.
             if (s != null) {
                 __level = s.__level;
-                // Building a stack from another stack enumerates it top first and pushes in that
-                // order, so the copy holds the entries in reversed order. Later pops on the clone
-                // undo the steps oldest first.
-                _addLevels = new Stack<int>(s._addLevels);
+                // Building a stack from another stack enumerates it top first, so the entries are
+                // reversed before pushing and the copy keeps the same order. Later pops on the clone
+                // undo the steps newest first.
+                _addLevels = new Stack<int>(s._addLevels.Reverse());
                 _debug = s._debug;
             } else {
                 _addLevels = new Stack<int>();
