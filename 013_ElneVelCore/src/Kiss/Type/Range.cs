@@ -30,6 +30,9 @@ namespace ElneVel.Core.Kiss.Type {
             // Merging depends on the ranges being sorted by Start and then End, so that each range
             // only needs to be compared with the current accumulated one.
             rngs.Sort();
+            if (constraint != null) {
+                rngs.RemoveAll(r => r.End < constraint.Start);
+            }
             var res = new List();
 
             if (rngs.Count == 0) {
@@ -49,8 +52,8 @@ namespace ElneVel.Core.Kiss.Type {
                     c.End = constraint.End;
                 }
             }
-            // When the clipped first range lies completely outside the constraint, the result is
-            // empty even if later ranges would overlap it.
+            // When the clipped first range lies completely outside the constraint, no later range
+            // can overlap it either, so the result is empty.
             if (c.Start > c.End) return res;
             c = rngs.Aggregate(c,
                     (current, range) => {
