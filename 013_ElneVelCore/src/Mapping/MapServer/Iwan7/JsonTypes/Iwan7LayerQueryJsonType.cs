@@ -195,8 +195,9 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes
         }
 
         /// <summary>
-        /// Writes a single filter value. Dates go out as UTC XML time text and geometries as EWKT
-        /// strings; anything else is formatted with the invariant culture so decimals use a dot.
+        /// Writes a single filter value. Dates go out as UTC XML time text, geometries as EWKT
+        /// strings and booleans as JSON literals; anything else is formatted with the invariant
+        /// culture so decimals use a dot.
         /// </summary>
         private void ToJson(object? value, StringBuilder target)
         {
@@ -228,6 +229,12 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.JsonTypes
             if (value is DORRATRO.GeoLib.Geometry geom2)
             {
                 ToJson(geom2.OgcEWkt, target);
+                return;
+            }
+
+            if (value is bool b)
+            {
+                _ = target.Append(b ? "true" : "false");
                 return;
             }
 
