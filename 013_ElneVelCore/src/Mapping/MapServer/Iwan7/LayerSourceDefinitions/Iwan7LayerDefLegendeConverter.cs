@@ -1922,19 +1922,17 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                             double absCenterX = 0;
                             double absCenterY = 0;
                             double absRadius = 0;
-                            // Circle centers are added onto x and y and never reset. Each later
-                            // circle element starts from the previous circle's shifted position.
+                            // Circle centers are offsets from the marker position x and y. Each
+                            // circle element is placed relative to that same position.
                             RelativeToAbsoluteCircleValues(circle, ref absCenterX, ref absCenterY, ref absRadius, size);
-                            x += absCenterX;
-                            y += absCenterY;
                             context.ComplexFillPattern.Add(new CirclePatternAttributes()
                             {
                                 LineWidth = linePatternWidth,
                                 LineColor = lineColor,
                                 FillColor = fillColor,
                                 FillPattern = fillPattern,
-                                PositionX = new ValueOrExpression<PhysicalSizeType>(new PhysicalSizeType(x, Unit.Meter)),
-                                PositionY = new ValueOrExpression<PhysicalSizeType>(new PhysicalSizeType(y, Unit.Meter)),
+                                PositionX = new ValueOrExpression<PhysicalSizeType>(new PhysicalSizeType(x + absCenterX, Unit.Meter)),
+                                PositionY = new ValueOrExpression<PhysicalSizeType>(new PhysicalSizeType(y + absCenterY, Unit.Meter)),
                                 Radius = new ValueOrExpression<PhysicalSizeType>(new PhysicalSizeType(absRadius, Unit.Meter))
                             });
                         }
