@@ -51,7 +51,6 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
     /// maximal zurückgeliefert werden dürfen. Normalerweise sollte der wert Esri gehorchen.
     /// </summary>
     [JsonProperty("chunkRecordCount", NullValueHandling = NullValueHandling.Ignore)]
-    [JsonConverter(typeof(StringEnumConverter))]
     [JsonContractFilterMarker]
     [PropertyModelProperty(Title = "Max. Records pro Req.", GroupName = "Verhalten/Sonstiges", GroupSortHint = "Z"
       , Description = "Hiermit kann das featureCount Limit des Dienstes unterschritten werden, dies ist der Wert der pro Request abgeforderten Daten, 0 nimmt die Einstellungen, wie der Dienst dies definiert. Normalerweise sollten Sie diesen Wert nicht angeben."

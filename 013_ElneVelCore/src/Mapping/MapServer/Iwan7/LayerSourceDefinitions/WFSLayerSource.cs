@@ -59,11 +59,9 @@ public abstract class WFSLayerSourceBase : IIwan7WebLayerSourceBase
     public AxisOrderMode? RequestAxisOrder { get; set; }
 
     /// <summary>
-    /// According to the help text, 0 uses the limit the service defines. The attached
-    /// StringEnumConverter expects an enum, while this property holds a number.
+    /// According to the help text, 0 uses the limit the service defines.
     /// </summary>
     [JsonProperty("chunkRecordCount", NullValueHandling = NullValueHandling.Ignore)]
-    [JsonConverter(typeof(StringEnumConverter))]
     [JsonContractFilterMarker]
     [PropertyModelProperty(Title = "Max. Records pro Req.", GroupName = "Verhalten/Sonstiges", GroupSortHint = "Z", Description = "Hiermit kann das featureCount Limit des Dienstes unterschritten werden, dies ist der Wert der pro Request abgeforderten Daten, 0 nimmt die Einstellungen, wie der Dienst dies definiert. Normalerweise sollten Sie diesen Wert nicht angeben.", SortHint = "Z")]
     public UInt32? ChunkRecordCount { get; set; }
