@@ -78,12 +78,12 @@ namespace DORRATRO.Core.Iwan7.LayerSourceDefinitions
 
 				uris = uris.Select(uri =>
 				{
-					// The file extension is cut after the last dot of the path, and a trailing
-					// slash is kept so that relative resolution does not drop the last segment.
+					// The file extension is cut after the last dot of the final path segment, and a
+					// trailing slash is kept so that relative resolution does not drop the last segment.
 					var hostpart = uri.GetLeftPart(UriPartial.Authority);
 					var localpart = uri.LocalPath;
 					int mr = localpart.LastIndexOf('.');
-					if (mr != -1)
+					if (mr > localpart.LastIndexOf('/'))
 						localpart = localpart.Substring(0, mr);
 
 					bool trailingslash = localpart.EndsWith("/");

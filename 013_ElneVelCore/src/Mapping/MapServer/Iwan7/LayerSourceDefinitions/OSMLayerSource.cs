@@ -68,10 +68,10 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             // Each url is reduced to scheme plus authority and a path without its file extension.
             var host = uri.GetLeftPart(UriPartial.Authority);
             var path = uri.LocalPath;
-            // The last dot in the path is taken as the extension start, so "/tiles///.png" becomes
-            // "/tiles///".
+            // The last dot in the final path segment is taken as the extension start, so
+            // "/tiles///.png" becomes "/tiles///".
             var lastDot = path.LastIndexOf('.');
-            if (lastDot != -1)
+            if (lastDot > path.LastIndexOf('/'))
               path = path.Substring(0, lastDot);
             var hadTrailingSlash = path.EndsWith("/");
             // Inner slashes survive, only outer ones are trimmed, and a single trailing slash is
