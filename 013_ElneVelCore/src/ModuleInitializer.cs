@@ -19,8 +19,8 @@ namespace ElneVel.Core
 			string BasePath;
 			if (AppDomain.CurrentDomain.SetupInformation.PrivateBinPath != null)
 			{
-				BasePath = AppDomain.CurrentDomain.SetupInformation.PrivateBinPath
-							   .Split(';')[0].TrimEnd('\\');
+				BasePath = Path.Combine(AppDomain.CurrentDomain.SetupInformation.ApplicationBase, AppDomain.CurrentDomain.SetupInformation.PrivateBinPath
+							   .Split(';')[0]).TrimEnd('\\');
 			}
 			else BasePath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase.TrimEnd('\\');
 
@@ -61,12 +61,11 @@ namespace ElneVel.Core
 
 		private static string GetFileName(ResolveEventArgs args)
 		{
-			// Uses a case-insensitive prefix match on the full display name, so a shorter file
-			// name such as "Foo" also matches "Foo.Bar, Version=..."; the first match in directory
-			// order wins.
+			// Compares the simple name part of the display name case-insensitively with each file
+			// name; the first match in directory order wins.
 			var asmName = AsmNames
 				.FirstOrDefault(
-					an => args.Name.StartsWith(an, true, System.Globalization.CultureInfo.CurrentCulture));
+					an => string.Equals(args.Name.Split(',')[0].Trim(), an, StringComparison.OrdinalIgnoreCase));
 			if (asmName != null)
 				return Path.Combine(ArchSpecPath, asmName + ".dll");
 			return null;

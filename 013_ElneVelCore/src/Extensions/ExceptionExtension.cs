@@ -136,7 +136,7 @@ namespace ElneVel.Core.Extensions
         // Looks only in the private bin path; a null path or missing file throws and is reported
         // below.
         var pBinPath = AppDomain.CurrentDomain.SetupInformation.PrivateBinPath;
-        var filePath = Path.Combine(pBinPath, name + ".dll");
+        var filePath = Path.Combine(AppDomain.CurrentDomain.SetupInformation.ApplicationBase, pBinPath, name + ".dll");
         var asm = Assembly.ReflectionOnlyLoadFrom(filePath);
         var aVer = asm.GetName().Version.ToString().Replace(',', '.');
         // Keys are case-sensitive; a part without "=" or a missing key throws and falls into the
