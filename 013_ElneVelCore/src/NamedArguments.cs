@@ -121,9 +121,9 @@ namespace ElneVel.Core
             {
                 return defaultValue;
             }
-            // The lookup is repeated here so the conversion and its exceptions go through the
-            // required path.
-            return GetValue<T>(name);
+            // The resolved value is converted here so the conversion and its exceptions carry the
+            // argument name.
+            return (T)ConvertValue(value, typeof(T), name);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace ElneVel.Core
         {
             // With a default, an absent value gives the default; without one, an absent name
             // throws ArgMissingException.
-            var valueString = (defaultValue != null ? this.GetValue<T?>(name, defaultValue) : this.GetValue(name)).ToString();
+            var valueString = (defaultValue != null ? this.GetValue<T?>(name, defaultValue) : this.GetValue(name))?.ToString();
             // Parsing ignores case, so "incorrect" matches a member named "Incorrect".
             if (Enum.TryParse<T>(valueString, true, out var result))
                 return result;
