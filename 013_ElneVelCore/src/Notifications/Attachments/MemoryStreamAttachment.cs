@@ -38,9 +38,8 @@ namespace ElneVel.Core.Notifications.Attachments
 
 		public Stream GetData()
 		{
-			// Every call returns the same stream, so a second reader starts at the previous
-			// position unless it rewinds.
-			return Ms;
+			// Every call returns a new read-only stream positioned at the start of the data.
+			return new MemoryStream(Ms.ToArray(), writable: false);
 		}
 
 
