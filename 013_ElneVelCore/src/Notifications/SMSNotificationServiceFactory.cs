@@ -83,7 +83,10 @@ namespace ElneVel.Core.Notifications
 				req.GetAndProcessResponseTextStream((streamReader, response) =>
 				{
 					var serializer = JsonSerializer.CreateDefault();
-					return serializer.Deserialize(new JsonTextReader(streamReader));
+					var result = serializer.Deserialize(new JsonTextReader(streamReader));
+					if (Convert.ToString(result) == "0")
+					{ throw new InvalidOperationException("Die SMS konnte nicht versendet werden."); }
+					return result;
 				});
 			}
 		}
