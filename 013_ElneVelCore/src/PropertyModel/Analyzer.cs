@@ -150,7 +150,7 @@ namespace ElneVel.Core.PropertyModel
 						else {
 							// Without an explicit format, numeric types get a default
 							// NumberFormatAttribute, unless the numeric type maps to enum value 0.
-							if (result.InternalTargetType.IsNumber()) {
+							if (result.InternalTargetType != null && result.InternalTargetType.IsNumber()) {
 								var dtt = NetUtils.MapDataTypeToEnum(result.InternalTargetType);
 								if (dtt != 0) {
 									result.FormatAttribute = new NumberFormatAttribute() {
@@ -162,12 +162,12 @@ namespace ElneVel.Core.PropertyModel
 						var ta = propAttr.Ta;
 						ta = null;
 						var usedType = result.InternalTargetType;
-						if (result.InternalTargetType.IsClass) {
+						if (result.InternalTargetType != null && result.InternalTargetType.IsClass) {
 							ta = Attribute.GetCustomAttribute(result.InternalTargetType, typeof(PropertyModelTypeAttribute), true) as PropertyModelTypeAttribute;
 						}
 						if (ta == null) {
 							if (result.IsIEnumerable || result.IsNullable) {
-								if (result.InternalTargetType.IsClass) {
+								if (result.InternalTargetType != null && result.InternalTargetType.IsClass) {
 									usedType = result.InternalTargetType;
 									ta = propAttr.Ta;
 								}
