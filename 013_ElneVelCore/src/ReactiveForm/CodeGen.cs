@@ -167,7 +167,7 @@ namespace ElneVel.Core.ReactiveForm
             JArray inherits = new JArray();
 
             var baseType = t.BaseType;
-            if (baseType != typeof(object))
+            if (baseType != null && baseType != typeof(object))
             {
                 // Base types and interfaces are built first so their get_ functions exist; JRaw
                 // emits a bare function reference, not a string.
