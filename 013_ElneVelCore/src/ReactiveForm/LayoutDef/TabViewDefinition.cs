@@ -114,10 +114,11 @@ namespace ElneVel.Core.ReactiveForm.LayoutDef
 			/// <summary>
 			/// Standard-Reaktionen
 			/// </summary>
+			[JsonProperty]
 			public ReactionDefinition[] Reactions
 			{
-				// This has no JsonProperty, and under OptIn serialization these reactions are
-				// never written to JSON.
+				// This has no fixed key, so its JSON name comes from the serializer's default
+				// naming, as in TabViewDefinition.
 				get;
 				set;
 			}
