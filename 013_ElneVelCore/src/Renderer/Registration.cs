@@ -105,7 +105,7 @@ namespace ElneVel.Core.Renderer
 			var tn = typeName;
 			// Strips an assembly-qualified suffix such as "A.B, Asm" to "A.B" for the lookup,
 			// while the full name is kept for Type.GetType.
-			var idx = typeName.LastIndexOf(',');
+			var idx = typeName.IndexOf(',', typeName.LastIndexOf(']') + 1);
 			if (idx > -1) { typeName = typeName.Substring(0, idx); }
 
 			// When the type is not cached, its assembly's registrator runs so the docs get added,
@@ -129,6 +129,7 @@ namespace ElneVel.Core.Renderer
 				{
 					results.Add(rmi);
 					var t = Type.GetTypeFromHandle(rmi.TypeHandle);
+					if (t.BaseType != null) { RecurseFind(t.BaseType.FullName); }
 				}
 			}
 
