@@ -175,12 +175,12 @@ namespace ElneVel.Core.Schedule.DateSeries
                 }
                 else
                 {
-                    count = Value.Count.Value;
+                    count = Value.Count - GetMatchedDateCountBefore(startDate.Value);
                 }
             }
 
             DateTime buffer = startDate.Value;
-            while ((count != null && counter < count.Value) || (count == null && buffer <= to))
+            while ((count == null || counter < count.Value) && buffer <= to)
             {
                 yield return buffer;
                 buffer = AddInterval(startDate.Value, ++counter);
