@@ -65,7 +65,8 @@ namespace ElneVel.Core.Schedule.DateSeries
 
         protected override DateTime AddInterval(DateTime firstMatchingDate, int counter)
         {
-            return firstMatchingDate.AddMonths(counter * Interval);
+            var date = firstMatchingDate.AddMonths(counter * Interval);
+            return date.AddDays(Math.Min(DayOfMonth, DateTime.DaysInMonth(date.Year, date.Month)) - date.Day);
         }
 
         protected override int GetMatchedDateCountBefore(DateTime date)

@@ -109,7 +109,8 @@ namespace ElneVel.Core.Schedule.DateSeries
 
         protected override DateTime AddInterval(DateTime firstMatchingDate, int counter)
         {
-            return firstMatchingDate.AddYears(counter * Interval);
+            var date = firstMatchingDate.AddYears(counter * Interval);
+            return date.AddDays(Math.Min(DayOfMonth, DateTime.DaysInMonth(date.Year, date.Month)) - date.Day);
         }
 
         /// <summary>
