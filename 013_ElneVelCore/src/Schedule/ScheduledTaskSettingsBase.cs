@@ -428,8 +428,8 @@ public class ScheduledTaskSettingsBase
                 var day1 = (prevDay >= this.Start.Value.DayOfWeek) ? this.Start.Value.Day - (Int32)this.Start.Value.DayOfWeek + (Int32)prevDay! : this.Start.Value.Day - (Int32)this.Start.Value.DayOfWeek + (Int32)prevDay! + 7;
                 var t4 = _CreateDateTimeSave(this.Start.Value.Year, this.Start.Value.Month, day1, this.Start.Value.Hour, this.Start.Value.Minute, this.Start.Value.Second);
                 // day2 places prevDay in the current week, or in the next week when prevDay is
-                // earlier than today's weekday.
-                var day2 = (prevDay >= nowWithSec.DayOfWeek) ? nowWithSec.Day - (Int32)nowWithSec.DayOfWeek + (Int32)prevDay! : nowWithSec.Day - (Int32)nowWithSec.DayOfWeek + (Int32)prevDay! + 7;
+                // earlier than today's weekday, or is today and Start's time of day has passed.
+                var day2 = (prevDay > nowWithSec.DayOfWeek || (prevDay == nowWithSec.DayOfWeek && nowWithSec.TimeOfDay < this.Start.Value.TimeOfDay)) ? nowWithSec.Day - (Int32)nowWithSec.DayOfWeek + (Int32)prevDay! : nowWithSec.Day - (Int32)nowWithSec.DayOfWeek + (Int32)prevDay! + 7;
                 var t5 = _CreateDateTimeSave(nowWithSec.Year, nowWithSec.Month, day2, t4.Hour, t4.Minute, t4.Second);
                 var totalDays2 = (t5.Date - t4.Date).TotalDays;
                 var totalWeeksInDays = totalDays2 / 7.0;
@@ -606,7 +606,7 @@ public class ScheduledTaskSettingsBase
         if (day < 1)
         {
             var factory = new DateTime(year, month, 1, hour, minute, second);
-            factory = factory.AddDays(1 - day);
+            factory = factory.AddDays(day - 1);
             return factory;
         }
 
