@@ -35,7 +35,7 @@ namespace ElneVel.Core.Security
 
 					foreach(var script in rc.Scripts)
 					{
-						sb.AppendLine("\t\t<script type=\"text/javascript\" language=\"JavaScript\">").AppendLine(script).AppendLine("</script");
+						sb.AppendLine("\t\t<script type=\"text/javascript\" language=\"JavaScript\">").AppendLine(script).AppendLine("</script>");
 					}
 
 					sb.AppendLine("</head></html>");
