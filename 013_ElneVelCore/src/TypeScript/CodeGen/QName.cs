@@ -30,16 +30,16 @@ public sealed class QName : IEquatable<QName>
 		var tcta = Attribute.GetCustomAttribute(type, typeof(TsCodeTypeNameAttribute), false) as TsCodeTypeNameAttribute;
 		if (tcta != null)
 		{
-			// This goes through the string conversion, so any generic suffix is stripped even if
+			// This goes through the attribute conversion, so the generic suffix is kept when
 			// the attribute asks to keep it.
-			return (QName)tcta.FullQualifiedTsCodeTypeName;
+			return (QName)tcta;
 		}
 		return new QName(type);
 	}
 
 	QName(string ns, string name, bool keepGenericArgsasIs = false)
 	{
-		Namespace = ns.Replace('+', '.');
+		Namespace = (ns ?? String.Empty).Replace('+', '.');
 		// Handles the reflection form of a generic name. For example, "List`1" gives a count of 1
 		// and the name "List".
 		if (_typeParameterLengthRx.IsMatch(name))
