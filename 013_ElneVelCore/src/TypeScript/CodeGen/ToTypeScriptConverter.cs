@@ -824,7 +824,7 @@ namespace ElneVel.Core.TypeScript.CodeGen
 									// bodyMembers is typed as an array, while the handler receives
 									// one chunk.
 									if (t.Item1 == "bodyChunk")
-										typeArrDef.Add(t.Item3 + ":[" + parameterCodeTypeName + "]");
+										typeArrDef.Add(t.Item3 + ":Array<" + parameterCodeTypeName + ">");
 									else
 										typeArrDef.Add(t.Item3 + ":" + parameterCodeTypeName);
 
@@ -932,9 +932,9 @@ namespace ElneVel.Core.TypeScript.CodeGen
 			code.Append("export interface ").Append(name.Name).Append(" extends ");
 			if (classType.BaseType != null && classType.BaseType != typeof(Object))
 			{
-				// The base class is assumed to be a translation class too; otherwise null is
-				// returned and the "extends" clause is left empty.
-				code.AppendLine(ExtractLocalizationsFromType(ctx, classType.BaseType));
+				// A base class that is no translation class yields null; the interface then
+				// extends ITranslation directly.
+				code.AppendLine(ExtractLocalizationsFromType(ctx, classType.BaseType) ?? "ElneVel.Core.Localization.ITranslation");
 			}
 			else
 			{
@@ -1615,7 +1615,7 @@ namespace ElneVel.Core.TypeScript.CodeGen
 										case MemberSerialization.OptOut:
 											break;
 										case MemberSerialization.Fields:
-											propsToSearch = MemberTypes.Property;
+											propsToSearch = MemberTypes.Field;
 											break;
 									}
 								}
@@ -2184,6 +2184,7 @@ namespace ElneVel.Core.TypeScript.CodeGen
 
 
 			ScribanInfo si = new ScribanInfo();
+			_scribanTypesInProgress.Clear();
 			GenerateScribanStuff(t, ctx, si);
 
 
@@ -2265,6 +2266,9 @@ namespace ElneVel.Core.TypeScript.CodeGen
 			}
 		}
 
+		// Types currently being described on the recursion path; stops cyclic member types.
+		readonly HashSet<Type> _scribanTypesInProgress = new HashSet<Type>();
+
 		void GenerateScribanStuff(Type t, TsContext ctx, ScribanInfo parent)
 		{
 			// Json library types are not described, which also cuts off deep recursion into them.
@@ -2274,6 +2278,9 @@ namespace ElneVel.Core.TypeScript.CodeGen
 			if (parent.Children == null)
 				parent.Children = new List<ScribanInfo>();
 			var p = parent.Children;
+
+			if (!_scribanTypesInProgress.Add(t))
+				return;
 
 			var att = Attribute.GetCustomAttribute(t, typeof(ElneVel.Core.Renderer.GenerateScribanDocAttribute)) as ElneVel.Core.Renderer.GenerateScribanDocAttribute;
 			bool hasExtPropName = att != null && !String.IsNullOrEmpty(att.ExtensionMethodeNamespace);
@@ -2388,6 +2395,7 @@ namespace ElneVel.Core.TypeScript.CodeGen
 				}
 
 			}
+			_scribanTypesInProgress.Remove(t);
 		}
 
 		/// <summary>
