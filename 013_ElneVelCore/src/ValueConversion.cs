@@ -118,11 +118,11 @@ namespace ElneVel.Core
                 Type retType = enumsAsBaseType ? underlyingType : targetType;
                 // For byte-based enums a string gives the code of its first character, so "A"
                 // gives 65.
-                if (Type.GetTypeCode(underlyingType) == TypeCode.Byte) // single-char enums are specified as strings
+                if (Type.GetTypeCode(underlyingType) == TypeCode.Byte && ((value is string bs && bs.Length > 0) || value is char)) // single-char enums are specified as strings
                 {
                     if (value is string s)
                     {
-                        return (s.Length == 1 && retType.IsEnum) ? Enum.ToObject(retType, (int)s[0]) : Convert.ChangeType((int)s[0], retType);
+                        return retType.IsEnum ? Enum.ToObject(retType, (int)s[0]) : Convert.ChangeType((int)s[0], retType);
                     }
                     else if (value is char c)
                     {

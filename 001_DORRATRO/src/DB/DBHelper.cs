@@ -233,12 +233,15 @@ namespace DORRATRO.DB
 									if (to.IsEnum) return Enum.ToObject(to, (Int32)strValue[0]);
 									else return Convert.ChangeType((Int32)strValue[0], to);
 								}
-								else
+								else if (strValue.Length > 1)
 								{
 									// Strings longer than one character use only their first
 									// character.
-									return Convert.ChangeType((Int32)strValue[0], to);
+									if (to.IsEnum) return Enum.ToObject(to, (Int32)strValue[0]);
+									else return Convert.ChangeType((Int32)strValue[0], to);
 								}
+								// An empty string gives the first enum value, as for other enums.
+								else return Convert.ChangeType(Enum.GetValues(conversionType).GetValue(0), to);
 							}
 							//Fall 2: Der Quellwert ist bereits ein Char
 							else if (value is char)
