@@ -783,10 +783,12 @@ namespace ElneVel.Core.Web.Ajax
 				{
 					if (e.Type == EntryContentType.Directory)
 					{
-						// Normalisierung, denn allRootPathsPrefix sind normalisiert
-						var rootPath = Path.GetFullPath(e.Path).TrimEnd('\\');
+						// gleicher Schlüssel wie beim Aufbau von allRootPathPrefixes
+						var rootPath = e.Path.TrimEnd('\\');
 						var rootPrefix = allRootPathPrefixes[rootPath];
-						AddDirectoryToZip(zf, e.Path, e.Path, rootPrefix);
+						// voller Pfad, denn AddDirectoryToZip bildet daraus Uris
+						var fullPath = Path.GetFullPath(e.Path);
+						AddDirectoryToZip(zf, fullPath, fullPath, rootPrefix);
 					}
 					else if (e.Type == EntryContentType.File)
 					{
