@@ -240,7 +240,7 @@ namespace ElneVel.Core.Web.Ajax.Processors
             {
               try
               {
-                retVal = dsl.AddIfDisposable( Type.InvokeMember( AjaxMethod.Name, BindingFlags.Static | BindingFlags.Public | BindingFlags.InvokeMethod, null, null, args ) );
+                retVal = dsl.AddIfDisposable( AjaxMethod.Invoke( null, args ) );
               }
               catch( Exception ex )
               {
@@ -627,12 +627,12 @@ namespace ElneVel.Core.Web.Ajax.Processors
       JsonSerializer serializer = JsonSerializer.CreateDefault( JsonNetDefaultSettings.AjaxSettings );
       // The attribute may sit on the value's type or on the method. ForceType is checked first and
       // wins over NoType.
-      if( Attribute.IsDefined( type, typeof( AjaxForceTypeAttribute ), true ) || Attribute.IsDefined( AjaxMethod, typeof( AjaxForceTypeAttribute ), true ) )
+      if( ( type != null && Attribute.IsDefined( type, typeof( AjaxForceTypeAttribute ), true ) ) || Attribute.IsDefined( AjaxMethod, typeof( AjaxForceTypeAttribute ), true ) )
       {
         JsonWrappedObjectForceTypeName wrapper = new JsonWrappedObjectForceTypeName( o );
         serializer.Serialize( writer, wrapper );
       }
-      else if( Attribute.IsDefined( type, typeof( AjaxNoTypeAttribute ), true ) || Attribute.IsDefined( AjaxMethod, typeof( AjaxNoTypeAttribute ), true ) )
+      else if( ( type != null && Attribute.IsDefined( type, typeof( AjaxNoTypeAttribute ), true ) ) || Attribute.IsDefined( AjaxMethod, typeof( AjaxNoTypeAttribute ), true ) )
       {
         JsonWrappedObjectNoTypeName wrapper = new JsonWrappedObjectNoTypeName( o );
         serializer.Serialize( writer, wrapper );
