@@ -51,10 +51,9 @@ namespace ElneVel.Core.Web.Ajax.Processors
 
       string sJson = Context.Request.Form[ "JSON" ];
 
-      // A missing or empty JSON field yields null arguments, which only a parameterless method
-      // accepts.
+      // A missing or empty JSON field leaves every argument at its default.
       if( string.IsNullOrEmpty( sJson ) )
-        return null; // allow two parameters pass
+        return args; // allow two parameters pass
 
       if( sJson == null || pi.Length == 0 || sJson == "{}" )
         return args;
