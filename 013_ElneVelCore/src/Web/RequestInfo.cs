@@ -280,9 +280,9 @@ namespace ElneVel.Core.Web
                 {
                     this.ForwaredClientIp = DORRATRO.Basic.StringEx.Trim(forwaredClientIp.Split(DORRATRO.Basic.Constants.SplitComma)[0]);
                     var portIdx = this.ForwaredClientIp.IndexOf(':');
-                    // Cuts at the first colon to drop a port. An IPv6 value that contains colons
-                    // is cut there as well.
-                    if (portIdx >= 0) this.ForwaredClientIp = this.ForwaredClientIp.Substring(0, portIdx);
+                    // Cuts at the first colon to drop a port. An IPv6 value that contains several
+                    // colons is kept whole.
+                    if (portIdx >= 0 && portIdx == this.ForwaredClientIp.LastIndexOf(':')) this.ForwaredClientIp = this.ForwaredClientIp.Substring(0, portIdx);
                     this.IsForwared = true;
                 }
                 else
