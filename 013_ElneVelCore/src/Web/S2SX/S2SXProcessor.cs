@@ -359,7 +359,7 @@ namespace ElneVel.Core.Web.S2SX
 
                             using (BsonReader reader1 = new BsonReader(defs) { CloseInput = false })
                             {
-                                var jsonSerializer = new JsonSerializer();
+                                var jsonSerializer = JsonSerializer.CreateDefault(JsonNetDefaultSettings.StorageSettingsWithFullTypenameHandling);
                                 args = jsonSerializer.Deserialize<DataSinkArguments>(reader1);
                             }
 
