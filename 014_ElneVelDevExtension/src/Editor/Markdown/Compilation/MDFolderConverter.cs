@@ -270,8 +270,8 @@ namespace ElneVel.DevExtension.Editor.Markdown.Compilation
           {
             if (!myLinkRenderer.WilmaGuidToNodeId.TryGetValue(doc.PageCfg.pageGuid, out var nodeId))
             {
-              var parentGuid = doc?.Parent?.PageCfg?.pageGuid ?? rootPageGuid;
-              if (parentGuid == null)
+              var parentGuid = doc?.Parent?.PageCfg?.pageGuid ?? (doc.PageCfg.isRootPage ? cfg.WilmaParentNodeGuid : rootPageGuid);
+              if (parentGuid == null && !doc.PageCfg.isRootPage)
                 throw new Exception("Keine RootPageGuid und allowMissingRootPage ist true, kann die SiCreateOrUpdatePageNode nicht aufrufen.");
               srv.SiCreateOrUpdatePageNode(doc.PageCfg.pageGuid, parentGuid, doc?.PageCfg.pageNodeTitle ?? Path.GetFileNameWithoutExtension(doc.RelativeTargetFileName), null, doc?.PageCfg.pageAlias); // new node           
               created = true;
@@ -338,7 +338,7 @@ namespace ElneVel.DevExtension.Editor.Markdown.Compilation
             // replaces the page content instead of adding to it.
             srv.SiDeleteAllParagraphInContainer(doc.PageCfg.pageGuid, cfg.WilmaTargetContainerGuid, new string[] { doc.PageCfg.pageGuid });
 
-            var parentGuid = doc?.Parent?.PageCfg?.pageGuid ?? rootPageGuid;
+            var parentGuid = doc?.Parent?.PageCfg?.pageGuid ?? (doc.PageCfg.isRootPage ? cfg.WilmaParentNodeGuid : rootPageGuid);
             if (parentGuid == null && doc.PageCfg.pageGuid == null)
               throw new Exception("Keine RootPageGuid und allowMissingRootPage ist true, kann die SiCreateOrUpdatePageNode nicht aufrufen.");
             // The node is updated again on every run, so title and alias changes in the header
