@@ -50,16 +50,16 @@ namespace ElneVel.DevExtension.Editor.Markdown.Compilation
 				throw new Exception("PageTemplate muss belegt sein.");
 			}
 			Uri uri;
-			// A template holding inline HTML can still parse as a relative URI, so it is then
-			// treated as a file path; only text that Uri.TryCreate rejects stays inline.
-			if (Uri.TryCreate(this.PageTemplate, UriKind.RelativeOrAbsolute, out uri))
+			// A template holding inline HTML can still parse as a relative URI, so only text free
+			// of '<' and of invalid path characters (Mono names only '\0' there) is treated as a
+			// file path; anything else stays inline.
+			if (this.PageTemplate.IndexOf('<') < 0 && this.PageTemplate.IndexOfAny(Path.GetInvalidPathChars()) < 0 && Uri.TryCreate(this.PageTemplate, UriKind.RelativeOrAbsolute, out uri))
 			{
 				if (!uri.IsAbsoluteUri)
 				{
-					// new Uri(loadPath) throws if loadPath is relative, and as a base URI its last
-					// segment is replaced unless it ends with a separator, e.g. base "C:/cfg/docs"
-					// plus "t.html" gives "C:/cfg/t.html".
-					uri = new Uri(new Uri(loadPath), uri);
+					// The file name is combined with loadPath as the folders below are, e.g.
+					// "C:/cfg/docs" plus "t.html" gives "C:/cfg/docs/t.html".
+					uri = new Uri(Path.GetFullPath(Path.Combine(loadPath, uri.OriginalString)));
 				}
 				if (!File.Exists(uri.LocalPath))
 				{
@@ -69,11 +69,11 @@ namespace ElneVel.DevExtension.Editor.Markdown.Compilation
 			}
 			if (!string.IsNullOrEmpty(this.WilmaPageTemplate))
 			{
-				if (Uri.TryCreate(this.WilmaPageTemplate, UriKind.RelativeOrAbsolute, out uri))
+				if (this.WilmaPageTemplate.IndexOf('<') < 0 && this.WilmaPageTemplate.IndexOfAny(Path.GetInvalidPathChars()) < 0 && Uri.TryCreate(this.WilmaPageTemplate, UriKind.RelativeOrAbsolute, out uri))
 				{
 					if (!uri.IsAbsoluteUri)
 					{
-						uri = new Uri(new Uri(loadPath), uri);
+						uri = new Uri(Path.GetFullPath(Path.Combine(loadPath, uri.OriginalString)));
 					}
 					if (!File.Exists(uri.LocalPath))
 					{
@@ -133,8 +133,8 @@ namespace ElneVel.DevExtension.Editor.Markdown.Compilation
 			{
 				throw new Exception("OutputFolder muss belegt sein.");
 			}
-			// Relative folders are resolved against loadPath with Path.Combine, which, unlike the
-			// Uri resolution above, keeps loadPath's last segment.
+			// Relative folders are resolved against loadPath with Path.Combine, which, like the
+			// template resolution above, keeps loadPath's last segment.
 			if (!Path.IsPathRooted(this.OutputFolder))
 			{
 				this.OutputFolder = Path.Combine(loadPath, this.OutputFolder);
