@@ -154,8 +154,14 @@ internal static class CompileTypeHelper
             // Task.Start throws if the task was already started; __isInitialized guards against
             // that.
             __activeTask.Start();
-            await __activeTask;
-            __resetCurrentCompilerTask();
+            try
+            {
+                await __activeTask;
+            }
+            finally
+            {
+                __resetCurrentCompilerTask();
+            }
         }
 
         private Task __startCompileProjectOrItemAsync(ProjectOrItem projectOrItem)
@@ -213,8 +219,14 @@ internal static class CompileTypeHelper
             {
                 return;
             }
-            await __activeTask;
-            __resetCurrentCompilerTask();
+            try
+            {
+                await __activeTask;
+            }
+            finally
+            {
+                __resetCurrentCompilerTask();
+            }
         }
 
         private Task __getInitCompilersAsync()
