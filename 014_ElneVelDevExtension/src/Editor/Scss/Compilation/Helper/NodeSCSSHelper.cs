@@ -42,12 +42,16 @@ internal static class NodeSCSSHelper
     /// <summary>
     /// Reads the config.rb found for the file and returns its additional_import_paths entries,
     /// resolved relative to config.rb and joined with ';'. Example: ['../shared'] next to
-    /// "C:\Web\config.rb" gives "C:\shared". If no config.rb is found, configrb is null and
-    /// OpenText throws.
+    /// "C:\Web\config.rb" gives "C:\shared". If no config.rb is found, the result is an
+    /// empty string.
     /// </summary>
     public static string getRubyAdditionalImportPaths(FileInfo fileInfo)
     {
         FileInfo configrb = ScssDocument.TryFindConfigrb(fileInfo);
+        if (configrb == null)
+        {
+            return string.Empty;
+        }
         List<string> directories = new();
         string configContent;
         using (var reader = configrb.OpenText())
