@@ -180,7 +180,7 @@ namespace ElneVel.DevExtension.Editor.Scss.Parsing
                 // Reads until the closing '}' or a newline, so an interpolation never spans lines.
                 if (stream.Match("#{", true, false))
                 {
-                    while (stream.Current != '}' && !this.IsNewLine(stream.Current))
+                    while (!stream.IsEos && stream.Current != '}' && !this.IsNewLine(stream.Current))
                     {
                         this.ConsumeContent(stream, importFiles);
                     }
