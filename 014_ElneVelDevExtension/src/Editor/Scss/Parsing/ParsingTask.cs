@@ -188,6 +188,7 @@ namespace ElneVel.DevExtension.Editor.Scss.Parsing
 		private readonly string _cacheFile;
 		private readonly IDocumentManager _documentManager;
 		private Task _task;
+		private readonly object _taskLock = new object();
 
 		private readonly BlockingCollection<IScssDocument> _requests = new BlockingCollection<IScssDocument>();
 		private readonly Dictionary<string, CachedDocumentInfo> _cachedDocuments = new Dictionary<string, CachedDocumentInfo>(StringComparer.OrdinalIgnoreCase);
@@ -199,7 +200,14 @@ namespace ElneVel.DevExtension.Editor.Scss.Parsing
 			_cacheFile = Path.Combine(PackageHelper.GetTempFolder(), "scsscache.json");
 			if (File.Exists(_cacheFile))
 			{
-				var cache = JsonConvert.DeserializeObject<Dictionary<string, CachedDocumentInfo>>(File.ReadAllText(_cacheFile));
+				Dictionary<string, CachedDocumentInfo> cache = null;
+				try
+				{
+					cache = JsonConvert.DeserializeObject<Dictionary<string, CachedDocumentInfo>>(File.ReadAllText(_cacheFile));
+				}
+				catch (JsonException)
+				{
+				}
 				if (cache != null)
 				{
 					foreach (var item in cache)
@@ -222,18 +230,21 @@ namespace ElneVel.DevExtension.Editor.Scss.Parsing
 
 		public void Start()
 		{
-			if (_task != null && _task.IsCompleted)
+			lock (_taskLock)
 			{
-				_task.Dispose();
-				_task = null;
-			}
-			if (_task == null)
-			{
-				_task = CreateTaskAsync();
-			}
-			if (_task != null && _task.Status != TaskStatus.Running)
-			{
-				_task.Start();
+				if (_task != null && _task.IsCompleted)
+				{
+					_task.Dispose();
+					_task = null;
+				}
+				if (_task == null)
+				{
+					_task = CreateTaskAsync();
+				}
+				if (_task != null && _task.Status == TaskStatus.Created)
+				{
+					_task.Start();
+				}
 			}
 		}
 
