@@ -100,7 +100,7 @@ namespace ElneVel.DevExtension.Editor.TypeScript.Hooks
             string fileNameRelative = PathHelper.ToRelativePosixPath(projectItem.FileNames[0], tsConfigDir);
             foreach (var excl in excludes)
             {
-                if (excl != null && excl.Type == JTokenType.String && PathHelper.ToRelativePosixPath(Path.Combine(Path.GetDirectoryName(excludesFullPath), excl.Value<string>()), tsConfigDir).Equals(fileNameRelative, System.StringComparison.InvariantCultureIgnoreCase))
+                if (excl != null && excl.Type == JTokenType.String && PathHelper.ToRelativePosixPath(Path.Combine(tsConfigDir, excl.Value<string>()), tsConfigDir).Equals(fileNameRelative, System.StringComparison.InvariantCultureIgnoreCase))
                 {
                     // file excluded by entry
                     if (action == Action.Exclude)
