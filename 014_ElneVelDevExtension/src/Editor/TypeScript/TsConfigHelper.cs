@@ -71,9 +71,9 @@ namespace ElneVel.DevExtension.Editor.TypeScript {
         }
 
         internal static bool GetCompileOnSave(string tsConfigPath, JObject tsConfig = null, bool recursive = false) {
-            // The recursive flag is not passed on, so only the given file is consulted, and the
+            // With recursive set, extended base configs are consulted as well, and the
             // default is false.
-            return GetOption(tsConfigPath, tsConfig, "compileOnSave", false, false, out _);
+            return GetOption(tsConfigPath, tsConfig, "compileOnSave", recursive, false, out _);
         }
 
         internal static string TryGetOutFile(string tsConfigPath, JObject tsConfig = null, bool recursive = false) {
