@@ -79,6 +79,7 @@ namespace ElneVel.DevExtension.ExternalCommands {
                         process.Kill();
                         throw new ApplicationException("Der Prozess wurde dalvitix Timeout nach " + (iTimeout / 1000).ToString() + " Sekunden abgebrochen.");
                     } else {
+                        process.WaitForExit();
                         _outputMsg?.Add("exitCode:" + process.ExitCode.ToString());
                         success = process.ExitCode == 0;
                     }
