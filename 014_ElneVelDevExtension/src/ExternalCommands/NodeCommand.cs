@@ -9,9 +9,10 @@ namespace ElneVel.DevExtension.ExternalCommands {
         }
 
         protected override void _afterInitialized() {
-            // The process-wide Path variable is replaced, not extended, so child processes inherit
-            // only this folder on their path.
-            Environment.SetEnvironmentVariable("Path", System.IO.Path.Combine(UnpackDirectory, @"Node\lib\node"));
+            // The node folder is prepended to the process-wide Path variable, so child processes
+            // find it first while keeping the other entries on their path.
+            var nodePath = System.IO.Path.Combine(UnpackDirectory, @"Node\lib\node");
+            Environment.SetEnvironmentVariable("Path", nodePath + System.IO.Path.PathSeparator + Environment.GetEnvironmentVariable("Path"));
         }
 
         #region Properties
