@@ -174,12 +174,12 @@ namespace ElneVel.DevExtension.Helpers
 
         public static ProjectItem IncludeItem(ProjectItem projectItem, string fullTargetPath)
         {
-            string baseFullPath = projectItem.Properties.Item("FullPath").Value.ToString();
+            string baseFullPath = projectItem.Properties.Item("FullPath").Value.ToString().TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
             return IncludeItem(projectItem.ProjectItems, baseFullPath, fullTargetPath);
         }
         public static void ExcludeItem(ProjectItem projectItem, string fullTargetPath)
         {
-            string baseFullPath = projectItem.Properties.Item("FullPath").Value.ToString();
+            string baseFullPath = projectItem.Properties.Item("FullPath").Value.ToString().TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
             ExcludeItem(projectItem.ProjectItems, baseFullPath, fullTargetPath);
         }
 
