@@ -191,7 +191,7 @@ namespace ElneVel.DevExtension.MenuItems.Commands
 				await OutputWindow.WriteAsync($"Erstelle TypeScript aus Projekt ({currentIndex} von {totalCount}) {vsProject.FullName} Asm: {assemblyPath}", false);
 				// Arguments are assembly, project folder, documentation path; the generated Main
 				// passes args[2] and args[1] swapped to the converter.
-				if (!cmd.Execute($@"""{assemblyPath}"" ""{fullPath}"" ""{documentationPath}"""))
+				if (!await Task.Run(() => cmd.Execute($@"""{assemblyPath}"" ""{fullPath}"" ""{documentationPath}""")))
 				{
 					return;
 				}
@@ -200,10 +200,10 @@ namespace ElneVel.DevExtension.MenuItems.Commands
 				var writtenFiles = new HashSet<string>(cmd.WrittenFiles, StringComparer.OrdinalIgnoreCase);
 
 				// Den Code soll er auch löschen wenn es keine ts/cs Datei mehr gibt!
-				var allGeneratedFiles = new HashSet<string>(Directory.EnumerateFiles(fullPath, cmd.SourceCodeFileName, SearchOption.AllDirectories), StringComparer.OrdinalIgnoreCase);
+				var allGeneratedFiles = await Task.Run(() => new HashSet<string>(Directory.EnumerateFiles(fullPath, cmd.SourceCodeFileName, SearchOption.AllDirectories), StringComparer.OrdinalIgnoreCase));
 				// Every file on disk matching the generated names counts as generated; any of them
 				// the converter did not report this run is deleted and excluded.
-				allGeneratedFiles.UnionWith(Directory.EnumerateFiles(fullPath, cmd.DeclarationCodeFileName, SearchOption.AllDirectories));
+				await Task.Run(() => allGeneratedFiles.UnionWith(Directory.EnumerateFiles(fullPath, cmd.DeclarationCodeFileName, SearchOption.AllDirectories)));
 
 				// Dateien die das Programm nicht generiert hat sollen auch gelöscht werden.
 				foreach (string file in allGeneratedFiles)
