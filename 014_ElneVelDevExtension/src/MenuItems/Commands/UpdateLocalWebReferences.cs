@@ -41,9 +41,11 @@ namespace ElneVel.DevExtension.MenuItems.Commands
 		private static void UpdateLocalWebReferencesInProject(SolutionExplorerHelper.SolutionExplorerItem projectItem)
 		{
 			Project project = projectItem.Object as Project;
-			// Projects that are not VSProject instances throw here, since the cast result is used
-			// directly.
-			var webReferences = (project.Object as VSProject).WebReferencesFolder;
+			// Projects that are not VSProject instances have no web references and are skipped.
+			var vsProject = project.Object as VSProject;
+			if (vsProject == null)
+				return;
+			var webReferences = vsProject.WebReferencesFolder;
 
 			if (webReferences != null)
 			{
