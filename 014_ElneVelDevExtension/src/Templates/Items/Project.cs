@@ -52,10 +52,10 @@ namespace ElneVel.DevExtension.Templates.Items
         }
 
         /// <summary>
-        /// Captures the "vX.Y" suffix of a framework name such as ".NETFramework,Version=v4.8",
+        /// Captures the "vX.Y" or "vX.Y.Z" suffix of a framework name such as ".NETFramework,Version=v4.8",
         /// giving "v4.8".
         /// </summary>
-        private static Regex _targetFrameworkRx = new Regex(@"Version=(v\d+\.\d+)$", RegexOptions.Compiled);
+        private static Regex _targetFrameworkRx = new Regex(@"Version=(v\d+\.\d+(?:\.\d+)?)$", RegexOptions.Compiled);
 
         private delegate EnvDTE.Project AddProjectDelegate(string templatePath, string destinationPath, string projectName);
 
