@@ -109,9 +109,14 @@ namespace ElneVel.DevExtension.Templates.Items
                 {
                     // Suche nach Reference anhand des Projekt-Ausgabepfades (und nicht nach dem gewährten "Output"-Verzeichnis)
                     var projectOutputPath = project.Project.ConfigurationManager.ActiveConfiguration.Properties.Item("OutputPath").Value;
-                    if (null != projectOutputPath && !System.IO.File.Exists(Path.GetFullPath(Path.Combine(Path.GetDirectoryName(project.Project.FullName), projectOutputPath.ToString(), refPath + ".dll"))))
+                    var outputDll = null != projectOutputPath ? Path.GetFullPath(Path.Combine(Path.GetDirectoryName(project.Project.FullName), projectOutputPath.ToString(), refPath + ".dll")) : null;
+                    if (null != outputDll && !System.IO.File.Exists(outputDll))
                     {
                         refPath = Path.Combine(ProjectItemHelper.GetDevRoot(project.Project), "Output", project.Project.ConfigurationManager.ActiveConfiguration.ConfigurationName, "Libraries", refPath + ".dll");
+                    }
+                    else if (null != outputDll)
+                    {
+                        refPath = outputDll;
                     }
                 }
                 project.References.Add(refPath).CopyLocal = CopyLocal;
