@@ -189,10 +189,10 @@ namespace ElneVel.DevExtension.Templates.Items
                 if (!Path.IsPathRooted(file))
                 {
                     file = Path.Combine(Path.GetDirectoryName(project.FullName), file);
-                    // Builds one ".." for each folder level in the relative path: "Res\Img\a.png"
-                    // gives "..\..\Res\Img\a.png", which keeps the reference pointing at the same
-                    // file.
-                    var relPath = string.Join(Path.DirectorySeparatorChar.ToString(), (Path.GetDirectoryName(_file).Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries) ?? new string[0]).Select(p => ".."));
+                    // Builds one ".." for each folder level of the resource file: a resource in
+                    // "Res\Strings.resx" and the file "Img\a.png" give "..\Img\a.png", which keeps
+                    // the reference pointing at the same file.
+                    var relPath = string.Join(Path.DirectorySeparatorChar.ToString(), ((Path.GetDirectoryName(parameters.Replace(_resourceFileName)) ?? string.Empty).Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries) ?? new string[0]).Select(p => ".."));
                     fileRef = Path.Combine(relPath, fileRef);
                 }
                 if (!System.IO.File.Exists(file))
