@@ -44,10 +44,9 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1 {
                     this.gml_CompositeCurve = this.gml_CompositeCurve ?? new global::DORRATRO.NAS.Auto7.opengis.gml.v3_2.AbstractGeometryType();
                     this.gml_CompositeCurve.GmlId = value;
                 }
-                else {
-                    // Setting null also drops the geometry. A null id column read after the
-                    // geometry would therefore clear that geometry.
-                    this.gml_CompositeCurve = null;
+                else if (this.gml_CompositeCurve != null) {
+                    // A null id clears only the id and keeps the geometry.
+                    this.gml_CompositeCurve.GmlId = null;
                 }
             }
         }
