@@ -1,0 +1,28 @@
+using System.Linq;
+using DORRATRO.DB;
+using DORRATRO.Tests.Programs;
+using ElneVel.Core.Data;
+using ElneVel.Core.Data.ORM;
+using ElneVel.Core.Data.Schema;
+using Xunit;
+
+namespace DORRATRO.Tests.Library
+{
+	/// <summary>The schema reader of 013 (DataSchemaReader) describing tables of the test database.</summary>
+	public class DataSchemaReaderTests
+	{
+		[Fact]
+		public void AColumnInTwoForeignKeysIsDescribedOnce()
+		{
+			using (var db = new PGDataBaseHandler(ProgramRun.Pg))
+			{
+				DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.m38g3_fk2, public.m38g3_fka, public.m38g3_fkb; "
+					+ "CREATE TABLE public.m38g3_fka (id int PRIMARY KEY); CREATE TABLE public.m38g3_fkb (id int PRIMARY KEY); "
+					+ "CREATE TABLE public.m38g3_fk2 (id int PRIMARY KEY, ref int REFERENCES public.m38g3_fka (id) REFERENCES public.m38g3_fkb (id), name text)");
+
+				var table = TableObjectRelReader.Create(new OrmHandler(db), new DatabaseQualifiedName("public", "m38g3_fk2"), ElneVel.Core.Data.Schema.SchemaTypes.DatabaseObjectType.Table).TreeAsLoadResult().Data;
+				Assert.Equal(new[] { "id", "ref", "name" }, table.Columns.Select(c => c.Name));
+			}
+		}
+	}
+}

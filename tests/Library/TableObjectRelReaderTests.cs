@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using System.Linq;
+using DORRATRO.DB;
+using DORRATRO.Tests.Programs;
+using ElneVel.Core.Data;
+using ElneVel.Core.Data.ORM;
+using ElneVel.Core.Data.Schema;
+using Xunit;
+
+namespace DORRATRO.Tests.Library
+{
+	/// <summary>The object loader of 013 (TableObjectRelReader) on related tables in the test database.</summary>
+	public class TableObjectRelReaderTests
+	{
+		private static PGDataBaseHandler Db()
+		{
+			var db = new PGDataBaseHandler(ProgramRun.Pg);
+			// the key columns carry the name of the column they reference
+			DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.m38g3_ort, public.m38g3_kreis, public.m38g3_land; "
+				+ "CREATE TABLE public.m38g3_land (land_id int PRIMARY KEY, lname text); INSERT INTO public.m38g3_land VALUES (1,'Hessen'),(2,'Bayern'); "
+				+ "CREATE TABLE public.m38g3_kreis (kreis_id int PRIMARY KEY, kname text, land_id int REFERENCES public.m38g3_land (land_id)); INSERT INTO public.m38g3_kreis VALUES (10,'Kassel',1),(20,'Passau',2),(30,'Fulda',1); "
+				+ "CREATE TABLE public.m38g3_ort (ort_id int PRIMARY KEY, oname text, kreis_id int REFERENCES public.m38g3_kreis (kreis_id)); INSERT INTO public.m38g3_ort VALUES (100,'Baunatal',10),(200,'Vilshofen',20)");
+			return db;
+		}
+
+		private static Dictionary<string, object> Load(PGDataBaseHandler db, string table, int id)
+		{
+			var reader = TableObjectRelReader.Create(new OrmHandler(db), new DatabaseQualifiedName("public", table), ElneVel.Core.Data.Schema.SchemaTypes.DatabaseObjectType.Table);
+			return reader.LoadObject(id, null).GetValues().Single();
+		}
+
+		[Fact]
+		public void AReferencedRecordIsTheOneTheKeyNames()
+		{
+			using (var db = Db())
+			{
+				var kreise = (List<Dictionary<string, object>>)Load(db, "m38g3_ort", 100)["kreis_id_m38g3_kreis"];
+				Assert.Equal(new[] { "Kassel" }, kreise.Select(k => k["kname"].ToString()));
+			}
+		}
+
+		[Fact]
+		public void RelatedRecordsOfRelatedRecordsAreLoaded()
+		{
+			using (var db = Db())
+			{
+				var kreise = ((List<Dictionary<string, object>>)Load(db, "m38g3_land", 1)["land_id_m38g3_kreis"]).OrderBy(k => k["kname"].ToString()).ToList();
+				Assert.Equal(new[] { "Fulda", "Kassel" }, kreise.Select(k => k["kname"].ToString()));
+				Assert.Null(kreise[0]["kreis_id_m38g3_ort"]);
+				var orte = (List<Dictionary<string, object>>)kreise[1]["kreis_id_m38g3_ort"];
+				Assert.Equal(new[] { "Baunatal" }, orte.Select(o => o["oname"].ToString()));
+			}
+		}
+	}
+}
