@@ -200,6 +200,26 @@ namespace DORRATRO.Core.Ogc.Wfs
                 ServiceBaseUri?.ToString() + "Request=DescribeFeatureType&Version=2.0.0&typenames=" + string.Join(",", features.Select(f => f.QName.Name.Name)),
                 features.Select(f => f.QName), target) : null;
             var inputSrs = kvpReader.TryReadSrsName();
+            AddFeatures(features, result, inputSrs);
+        }
+
+        protected void ProcessGetFeatureRequest(XmlDocument requestXml, XmlWriter target)
+        {
+            var xmlReader = new WfsXmlReader(requestXml, DefaultWfsFeatureNamespace);
+            WfsAdHocQueryXml query = new WfsAdHocQueryXml(xmlReader);
+            var features = query.Parse();
+
+            WfsFeatureCollectionWriter result = target != null ? new WfsFeatureCollectionWriter(
+                xmlReader.Namespaces,
+                DefaultWfsFeatureNamespace, 
+                ServiceBaseUri?.ToString() + "Request=DescribeFeatureType&Version=2.0.0&typenames=" + string.Join(",", features.Select(f => f.QName.Name.Name)),
+                features.Select(f => f.QName), target) : null;
+            var inputSrs = xmlReader.TryReadSrsName();
+            AddFeatures(features, result, inputSrs);
+        }
+
+        private void AddFeatures(IList<RequestedFeature> features, WfsFeatureCollectionWriter result, Crs inputSrs)
+        {
             foreach (var item in features)
             {
                 using (var data = OnGetLayerData(item.QName.Name, item.IxrhQuery))
@@ -225,44 +245,6 @@ namespace DORRATRO.Core.Ogc.Wfs
                             continue;
                         }
                         // Reached only for a result type other than Results or Hits.
-                        throw new Exception("INTERN FEHLER: ENUM UNDEFINED: " + item.ResultType.ToString());
-                    }
-                }
-            }
-        }
-
-        protected void ProcessGetFeatureRequest(XmlDocument requestXml, XmlWriter target)
-        {
-            var xmlReader = new WfsXmlReader(requestXml, DefaultWfsFeatureNamespace);
-            WfsAdHocQueryXml query = new WfsAdHocQueryXml(xmlReader);
-            var features = query.Parse();
-
-            WfsFeatureCollectionWriter result = target != null ? new WfsFeatureCollectionWriter(
-                xmlReader.Namespaces,
-                DefaultWfsFeatureNamespace, 
-                ServiceBaseUri?.ToString() + "Request=DescribeFeatureType&Version=2.0.0&typenames=" + string.Join(",", features.Select(f => f.QName.Name.Name)),
-                features.Select(f => f.QName), target) : null;
-            var inputSrs = xmlReader.TryReadSrsName();
-            foreach (var item in features)
-            {
-                using (var data = OnGetLayerData(item.QName.Name, item.IxrhQuery))
-                {
-                    if (data != null && result != null)
-                    {
-                        if (item.ResultType == WfsGetFeatureResultType.Results)
-                        {
-                            result.AddReader(item.QName, data, item, inputSrs, features.Count > 1);
-                            continue;
-                        }
-                        else if (item.ResultType == WfsGetFeatureResultType.Hits)
-                        {
-                            // As in the KVP path, the reader's first row and column hold the count.
-                            if (data.Read())
-                            {
-                                result.AddHits(item.QName, data.GetInt32(0));
-                            }
-                            continue;
-                        }
                         throw new Exception("INTERN FEHLER: ENUM UNDEFINED: " + item.ResultType.ToString());
                     }
                 }
