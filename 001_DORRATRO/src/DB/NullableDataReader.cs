@@ -878,9 +878,9 @@ namespace DORRATRO.DB
         }
         private bool GetComputedIsDBNul(int index, IndexOutOfRangeException ex)
         {
-            // A computed column counts as null only when the computed result is a null reference.
-            // DBNull.Value returned by a computation does not count as null here.
-            return GetComputed(index, ex) == null;
+            // A computed column counts as null when the computed result is a null reference or
+            // DBNull.Value (DBHelper.ChangeType turns both into null).
+            return GetComputed<object>(index, ex) == null;
         }
 
         private string GetComputedDataTypeName(int index, IndexOutOfRangeException ex)
