@@ -158,9 +158,8 @@ public static class DateTimeUtil
 					{
 						return dtoff;
 					}
-					var ldt = ConvertToLocal(dtoff.UtcDateTime);
 					// The new offset comes from Berlin for the same instant.
-					return new DateTimeOffset(SetKind(ldt, DateTimeKind.Unspecified), OurDateTimeZone.GetUtcOffset(Instant.FromDateTimeOffset(dtoff)).ToTimeSpan());
+					return Instant.FromDateTimeOffset(dtoff).InZone(OurDateTimeZone).ToDateTimeOffset();
 				}
 
 			default:

@@ -228,15 +228,9 @@ namespace DORRATRO.DB
 							if (value is string)
 							{
 								string strValue = value as string;
-								if (strValue.Length == 1)
+								// Strings longer than one character use only their first character.
+								if (strValue.Length > 0)
 								{
-									if (to.IsEnum) return Enum.ToObject(to, (Int32)strValue[0]);
-									else return Convert.ChangeType((Int32)strValue[0], to);
-								}
-								else if (strValue.Length > 1)
-								{
-									// Strings longer than one character use only their first
-									// character.
 									if (to.IsEnum) return Enum.ToObject(to, (Int32)strValue[0]);
 									else return Convert.ChangeType((Int32)strValue[0], to);
 								}

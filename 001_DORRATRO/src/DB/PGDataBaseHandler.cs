@@ -599,7 +599,7 @@ namespace DORRATRO.DB
             {
                 param.NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Bigint;
             }
-            else if (value is Array && type != DbType.Binary && !(value is byte[]))
+            else if (isArray)
             {
                 // Im folgenden Code wird s.A. der Pg-Doku des npgsql-Providers (siehe:
                 //  - http://www.npgsql.org/doc/prepare.html

@@ -240,16 +240,7 @@ namespace DORRATRO.KmiLib.Ikx
             //Fall 1: Kann Beliebig oft vorkommen.
             if (target.MaxOccurrance == -1) return true;
 
-            //Fall 2: Dieser EntityTyp ist einfach.
-            if (target.MaxOccurrance == 1)
-            {
-                foreach (MDEntryBase el in this.Member)
-                    if (el.EntityID == EntityID && !el.MarkAsDeleted)
-                        return false;//Da nicht unendlich, kann er schon existieren, dann kein weiteres mal erzeugt werden.
-                return true;
-            }
-
-            //Fall 3: Der Eintrag kann mehrfach vorkommen.: Also prüfen, wie oft er schon existiert.
+            //Fall 2: Der Eintrag kann einfach oder mehrfach vorkommen.: Also prüfen, wie oft er schon existiert.
 
             int count = 0;
 

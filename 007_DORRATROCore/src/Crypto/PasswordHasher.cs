@@ -31,9 +31,7 @@ namespace DORRATRO.Core.Crypto
 			{
 				case null:
 				case "sha256":
-					return ToNGHash(password);
 				case "md5":
-					return ToNGHash(password);
 				case "ng":
 					return ToNGHash(password);
 				default:

@@ -177,10 +177,6 @@ namespace DORRATRO.Core.Db
                 {
                     target.Append((char)nextC);
                     nextC = reader.Read();
-                    if (nextC == Eof)
-                    {
-                        throw new Exception("Single-Quote missing");
-                    }
                 }
 
                 target.Append((char)nextC);

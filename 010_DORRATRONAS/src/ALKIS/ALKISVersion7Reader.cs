@@ -175,9 +175,12 @@ namespace DORRATRO.NAS.ALKIS
                         var memberType = TryGetAutoType(reader, true, newType);
                         if (memberType == null)
                             reader.Skip();
-                        var res = TryDeserializeFeatureMemberInstance(reader, memberType);
-                        if (res != null)
-                            yield return res;
+                        else
+                        {
+                            var res = TryDeserializeFeatureMemberInstance(reader, memberType);
+                            if (res != null)
+                                yield return res;
+                        }
                         if (reader.NodeType == XmlNodeType.EndElement)
                         {
                             reader.Read();

@@ -449,10 +449,7 @@ namespace DORRATRO.Geo.Basic
             else
                 info.AddValue("size", null);
             if (_imageStream != null)
-            {
-                var ms = ConvertStreamToMemoryStream(_imageStream);
-                info.AddValue("st", ms.ToArray());
-            }
+                info.AddValue("st", _imageStream.ToArray());
             else
                 info.AddValue("st", null);
         }

@@ -318,16 +318,15 @@ namespace DORRATRO.Core.OOX.DocX {
                 GetDocumentSettings<EvenAndOddHeaders>().Val = true;
             }
 
-            if (target == HeaderFooterValues.First) {
-                // 'TitePage' muss vorhanden sein
-                var titleSectionProps = _mainPart.Document.Body.Descendants<SectionProperties>().FirstOrDefault() ?? _mainPart.Document.Body.AppendChild(new SectionProperties());
-                (titleSectionProps.GetFirstChild<TitlePage>() ?? titleSectionProps.AppendChild(new TitlePage())).Val = true;
-            }
-
             var sectionProps = _mainPart.Document.Body.Descendants<SectionProperties>().FirstOrDefault();
             if (sectionProps == null) {
                 // Wir erstelen ein paar Abschnittseinstellungen
                 sectionProps = _mainPart.Document.Body.AppendChild(new SectionProperties());
+            }
+
+            if (target == HeaderFooterValues.First) {
+                // 'TitePage' muss vorhanden sein
+                (sectionProps.GetFirstChild<TitlePage>() ?? sectionProps.AppendChild(new TitlePage())).Val = true;
             }
 
             // An existing reference is reused when its Type equals the target. For the plain
@@ -372,16 +371,15 @@ namespace DORRATRO.Core.OOX.DocX {
                 GetDocumentSettings<EvenAndOddHeaders>().Val = true;
             }
 
-            if (target == HeaderFooterValues.First) {
-                // 'TitlePage' muss vorhanden sein.
-                var titleSectionProps = _mainPart.Document.Body.Descendants<SectionProperties>().FirstOrDefault() ?? _mainPart.Document.Body.AppendChild(new SectionProperties());
-                (titleSectionProps.GetFirstChild<TitlePage>() ?? titleSectionProps.AppendChild(new TitlePage())).Val = true;
-            }
-
             var sectionProps = _mainPart.Document.Body.Descendants<SectionProperties>().FirstOrDefault();
             if (sectionProps == null) {
                 // Neue Abschnittseinstellungen anlegen.
                 sectionProps = _mainPart.Document.Body.AppendChild(new SectionProperties());
+            }
+
+            if (target == HeaderFooterValues.First) {
+                // 'TitlePage' muss vorhanden sein.
+                (sectionProps.GetFirstChild<TitlePage>() ?? sectionProps.AppendChild(new TitlePage())).Val = true;
             }
 
             var footerRef = sectionProps.ChildElements.FirstOrDefault(e => (e is FooterReference) && ((e as FooterReference).Type?.Value == target)) as FooterReference;

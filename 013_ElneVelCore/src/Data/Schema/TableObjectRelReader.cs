@@ -329,7 +329,6 @@ namespace ElneVel.Core.Data.Schema
 
             if (!directOnly && !n.IsLeaf)
             {
-                int ss = 0;
                 foreach (var p in n.ChildNodes())
                 {
                     ITableWithColumAndForeignKeys t = p.Value;

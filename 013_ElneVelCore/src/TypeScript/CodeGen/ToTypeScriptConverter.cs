@@ -930,16 +930,9 @@ namespace ElneVel.Core.TypeScript.CodeGen
 
 			AppendDoc(ctx, code, classType, null, true);
 			code.Append("export interface ").Append(name.Name).Append(" extends ");
-			if (classType.BaseType != null && classType.BaseType != typeof(Object))
-			{
-				// A base class that is no translation class yields null; the interface then
-				// extends ITranslation directly.
-				code.AppendLine(ExtractLocalizationsFromType(ctx, classType.BaseType) ?? "ElneVel.Core.Localization.ITranslation");
-			}
-			else
-			{
-				code.AppendLine("ElneVel.Core.Localization.ITranslation");
-			}
+			// A base class that is no translation class (object included) yields null; the
+			// interface then extends ITranslation directly.
+			code.AppendLine(ExtractLocalizationsFromType(ctx, classType.BaseType) ?? "ElneVel.Core.Localization.ITranslation");
 			code.AppendLine("{");
 
 			var props = classType.GetProperties(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);

@@ -169,7 +169,8 @@ namespace DORRATRO.ASPNet.WebControls.Properties
             {
                 // Same "xmin|ymin|xmax|ymax;epsg" format as ExtentProperty.ToString, with the
                 // corner normalization of ToExtent.
-                map.MapSettings.DefaultExtent = String.Format(NumberProvider, "{0}|{1}|{2}|{3};{4}", Math.Min(DefaultExtent.XMin, DefaultExtent.XMax), Math.Min(DefaultExtent.YMin, DefaultExtent.YMax), Math.Max(DefaultExtent.XMin, DefaultExtent.XMax), Math.Max(DefaultExtent.YMin, DefaultExtent.YMax), DefaultExtent.EpsgCode);
+                Extent extent = DefaultExtent.ToExtent();
+                map.MapSettings.DefaultExtent = String.Format(NumberProvider, "{0}|{1}|{2}|{3};{4}", extent.Min.x, extent.Min.y, extent.Max.x, extent.Max.y, DefaultExtent.EpsgCode);
             }
 
             if (MinScale.HasValue)

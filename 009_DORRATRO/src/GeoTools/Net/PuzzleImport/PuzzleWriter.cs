@@ -122,11 +122,7 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                     else if (hasFolderUuidColumn && !hasFolderLabelColumn) //wenn nur UUID: Feststellen ob in cardo.Puzzle bereits vorhanden
                     {
                         folderUuidValue = ((string)reader.GetString((int)predefinedPuzzlePathUuidColumn.ColumnIndex)).TrimSetNullIfEmpty();
-                        if(folderUuidValue == null || existingPuzzleFolderInfo.ContainsKey(folderUuidValue))
-                        {
-                            folderLabelValue = folderUuidValue == null ? null : existingPuzzleFolderInfo[folderUuidValue];
-                        }
-                        else
+                        if(folderUuidValue != null && !existingPuzzleFolderInfo.TryGetValue(folderUuidValue, out folderLabelValue))
                         {
                             _msg.Add(MessageType.Exclam, "Die Ordner-UUID " + folderUuidValue + " konnte im cardo.Puzzle nicht gefunden werden! Datensatz wird übersprungen.");
                             goto ChunkEnd;

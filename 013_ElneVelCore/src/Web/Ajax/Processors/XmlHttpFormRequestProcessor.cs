@@ -52,10 +52,7 @@ namespace ElneVel.Core.Web.Ajax.Processors
       string sJson = Context.Request.Form[ "JSON" ];
 
       // A missing or empty JSON field leaves every argument at its default.
-      if( string.IsNullOrEmpty( sJson ) )
-        return args; // allow two parameters pass
-
-      if( sJson == null || pi.Length == 0 || sJson == "{}" )
+      if( string.IsNullOrEmpty( sJson ) || pi.Length == 0 || sJson == "{}" )
         return args;
 
       _hashCode = sJson.GetHashCode();
