@@ -19,22 +19,27 @@ using Xunit;
 
 namespace DORRATRO.Tests.DevExtension
 {
-	/// <summary>The parts of the Visual Studio extension (014) that need no Visual Studio, on files made here.</summary>
-	public class DevExtensionTests : IDisposable
+	/// <summary>A folder of its own for each test of the extension, removed after it.</summary>
+	public abstract class TempFolderTests : IDisposable
 	{
-		private readonly string _dir = Path.Combine(Path.GetTempPath(), "devext-" + Guid.NewGuid().ToString("N"));
+		protected readonly string _dir = Path.Combine(Path.GetTempPath(), "devext-" + Guid.NewGuid().ToString("N"));
 
-		public DevExtensionTests() { Directory.CreateDirectory(_dir); }
+		protected TempFolderTests() { Directory.CreateDirectory(_dir); }
 
 		public void Dispose() { Directory.Delete(_dir, true); }
 
-		private string Write(string relPath, string content)
+		protected string Write(string relPath, string content)
 		{
 			string path = Path.Combine(_dir, relPath);
 			Directory.CreateDirectory(Path.GetDirectoryName(path));
 			File.WriteAllText(path, content);
 			return path;
 		}
+	}
+
+	/// <summary>The parts of the Visual Studio extension (014) that need no Visual Studio, on files made here.</summary>
+	public class DevExtensionTests : TempFolderTests
+	{
 
 		[Fact]
 		public void ScssParserFindsTheRootsThatImportAPartial()

@@ -7,22 +7,8 @@ using Xunit;
 namespace DORRATRO.Tests.DevExtension
 {
 	/// <summary>The mdconfig.json of the Markdown folder converter (014), as MDFolderConverter loads it.</summary>
-	public class MarkdownGeneratorConfigTests : IDisposable
+	public class MarkdownGeneratorConfigTests : TempFolderTests
 	{
-		private readonly string _dir = Path.Combine(Path.GetTempPath(), "mdcfg-" + Guid.NewGuid().ToString("N"));
-
-		public MarkdownGeneratorConfigTests() { Directory.CreateDirectory(_dir); }
-
-		public void Dispose() { Directory.Delete(_dir, true); }
-
-		private string Write(string relPath, string content)
-		{
-			string path = Path.Combine(_dir, relPath);
-			Directory.CreateDirectory(Path.GetDirectoryName(path));
-			File.WriteAllText(path, content);
-			return path;
-		}
-
 		[Fact]
 		public void ConfigWithoutPageTemplateKeepsTheBuiltInTemplate()
 		{

@@ -9,14 +9,8 @@ using Xunit;
 namespace DORRATRO.Tests.DevExtension
 {
 	/// <summary>The SCSS import parser of the extension (014), on files made here.</summary>
-	public class ParserTests : IDisposable
+	public class ParserTests : TempFolderTests
 	{
-		private readonly string _dir = Path.Combine(Path.GetTempPath(), "scssparser-" + Guid.NewGuid().ToString("N"));
-
-		public ParserTests() { Directory.CreateDirectory(_dir); }
-
-		public void Dispose() { Directory.Delete(_dir, true); }
-
 		[Fact]
 		public void FileEndingInAnUnclosedInterpolationIsParsed()
 		{

@@ -13,8 +13,6 @@ namespace DORRATRO.Tests.Library
 	{
 		private readonly string _dir = Path.Combine(Path.GetTempPath(), "m38g5ts-" + Guid.NewGuid().ToString("N"));
 
-		public ToTypeScriptConverterTests() { Directory.CreateDirectory(Path.Combine(_dir, "Model")); File.WriteAllText(Path.Combine(_dir, "Model", "tsconfig.json"), "{}"); }
-
 		public void Dispose() { Directory.Delete(_dir, true); }
 
 		private ToTypeScriptConverter.IGenerationResult Generate(string source)

@@ -62,5 +62,14 @@ namespace DORRATRO.Tests.Web
 
 			Assert.Matches("<title>\\s*GridForm\\s*</title>", _site.Request("GridForm.aspx").Text);
 		}
+
+		[Fact]
+		public void AnObjectAddedByItsTypeOrByAKeyIsReadBack()
+		{
+			// 004's cache of an instance, used as the library's pages use it
+			var answer = _site.Request("MendsECache.aspx?instance=mendsE");
+			Assert.Equal(200, answer.Status);
+			Assert.Equal("by type|by key", answer.Text.Trim());
+		}
 	}
 }

@@ -64,5 +64,23 @@ namespace DORRATRO.Tests.Web
 			var answer = _site.Request("public/monaco/res/vs/loader.js");
 			Assert.Contains("Die Ressource &quot;ElneVel.Core/Libs/MonacoEditor/vs/loader.js&quot; ist in DORRATRO nicht enthalten.", answer.Text);
 		}
+
+		[Fact]
+		public void StaticMethodBehindAProxyPropertyIsCalled()
+		{
+			// tests/Web/Site/App_Code/M38g5Form.cs
+			var answer = Call("App_Code.M38g5.Holder,App_Code", "Part::AxName", "{\"prefix\":\"the \"}");
+			Assert.Equal(200, answer.Status);
+			Assert.Equal("\uFEFF{\"value\":\"the Part\"}", answer.Text);
+		}
+
+		[Fact]
+		public void FormPostWithoutJsonCallsTheMethodWithItsDefaults()
+		{
+			// tests/Web/Site/App_Code/M38g5Form.cs
+			var answer = _site.Request("1/App_Code.M38g5.Form,App_Code" + "iajax.ashx", "POST", "x=1", "application/x-www-form-urlencoded", ("X-ElneVelAjax-Method", "AxDefaults"));
+			Assert.Equal(200, answer.Status);
+			Assert.Equal("\uFEFF{\"value\":\"ohne2\"}", answer.Text);
+		}
 	}
 }
