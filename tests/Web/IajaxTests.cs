@@ -68,8 +68,8 @@ namespace DORRATRO.Tests.Web
 		[Fact]
 		public void StaticMethodBehindAProxyPropertyIsCalled()
 		{
-			// tests/Web/Site/App_Code/M38g5Form.cs
-			var answer = Call("App_Code.M38g5.Holder,App_Code", "Part::AxName", "{\"prefix\":\"the \"}");
+			// tests/Web/Site/App_Code/IajaxMethods.cs
+			var answer = Call("App_Code.IajaxMethods.Holder,App_Code", "Part::AxName", "{\"prefix\":\"the \"}");
 			Assert.Equal(200, answer.Status);
 			Assert.Equal("\uFEFF{\"value\":\"the Part\"}", answer.Text);
 		}
@@ -77,8 +77,8 @@ namespace DORRATRO.Tests.Web
 		[Fact]
 		public void FormPostWithoutJsonCallsTheMethodWithItsDefaults()
 		{
-			// tests/Web/Site/App_Code/M38g5Form.cs
-			var answer = _site.Request("1/App_Code.M38g5.Form,App_Code" + "iajax.ashx", "POST", "x=1", "application/x-www-form-urlencoded", ("X-ElneVelAjax-Method", "AxDefaults"));
+			// tests/Web/Site/App_Code/IajaxMethods.cs
+			var answer = _site.Request("1/App_Code.IajaxMethods.Form,App_Code" + "iajax.ashx", "POST", "x=1", "application/x-www-form-urlencoded", ("X-ElneVelAjax-Method", "AxDefaults"));
 			Assert.Equal(200, answer.Status);
 			Assert.Equal("\uFEFF{\"value\":\"ohne2\"}", answer.Text);
 		}

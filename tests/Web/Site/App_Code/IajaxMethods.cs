@@ -1,6 +1,6 @@
-// For tests/Web/XmlHttpFormRequestProcessorTests.cs and AjaxProcessorBaseTests.cs: Ajax methods that
+// For tests/Web/IajaxTests.cs (XmlHttpFormRequestProcessor and AjaxProcessorBase): Ajax methods that
 // iajax.ashx calls, one with only optional parameters, one static behind a proxy property.
-namespace App_Code.M38g5
+namespace App_Code.IajaxMethods
 {
 	[ElneVel.Core.Web.Ajax.AjaxClass]
 	public static class Form
