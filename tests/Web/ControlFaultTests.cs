@@ -39,12 +39,12 @@ namespace DORRATRO.Tests.Web
 		{
 			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
 			{
-				db.Execute("drop schema if exists mendsc_grid cascade");
-				db.Execute("create schema mendsc_grid");
-				db.Execute("create table mendsc_grid.termin (id serial primary key, valid_from varchar)");
-				db.Execute("insert into mendsc_grid.termin (valid_from) values ('2024'), ('2025'), ('2024')");
+				db.Execute("drop schema if exists termin_grid cascade");
+				db.Execute("create schema termin_grid");
+				db.Execute("create table termin_grid.termin (id serial primary key, valid_from varchar)");
+				db.Execute("insert into termin_grid.termin (valid_from) values ('2024'), ('2025'), ('2024')");
 			}
-			string address = Regex.Match(_site.Request("MendsCGridForm.aspx").Text, "<script src=\"/(ajaxpro/[^\"]*\\+TerminForm,[^\"]*)\"").Groups[1].Value;
+			string address = Regex.Match(_site.Request("TerminGridForm.aspx").Text, "<script src=\"/(ajaxpro/[^\"]*\\+TerminForm,[^\"]*)\"").Groups[1].Value;
 			var answer = _site.Request(address, "POST", "{\"selectorData\":{}}", "application/json", ("X-AjaxPro-Method", "GetSelectorValues"));
 			Assert.Equal(200, answer.Status);
 			// the distinct values of the selector column
@@ -67,7 +67,7 @@ namespace DORRATRO.Tests.Web
 		public void AnObjectAddedByItsTypeOrByAKeyIsReadBack()
 		{
 			// 004's cache of an instance, used as the library's pages use it
-			var answer = _site.Request("MendsECache.aspx?instance=mendsE");
+			var answer = _site.Request("InstanceCache.aspx?instance=pageCache");
 			Assert.Equal(200, answer.Status);
 			Assert.Equal("by type|by key", answer.Text.Trim());
 		}

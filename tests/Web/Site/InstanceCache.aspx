@@ -2,7 +2,7 @@
 <%@ Import Namespace="DORRATRO.Distributes.Cache" %>
 <script runat="server">
 	// An entry of the instance's cache, stored as 003's KmiSecurityHandler stores its users: by its type, and by a key.
-	public class MendsEEntry
+	public class CacheEntry
 	{
 		public string Text;
 	}
@@ -10,11 +10,11 @@
 	protected void Page_Load(object sender, EventArgs e)
 	{
 		string instance = Request.QueryString["instance"];
-		CacheManager.AddToCache(instance, new MendsEEntry { Text = "by type" });
-		MendsEEntry byType = null;
-		CacheManager.TryGetCache<MendsEEntry>(instance, ref byType);
-		CacheManager.GetOrAdd(instance, "key", () => new MendsEEntry { Text = "by key" });
-		MendsEEntry byKey = CacheManager.GetOrAdd(instance, "key", () => new MendsEEntry { Text = "added again" });
+		CacheManager.AddToCache(instance, new CacheEntry { Text = "by type" });
+		CacheEntry byType = null;
+		CacheManager.TryGetCache<CacheEntry>(instance, ref byType);
+		CacheManager.GetOrAdd(instance, "key", () => new CacheEntry { Text = "by key" });
+		CacheEntry byKey = CacheManager.GetOrAdd(instance, "key", () => new CacheEntry { Text = "added again" });
 		Response.Write((byType == null ? "none" : byType.Text) + "|" + byKey.Text);
 	}
 </script>

@@ -3,8 +3,8 @@
 <%@ Import Namespace="DORRATRO.ASPNet.WebControls.DynamicForm.Attributes" %>
 <%@ Import Namespace="DORRATRO.DB" %>
 <script runat="server">
-	// A record of the tests' database (DORRATRO_TEST_PG, schema mendsc_grid) whose selector column has "from" in its name.
-	[DBTable("mendsc_grid.termin")]
+	// A record of the tests' database (DORRATRO_TEST_PG, schema termin_grid) whose selector column has "from" in its name.
+	[DBTable("termin_grid.termin")]
 	public class Termin
 	{
 		[DBColumn("id", DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.IsAutoValue)]
@@ -40,7 +40,7 @@
 	}
 </script>
 <html>
-<head runat="server"><title>MendsCGridForm</title></head>
+<head runat="server"><title>TerminGridForm</title></head>
 <body>
 	<form id="form1" runat="server">
 		<asp:PlaceHolder ID="formHolder" runat="server" />
