@@ -16,11 +16,11 @@ namespace DORRATRO.Tests.Library
 		{
 			using (var db = new PGDataBaseHandler(ProgramRun.Pg))
 			{
-				DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.m38g3_fk2, public.m38g3_fka, public.m38g3_fkb; "
-					+ "CREATE TABLE public.m38g3_fka (id int PRIMARY KEY); CREATE TABLE public.m38g3_fkb (id int PRIMARY KEY); "
-					+ "CREATE TABLE public.m38g3_fk2 (id int PRIMARY KEY, ref int REFERENCES public.m38g3_fka (id) REFERENCES public.m38g3_fkb (id), name text)");
+				DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.schema_fk2, public.schema_fka, public.schema_fkb; "
+					+ "CREATE TABLE public.schema_fka (id int PRIMARY KEY); CREATE TABLE public.schema_fkb (id int PRIMARY KEY); "
+					+ "CREATE TABLE public.schema_fk2 (id int PRIMARY KEY, ref int REFERENCES public.schema_fka (id) REFERENCES public.schema_fkb (id), name text)");
 
-				var table = TableObjectRelReader.Create(new OrmHandler(db), new DatabaseQualifiedName("public", "m38g3_fk2"), ElneVel.Core.Data.Schema.SchemaTypes.DatabaseObjectType.Table).TreeAsLoadResult().Data;
+				var table = TableObjectRelReader.Create(new OrmHandler(db), new DatabaseQualifiedName("public", "schema_fk2"), ElneVel.Core.Data.Schema.SchemaTypes.DatabaseObjectType.Table).TreeAsLoadResult().Data;
 				Assert.Equal(new[] { "id", "ref", "name" }, table.Columns.Select(c => c.Name));
 			}
 		}

@@ -9,8 +9,8 @@ namespace DORRATRO.Tests.Library
 	/// <summary>The 013 ORM (OrmHandler with the PostgreSQL dialect) on small tables in the test database.</summary>
 	public class OrmHandlerTests
 	{
-		[DatabaseTable("public.m38g3_main")]
-		[DatabaseJoinTable("r", "ref", "rid", "public.m38g3_ref")]
+		[DatabaseTable("public.orm_main")]
+		[DatabaseJoinTable("r", "ref", "rid", "public.orm_ref")]
 		public class MainWithRef
 		{
 			[DatabaseColumn("id", Flags = ColumnAttributs.IsPrimaryKey)]
@@ -24,14 +24,14 @@ namespace DORRATRO.Tests.Library
 			public string RefNameAgain { get; set; }
 		}
 
-		[DatabaseTable(PostgreSQL = "public.m38g3_del", MsSql = "dbo.m38g3_del")]
+		[DatabaseTable(PostgreSQL = "public.orm_del", MsSql = "dbo.orm_del")]
 		public class PerDbName
 		{
 			[DatabaseColumn("id", Flags = ColumnAttributs.IsPrimaryKey)]
 			public int Id { get; set; }
 		}
 
-		[DatabaseTable("public.m38g3_main")]
+		[DatabaseTable("public.orm_main")]
 		public class Main
 		{
 			[DatabaseColumn("id", Flags = ColumnAttributs.IsPrimaryKey)]
@@ -41,7 +41,7 @@ namespace DORRATRO.Tests.Library
 			public int Ref { get; set; }
 		}
 
-		[DatabaseTable("public.m38g3_ref")]
+		[DatabaseTable("public.orm_ref")]
 		public class Ref
 		{
 			[DatabaseColumn("rid", Flags = ColumnAttributs.IsPrimaryKey)]
@@ -54,10 +54,10 @@ namespace DORRATRO.Tests.Library
 		private static PGDataBaseHandler Db()
 		{
 			var db = new PGDataBaseHandler(ProgramRun.Pg);
-			DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.m38g3_main, public.m38g3_ref, public.m38g3_del; "
-				+ "CREATE TABLE public.m38g3_ref (rid int PRIMARY KEY, rname text); INSERT INTO public.m38g3_ref VALUES (10,'x'),(20,'y'); "
-				+ "CREATE TABLE public.m38g3_main (id int PRIMARY KEY, ref int); INSERT INTO public.m38g3_main VALUES (1,10),(2,20); "
-				+ "CREATE TABLE public.m38g3_del (id int PRIMARY KEY); INSERT INTO public.m38g3_del VALUES (1),(2),(3)");
+			DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.orm_main, public.orm_ref, public.orm_del; "
+				+ "CREATE TABLE public.orm_ref (rid int PRIMARY KEY, rname text); INSERT INTO public.orm_ref VALUES (10,'x'),(20,'y'); "
+				+ "CREATE TABLE public.orm_main (id int PRIMARY KEY, ref int); INSERT INTO public.orm_main VALUES (1,10),(2,20); "
+				+ "CREATE TABLE public.orm_del (id int PRIMARY KEY); INSERT INTO public.orm_del VALUES (1),(2),(3)");
 			return db;
 		}
 
@@ -79,7 +79,7 @@ namespace DORRATRO.Tests.Library
 				var orm = new OrmHandler(db);
 				Assert.True(orm.Delete(new PerDbName { Id = 1 }));
 				Assert.True(orm.DeleteByPrimaryKey<PerDbName>(2));
-				Assert.Equal(new[] { 3 }, DBHelper.GetVector<int>(db, "SELECT id FROM public.m38g3_del ORDER BY id"));
+				Assert.Equal(new[] { 3 }, DBHelper.GetVector<int>(db, "SELECT id FROM public.orm_del ORDER BY id"));
 			}
 		}
 

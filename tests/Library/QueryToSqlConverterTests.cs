@@ -19,7 +19,7 @@ namespace DORRATRO.Tests.Library
 		{
 			using (var db = new PGDataBaseHandler(ProgramRun.Pg))
 			{
-				DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.m38g3_like; CREATE TABLE public.m38g3_like (id int PRIMARY KEY, name text); INSERT INTO public.m38g3_like VALUES (1,'anna'),(2,'bert'),(3,'carl')");
+				DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.qsql_like; CREATE TABLE public.qsql_like (id int PRIMARY KEY, name text); INSERT INTO public.qsql_like VALUES (1,'anna'),(2,'bert'),(3,'carl')");
 				var cols = new List<IDatabaseColumnDefinitionDescription> { new DataColumnWithOrmAttributs("id", DataTypeType.Int32, null), new DataColumnWithOrmAttributs("name", DataTypeType.Text, null) };
 				var query = new QueryTypeWithOutputHint_Type
 				{
@@ -27,7 +27,7 @@ namespace DORRATRO.Tests.Library
 					Return = new Query_OutputHint { Item = new Query_OutputHintRecords { Item = new Query_OutputHintRecordsAllColumns(), Order = new[] { new Query_OutputHintRecordsColumn { Value = "id" } } } },
 				};
 				var names = new List<string>();
-				using (var reader = (System.Data.IDataReader)new SqlHandler(db).GetMany(new QDbObjectName("public", "m38g3_like"), cols, query, null))
+				using (var reader = (System.Data.IDataReader)new SqlHandler(db).GetMany(new QDbObjectName("public", "qsql_like"), cols, query, null))
 				{
 					while (reader.Read()) names.Add(reader.GetValue(1).ToString());
 				}

@@ -16,10 +16,10 @@ namespace DORRATRO.Tests.Library
 		{
 			var db = new PGDataBaseHandler(ProgramRun.Pg);
 			// the key columns carry the name of the column they reference
-			DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.m38g3_ort, public.m38g3_kreis, public.m38g3_land; "
-				+ "CREATE TABLE public.m38g3_land (land_id int PRIMARY KEY, lname text); INSERT INTO public.m38g3_land VALUES (1,'Hessen'),(2,'Bayern'); "
-				+ "CREATE TABLE public.m38g3_kreis (kreis_id int PRIMARY KEY, kname text, land_id int REFERENCES public.m38g3_land (land_id)); INSERT INTO public.m38g3_kreis VALUES (10,'Kassel',1),(20,'Passau',2),(30,'Fulda',1); "
-				+ "CREATE TABLE public.m38g3_ort (ort_id int PRIMARY KEY, oname text, kreis_id int REFERENCES public.m38g3_kreis (kreis_id)); INSERT INTO public.m38g3_ort VALUES (100,'Baunatal',10),(200,'Vilshofen',20)");
+			DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.rel_ort, public.rel_kreis, public.rel_land; "
+				+ "CREATE TABLE public.rel_land (land_id int PRIMARY KEY, lname text); INSERT INTO public.rel_land VALUES (1,'Hessen'),(2,'Bayern'); "
+				+ "CREATE TABLE public.rel_kreis (kreis_id int PRIMARY KEY, kname text, land_id int REFERENCES public.rel_land (land_id)); INSERT INTO public.rel_kreis VALUES (10,'Kassel',1),(20,'Passau',2),(30,'Fulda',1); "
+				+ "CREATE TABLE public.rel_ort (ort_id int PRIMARY KEY, oname text, kreis_id int REFERENCES public.rel_kreis (kreis_id)); INSERT INTO public.rel_ort VALUES (100,'Baunatal',10),(200,'Vilshofen',20)");
 			return db;
 		}
 
@@ -34,7 +34,7 @@ namespace DORRATRO.Tests.Library
 		{
 			using (var db = Db())
 			{
-				var kreise = (List<Dictionary<string, object>>)Load(db, "m38g3_ort", 100)["kreis_id_m38g3_kreis"];
+				var kreise = (List<Dictionary<string, object>>)Load(db, "rel_ort", 100)["kreis_id_rel_kreis"];
 				Assert.Equal(new[] { "Kassel" }, kreise.Select(k => k["kname"].ToString()));
 			}
 		}
@@ -44,10 +44,10 @@ namespace DORRATRO.Tests.Library
 		{
 			using (var db = Db())
 			{
-				var kreise = ((List<Dictionary<string, object>>)Load(db, "m38g3_land", 1)["land_id_m38g3_kreis"]).OrderBy(k => k["kname"].ToString()).ToList();
+				var kreise = ((List<Dictionary<string, object>>)Load(db, "rel_land", 1)["land_id_rel_kreis"]).OrderBy(k => k["kname"].ToString()).ToList();
 				Assert.Equal(new[] { "Fulda", "Kassel" }, kreise.Select(k => k["kname"].ToString()));
-				Assert.Null(kreise[0]["kreis_id_m38g3_ort"]);
-				var orte = (List<Dictionary<string, object>>)kreise[1]["kreis_id_m38g3_ort"];
+				Assert.Null(kreise[0]["kreis_id_rel_ort"]);
+				var orte = (List<Dictionary<string, object>>)kreise[1]["kreis_id_rel_ort"];
 				Assert.Equal(new[] { "Baunatal" }, orte.Select(o => o["oname"].ToString()));
 			}
 		}
