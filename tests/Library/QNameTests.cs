@@ -2,7 +2,7 @@ using ElneVel.Core.TypeScript.CodeGen;
 using Xunit;
 
 // a type in the global namespace, for QNameTests
-public class M38g5GlobalType
+public class GlobalNamespaceType
 {
 }
 
@@ -18,9 +18,9 @@ namespace DORRATRO.Tests.Library
 		[Fact]
 		public void TypeInTheGlobalNamespaceGetsANameWithoutNamespace()
 		{
-			var name = QName.FromType(typeof(M38g5GlobalType));
+			var name = QName.FromType(typeof(GlobalNamespaceType));
 			Assert.Equal("", name.Namespace);
-			Assert.Equal("IM38g5GlobalType", name.FullName);
+			Assert.Equal("IGlobalNamespaceType", name.FullName);
 		}
 
 		[Fact]

@@ -11,7 +11,7 @@ namespace DORRATRO.Tests.Library
 	/// <summary>The TypeScript and Scriban documentation generator on an assembly compiled here (as tests/DevExtension does).</summary>
 	public class ToTypeScriptConverterTests : IDisposable
 	{
-		private readonly string _dir = Path.Combine(Path.GetTempPath(), "m38g5ts-" + Guid.NewGuid().ToString("N"));
+		private readonly string _dir = Path.Combine(Path.GetTempPath(), "tsconverter-" + Guid.NewGuid().ToString("N"));
 
 		public void Dispose() { Directory.Delete(_dir, true); }
 

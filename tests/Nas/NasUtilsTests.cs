@@ -17,7 +17,7 @@ namespace DORRATRO.Tests.Nas
 		public void AFilePatternWithoutFolderFindsTheFilesOfTheWorkingFolder()
 		{
 			// nas.exe runs in the temp folder (ProgramRun), so the pattern has no folder part.
-			string name = "m38g2_" + Guid.NewGuid().ToString("N");
+			string name = "nasutils_" + Guid.NewGuid().ToString("N");
 			string file = Path.Combine(Path.GetTempPath(), name + ".xml");
 			File.WriteAllText(file, @"<?xml version=""1.0"" encoding=""UTF-8""?>
 <AX_Bestandsdatenauszug xmlns=""http://www.adv-online.de/namespaces/adv/gid/6.0"" xmlns:gml=""http://www.opengis.net/gml/3.2"" xmlns:wfs=""http://www.adv-online.de/namespaces/adv/gid/wfs"">

@@ -11,7 +11,7 @@ namespace DORRATRO.Tests.Web
 		[Fact]
 		public void FolderGivenRelativeToTheCurrentDirectoryIsZipped()
 		{
-			var folder = "M38g5Zip" + Guid.NewGuid().ToString("N");
+			var folder = "ZipFolder" + Guid.NewGuid().ToString("N");
 			Directory.CreateDirectory(Path.Combine(folder, "sub"));
 			try
 			{
