@@ -15,7 +15,7 @@ namespace DORRATRO.Tests.Library
 			Assert.Equal("01-01 01-03 01-15 01-17 01-29", string.Join(" ", dates.Select(d => d.ToString("MM-dd"))));
 		}
 
-		#region Interval counted over the series' weeks (issue 32)
+		#region Interval counted over the series' weeks
 		[Fact]
 		public void EverySecondWeekFromADateInsideTheWeek()
 		{
