@@ -259,8 +259,7 @@ namespace DORRATRO.ASPNet
 
 		public System.Web.UI.Control FindControlRecursive(Control root, string id)
 		{
-			var c = _Helper.FindControlRecursive(root, id);
-			return c;
+			return _Helper.FindControlRecursive(root, id);
 		}
 
 		#region Helper Methods

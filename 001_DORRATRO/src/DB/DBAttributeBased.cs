@@ -2689,8 +2689,7 @@ namespace DORRATRO.DB
         throw new ArgumentException(String.Format("Der Primärwert der Spalte {0} in der Klasse {1} hat keine Get-Methode)", columnName, classToLoad.GetType().Name));
       try
       {
-        object result = miGet.Invoke(classToLoad, new object[] { });
-        return result;
+        return miGet.Invoke(classToLoad, new object[] { });
       }
       catch (TargetInvocationException exc)
       {

@@ -397,8 +397,7 @@ namespace DORRATRO.DB
 
         public System.Data.IDataAdapter GetDataAdapter(string sqlStmt)
         {
-            MySqlDataAdapter mda = new MySqlDataAdapter(sqlStmt, _conn);
-            return mda;
+            return new MySqlDataAdapter(sqlStmt, _conn);
         }
 
         public override IDbConnection NativeConnection

@@ -65,8 +65,7 @@ namespace DORRATRO.DB
 
         public IDataReader GetDataReader(string sql)
         {
-            IDataReader result = GetCommand(sql).ExecuteReader();
-            return result;
+            return GetCommand(sql).ExecuteReader();
         }
 
         public NullableDataReader GetNullableDataReader(string sql)

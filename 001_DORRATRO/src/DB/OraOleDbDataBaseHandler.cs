@@ -140,8 +140,7 @@ namespace DORRATRO.DB
 		/// <returns> Anzahl der betroffenden Datensätze</returns>
 		public int Execute(string sql)
 		{
-			int count = GetCommand(sql).ExecuteNonQuery();
-			return count;
+			return GetCommand(sql).ExecuteNonQuery();
 		}
 
 		/// <summary>
@@ -342,8 +341,7 @@ namespace DORRATRO.DB
 			string sql = "SELECT " + sequenceName + ".CURRVAL FROM DUAL";
 			object obrs = GetScalar(sql);
 
-			int newID = Convert.ToInt32(obrs);
-			return newID;
+			return Convert.ToInt32(obrs);
 		}
 
 		public override object GetAutoValuePreferSequence(string sequenceName, string tableName, string columnName)
@@ -351,8 +349,7 @@ namespace DORRATRO.DB
 			string sql = "SELECT " + sequenceName + ".CURRVAL FROM DUAL";
 			object obrs = GetScalar(sql);
 
-			int newID = Convert.ToInt32(obrs);
-			return newID;
+			return Convert.ToInt32(obrs);
 		}
 
 		#endregion

@@ -918,8 +918,7 @@ namespace DORRATRO.DB
                 NpgsqlDataAdapter ada = new NpgsqlDataAdapter(cmd);
                 System.Data.DataSet ds = new System.Data.DataSet();
 
-                System.Data.DataTable t = ada.FillSchema(ds, SchemaType.Source)[0];
-                return t;
+                return ada.FillSchema(ds, SchemaType.Source)[0];
             }
         }
 

@@ -20,8 +20,7 @@ namespace DORRATRO.LayerSources {
         public static Layer ConvertXmlDocumentToLayerType(XmlDocument xmlDocument) {
             try {
                 SourceReader sr = new SourceReader(xmlDocument);
-                Layer loadedLayer = sr.Deserialize();
-                return loadedLayer;
+                return sr.Deserialize();
             } catch (ArgumentException) {
                 throw;
             } catch (InvalidOperationException e) {

@@ -335,8 +335,7 @@ namespace DORRATRO.Xml
 		/// <returns>Den neu erstellten XmlNode</returns>
 		public static XmlNode CreateNode(string nodeName, XmlDocument ownerDoc)
 		{
-			XmlNode node = ownerDoc.CreateElement(nodeName);
-			return node;
+			return ownerDoc.CreateElement(nodeName);
 		}
 
 		/// <summary>
@@ -350,8 +349,7 @@ namespace DORRATRO.Xml
 			// imported before it can go into another document, for example with
 			// AppendChild(parent, child).
 			XmlDocument doc = new XmlDocument();
-			XmlNode node = doc.CreateElement(nodeName);
-			return node;
+			return doc.CreateElement(nodeName);
 		}
 
 
@@ -410,8 +408,7 @@ namespace DORRATRO.Xml
 		public static XmlNode CreateNode(string nodeName, XmlDocument ownerDoc, NamespaceInfo nsi)
 		{
 			// A null or empty prefix makes the element use the namespace as its default namespace.
-			XmlNode node = ownerDoc.CreateElement(nsi.prefix, nodeName, nsi.namespaceUri);
-			return node;
+			return ownerDoc.CreateElement(nsi.prefix, nodeName, nsi.namespaceUri);
 		}
 
 		/// <summary>
@@ -422,8 +419,7 @@ namespace DORRATRO.Xml
 		public static XmlNode CreateNode(string nodeName, NamespaceInfo nsi)
 		{
 			XmlDocument doc = new XmlDocument();
-			XmlNode node = doc.CreateElement(nsi.prefix, nodeName, nsi.namespaceUri);
-			return node;
+			return doc.CreateElement(nsi.prefix, nodeName, nsi.namespaceUri);
 		}
 
 		/// <summary>

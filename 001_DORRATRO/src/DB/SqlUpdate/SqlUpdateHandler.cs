@@ -726,8 +726,7 @@ namespace DORRATRO.DB.SqlUpdate
 			else
 			{
 				XmlSchema[] xs = new XmlSchema[0];
-				XmlSchemaSet xss = GetXmlSchemaSet(true, xs);
-				return xss;
+				return GetXmlSchemaSet(true, xs);
 			}
 		}
 

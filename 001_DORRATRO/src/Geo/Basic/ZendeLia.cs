@@ -256,8 +256,7 @@ namespace DORRATRO.Geo.Basic
                 return -1;
             try
             {
-                int r = Convert.ToInt32(v.Number);
-                return r;
+                return Convert.ToInt32(v.Number);
             }
             catch (ArgumentException)
             {

@@ -125,8 +125,7 @@ namespace DORRATRO.Geo.WebMap
                 sBuilder.RemoveDesignPropertry(PropertyType.theSymbolSet);
             }
 
-            Layer layer = DORRATRO.Serialization.SerializationHelper2.DeserializeFromXml<Layer>(sBuilder.Build(true));
-            return layer;
+            return DORRATRO.Serialization.SerializationHelper2.DeserializeFromXml<Layer>(sBuilder.Build(true));
         }
 
 
@@ -245,8 +244,7 @@ namespace DORRATRO.Geo.WebMap
             if (jsonBuild.Length > 0) jsonBuild.Length -= 1;
             string lJson = jsonBuild.ToString();
             lSpl.Add(new SafeDriverPropertyProperty() { name = PropertyType.Iwan7LayerDefJson, Value = lJson });
-            List<SafeDriverPropertyProperty> result = lSpl;
-            return result;
+            return lSpl;
 
         }
         #region New Method

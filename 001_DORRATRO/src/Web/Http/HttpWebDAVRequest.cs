@@ -307,8 +307,7 @@ namespace DORRATRO.Web.Http
 			string _url = string.IsNullOrEmpty(fileName) ? this.Url.ToString() : new Uri(this.Url, fileName).ToString();
 			
 			Encoding encoding = this.GetEncoding();
-			var req = base.GetBaseRequest(_url, method);
-			return req;
+			return base.GetBaseRequest(_url, method);
 		}
 	}
 }
