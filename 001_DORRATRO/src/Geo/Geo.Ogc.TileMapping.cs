@@ -18,8 +18,7 @@ namespace DORRATRO.Geo
 		#region Properties
 
 		/// <summary>
-		/// Edge length of a square tile in pixels; the scale formulas below also use the literal
-		/// 256, so both must change together.
+		/// Edge length of a square tile in pixels; the scale formulas below use it too.
 		/// </summary>
 		public const int TILE_PIXEL_SIZE = 256;
 		private string _title;
@@ -154,7 +153,7 @@ namespace DORRATRO.Geo
 			// Scale denominator at which the whole boundary width fits in one 256 pixel tile,
 			// using the OGC standard pixel size of 0.28 mm. Example: a width of 40075016.68 m
 			// gives 40075016.68 / 0.07168 ≈ 559082264.
-			double ogcScaleDenominator = OgcBasics.GetCrsUnitLengthInMeters(this.Boundary.Width, this.Epsg.IsLatLon) / (0.00028d * 256);
+			double ogcScaleDenominator = OgcBasics.GetCrsUnitLengthInMeters(this.Boundary.Width, this.Epsg.IsLatLon) / (OgcBasics.OGC_PIXEL_SIZE * TILE_PIXEL_SIZE);
 			// Each level halves the denominator. The first value is always added, even if it is
 			// already below maximumOgcScale.
 			do
@@ -234,8 +233,8 @@ namespace DORRATRO.Geo
 			double boundaryHeight = OgcBasics.GetCrsUnitLengthInMeters(this.Boundary.Height, this.Epsg.IsLatLon);
 			// Tiles needed to cover the boundary, rounded up. Example: a width of 10485760 m at
 			// scale denominator 5000 gives 10485760 / (5000 × 0.07168) ≈ 29.3, so 30 columns.
-			tileMatrix.MatrixWidth = Format.ToString(Math.Ceiling(boundaryWidth / ogcScaleDenominator / 0.00028d / 256));
-			tileMatrix.MatrixHeight = Format.ToString(Math.Ceiling(boundaryHeight / ogcScaleDenominator / 0.00028d / 256));
+			tileMatrix.MatrixWidth = Format.ToString(Math.Ceiling(boundaryWidth / ogcScaleDenominator / OgcBasics.OGC_PIXEL_SIZE / TILE_PIXEL_SIZE));
+			tileMatrix.MatrixHeight = Format.ToString(Math.Ceiling(boundaryHeight / ogcScaleDenominator / OgcBasics.OGC_PIXEL_SIZE / TILE_PIXEL_SIZE));
 
 			return tileMatrix;
 		}
@@ -287,10 +286,10 @@ namespace DORRATRO.Geo
 			// Rows count downward from the top-left corner, so row r spans from y − size × (r + 1)
 			// up to y − size × r.
 			Extent tileExtent = new Extent(
-				tlCorner.x + int.Parse(tileMatrix.TileWidth) * 0.00028 * scaleDeno * degToMeterFactor * tileCol,				// minX
-				tlCorner.y - int.Parse(tileMatrix.TileHeight) * 0.00028 * scaleDeno * degToMeterFactor * (tileRow + 1),			// minY
-				tlCorner.x + int.Parse(tileMatrix.TileWidth) * 0.00028 * scaleDeno * degToMeterFactor * (tileCol + 1),			// maxX
-				tlCorner.y - int.Parse(tileMatrix.TileHeight) * 0.00028 * scaleDeno * degToMeterFactor * tileRow,				// maxY
+				tlCorner.x + int.Parse(tileMatrix.TileWidth) * OgcBasics.OGC_PIXEL_SIZE * scaleDeno * degToMeterFactor * tileCol,				// minX
+				tlCorner.y - int.Parse(tileMatrix.TileHeight) * OgcBasics.OGC_PIXEL_SIZE * scaleDeno * degToMeterFactor * (tileRow + 1),			// minY
+				tlCorner.x + int.Parse(tileMatrix.TileWidth) * OgcBasics.OGC_PIXEL_SIZE * scaleDeno * degToMeterFactor * (tileCol + 1),			// maxX
+				tlCorner.y - int.Parse(tileMatrix.TileHeight) * OgcBasics.OGC_PIXEL_SIZE * scaleDeno * degToMeterFactor * tileRow,				// maxY
 				Epsg.Code
 				);
 
