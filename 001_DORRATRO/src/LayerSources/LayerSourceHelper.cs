@@ -679,8 +679,8 @@ namespace DORRATRO.LayerSources {
                 DriverType = LayerSourceHelper.MapIwanLayerContentTypeToDriverType(ld.Content.LayerSourceType);
                 // Fixed pseudo column names. The row id is only set when the description says row
                 // ids are supported, and otherwise stays null.
-                GeometryColumnName = "$GEOMETRY";
-                if (ld.Properties.SupportsRowIds) RowIdColumNames = new[] { "$ROWID" };
+                GeometryColumnName = DORRATRO.Geo.WebMap.Data.IwanDataSetBase.PseudoColumNameGeometry;
+                if (ld.Properties.SupportsRowIds) RowIdColumNames = new[] { DORRATRO.Geo.WebMap.Data.IwanDataSetBase.PseudoColumNameRowId };
                 GeometryEpsg = Epsg.TryCreate(ld.Content.CursorGeometryEpsg, true);
             }
 
