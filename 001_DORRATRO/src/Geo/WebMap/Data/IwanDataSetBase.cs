@@ -323,8 +323,8 @@ namespace DORRATRO.Geo.WebMap.Data
                 foreach (DictionaryEntry de in _columnNameMap)
                 {
                     var inr = (int)de.Value;
-                    var num = de.Key.ToString();
-                    _columnOrdinals[inr] = num;
+                    var columnName = de.Key.ToString();
+                    _columnOrdinals[inr] = columnName;
                 }
             }
             // initOnly loads the first page and the schema without moving the cursor, so the
