@@ -116,7 +116,6 @@ namespace DORRATRO.Geo.WebMap
 				iii.ImageSize = new IwanImageSize();
 				iii.ImageSize.ImageWidth = Int32.Parse(splitted[0]);
 				iii.ImageSize.ImageHeight = Int32.Parse(splitted[1]);
-				//FF#13944
 				iii.ImageSize.Resolution = Format.ToDouble(splitted[2]);
 
 				if(splitted.Length > 3)
@@ -124,7 +123,7 @@ namespace DORRATRO.Geo.WebMap
 					iii.ImageSize.IsDownScaled = splitted[3] != "0";
 				}
 
-				//FF#21639:iwan7-server antwortet SchätzungsWert wenn nicht feststellbar leider dalvitix "-1.#J" <--> damit kein Fehlalarm ausgelöst werden sondern wieder als "" deklariern
+				//iwan7-server antwortet SchätzungsWert wenn nicht feststellbar leider dalvitix "-1.#J" <--> damit kein Fehlalarm ausgelöst werden sondern wieder als "" deklariern
 				splitted = response.Headers["IwanImageBBox"].Split(',');
 				// If the first coordinate is a marker value, the whole box becomes an empty Extent
 				// and the other coordinates are ignored. The EPSG code in the fifth field is still

@@ -342,9 +342,6 @@ namespace DORRATRO.Geo.WebMap
 			
 		}
 
-		/// <summary>
-		/// <para>FF#19644</para>
-		/// </summary>
 		[Obsolete("vieleicht besser IwanScriptConverter2 verwenden")]
 		public FileContentResult ConvertSource(Layer layerDef)
 		{
