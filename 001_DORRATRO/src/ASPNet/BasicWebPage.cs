@@ -408,7 +408,7 @@ namespace DORRATRO.ASPNet
 		public string nvl(object o, string altText)
 		{
 			// If both o and altText are null, ToString throws NullReferenceException.
-			return ((object)o ?? altText).ToString();
+			return (o ?? altText).ToString();
 		}
 
 

@@ -2215,7 +2215,7 @@ namespace DORRATRO.DB
         string sTmp = this.GetColumnName(dbColumnAttribute, classInstance, method);
         // Only a null name is skipped here. An empty name is kept and would add an empty entry to
         // the list.
-        if ((object)sTmp == null)
+        if (sTmp == null)
         {
           continue;
         }
