@@ -169,7 +169,7 @@ namespace DORRATRO.Web.Http
 
 				using(var sm = req.GetRequestStream())
 				{
-					source.CopyTo(sm, 1024 * 512);
+					source.CopyTo(sm, DORRATRO.Basic.Constants.HalfMByte);
 					sm.Flush();
 				}
 
@@ -241,7 +241,7 @@ namespace DORRATRO.Web.Http
 					using(var reqStream = req.GetRequestStream())
 					{
 						ms.Position = 0;
-						ms.CopyTo(reqStream, 1024 * 512);
+						ms.CopyTo(reqStream, DORRATRO.Basic.Constants.HalfMByte);
 						reqStream.Flush();
 					}
 
