@@ -90,17 +90,17 @@ namespace DORRATRO.Basic
 
     public static double GetRValue(System.Drawing.Color clr)
     {
-      return (double)(clr.R);
+      return clr.R;
     }
 
     public static double GetGValue(System.Drawing.Color clr)
     {
-      return (double)(clr.G);
+      return clr.G;
     }
 
     public static double GetBValue(System.Drawing.Color clr)
     {
-      return (double)(clr.B);
+      return clr.B;
     }
 
     public static Color RGB(double r, double g, double b)
