@@ -174,8 +174,7 @@ namespace DORRATRO.Canvas
         public static LineObject NewLine(Color color, float width, Vertex2D p1, Vertex2D p2, string name, int alphaValue)
         {
             // Both cap flags false leaves the type at Linie and draws no arrowheads.
-            LineObject newObject = new LineObject(color, width, p1, p2, false, false, name, alphaValue);
-            return newObject;
+            return new LineObject(color, width, p1, p2, false, false, name, alphaValue);
         }
 
         /// <summary>
@@ -193,8 +192,7 @@ namespace DORRATRO.Canvas
         {
             // Only the start flag is set, which gives the type Pfeil; the head is drawn at p2 by
             // DrawCustomEndCaps.
-            LineObject newObject = new LineObject(color, width, p1, p2, true, false, name, alphaValue);
-            return newObject;
+            return new LineObject(color, width, p1, p2, true, false, name, alphaValue);
         }
 
         /// <summary>
@@ -211,8 +209,7 @@ namespace DORRATRO.Canvas
         public static LineObject NewStartEndCapLine(Color color, float width, Vertex2D p1, Vertex2D p2, string name, int alphaValue)
         {
             // Both flags set gives the type Doppelpfeil with heads at both ends.
-            LineObject newObject = new LineObject(color, width, p1, p2, true, true, name, alphaValue);
-            return newObject;
+            return new LineObject(color, width, p1, p2, true, true, name, alphaValue);
         }
 
         /// <summary>
@@ -229,8 +226,7 @@ namespace DORRATRO.Canvas
         {
             // alphaValue is a percentage 0 to 100; the constructor scales it to the 0 to 255 alpha
             // byte.
-            MultiLineObject newObject = new MultiLineObject(color, width, points, name, alphaValue);
-            return newObject;
+            return new MultiLineObject(color, width, points, name, alphaValue);
         }
 
         /// <summary>
@@ -250,8 +246,7 @@ namespace DORRATRO.Canvas
         {
             // The constructor takes the line colour and width before the points, and the fill
             // colour after them, which is a different order from this method's own parameters.
-            RectangleObject newObject = new RectangleObject(lineColor, width, p1, p2, fillColor, name, alphaValueForeColor, alphaValueFillColor);
-            return newObject;
+            return new RectangleObject(lineColor, width, p1, p2, fillColor, name, alphaValueForeColor, alphaValueFillColor);
         }
 
         /// <summary>
@@ -271,8 +266,7 @@ namespace DORRATRO.Canvas
         {
             // Same argument reordering as NewRectangle: line colour, width, points, then fill
             // colour.
-            EllipseObject newObject = new EllipseObject(lineColor, width, p1, p2, fillColor, name, alphaValueForeColor, alphaValueFillColor);
-            return newObject;
+            return new EllipseObject(lineColor, width, p1, p2, fillColor, name, alphaValueForeColor, alphaValueFillColor);
         }
 
         /// <summary>
@@ -290,8 +284,7 @@ namespace DORRATRO.Canvas
         public static PolygonObject NewPolygon(Color lineColor, Color fillColor, float width, Vertex2D[] points, string name, int alphaValueForeColor, int alphaValueFillColor)
         {
             // Same reordering as NewRectangle; points come before the fill colour.
-            PolygonObject newObject = new PolygonObject(lineColor, width, points, fillColor, name, alphaValueForeColor, alphaValueFillColor);
-            return newObject;
+            return new PolygonObject(lineColor, width, points, fillColor, name, alphaValueForeColor, alphaValueFillColor);
         }
 
         /// <summary>
@@ -307,8 +300,7 @@ namespace DORRATRO.Canvas
         public static CurveObject NewCurve(Color color, float width, Vertex2D[] points, string name, int alphaValue)
         {
             // alphaValue is a percentage 0 to 100, stored scaled to a 0 to 255 alpha byte.
-            CurveObject newObject = new CurveObject(color, width, points, name, alphaValue);
-            return newObject;
+            return new CurveObject(color, width, points, name, alphaValue);
         }
 
         /// <summary>
@@ -348,8 +340,7 @@ namespace DORRATRO.Canvas
         public static TextObject NewLegend(Font font, Color textColor, Color fillColor, string text, Vertex2D point, Vertex2D[] legendPoints, string name, int alphaValueForeColor, int alphaValueFillColor)
         {
             // The legend points make this call resolve to the legend constructor overload.
-            TextObject newObject = new TextObject(font, textColor, point, text, fillColor, legendPoints, name, alphaValueForeColor, alphaValueFillColor);
-            return newObject;
+            return new TextObject(font, textColor, point, text, fillColor, legendPoints, name, alphaValueForeColor, alphaValueFillColor);
         }
     }
 }

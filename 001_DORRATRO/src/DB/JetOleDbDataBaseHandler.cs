@@ -452,8 +452,7 @@ namespace DORRATRO.DB
     #region MS Jet Catalog
     public List<DBObject> GetSchemasFromDB()
     {
-      List<DBObject> lst = new List<DBObject>();
-      return lst;
+      return new List<DBObject>();
     }
 
     private void _ReturnTableObjectList(List<DBObject> lst, string SchemaName, string objecttype)
@@ -538,14 +537,12 @@ namespace DORRATRO.DB
 
     public List<DBIndexObject> GetIndexesFromTable(string SchemaName, string TableName)
     {
-      List<DBIndexObject> lst = new List<DBIndexObject>();
-      return lst;
+      return new List<DBIndexObject>();
     }
 
     public List<DBConstraintObject> GetConstraintsFromAllTables(string SchemaName)
     {
-      List<DBConstraintObject> lst = new List<DBConstraintObject>();
-      return lst;
+      return new List<DBConstraintObject>();
 
     }
 
@@ -608,8 +605,7 @@ namespace DORRATRO.DB
 
     public List<DBTable> GetAllTableDefinitions(string schemaName)
     {
-      List<DBTable> lstResult = new List<DBTable>();
-      return lstResult;
+      return new List<DBTable>();
     }
 
     #endregion
