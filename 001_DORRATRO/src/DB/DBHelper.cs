@@ -39,12 +39,12 @@ namespace DORRATRO.DB
 			int? to = db.DefaultCommandTimeOut;
 			// Convert.ToInt32 rounds to the nearest whole second, with ties going to the even
 			// number. For example, 90.5 s becomes 90 and 91.5 s becomes 92.
-			int to2 = Convert.ToInt32(tm.TotalSeconds);
+			int requestedSeconds = Convert.ToInt32(tm.TotalSeconds);
 			// The timeout only ever grows here. Current 30 with tm = 2 min sets 120 and returns
 			// 30. Current 300 with tm = 2 min stays 300 and returns 300. An unset timeout is
 			// always replaced.
-			if (!to.HasValue || to2 > to.Value)
-				db.DefaultCommandTimeOut = to2;
+			if (!to.HasValue || requestedSeconds > to.Value)
+				db.DefaultCommandTimeOut = requestedSeconds;
 			return to;
 		}
 

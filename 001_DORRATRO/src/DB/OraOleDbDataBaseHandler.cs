@@ -288,31 +288,31 @@ namespace DORRATRO.DB
 			foreach (string source in triggergroups.Values)
 			{
 				//Dazu wird erstmal der wichtigste Part herausgesucht. 
-				int value1 = source.IndexOf(".NEXTVAL", StringComparison.InvariantCultureIgnoreCase);
-				if (value1 == -1)
+				int nextValPos = source.IndexOf(".NEXTVAL", StringComparison.InvariantCultureIgnoreCase);
+				if (nextValPos == -1)
 					continue;
 				// The column assignment is searched only after the first ".NEXTVAL", so the
 				// trigger must select NEXTVAL before it assigns to :NEW.<column>. A trigger in
 				// which the assignment comes first is skipped.
-				int value2 = source.IndexOf(string.Format(":NEW.{0}", columnName.ToUpper()), value1, StringComparison.InvariantCultureIgnoreCase);
-				if (value2 == -1)
+				int columnAssignPos = source.IndexOf(string.Format(":NEW.{0}", columnName.ToUpper()), nextValPos, StringComparison.InvariantCultureIgnoreCase);
+				if (columnAssignPos == -1)
 					continue;
 
 				//Eine weitere Sequenz ist in diesem Trigger nicht erlaubt.
-				if (source.IndexOf(".NEXTVAL", value1 + 1, StringComparison.InvariantCultureIgnoreCase) > -1)
+				if (source.IndexOf(".NEXTVAL", nextValPos + 1, StringComparison.InvariantCultureIgnoreCase) > -1)
 					throw new Exception("Problem beim Auffinden der Autowert-Sequenz: in dem Trigger sind zwei Sequenzen enthalten!");
 				// Scans backwards from just before ".NEXTVAL" to the nearest '=' or whitespace;
 				// the characters in between are the sequence name. Example: in ":NEW.ID :=
 				// SEQ_X.NEXTVAL", the scan stops at the blank after ":=" and returns "SEQ_X". If
 				// neither is found, this trigger yields nothing and the next one is tried.
-				char[] arChars = source.Substring(0, value1).ToCharArray();
+				char[] arChars = source.Substring(0, nextValPos).ToCharArray();
 
-				for (int i = 0; i < value1; i++)
+				for (int i = 0; i < nextValPos; i++)
 				{
-					char c = arChars[value1 - 1 - i];
+					char c = arChars[nextValPos - 1 - i];
 					if (c == '=' || char.IsWhiteSpace(c))
 					{
-						return StringEx.Trim(source.Substring(value1 - i, i));
+						return StringEx.Trim(source.Substring(nextValPos - i, i));
 					}
 				}
 			}

@@ -36,9 +36,9 @@ namespace DORRATRO.Win32
                 QueryPerformanceCounter(out var l);
                 // Reads the counter now without touching _stopTime, so a running timer can be
                 // sampled repeatedly and a later Stop still measures from the same start.
-                double like2 = (double) (l - _startTime) / _freq;
+                double elapsedSeconds = (double) (l - _startTime) / _freq;
 
-                return (int) Math.Round(like2 * 1000);
+                return (int) Math.Round(elapsedSeconds * 1000);
             }
         }
 
