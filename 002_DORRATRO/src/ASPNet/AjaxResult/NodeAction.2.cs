@@ -1,4 +1,0 @@
-using DORRATRO.ASPNet.BaseClasses;
-
-namespace DORRATRO.ASPNet.AjaxResult {
-}

@@ -1,2 +1,0 @@
-namespace DORRATRO.ASPNet.WebControls.DynamicForm.Attributes {
-}

@@ -1,3 +1,0 @@
-
-namespace DORRATRO.Iwan.FileParser {
-}
