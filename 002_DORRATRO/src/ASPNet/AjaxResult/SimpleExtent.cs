@@ -78,8 +78,7 @@ namespace DORRATRO.ASPNet.AjaxResult
 
 		public DORRATRO.GeoLib.Extent ToGeoLibExtent()
 		{
-			Extent extent = new Extent(Min, Max, (object)Epsg == null ? 0 : Epsg.Code);
-			return extent;
+			return new Extent(Min, Max, (object)Epsg == null ? 0 : Epsg.Code);
 		}
 	}
 }

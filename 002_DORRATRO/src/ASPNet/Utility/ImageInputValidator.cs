@@ -153,9 +153,7 @@ namespace DORRATRO.ASPNet.Utility
 
 			// The text ends in " = " so the image reads as a question, for example "7 - 3 = " with
 			// the result "4".
-			Task question = new Task(first + " " + cOp + " " + second + " = ", result.ToString());
-
-			return question;
+			return new Task(first + " " + cOp + " " + second + " = ", result.ToString());
 		}
 		#endregion
 

@@ -207,8 +207,7 @@ namespace DORRATRO.ASPNet.WebControls
 			else 
                 appRoot = withAppPathModifier ? WebBasicHelper.AppRootWithPathModifier : WebBasicHelper.AppRoot;
 
-            string basePath = Regex.Replace(HttpContext.Current.Request.AppRelativeCurrentExecutionFilePath.Replace("~/", appRoot), "[^/]*$", "");
-            return basePath; 
+            return Regex.Replace(HttpContext.Current.Request.AppRelativeCurrentExecutionFilePath.Replace("~/", appRoot), "[^/]*$", "");
 		}
 		
         #region BaseJavaScriptLibrary

@@ -52,7 +52,7 @@ namespace DORRATRO.Sketch.Renderer
         transformPossible = true;
       }
 
-      var result = geom.Clone((Vertex v) =>
+      return geom.Clone((Vertex v) =>
       {
         double x = v.X;
         double y = v.Y;
@@ -67,8 +67,6 @@ namespace DORRATRO.Sketch.Renderer
           double mapY = this.DrawContext.PhyiscalImageHeigth - (y - this.DrawContext.BoundingBox.Min.y) / this.Map2Pixel;
           return new Vertex(mapX, mapY);
       }, VertexUnit.AbsolutePixel, new DORRATRO.GeoLib.Epsg());
-
-      return result;
     }
 
     /// <summary>
@@ -91,12 +89,11 @@ namespace DORRATRO.Sketch.Renderer
       //printerres=300 measurepoints=2 640 480
       //screenres=75 2+1/3 640 480
       //Tatsächliche Darstellungsgröße berechnen
-      float uncorr = (float)((1f / 32f));
+      float uncorr = 1f / 32f;
       double correction = 2.54 / uncorr;
       int ImageResolution = 96; // =>		Screen pixel to real size adjust quote...
       double finalCorrectionFactor = correction / ImageResolution;
-      double result = size * finalCorrectionFactor; // real (true) size (pen width) - for mapping (convert map to screen pixels)
-      return result;
+      return size * finalCorrectionFactor; // real (true) size (pen width) - for mapping (convert map to screen pixels)
     }
 
     /// <summary>
@@ -185,9 +182,7 @@ namespace DORRATRO.Sketch.Renderer
 
     private System.Drawing.Brush GetBrush(SketchFillSymbol symbol)
     {
-      Brush ret = new SolidBrush(symbol.FillColor.Color);
-
-      return ret;
+      return new SolidBrush(symbol.FillColor.Color);
     }
 
     private System.Drawing.Font GetFont(SketchFontSymbol symbol)
@@ -209,11 +204,10 @@ namespace DORRATRO.Sketch.Renderer
       }
 
       // GraphicsUnit.Pixel makes the adjusted size a height in pixels rather than a point size.
-      System.Drawing.Font ret = new Font(symbol.FontFaceName,
+      return new Font(symbol.FontFaceName,
                                           size,
                                           style,
                                           GraphicsUnit.Pixel);
-      return ret;
     }
 
     #region Implementation of ISketchRenderer

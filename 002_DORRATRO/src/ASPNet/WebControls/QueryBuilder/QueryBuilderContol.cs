@@ -72,8 +72,7 @@ namespace DORRATRO.ASPNet.WebControls.QueryBuilder
         }
         public string ToJavaScriptLiteral()
         {
-            string fields = String.Format("{{id: '{0}', alias: '{1}', name: '{2}'}}", Id, Alias, Name);
-            return fields;
+            return String.Format("{{id: '{0}', alias: '{1}', name: '{2}'}}", Id, Alias, Name);
         }
     }
     public class QueryBuilderTable
@@ -759,8 +758,7 @@ namespace DORRATRO.ASPNet.WebControls.QueryBuilder
         }
         public string ToJavaScriptLiteral()
         {
-            string query = String.Format("{{id: {0}, uid: '{1}', tables: [{2}], relations: [{3}], clauses: [{4}]}}", _id, _uid, getJavaScriptLiteralTables(), getJavaScriptLiteralRelation(), getJavaScriptLiteralClause());
-            return query;
+            return String.Format("{{id: {0}, uid: '{1}', tables: [{2}], relations: [{3}], clauses: [{4}]}}", _id, _uid, getJavaScriptLiteralTables(), getJavaScriptLiteralRelation(), getJavaScriptLiteralClause());
         }
     }
     public class QueryBuilderTransportObject
@@ -769,8 +767,7 @@ namespace DORRATRO.ASPNet.WebControls.QueryBuilder
         public QueryBuilderObject Data;
         public string ToJavaScriptLiteral()
         {
-            string ti = String.Format("{{alias: '{0}', data: {1}}}", Alias, Data.ToJavaScriptLiteral());
-            return ti;
+            return String.Format("{{alias: '{0}', data: {1}}}", Alias, Data.ToJavaScriptLiteral());
         }
     }
 }
