@@ -522,10 +522,10 @@ namespace DORRATRO.Distributes.Cache
             if (TryGetCache<TClassType>(instanceId, key, ref res))
                 return res;
             //
-            var XXX = add();
+            var created = add();
             //
-            AddToCache<TClassType>(instanceId, key, XXX);
-            return XXX;
+            AddToCache<TClassType>(instanceId, key, created);
+            return created;
         }
 
         /// <summary>
