@@ -352,8 +352,8 @@ namespace DORRATRO.DWV.MapHandler
                 throw new ApplicationException("Keine Argumente für CreateSelectionLayer angegeben");
             // The target system must exist before any selection layer is created, so an unknown
             // code fails without side effects.
-            var e1 = new Epsg(args.TargetEpsgCode);
-            if (!e1.Exists)
+            var targetEpsg = new Epsg(args.TargetEpsgCode);
+            if (!targetEpsg.Exists)
                 throw new ApplicationException($"EPSG-Code {args.TargetEpsgCode} ist nicht bekannt");
             QueryTypeWithOutputHint_Type query = XmlSerializer.Deserialize<QueryTypeWithOutputHint_Type>(args.QueryXml);
 
@@ -370,7 +370,7 @@ namespace DORRATRO.DWV.MapHandler
                             layer,
                             args.PreviousSelectionLayerGuid,
                             args.MergeMode),
-                        e1)
+                        targetEpsg)
                         );
             }
             this.WriteCommandClientResponse(JavaScriptSerializer.Serialize(results));
@@ -394,8 +394,8 @@ namespace DORRATRO.DWV.MapHandler
             if (query.Filter == null)
                 throw new ApplicationException("GetCentroids muss ein Filter übergeben werden.");
             
-            var e1 = new Epsg(args.TargetEpsgCode);
-            if (!e1.Exists)
+            var targetEpsg = new Epsg(args.TargetEpsgCode);
+            if (!targetEpsg.Exists)
                 throw new ApplicationException($"EPSG-Code {args.TargetEpsgCode} ist nicht bekannt");
 
             // An output hint of records type is created when it is missing or of another type, so
@@ -433,7 +433,7 @@ namespace DORRATRO.DWV.MapHandler
                     // Records with a null or empty geometry are skipped, so the result can hold
                     // fewer records than were read.
                     if (geo != null && !geo.IsEmpty)
-                        res.Records.Add(new AxOCentroidResult.AxOCentroidRecord(geo.GetCenterPoints(true), geo.Epsg, e1, reader));
+                        res.Records.Add(new AxOCentroidResult.AxOCentroidRecord(geo.GetCenterPoints(true), geo.Epsg, targetEpsg, reader));
                 }
 
                 this.WriteCommandClientResponse(JavaScriptSerializer.Serialize(res));
