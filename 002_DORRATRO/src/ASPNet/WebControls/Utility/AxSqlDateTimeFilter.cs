@@ -111,13 +111,13 @@ namespace DORRATRO.ASPNet.WebControls.Utility
                     // Weeks start on Monday: DayOfWeek is 0 for Sunday, so Sunday steps back 6
                     // days and any other day steps back DayOfWeek - 1, e.g. Wednesday (3) goes
                     // back 2 days.
-                    ret.dateStart = (DateTime.Today.AddDays((int)DateTime.Today.DayOfWeek == 0 ? -6 : -((int)DateTime.Today.DayOfWeek - 1)));
+                    ret.dateStart = (DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -6 : -((int)DateTime.Today.DayOfWeek - (int)DayOfWeek.Monday)));
                     // End is the coming Sunday at 23:59:59.999; Sunday counts as 7, so on a Sunday
                     // it adds 0 days and on Wednesday it adds 4.
-                    ret.dateEnd = DateTime.Today.AddDays(7 - ((int)DateTime.Today.DayOfWeek == 0 ? 7 : (int)DateTime.Today.DayOfWeek)).Add(new TimeSpan(0, 24, 0, 0, -1));
+                    ret.dateEnd = DateTime.Today.AddDays(7 - (DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)DateTime.Today.DayOfWeek)).Add(new TimeSpan(0, 24, 0, 0, -1));
                     break;
                 case AxSqlDateTimeFilter.FilterPreset.LastWeek:
-                    DateTime tmpLW = (DateTime.Today.AddDays((int)DateTime.Today.DayOfWeek == 0 ? -6 : -((int)DateTime.Today.DayOfWeek - 1)));
+                    DateTime tmpLW = (DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -6 : -((int)DateTime.Today.DayOfWeek - (int)DayOfWeek.Monday)));
                     ret.dateStart = tmpLW.AddDays(-7);
                     // Last week ends 1 ms before this week's Monday and starts 7 days before that
                     // Monday.
