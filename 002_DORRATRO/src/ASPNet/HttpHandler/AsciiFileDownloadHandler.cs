@@ -276,11 +276,10 @@ namespace DORRATRO.ASPNet.HttpHandler
 			}
 			string s = ZipArgumentToBase64(string.Join(";", names.ToArray()));
 
-			string url2 = string.Format("{0}?files={2}&ts={1}",
+			return string.Format("{0}?files={2}&ts={1}",
 										AsciiFileDownloadHandler.cResSrvHandlerPageName,
 										maxts.Ticks,
 										HttpContext.Current.Server.UrlEncode(s));
-			return url2;
 		}
 
 		/// <summary>
