@@ -111,13 +111,13 @@ namespace DORRATRO.ASPNet.HttpHandler
         {
             Type longOperation = null;
             isCancelable = false;
-            foreach (Type t2 in t.GetInterfaces())
+            foreach (Type interfaceType in t.GetInterfaces())
             {
                 // Interfaces are compared exactly, so a type implementing only an interface
                 // derived from ILongOperation is rejected.
-                if (t2 == typeof(ILongOperation))
-                    longOperation = t2;
-                else if (t2 == typeof(ICancelableLongOperation))
+                if (interfaceType == typeof(ILongOperation))
+                    longOperation = interfaceType;
+                else if (interfaceType == typeof(ICancelableLongOperation))
                     isCancelable = true;
             }
 

@@ -398,7 +398,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
             string TabNam = dba.GetTableName(classToLoad);
             // One parameter per selector column, named prefix plus column name, e.g. "@Name" for
             // column Name with prefix "@"; its value is the prototype's current property value.
-            List<IDataParameter> p2 = new List<System.Data.IDataParameter>();
+            List<IDataParameter> parameters = new List<System.Data.IDataParameter>();
             //search column infos
             List<HelperPropertyInfo.HPILoadPropertyEntry> cols = GetHPIColumnDef<T>(dba, classToLoad);
             foreach (HelperPropertyInfo.HPILoadPropertyEntry c in cols)
@@ -410,7 +410,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                     string.Format("{0}{1}", theData.ParameterPrefixName, c.ColumnName),
                     DBAttributeBased.MapDBType(c.PropertyType), value);
                 p.SourceColumn = c.ColumnName;
-                p2.Add(p);
+                parameters.Add(p);
             }
             string sql = string.Format("delete from {0}", TabNam);
             string joins=string.Empty;
@@ -419,7 +419,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                 {
                 case WellKnownDatabaseEngines.PostgreSqlServer:
                     joins = GetJoinedTablesForPG(TabNam, GetJoinTables(classToLoad.GetType()));
-                    foreach (IDataParameter p in p2)
+                    foreach (IDataParameter p in parameters)
                         {
                         if (conditions.Length > 0) conditions += " and ";
                         conditions += string.Format("{0} = {1}", p.SourceColumn, p.ParameterName);
@@ -430,7 +430,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
                     break;
                 case WellKnownDatabaseEngines.MsSqlServer:
                     joins = GetJoinedTablesForTSql(TabNam, GetJoinTables(classToLoad.GetType()));
-                    foreach (IDataParameter p in p2)
+                    foreach (IDataParameter p in parameters)
                         {
                         if (conditions.Length > 0) conditions += " and ";
                         conditions += string.Format("{0} = {1}", p.SourceColumn, p.ParameterName);
@@ -447,7 +447,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
             psc.BaseSql = string.Format("{0}{1}", sql, joins);
             //fill parameterized command
             psc.Command = theData.GetCommand(string.Format("{0} {1}", psc.BaseSql, conditions));
-            foreach (IDataParameter p in p2)
+            foreach (IDataParameter p in parameters)
                 {
                 psc.Command.Parameters.Add(p);
                 }

@@ -50,11 +50,11 @@ namespace DORRATRO.ASPNet.WebControls.Utility {
 					result.DateEnd = DateTime.Today.AddDays(7 - (DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)DateTime.Today.DayOfWeek));
 					break;
 				case FilterPreset.LastWeek:
-					DateTime m_DateStart = DateTime.Today.AddDays((int)DateTime.Today.DayOfWeek == (int)DayOfWeek.Sunday ? -6 : -((int)DateTime.Today.DayOfWeek - (int)DayOfWeek.Monday));
+					DateTime currentWeekStart = DateTime.Today.AddDays((int)DateTime.Today.DayOfWeek == (int)DayOfWeek.Sunday ? -6 : -((int)DateTime.Today.DayOfWeek - (int)DayOfWeek.Monday));
 					result.IsDateSpan = true;
 					// The previous week ends the Sunday before this week's Monday.
-					result.DateStart = m_DateStart.AddDays(-7);
-					result.DateEnd = m_DateStart.AddDays(-1);
+					result.DateStart = currentWeekStart.AddDays(-7);
+					result.DateEnd = currentWeekStart.AddDays(-1);
 					break;
 				case FilterPreset.CurrentMonth:
 					result.IsDateSpan = true;

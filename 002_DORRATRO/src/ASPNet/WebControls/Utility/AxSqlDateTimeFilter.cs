@@ -117,11 +117,11 @@ namespace DORRATRO.ASPNet.WebControls.Utility
                     ret.dateEnd = DateTime.Today.AddDays(7 - (DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)DateTime.Today.DayOfWeek)).Add(new TimeSpan(0, 24, 0, 0, -1));
                     break;
                 case AxSqlDateTimeFilter.FilterPreset.LastWeek:
-                    DateTime tmpLW = (DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -6 : -((int)DateTime.Today.DayOfWeek - (int)DayOfWeek.Monday)));
-                    ret.dateStart = tmpLW.AddDays(-7);
+                    DateTime currentWeekStart = (DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -6 : -((int)DateTime.Today.DayOfWeek - (int)DayOfWeek.Monday)));
+                    ret.dateStart = currentWeekStart.AddDays(-7);
                     // Last week ends 1 ms before this week's Monday and starts 7 days before that
                     // Monday.
-                    ret.dateEnd = tmpLW.Add(new TimeSpan(0, 0, 0, 0, -1));
+                    ret.dateEnd = currentWeekStart.Add(new TimeSpan(0, 0, 0, 0, -1));
                     break;
 
                 case AxSqlDateTimeFilter.FilterPreset.CurrentMonth:
