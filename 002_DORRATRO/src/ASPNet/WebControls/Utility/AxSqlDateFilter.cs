@@ -62,12 +62,12 @@ namespace DORRATRO.ASPNet.WebControls.Utility {
 					result.DateEnd = new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month));
 					break;
 				case FilterPreset.LastMonth:
-					DateTime m_LastMonthFirstDay = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+					DateTime currentMonthStart = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
 					result.IsDateSpan = true;
 					// Going back from the first day of this month avoids month-length issues, e.g.
 					// 31 March minus one month.
-					result.DateStart = m_LastMonthFirstDay.AddMonths(-1);
-					result.DateEnd = m_LastMonthFirstDay.AddDays(-1);
+					result.DateStart = currentMonthStart.AddMonths(-1);
+					result.DateEnd = currentMonthStart.AddDays(-1);
 					break;
 				case FilterPreset.CurrentYear:
 					result.IsDateSpan = true;
@@ -75,10 +75,10 @@ namespace DORRATRO.ASPNet.WebControls.Utility {
 					result.DateEnd = new DateTime(DateTime.Today.Year, 12, 31);
 					break;
 				case FilterPreset.LastYear:
-					DateTime m_LastYearFirstDay = new DateTime(DateTime.Today.Year, 1, 1);
+					DateTime currentYearStart = new DateTime(DateTime.Today.Year, 1, 1);
 					result.IsDateSpan = true;
-					result.DateStart = m_LastYearFirstDay.AddYears(-1);
-					result.DateEnd = m_LastYearFirstDay.AddDays(-1);
+					result.DateStart = currentYearStart.AddYears(-1);
+					result.DateEnd = currentYearStart.AddDays(-1);
 					break;
 				default:
 					break;

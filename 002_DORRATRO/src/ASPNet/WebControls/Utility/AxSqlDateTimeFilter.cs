@@ -131,11 +131,11 @@ namespace DORRATRO.ASPNet.WebControls.Utility
                     ret.dateEnd = new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month)).Add(new TimeSpan(0, 24, 0, 0, -1));
                     break;
                 case AxSqlDateTimeFilter.FilterPreset.LastMonth:
-                    DateTime tmpLM = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-                    ret.dateStart = tmpLM.AddMonths(-1);
+                    DateTime currentMonthStart = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                    ret.dateStart = currentMonthStart.AddMonths(-1);
                     // Stepping back 1 ms from the first of this month lands on the last moment of
                     // the previous month, whatever its length.
-                    ret.dateEnd = tmpLM.AddMilliseconds(-1);
+                    ret.dateEnd = currentMonthStart.AddMilliseconds(-1);
                     break;
 
                 case AxSqlDateTimeFilter.FilterPreset.CurrentYear:
@@ -143,9 +143,9 @@ namespace DORRATRO.ASPNet.WebControls.Utility
                     ret.dateEnd = new DateTime(DateTime.Today.Year, 12, 31).AddDays(1).AddMilliseconds(-1);
                     break;
                 case AxSqlDateTimeFilter.FilterPreset.LastYear:
-                    DateTime tmpLY = new DateTime(DateTime.Today.Year, 1, 1);
-                    ret.dateStart = tmpLY.AddYears(-1);
-                    ret.dateEnd = tmpLY.AddMilliseconds(-1);
+                    DateTime currentYearStart = new DateTime(DateTime.Today.Year, 1, 1);
+                    ret.dateStart = currentYearStart.AddYears(-1);
+                    ret.dateEnd = currentYearStart.AddMilliseconds(-1);
                     break;
 
                 case AxSqlDateTimeFilter.FilterPreset.None:
