@@ -152,9 +152,8 @@ namespace DORRATRO.DWV.MapHandler {
 													// Local times are compared as nullable, so a missing
 													// local time yields false and the layer is skipped;
 													// equal times also skip it.
-													DateTime? ltmp = localAvailableLayers.Find(al => al.SourceId == lyr.SourceId)?.Exported;
-													DateTime dtmp = lyr.Exported;
-													return ltmp < dtmp;
+													DateTime? localExported = localAvailableLayers.Find(al => al.SourceId == lyr.SourceId)?.Exported;
+													return localExported < lyr.Exported;
 												}
 												return true;
 											}
