@@ -208,10 +208,10 @@ namespace DORRATRO.ASPNet.WebControls{
 				Type type = DORRATRO.Reflection.ReflectionTools.Instance.TryFindType(javaScriptDeferredExectionCommands);
 				List<string> strConstructorArgs = new List<string>();
 				for(int attribIdx = 0; ; attribIdx++) {
-					string tmpi = Request.QueryString["__tta" + attribIdx.ToString()];
-					if(string.IsNullOrEmpty(tmpi))
+					string constructorArg = Request.QueryString["__tta" + attribIdx.ToString()];
+					if(string.IsNullOrEmpty(constructorArg))
 						break;
-					strConstructorArgs.Add(tmpi);
+					strConstructorArgs.Add(constructorArg);
 				}
 
 				foreach(ConstructorInfo constructor in type.GetConstructors(BindingFlags.Instance | BindingFlags.Public)) {
