@@ -272,7 +272,7 @@ namespace DORRATRO.ASPNet.HttpHandler
                     string IfNoneMatch = Context.Request.Headers["If-None-Match"];
                     if ((IfNoneMatch != null) && (IfNoneMatch == this.CurrentETag))
                     {
-                        Context.Response.StatusCode = 304;
+                        Context.Response.StatusCode = (int)System.Net.HttpStatusCode.NotModified;
                         Context.Response.StatusDescription = "Not Modified";
                         Context.Response.AddHeader("content-length", "0");
                         return ResultState.ProcessFinished;
@@ -307,7 +307,7 @@ namespace DORRATRO.ASPNet.HttpHandler
 
                 if (timetestobj.CompareTo(httpModifiedSince) <= 0)
                 {
-                    Context.Response.StatusCode = 304;
+                    Context.Response.StatusCode = (int)System.Net.HttpStatusCode.NotModified;
                     Context.Response.StatusDescription = "Not Modified";
                     Context.Response.AddHeader("content-length", "0");
                     return ResultState.ProcessFinished;
