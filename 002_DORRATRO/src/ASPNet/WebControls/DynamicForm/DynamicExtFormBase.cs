@@ -438,8 +438,7 @@ namespace DORRATRO.ASPNet.WebControls.DynamicForm
 				{
 					foreach (var item in db.LoadAllFromReader<T>(reader, this.CreateNew))
 					{
-						object tmp = item;
-						valuesJson.Add(AjaxProUtility.CreateJSONFromObject(tmp, false, typeof(DBColumnAttribute), typeof(RecordFieldConfigAttribute)));
+						valuesJson.Add(AjaxProUtility.CreateJSONFromObject(item, false, typeof(DBColumnAttribute), typeof(RecordFieldConfigAttribute)));
 					}
 				}
 
