@@ -589,8 +589,8 @@ namespace DORRATRO.ASPNet.WebControls
 
 				// Wert holen und ersetzen
 				object value=GetProperty(this,propertyPath, null);
-				string stringPsr=string.Format(CultureInfo.GetCultureInfo(cultureId), formatString, value);
-				sb.Replace(matchEntry.Groups[0].Value, stringPsr);
+				string formattedValue=string.Format(CultureInfo.GetCultureInfo(cultureId), formatString, value);
+				sb.Replace(matchEntry.Groups[0].Value, formattedValue);
 			}
 
             // <%Ressource(ClientIconsPng\myIconFile.png)%>
