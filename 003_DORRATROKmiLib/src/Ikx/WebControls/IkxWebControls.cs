@@ -131,12 +131,12 @@ public sealed class NodeData
 				}
 				if (a.parentClassType == b.parentClassType && a.ownEntityType == b.ownEntityType)
 				{
-					var num = a.sortHint;
-					var num2 = b.sortHint;
+					var aSortHint = a.sortHint;
+					var bSortHint = b.sortHint;
 					// Two nodes tie on sortHint only when both are null or both hold the same
 					// number. A null sortHint sorts before any value, because Comparer<int?>
 					// places null first.
-					if (num.GetValueOrDefault() == num2.GetValueOrDefault() && num.HasValue == num2.HasValue)
+					if (aSortHint.GetValueOrDefault() == bSortHint.GetValueOrDefault() && aSortHint.HasValue == bSortHint.HasValue)
 					{
 						if (a.isSimple && !a.isLookup)
 						{
@@ -180,11 +180,11 @@ public sealed class NodeData
 	{
 		if (dataId.HasValue)
 		{
-			var num = this.dataId;
-			var num2 = dataId.Value;
+			var ownDataId = this.dataId;
+			var wantedDataId = dataId.Value;
 			// Requires this.dataId to hold a value. A node with no dataId never matches by dataId,
 			// even though GetValueOrDefault would give 0.
-			if (num.GetValueOrDefault() == num2 && num.HasValue)
+			if (ownDataId.GetValueOrDefault() == wantedDataId && ownDataId.HasValue)
 			{
 				return this;
 			}
@@ -319,8 +319,7 @@ public sealed class ClassDefinition
 		if (formRendererConfigurations != null && formRendererConfigurations.Length != 0)
 		{
 			var list = new List<ClassFormRendererDefinition>();
-			var array = formRendererConfigurations;
-			foreach (var ikxFormRendererType in array)
+			foreach (var ikxFormRendererType in formRendererConfigurations)
 			{
 				list.Add(new ClassFormRendererDefinition
 				{
@@ -473,32 +472,31 @@ public sealed class EntityDefinition
 		{
 			additionalButtons = buttonDefinitions.ToArray();
 		}
-		var iIkxEntityFormRendererExtJs4WithConfigurationBaseArray = mdClassEntity.TryGetFormRenderers2();
-		if (iIkxEntityFormRendererExtJs4WithConfigurationBaseArray != null && iIkxEntityFormRendererExtJs4WithConfigurationBaseArray.Length != 0)
+		var renderers = mdClassEntity.TryGetFormRenderers2();
+		if (renderers != null && renderers.Length != 0)
 		{
 			var list = new List<EntityFormRendererDefinition>();
-			var array = iIkxEntityFormRendererExtJs4WithConfigurationBaseArray;
-			foreach (var iIkxEntityFormRendererExtJs4WithConfigurationBase in array)
+			foreach (var renderer in renderers)
 			{
 				EntityFormRendererDefinition entityFormRendererDefinition = new();
-				entityFormRendererDefinition.FullTypeName = iIkxEntityFormRendererExtJs4WithConfigurationBase.GetType().FullName;
+				entityFormRendererDefinition.FullTypeName = renderer.GetType().FullName;
 				// Renderers without configuration support leave Config null, but FullTypeName is
 				// always the runtime type name.
-				if (iIkxEntityFormRendererExtJs4WithConfigurationBase is IIkxFormRendererExtJs4WithConfigurationBase)
+				if (renderer is IIkxFormRendererExtJs4WithConfigurationBase)
 				{
-					entityFormRendererDefinition.Config = (iIkxEntityFormRendererExtJs4WithConfigurationBase as IIkxFormRendererExtJs4WithConfigurationBase).Configuration;
+					entityFormRendererDefinition.Config = (renderer as IIkxFormRendererExtJs4WithConfigurationBase).Configuration;
 				}
 				list.Add(entityFormRendererDefinition);
 			}
 			FormRenderers = list.ToArray();
 		}
-		var iIkxDataFieldEditorExtJs = mdClassEntity.TryGetDataFieldEditor2();
-		if (iIkxDataFieldEditorExtJs != null)
+		var editor = mdClassEntity.TryGetDataFieldEditor2();
+		if (editor != null)
 		{
 			DataFieldEditor = new EntityDataFieldEditorDefinition();
-			DataFieldEditor.FullTypeName = iIkxDataFieldEditorExtJs.GetType().FullName;
+			DataFieldEditor.FullTypeName = editor.GetType().FullName;
 			// Editors without configuration support give a null Config rather than throwing.
-			DataFieldEditor.Config = (iIkxDataFieldEditorExtJs as IIkxDataFieldEditorExtJs4WithConfiguration)?.Configuration;
+			DataFieldEditor.Config = (editor as IIkxDataFieldEditorExtJs4WithConfiguration)?.Configuration;
 		}
 	}
 }
@@ -678,20 +676,20 @@ public class IkxExtensionV2Description
 
 	internal IkxExtensionV2Description(IIkxFormRendererBase formRenderer)
 	{
-		var iIkxFormRendererExtJs4WithConfigurationBase = formRenderer as IIkxFormRendererExtJs4WithConfigurationBase;
+		var configurableRenderer = formRenderer as IIkxFormRendererExtJs4WithConfigurationBase;
 		typeName = formRenderer.GetType().FullName;
 		title = formRenderer.DisplayTitle;
 		description = formRenderer.Description;
-		if (iIkxFormRendererExtJs4WithConfigurationBase != null && iIkxFormRendererExtJs4WithConfigurationBase.ConfigurationType != null)
+		if (configurableRenderer != null && configurableRenderer.ConfigurationType != null)
 		{
-			configTypeName = iIkxFormRendererExtJs4WithConfigurationBase.ConfigurationType.FullName;
-			modelTypeName = iIkxFormRendererExtJs4WithConfigurationBase.ConfigurationType.ToJavaScriptTypeName();
+			configTypeName = configurableRenderer.ConfigurationType.FullName;
+			modelTypeName = configurableRenderer.ConfigurationType.ToJavaScriptTypeName();
 		}
 	}
 
 	internal IkxExtensionV2Description(IIkxDataFieldEditorExtJs4 editor)
 	{
-		var iIkxDataFieldEditorExtJs4WithConfiguration = editor as IIkxDataFieldEditorExtJs4WithConfiguration;
+		var configurableEditor = editor as IIkxDataFieldEditorExtJs4WithConfiguration;
 		typeName = editor.GetType().FullName;
 		title = editor.DisplayTitle;
 		var usage = editor.Usage;
@@ -704,10 +702,10 @@ public class IkxExtensionV2Description
 		}
 		stringBuilder.Append("(Verwendbar für: ").Append(usage.IsLookup ? "Nachschalgefelder" : Basics.GetEnumDescription(usage.SimpleType)).Append(")");
 		description = stringBuilder.ToString();
-		if (iIkxDataFieldEditorExtJs4WithConfiguration != null && iIkxDataFieldEditorExtJs4WithConfiguration.ConfigurationType != null)
+		if (configurableEditor != null && configurableEditor.ConfigurationType != null)
 		{
-			configTypeName = iIkxDataFieldEditorExtJs4WithConfiguration.ConfigurationType.FullName;
-			modelTypeName = iIkxDataFieldEditorExtJs4WithConfiguration.ConfigurationType.ToJavaScriptTypeName();
+			configTypeName = configurableEditor.ConfigurationType.FullName;
+			modelTypeName = configurableEditor.ConfigurationType.ToJavaScriptTypeName();
 		}
 	}
 }

@@ -31,28 +31,28 @@ namespace DORRATRO.KmiLib.Ikx.WebControls.Common.BaseClasses
 				// unchanged.
 				foreach (var e in cls.Value.Entities)
 				{
-					var l2 = new AxEntityDefinition();
-					aClass.entities.Add(l2);
-					l2.autoLabelIndex = e.AutoLabelIndex;
-					l2.simpleType = e.BasicEnumType;
-					l2.isSimple = e.IsBasicType;
-					l2.description = ~e.MLDescription;
-					l2.entityId = e.ClassEntityId;
-					l2.groupName = e.GroupName;
-					l2.groupSort = e.GroupSort;
-					l2.tabName = e.TabName;
-					l2.tabSort = e.TabSort;
-					l2.inheritMode = e.InheritMode;
-					l2.label = ~e.MLLabel;
+					var aEntity = new AxEntityDefinition();
+					aClass.entities.Add(aEntity);
+					aEntity.autoLabelIndex = e.AutoLabelIndex;
+					aEntity.simpleType = e.BasicEnumType;
+					aEntity.isSimple = e.IsBasicType;
+					aEntity.description = ~e.MLDescription;
+					aEntity.entityId = e.ClassEntityId;
+					aEntity.groupName = e.GroupName;
+					aEntity.groupSort = e.GroupSort;
+					aEntity.tabName = e.TabName;
+					aEntity.tabSort = e.TabSort;
+					aEntity.inheritMode = e.InheritMode;
+					aEntity.label = ~e.MLLabel;
 					// Client field names spell "Occurence" while the source properties spell
 					// "Occurrance"; renaming either side breaks the mapping.
-					l2.maxOccurence = e.MaxOccurrance;
-					l2.minOccurence = e.MinOccurrance;
-					l2.classId = e.Ptr2OwnerClassId;
-					l2.sortHint = e.SortHint;
-					l2.subClassId = e.Ptr2SubClassId;
-					l2.subType = e.SubType;
-					l2.useHint = e.UseHint;
+					aEntity.maxOccurence = e.MaxOccurrance;
+					aEntity.minOccurence = e.MinOccurrance;
+					aEntity.classId = e.Ptr2OwnerClassId;
+					aEntity.sortHint = e.SortHint;
+					aEntity.subClassId = e.Ptr2SubClassId;
+					aEntity.subType = e.SubType;
+					aEntity.useHint = e.UseHint;
 				}
 			}
 			return l;
