@@ -77,7 +77,7 @@ internal sealed class DbaContext : IDisposable
 
         using var comm = Db.GetCommand(sql);
         using var reader = comm.ExecuteReader();
-        int num = 0;
+        int rowNumber = 0;
         if (reader.Read())
         {
             // Column names are padded to at least 10 characters, so "id" becomes "id" plus 8
@@ -92,7 +92,7 @@ internal sealed class DbaContext : IDisposable
             var _bld = new System.Text.StringBuilder();
             do
             {
-                num++;
+                rowNumber++;
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
                     _bld.Append(reader.GetName(i).PadRight(longestName));
@@ -100,9 +100,9 @@ internal sealed class DbaContext : IDisposable
                     _bld.Append(reader.GetValue(i));
                     _bld.Append("\r\n");
                 }
-                Msg.Add(MessageType.Info, "---------------------- #{0} ----------------------\r\n{1}", num, _bld);
+                Msg.Add(MessageType.Info, "---------------------- #{0} ----------------------\r\n{1}", rowNumber, _bld);
                 _bld.Clear();
-            } while (reader.Read() && num < 50);
+            } while (reader.Read() && rowNumber < 50);
         }
         else
         {
