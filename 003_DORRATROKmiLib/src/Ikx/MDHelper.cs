@@ -852,13 +852,13 @@ namespace DORRATRO.KmiLib.Ikx {
 						// PostgreSQL uploads over 1 MB (1048576 bytes) are streamed into a server
 						// large object in 1 MB chunks instead of being loaded into memory as one
 						// byte array. Smaller files and other engines pass all bytes at once.
-						if ( _kmiCtxMin.Database.WellKnownDatabaseType == WellKnownDatabaseEngines.PostgreSqlServer && ufd.GetLength( ) > 1024 * 1024) {
+						if ( _kmiCtxMin.Database.WellKnownDatabaseType == WellKnownDatabaseEngines.PostgreSqlServer && ufd.GetLength( ) > Constants.OneMByte) {
 							NpgsqlLargeObjectManager pgLom = new NpgsqlLargeObjectManager(cmd.Connection as NpgsqlConnection);
 							UInt32 id = pgLom.Create( );
 
 							NpgsqlLargeObjectStream los = pgLom.OpenReadWrite(id);
 							using ( Stream s = ufd.GetStream( ) ) {
-								int chunkSize = 1024 * 1024;//1MB Chunks
+								int chunkSize = Constants.OneMByte;//1MB Chunks
 								byte[] bytes = new byte[chunkSize];
 								int readCount = s.Read(bytes, 0, bytes.Length);
 								while (readCount > 0) {

@@ -491,7 +491,7 @@ namespace DORRATRO.KmiLib.Ikx
                             template, // Object 
                             new System.Web.Caching.CacheDependency(allFileNames),
                             System.Web.Caching.Cache.NoAbsoluteExpiration,
-                            new TimeSpan(1, 0, 0),
+                            Constants.OneHour,
                             System.Web.Caching.CacheItemPriority.Low,
                             null);
         }

@@ -107,7 +107,7 @@ namespace DORRATRO.KmiLib.Ikx.MD.Blob
 					else
 					{
 						// Reads in steps of 512 KiB (524288 bytes).
-						byte[] buffer = new byte[1024 * 512];
+						byte[] buffer = new byte[Constants.HalfMByte];
 						long readedTotal = 0;
 						while (true)
 						{
