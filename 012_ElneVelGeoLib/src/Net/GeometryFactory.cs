@@ -39,7 +39,7 @@ namespace ElneVel.GeoLib.Net
 
 		public static Geometry CreateGeometryFromAnyString(string data)
 		{
-			return CreateGeometryFromAnyString(data, (GeomFromStringArgs)null);
+			return CreateGeometryFromAnyString(data, null);
 		}
 
 		#region helper classes

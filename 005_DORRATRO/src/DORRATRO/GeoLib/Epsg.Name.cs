@@ -22,7 +22,7 @@ namespace DORRATRO.GeoLib {
             if (TryParseCode(name, out code))
                 return TryCreate(code, throwOnError);
             if (throwOnError)
-                throw new InvalidFormatException(string.Format("{0} ist keine gültige EPSG", (object)name));
+                throw new InvalidFormatException(string.Format("{0} ist keine gültige EPSG", name));
             return null;
         }
 

@@ -28,10 +28,10 @@ namespace DORRATRO.GeoLib {
         public bool op_Equality(Epsg other) {
             // Casting to object makes the null test a reference check; a null argument gives
             // false.
-            return !(null == (object)other) && other.Code == Code;
+            return !(null == other) && other.Code == Code;
         }
 
-        public bool op_Inequality(Epsg other) { return null == (object)other || other.Code != Code; }
+        public bool op_Inequality(Epsg other) { return null == other || other.Code != Code; }
 
         /// <summary>
         /// Prüft, ob sich ein EPSG-Code gültig ist.
@@ -52,7 +52,7 @@ namespace DORRATRO.GeoLib {
             // exception.
             if (!GEOLBASEModule.Epsg_IsValid(code)) {
                 if (throwOnError)
-                    throw new InvalidFormatException(string.Format("{0} ist keine gültige EPSG", (object)code));
+                    throw new InvalidFormatException(string.Format("{0} ist keine gültige EPSG", code));
                 return null;
             }
             return new Epsg(code);
@@ -73,7 +73,7 @@ namespace DORRATRO.GeoLib {
         public static Epsg TryCreate(int code) {
             // This overload throws on an invalid code and never returns null.
             if (!GEOLBASEModule.Epsg_IsValid(code))
-                throw new InvalidFormatException(string.Format("{0} ist keine gültige EPSG", (object)code));
+                throw new InvalidFormatException(string.Format("{0} ist keine gültige EPSG", code));
             return new Epsg(code);
         }
 

@@ -963,7 +963,7 @@ namespace DORRATRO.GeoLib
 			{
 				throw new System.ArgumentNullException();
 			}
-			Point center = (Point)(object)point;
+			Point center = (Point)point;
 			NtsGeometry circle = _factory.CreatePoint(new Coordinate(center.x, center.y)).Buffer(radius, 32);
 			return FromNts(circle, epsg);
 		}

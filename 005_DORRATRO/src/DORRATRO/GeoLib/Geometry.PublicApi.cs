@@ -253,7 +253,7 @@ namespace DORRATRO.GeoLib
 			{
 				throw new System.ArgumentNullException();
 			}
-			return CreatePointGeometry(((Point)(object)point).x, ((Point)(object)point).y, null);
+			return CreatePointGeometry(((Point)point).x, ((Point)point).y, null);
 		}
 
 		/// <summary>
