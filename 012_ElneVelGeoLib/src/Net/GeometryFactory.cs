@@ -8,14 +8,12 @@ namespace ElneVel.GeoLib.Net
 	{
 		public static Geometry CreatePointGeometry(double x, double y, int epsgCode)
 		{
-			var pt = new Point2D(x, y);
-			return CreatePointGeometry(pt, epsgCode);
+			return CreatePointGeometry(new Point2D(x, y), epsgCode);
 		}
 
 		public static Geometry CreatePolygonGeometryFromCircle(double x, double y, double radius, int epsgCode)
 		{
-			var pt = new Point2D(x, y);
-			return CreatePolygonGeometryFromCircle(pt, radius, epsgCode);
+			return CreatePolygonGeometryFromCircle(new Point2D(x, y), radius, epsgCode);
 		}
 
 		public static Geometry CreateUnion(IEnumerable<Geometry> geometries, bool disposeGeometries)

@@ -33,8 +33,7 @@ namespace DORRATRO.Mg
             // Returning null lets other handlers or the normal failure take over.
             if (!File.Exists(path)) return null;
 
-            Assembly assembly = Assembly.LoadFrom(path);
-            return assembly;
+            return Assembly.LoadFrom(path);
         }
     }
 }
