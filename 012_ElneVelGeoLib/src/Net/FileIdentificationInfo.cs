@@ -29,18 +29,18 @@ public sealed partial class FileIdentificationInfo : IDisposable
 	[return: MarshalAs(UnmanagedType.U1)]
 	public unsafe bool IsEmpty()
 	{
-		int num;
+		int empty;
 		FileIdentifier* nativePtr = _nativePtr;
 		// A missing native identifier is treated as empty, so a disposed instance reports true.
 		if (nativePtr != null && !NativeMethods.FileIdentifierIsEmpty(nativePtr))
 		{
-			num = 0;
+			empty = 0;
 		}
 		else
 		{
-			num = 1;
+			empty = 1;
 		}
-		bool result = ((byte)num != 0);
+		bool result = (empty != 0);
 		GC.KeepAlive(this);
 		return result;
 	}

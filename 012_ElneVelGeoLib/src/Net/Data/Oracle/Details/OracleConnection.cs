@@ -128,9 +128,9 @@ internal sealed partial class OracleConnection : IOracleConnection
 			// reported as 0.
 			if (pool != null && *(long*)pool != 0L)
 			{
-				int num = NativeMethods.PoolGetOpenedConnectionsCount(*(long*)pool);
+				int count = NativeMethods.PoolGetOpenedConnectionsCount(*(long*)pool);
 				GC.KeepAlive(this);
-				return num;
+				return count;
 			}
 			GC.KeepAlive(this);
 			return 0;
@@ -147,9 +147,9 @@ internal sealed partial class OracleConnection : IOracleConnection
 			std.mi* pool = _poolPtr;
 			if (pool != null && *(long*)pool != 0L)
 			{
-				int num = NativeMethods.PoolGetBusyConnectionsCount(*(long*)pool);
+				int count = NativeMethods.PoolGetBusyConnectionsCount(*(long*)pool);
 				GC.KeepAlive(this);
-				return num;
+				return count;
 			}
 			GC.KeepAlive(this);
 			return 0;

@@ -89,10 +89,10 @@ internal sealed class PostgreSQLParameterCollection : ArrayList, IDataParameterC
 	/// </summary>
 	public void RemoveAt(string parameterName)
 	{
-		int num = IndexOf(parameterName);
-		if (num > -1)
+		int position = IndexOf(parameterName);
+		if (position > -1)
 		{
-			RemoveAt(num);
+			RemoveAt(position);
 		}
 	}
 
@@ -104,19 +104,19 @@ internal sealed class PostgreSQLParameterCollection : ArrayList, IDataParameterC
 	{
 		get
 		{
-			int num = IndexOf(index);
-			if (num >= 0)
+			int position = IndexOf(index);
+			if (position >= 0)
 			{
-				return base[num];
+				return base[position];
 			}
 			return null;
 		}
 		set
 		{
-			int num = IndexOf(index);
-			if (num >= 0)
+			int position = IndexOf(index);
+			if (position >= 0)
 			{
-				base[num] = value;
+				base[position] = value;
 			}
 		}
 	}
