@@ -213,8 +213,7 @@ namespace DORRATRO.Core.MultiMedia
 
 		protected string GetFFMpegVersion()
 		{
-			var s = InvokeExeReturnString(ffmpegExe, "-version");
-			return s;
+			return InvokeExeReturnString(ffmpegExe, "-version");
 		}
 
 		protected void InvokeConverter(string sourceName, string targetFile, string args, StringMessages msg)

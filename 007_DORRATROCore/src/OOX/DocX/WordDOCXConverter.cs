@@ -230,8 +230,7 @@ namespace DORRATRO.Core.OOX.DocX {
         /// </summary>
         public System.IO.Packaging.PackageProperties Properties {
             get {
-                var docProperties = WordDoc.PackageProperties;
-                return docProperties;
+                return WordDoc.PackageProperties;
             }
         }
 

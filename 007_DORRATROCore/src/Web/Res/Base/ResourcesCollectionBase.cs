@@ -137,8 +137,7 @@ namespace DORRATRO.Core.Web.Res.Base
                 members.Add(member);
             }
 
-            var result = members.ToArray();
-            return result;
+            return members.ToArray();
         }
 
         #endregion IResourceCollection-Implementierung
@@ -163,8 +162,7 @@ namespace DORRATRO.Core.Web.Res.Base
                 members.Add(member);
             }
 
-            var result = members.ToArray();
-            return result;
+            return members.ToArray();
         }
 
         /// <summary>
