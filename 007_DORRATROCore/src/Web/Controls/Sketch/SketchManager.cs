@@ -111,13 +111,13 @@ namespace DORRATRO.Core.Web.Controls.Sketch
 					// empty first part ends in a NullReferenceException.
 					style.geom = ElneVel.GeoLib.Net.GeometryFactory.CreatePointGeometry(obj.Parts.FirstOrDefault().FirstOrDefault().X, obj.Parts.FirstOrDefault().FirstOrDefault().Y, obj.EpsgCode);
 
-					style.Fill.Add("fillColor", ((Polygon)objAsPoint).FillColor);
-					style.Fill.Add("fillAlpha", ((Polygon)objAsPoint).FillAlpha);
+					style.Fill.Add("fillColor", objAsPoint.FillColor);
+					style.Fill.Add("fillAlpha", objAsPoint.FillAlpha);
 					style.Point.Add("pointSize", objAsPoint.PointSize);
-					style.Stroke.Add("strokeWidth", ((PolyLine)objAsPoint).StrokeWidth);
-					style.Stroke.Add("strokeColor", ((PolyLine)objAsPoint).StrokeColor);
-					style.Stroke.Add("strokeAlpha", ((PolyLine)objAsPoint).StrokeAlpha);
-					style.Stroke.Add("strokeStyle", (int)((PolyLine)objAsPoint).StrokeStyle);
+					style.Stroke.Add("strokeWidth", objAsPoint.StrokeWidth);
+					style.Stroke.Add("strokeColor", objAsPoint.StrokeColor);
+					style.Stroke.Add("strokeAlpha", objAsPoint.StrokeAlpha);
+					style.Stroke.Add("strokeStyle", (int)objAsPoint.StrokeStyle);
 
 				}
 				else
@@ -130,12 +130,12 @@ namespace DORRATRO.Core.Web.Controls.Sketch
 						// describe the rectangle around it.
 						style.geom = ElneVel.GeoLib.Net.GeometryFactory.CreatePointGeometry(obj.Parts.FirstOrDefault().FirstOrDefault().X, obj.Parts.FirstOrDefault().FirstOrDefault().Y, obj.EpsgCode);
 
-						style.Fill.Add("fillColor", ((Polygon)objAsBox).FillColor);
-						style.Fill.Add("fillAlpha", ((Polygon)objAsBox).FillAlpha);
-						style.Stroke.Add("strokeWidth", ((PolyLine)objAsBox).StrokeWidth);
-						style.Stroke.Add("strokeColor", ((PolyLine)objAsBox).StrokeColor);
-						style.Stroke.Add("strokeAlpha", ((PolyLine)objAsBox).StrokeAlpha);
-						style.Stroke.Add("strokeStyle", (int)((PolyLine)objAsBox).StrokeStyle);
+						style.Fill.Add("fillColor", objAsBox.FillColor);
+						style.Fill.Add("fillAlpha", objAsBox.FillAlpha);
+						style.Stroke.Add("strokeWidth", objAsBox.StrokeWidth);
+						style.Stroke.Add("strokeColor", objAsBox.StrokeColor);
+						style.Stroke.Add("strokeAlpha", objAsBox.StrokeAlpha);
+						style.Stroke.Add("strokeStyle", (int)objAsBox.StrokeStyle);
 
 						style.Rectangle.Add("width", objAsBox.Width);
 						style.Rectangle.Add("height", objAsBox.Height);
@@ -151,12 +151,12 @@ namespace DORRATRO.Core.Web.Controls.Sketch
 							style.geom = ElneVel.GeoLib.Net.GeometryFactory.CreatePointGeometry(obj.Parts.FirstOrDefault().FirstOrDefault().X, obj.Parts.FirstOrDefault().FirstOrDefault().Y, obj.EpsgCode);
 
 							style.Circle.Add("radius", objAsCircle.Radius);
-							style.Fill.Add("fillColor", ((Polygon)objAsCircle).FillColor);
-							style.Fill.Add("fillAlpha", ((Polygon)objAsCircle).FillAlpha);
-							style.Stroke.Add("strokeWidth", ((PolyLine)objAsCircle).StrokeWidth);
-							style.Stroke.Add("strokeColor", ((PolyLine)objAsCircle).StrokeColor);
-							style.Stroke.Add("strokeAlpha", ((PolyLine)objAsCircle).StrokeAlpha);
-							style.Stroke.Add("strokeStyle", (int)((PolyLine)objAsCircle).StrokeStyle);
+							style.Fill.Add("fillColor", objAsCircle.FillColor);
+							style.Fill.Add("fillAlpha", objAsCircle.FillAlpha);
+							style.Stroke.Add("strokeWidth", objAsCircle.StrokeWidth);
+							style.Stroke.Add("strokeColor", objAsCircle.StrokeColor);
+							style.Stroke.Add("strokeAlpha", objAsCircle.StrokeAlpha);
+							style.Stroke.Add("strokeStyle", (int)objAsCircle.StrokeStyle);
 						}
 						else
 						{
@@ -235,10 +235,10 @@ namespace DORRATRO.Core.Web.Controls.Sketch
 
 										style.Fill.Add("fillColor", objAsPolygon.FillColor);
 										style.Fill.Add("fillAlpha", objAsPolygon.FillAlpha);
-										style.Stroke.Add("strokeWidth", ((PolyLine)objAsPolygon).StrokeWidth);
-										style.Stroke.Add("strokeColor", ((PolyLine)objAsPolygon).StrokeColor);
-										style.Stroke.Add("strokeAlpha", ((PolyLine)objAsPolygon).StrokeAlpha);
-										style.Stroke.Add("strokeStyle", (int)((PolyLine)objAsPolygon).StrokeStyle);
+										style.Stroke.Add("strokeWidth", objAsPolygon.StrokeWidth);
+										style.Stroke.Add("strokeColor", objAsPolygon.StrokeColor);
+										style.Stroke.Add("strokeAlpha", objAsPolygon.StrokeAlpha);
+										style.Stroke.Add("strokeStyle", (int)objAsPolygon.StrokeStyle);
 									}
 								}
 								else
