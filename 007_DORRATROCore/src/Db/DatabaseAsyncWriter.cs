@@ -345,11 +345,11 @@ namespace DORRATRO.Core.Db
 						t.Item.Commit();
 				success = true;
 			}
-			catch (AggregateException instance2)
+			catch (AggregateException ex)
 			{
 				// Every inner exception message is logged before rethrowing, since a cancellation
 				// caused by one worker can surface as several.
-				this.Msg?.Add(MessageType.Error, $"Backgroundwriter: {instance2.Message + "\r\n  " + string.Join("\r\n  ", instance2.InnerExceptions.Select(e => e.Message))}");
+				this.Msg?.Add(MessageType.Error, $"Backgroundwriter: {ex.Message + "\r\n  " + string.Join("\r\n  ", ex.InnerExceptions.Select(e => e.Message))}");
 				throw;
 			}
 			finally

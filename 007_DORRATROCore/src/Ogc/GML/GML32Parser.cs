@@ -96,17 +96,17 @@ namespace DORRATRO.Core.Ogc.GML
                     // The root node is never popped, so the final Peek still finds it.
                     if (stack.Count > 1)
                     {
-                        GmlFeatures.Base t2 = stack.Pop();
-                        GmlFeatures.Base t1 = stack.Peek();
+                        GmlFeatures.Base child = stack.Pop();
+                        GmlFeatures.Base parent = stack.Peek();
                         // Collection parents keep the child node as a member; point-based parents
                         // only copy the child's points.
-                        if (t1 is GmlFeatures.CollectionBase)
+                        if (parent is GmlFeatures.CollectionBase)
                         {
-                            ((GmlFeatures.CollectionBase) t1).Collect(t2);
+                            ((GmlFeatures.CollectionBase) parent).Collect(child);
                         }
                         else
                         {
-                            (t1 as GmlFeatures.PointCollectionBase).Collect((t2 as GmlFeatures.PointCollectionBase).Points);
+                            (parent as GmlFeatures.PointCollectionBase).Collect((child as GmlFeatures.PointCollectionBase).Points);
                         }
                     }
                     // An empty root element such as <Point/> yields no separate end tag, so this

@@ -220,9 +220,9 @@ namespace DORRATRO.Core.Security.HierarchicalSecurityModel
                 long fm = value.ToInt64(null);
                 var res = GeneralSecurityMeaning.None;
                 TFlagsType[] allValues = (TFlagsType[])Enum.GetValues(typeof(TFlagsType));
-                foreach (TFlagsType value2 in allValues)
+                foreach (TFlagsType flag in allValues)
                 {
-                    long curVal = value2.ToInt64(null);
+                    long curVal = flag.ToInt64(null);
                     if ((curVal & fm) != 0)
                     {
                         if (Default.__SecAttributes.TryGetValue(curVal,

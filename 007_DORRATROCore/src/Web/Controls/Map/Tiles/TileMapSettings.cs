@@ -84,24 +84,24 @@ namespace DORRATRO.Core.Web.Controls.Map.Tiles
                         }
                         else
                         {
-                            var matchingTms2 = matchingTms.FirstOrDefault(a => a.IsEquivalent(tms));
+                            var equivalentTms = matchingTms.FirstOrDefault(a => a.IsEquivalent(tms));
 
-                            if (matchingTms2 == null)
+                            if (equivalentTms == null)
                             {
                                 // remote identifier enthalten aber weitere Eigenschaften neu -> tms übernehmen dalvitix neuer lokaler Identifier
                                 tms.identifier += "_" + Guid.NewGuid().ToString("n");
 
                                 dto.tileMatrixSets.Add(tms);
 
-                                matchingTms2 = tms;
+                                equivalentTms = tms;
                             }
                             
                             // A reused set can carry an identifier other than the remote one after
                             // an earlier rename, so the link must be rewritten then too.
-                            if (tms.identifierRemote != matchingTms2.identifier)
+                            if (tms.identifierRemote != equivalentTms.identifier)
                             {
                                 layerDto.tileMatrixSetLinks.Remove(tms.identifierRemote);
-                                layerDto.tileMatrixSetLinks.Add(matchingTms2.identifier);
+                                layerDto.tileMatrixSetLinks.Add(equivalentTms.identifier);
                             }
                         }
                     }
