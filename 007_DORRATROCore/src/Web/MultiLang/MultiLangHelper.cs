@@ -158,8 +158,7 @@ namespace DORRATRO.Core.Web.MultiLang
         /// <param name="resourceCollector"></param>
         public static void RegisterTranslationsInPage<T>(T translations, ResourceCollector resourceCollector) where T : class
         {
-            // Casting to object makes the null check work for any reference type T.
-            if((object)translations == null)
+            if(translations == null)
             {
                 throw new ArgumentNullException("translations");
             }

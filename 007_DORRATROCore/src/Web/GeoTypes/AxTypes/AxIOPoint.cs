@@ -41,7 +41,7 @@ namespace DORRATRO.Core.Web.GeoTypes.AxTypes
             X = x;
             Y = y;
             // A null reference system is stored as code 0.
-            EpsgCode = (object)epsg == null ? 0 : epsg.Code;
+            EpsgCode = epsg == null ? 0 : epsg.Code;
         }
 
         [PropertyModelProperty(GroupName="Koordinate",GroupSortHint="A",Title="x",SortHint="1")]
@@ -72,11 +72,9 @@ namespace DORRATRO.Core.Web.GeoTypes.AxTypes
         public Geometry GetGeometry()
         {
             Epsg epsg = GetEpsg();
-            // Casting to object compares references and skips any overloaded equality operator on
-            // Epsg.
-            if ((object)epsg == null)
+            if (epsg == null)
             {
-                return (Geometry)null;
+                return null;
             }
             Geometry result = Geometry.CreatePointGeometry(new Point(X, Y));
             result.Epsg = epsg;
@@ -87,7 +85,7 @@ namespace DORRATRO.Core.Web.GeoTypes.AxTypes
         {
             // Missing geometry or a reference system that does not exist resets the point to 0,0
             // with code -1, which GetEpsg then treats as having no reference system.
-            if ((object)geometry == null || (object)geometry.Epsg == null || !geometry.Epsg.Exists )
+            if (geometry == null || geometry.Epsg == null || !geometry.Epsg.Exists )
             {
                 X = Y = 0;
                 EpsgCode = -1;
@@ -107,7 +105,7 @@ namespace DORRATRO.Core.Web.GeoTypes.AxTypes
         {
             if (!Epsg.IsValid(EpsgCode))
             {
-                return (Epsg)null;
+                return null;
             }
             return Epsg.AllEpsgCodes[EpsgCode];
         }
