@@ -35,8 +35,7 @@ namespace DORRATRO.Core.Serialization
 			System.Xml.Serialization.XmlSerializer serializer = GetObjectSerializer(targetType, reader.LocalName, defaultNamespace ?? reader.NamespaceURI);
 			try
 			{
-				object result = serializer.Deserialize(reader);
-				return result;
+				return serializer.Deserialize(reader);
 			}
 			catch (InvalidOperationException getInner)
 			{
@@ -168,8 +167,7 @@ namespace DORRATRO.Core.Serialization
 						{
 							xs.Serialize(xw, instance, ns);
 						}
-						string s = sw.ToString();
-						return s;
+						return sw.ToString();
 					}
 				}
 				catch (Exception e)
@@ -191,8 +189,7 @@ namespace DORRATRO.Core.Serialization
 						{
 							xs.Serialize(xw, instance, ns);
 						}
-						string s = sw.ToString();
-						return s;
+						return sw.ToString();
 					}
 				}
 				catch (Exception e)

@@ -47,10 +47,9 @@ namespace DORRATRO.Core.Xml.Extensions
                 // Enums are parsed case-insensitively, and all other types go through ChangeType
                 // with NumberProvider. Any failure, including overflow, is reported as
                 // XmlAttributeValueTypeArgumentException.
-                var val = (typeof(T).IsEnum)
+                return (typeof(T).IsEnum)
                     ? (T)Enum.Parse(typeof(T), rawValue, true)
                     : (T)Convert.ChangeType(rawValue, typeof(T), DORRATRO.Format.NumberProvider);
-                return val;
             }
             catch
             {
@@ -80,10 +79,9 @@ namespace DORRATRO.Core.Xml.Extensions
 
             try
             {
-                var val = (typeof(T).IsEnum)
+                return (typeof(T).IsEnum)
                     ? (T)Enum.Parse(typeof(T), rawValue, true)
                     : (T)Convert.ChangeType(rawValue, typeof(T), DORRATRO.Format.NumberProvider);
-                return val;
             }
             catch
             {
