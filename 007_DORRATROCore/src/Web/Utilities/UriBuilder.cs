@@ -105,11 +105,11 @@ namespace DORRATRO.Core.Web.Utilities
                 {
                     // Everything after the first colon is the password, so "u:p:q" gives user "u"
                     // and password "p:q".
-                    int num = userInfo.IndexOf(':');
-                    if (num != -1)
+                    int colonIndex = userInfo.IndexOf(':');
+                    if (colonIndex != -1)
                     {
-                        this._password = userInfo.Substring(num + 1);
-                        this._username = userInfo.Substring(0, num);
+                        this._password = userInfo.Substring(colonIndex + 1);
+                        this._username = userInfo.Substring(0, colonIndex);
                         return;
                     }
                     this._username = userInfo;
@@ -140,10 +140,10 @@ namespace DORRATRO.Core.Web.Utilities
                 }
 
                 // Anything from the first colon onward is cut off, so "HTTPS:" becomes "https".
-                int num = value.IndexOf(':');
-                if (num != -1)
+                int colonIndex = value.IndexOf(':');
+                if (colonIndex != -1)
                 {
-                    value = value.Substring(0, num);
+                    value = value.Substring(0, colonIndex);
                 }
 
                 if (value.Length != 0)
