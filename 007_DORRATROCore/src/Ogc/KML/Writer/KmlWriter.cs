@@ -87,7 +87,7 @@ namespace DORRATRO.Core.Ogc.KML.Writer
 
             // Each entry pairs a value writer with the column index and name, so each row's
             // ExtendedData is written in the same column order as the Schema fields.
-            var fldWulkan = new List<Tuple<Action<NullableDataReader, int, string>, int, string>>();
+            var fldWriters = new List<Tuple<Action<NullableDataReader, int, string>, int, string>>();
 
             Writer.WriteStartElement("Document", NsMgr.LookupNamespace("kml"));
             Writer.WriteStartElement("name", NsMgr.LookupNamespace("kml"));
@@ -109,7 +109,7 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                         continue;
                     case DataTypeType.Boolean:
                         simpleType = "bool";
-                        fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>,int, string>((r,i,f ) =>
+                        fldWriters.Add(Tuple.Create<Action<NullableDataReader, int, string>,int, string>((r,i,f ) =>
                         {
                             if (r.IsDBNull(i))
                             {
@@ -126,7 +126,7 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                     case DataTypeType.SingleByte:
                     case DataTypeType.Int64:
                         simpleType = "int";
-                        fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
+                        fldWriters.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
                         {
                             if (r.IsDBNull(i))
                             {
@@ -143,7 +143,7 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                     case DataTypeType.UInt16:
                     case DataTypeType.UInt32:
                         simpleType = "uint";
-                        fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
+                        fldWriters.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
                         {
                             if (r.IsDBNull(i))
                             {
@@ -159,7 +159,7 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                         continue;
                     case DataTypeType.Double:
                         simpleType = "double";
-                        fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
+                        fldWriters.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
                         {
                             if (r.IsDBNull(i))
                             {
@@ -175,7 +175,7 @@ namespace DORRATRO.Core.Ogc.KML.Writer
                         break;
                     case DataTypeType.Text:
                     case DataTypeType.Binary:
-                        fldWulkan.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
+                        fldWriters.Add(Tuple.Create<Action<NullableDataReader, int, string>, int, string>((r, i, f) =>
                         {
                             if (r.IsDBNull(i))
                             {
@@ -206,7 +206,7 @@ namespace DORRATRO.Core.Ogc.KML.Writer
 
             // The Schema must be closed before placemarks are written, because each SchemaData
             // refers to it through "#s1".
-            AddReader(reader, fldWulkan);
+            AddReader(reader, fldWriters);
 
             Writer.WriteEndElement(); // Document
             Writer.WriteEndElement(); // kml

@@ -186,7 +186,7 @@ namespace DORRATRO.Core.Web.Security.UserRightsEditor.ExtJs4
             IUserRightsEditorSecurityHandler sh = this.GetSecurityHandler();
             IUserObjectStoreWithFavorites fs = this.GetUserObjectStore() as IUserObjectStoreWithFavorites;
 
-            Dictionary<int, HashSet<int>> securityObjectIdInheritedUserObjectIdMortonCode = new Dictionary<int, HashSet<int>>();
+            Dictionary<int, HashSet<int>> securityObjectIdInheritedUserObjectIds = new Dictionary<int, HashSet<int>>();
             HashSet<int> userObjectIdToMarkAsFavorite = new HashSet<int>();
 
             using (var trans = sh.GetTransaction())
@@ -197,14 +197,14 @@ namespace DORRATRO.Core.Web.Security.UserRightsEditor.ExtJs4
                     {
                         if (cur.FlagsAllowed != 0L || cur.FlagsDenied != 0L)
                         {
-                            HashSet<int> inheritedUserObjectIdMortonCodes;
-                            if (securityObjectIdInheritedUserObjectIdMortonCode.TryGetValue(cur.SecurityObjectId, out inheritedUserObjectIdMortonCodes) == false)
+                            HashSet<int> inheritedUserObjectIds;
+                            if (securityObjectIdInheritedUserObjectIds.TryGetValue(cur.SecurityObjectId, out inheritedUserObjectIds) == false)
                             {
-                                inheritedUserObjectIdMortonCodes = new HashSet<int>(
+                                inheritedUserObjectIds = new HashSet<int>(
                                     from a in this.AxGetAssignedRights(cur.SecurityObjectId)
                                     select a.UserObjectId);
                             }
-                            if (inheritedUserObjectIdMortonCodes.Contains(cur.UserObjectId) == false)
+                            if (inheritedUserObjectIds.Contains(cur.UserObjectId) == false)
                             {
                                 userObjectIdToMarkAsFavorite.Add(cur.UserObjectId);
                             }

@@ -120,38 +120,38 @@ namespace DORRATRO.Core.Web.Sencha.SenchaTouch2.BaseClasses
 			// ".../css/mountainview-debug.css".
 			if (theme != SenchaTouch2Theme.None)
 			{
-				string veerName = "Web/Sencha/SenchaTouch2/Resources/lib/resources/css/";
+				string styleSheetPath = "Web/Sencha/SenchaTouch2/Resources/lib/resources/css/";
 				switch (theme)
 				{
 					case SenchaTouch2Theme.WindowsPhone:
-						veerName += @"wp";
+						styleSheetPath += @"wp";
 						break;
 					case SenchaTouch2Theme.Blackberry:
-						veerName += @"bb10";
+						styleSheetPath += @"bb10";
 						break;
 					case SenchaTouch2Theme.Android:
-						veerName += @"mountainview";
+						styleSheetPath += @"mountainview";
 						break;
 					case SenchaTouch2Theme.Ios:
-						veerName += @"cupertino";
+						styleSheetPath += @"cupertino";
 						break;
 					case SenchaTouch2Theme.IosClassic:
-						veerName += @"cupertino-classic";
+						styleSheetPath += @"cupertino-classic";
 						break;
 					default:
-						veerName += @"sencha-touch";
+						styleSheetPath += @"sencha-touch";
 						break;
 				}
 
 				if (registrator.ResourceCollector.IsRenderDebugVersion)
 				{
-					veerName += @"-debug";
+					styleSheetPath += @"-debug";
 				}
 
-				veerName += @".css";
+				styleSheetPath += @".css";
 
 				registrator.ResourceCollector
-					.AddStyleSheetsFromResourceCore(veerName);
+					.AddStyleSheetsFromResourceCore(styleSheetPath);
 			}
 
 			string currentLocale = null;
