@@ -19,7 +19,7 @@ namespace DORRATRO.Core.Web.FileManagement
         [Description("Grafik")]
         Image = 1,
         [Description("Web-Grafik")]
-        WebImage = 1024 | Image,
+        WebImage = BrowserSupported | Image,
         [Description("Programm")]
         Executable = 2,
         [Description("Script")]
@@ -27,21 +27,21 @@ namespace DORRATRO.Core.Web.FileManagement
         [Description("Video")]
         Video = 8,
         [Description("Web-Video")]
-        WebVideo = 1024 | Video,
+        WebVideo = BrowserSupported | Video,
         [Description("Audio")]
         Audio = 16,
         [Description("Web-Audio")]
-        WebAudio = 1024 | Audio,
+        WebAudio = BrowserSupported | Audio,
         [Description("Schriftart")]
         Font = 32,
         [Description("Web-Schriftart")]
-        WebFont = 1024 | Font,
+        WebFont = BrowserSupported | Font,
         /// <summary>
         /// BrowserIcon has no group of its own apart from BrowserSupported. It is 1024 | 64, which
         /// is 1088.
         /// </summary>
         [Description("Favicon")]
-        BrowserIcon = 1024 | 64,
+        BrowserIcon = BrowserSupported | 64,
         /// <summary>
         /// On its own, this value means only that a browser can show the content, with no media
         /// group.
