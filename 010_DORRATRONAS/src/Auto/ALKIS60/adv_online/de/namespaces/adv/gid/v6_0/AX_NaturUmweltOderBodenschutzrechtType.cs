@@ -1,4 +1,4 @@
-// Ported from the NAS 7.1 class of the same name (Auto7/.../v7_1/7.1.cs): the first commit lacks the 6.0 class
+// Ported from the NAS 7.1 class of the same name (Auto7/.../v7_1/AX_Nationalstaat_NaturUmweltOderBodenschutzrecht_Netzknoten_Nullpunkt.cs): the first commit lacks the 6.0 class
 // that the type list in NsUtil names.
 namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
     using System.Xml.Serialization;
