@@ -77,8 +77,7 @@ namespace DORRATRO.NAS
                 // was true.
                 if (!this.HasTimestamp) return null;
                 //  yyyyMMddTHHmmssZ
-                DateTime result = DateTime.ParseExact(this.Defined.Substring(this.Defined.Length - TimestampLength), "yyyyMMddTHHmmssZ", null);
-                return result;
+                return DateTime.ParseExact(this.Defined.Substring(this.Defined.Length - TimestampLength), "yyyyMMddTHHmmssZ", null);
             }
         }
 

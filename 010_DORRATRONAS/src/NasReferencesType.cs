@@ -163,8 +163,6 @@ namespace DORRATRO.NAS
         public IEnumerable<ReferenceRecord> Get(object o, int? importTag)
         {
             {
-                var importTag2 = importTag;
-
                 if (o is Auto.opengis.gml.v3_2.AbstractFeatureType)
                 {
                     var f = (Auto.opengis.gml.v3_2.AbstractFeatureType)o;
@@ -184,12 +182,7 @@ namespace DORRATRO.NAS
 
                         }
                         {
-                            // Copies are taken before the lazy Select captures them, so each row
-                            // gets the values current at that point.
-                            var fromLocal = from;
-                            var importTagLocal = importTag;
-
-                            var q = list?.Select(v => new ReferenceRecord(importTagLocal) { SourceTableName = this.SourceTableName, LinkType = p.Value.LinkType, TargetTableName = p.Value.TargetTableName, Source_Gml_Id = fromLocal, Target_Gml_Id = v.xlink_href });
+                            var q = list?.Select(v => new ReferenceRecord(importTag) { SourceTableName = this.SourceTableName, LinkType = p.Value.LinkType, TargetTableName = p.Value.TargetTableName, Source_Gml_Id = from, Target_Gml_Id = v.xlink_href });
                             if (q is not null)
                                 foreach (var rec in q)
                                 {
@@ -230,7 +223,7 @@ namespace DORRATRO.NAS
                             {
                                 continue;
                             }
-                            yield return new ReferenceRecord(importTag2) { SourceTableName = this.SourceTableName, LinkType = p.Value.LinkType, TargetTableName = p.Value.TargetTableName, Source_Gml_Id = from, Target_Gml_Id = reftp.xlink_href };
+                            yield return new ReferenceRecord(importTag) { SourceTableName = this.SourceTableName, LinkType = p.Value.LinkType, TargetTableName = p.Value.TargetTableName, Source_Gml_Id = from, Target_Gml_Id = reftp.xlink_href };
                         }
                     }
                     yield break;

@@ -25,8 +25,8 @@ namespace DORRATRO.NAS {
 				// The same document is reloaded for each file, so nodes from the previous file
 				// must not be used after this point.
 				xmlDoc.Load(zwXmlPath);
-				foreach (var propertyDefinition in xmlDoc.SelectNodes("//ia:PropertyDefinition", ns)) {
-					var identifier = ((XmlNode)propertyDefinition).SelectSingleNode("gml:identifier/text()", ns);
+				foreach (XmlNode propertyDefinition in xmlDoc.SelectNodes("//ia:PropertyDefinition", ns)) {
+					var identifier = propertyDefinition.SelectSingleNode("gml:identifier/text()", ns);
 					if (identifier != null) {
 						// The identifier must start with this prefix of fixed length; the
 						// remainder is "type:element", e.g. "BP_Plan:planArt" gives type
@@ -48,7 +48,7 @@ namespace DORRATRO.NAS {
 									int count = 0;
 									Dictionary<string, string> netEnum2Name = null;
 									string enumTypeName = null;
-									foreach (XmlNode listedValueDefinition in ((XmlNode)propertyDefinition).SelectNodes("gml:dictionaryEntry/ia:ListedValueDefinition", ns)) {
+									foreach (XmlNode listedValueDefinition in propertyDefinition.SelectNodes("gml:dictionaryEntry/ia:ListedValueDefinition", ns)) {
 										// The enum lookup is built once per property, on its first
 										// listed value, so properties without listed values never
 										// touch the property type.
@@ -138,8 +138,8 @@ namespace DORRATRO.NAS {
 
 			foreach (var zwXmlPath in Directory.EnumerateFiles(GetXmlAndSchemaFolder("definitions"), "*.xml", SearchOption.AllDirectories)) {
 				xmlDoc.Load(zwXmlPath);
-				foreach (var propertyDefinition in xmlDoc.SelectNodes("//ia:PropertyDefinition", ns)) {
-					var identifier = ((XmlNode)propertyDefinition).SelectSingleNode("gml:identifier/text()", ns);
+				foreach (XmlNode propertyDefinition in xmlDoc.SelectNodes("//ia:PropertyDefinition", ns)) {
+					var identifier = propertyDefinition.SelectSingleNode("gml:identifier/text()", ns);
 					if (identifier != null) {
 						// The remainder after this prefix is "type:element"; the same length and
 						// colon rules apply.
@@ -157,7 +157,7 @@ namespace DORRATRO.NAS {
 									int count = 0;
 									Dictionary<string, string> netEnum2Name = null;
 									string enumTypeName = null;
-									foreach (XmlNode listedValueDefinition in ((XmlNode)propertyDefinition).SelectNodes("gml:dictionaryEntry/ia:ListedValueDefinition", ns)) {
+									foreach (XmlNode listedValueDefinition in propertyDefinition.SelectNodes("gml:dictionaryEntry/ia:ListedValueDefinition", ns)) {
 										if (count == 0) {
 											var ti = propInfo.PropertyType;
 											if (ti.IsGenericType) {

@@ -222,7 +222,7 @@ namespace DORRATRO.NAS.ALKIS
             // The rate is features per elapsed second. For example, 5000 features after 2500 ms
             // gives 2000 per second.
             TimerCallback report = new TimerCallback(
-                _ => ReportFeaturesPerSecond(((double)featuresReaded) / ((double)sw.DurationMs / 1000.0), featuresReaded, currentFileNum));
+                _ => ReportFeaturesPerSecond(featuresReaded / (sw.DurationMs / 1000.0), featuresReaded, currentFileNum));
             using (
             var Ticker1 = ReportFeaturesPerSecond == null ? null : new System.Threading.Timer(report))
             {

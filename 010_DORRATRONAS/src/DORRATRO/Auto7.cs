@@ -55,9 +55,9 @@ namespace DORRATRO
 	
 							// A null part gets no key, so the JSON holds only the parts that are
 							// set; with both null the result is an empty object.
-							if (this.ns115appinfo != null) jo.Add("ns115appinfo", (object)this.ns115appinfo);
+							if (this.ns115appinfo != null) jo.Add("ns115appinfo", this.ns115appinfo);
 	
-							if (this.ns115documentation != null) jo.Add("ns115documentation", (object)this.ns115documentation);
+							if (this.ns115documentation != null) jo.Add("ns115documentation", this.ns115documentation);
 	
 							// This getter builds a fresh string on every read, so later changes to
 							// either part show up the next time the value is read.
