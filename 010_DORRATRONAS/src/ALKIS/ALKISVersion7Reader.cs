@@ -224,11 +224,11 @@ namespace DORRATRO.NAS.ALKIS
             TimerCallback report = new TimerCallback(
                 _ => ReportFeaturesPerSecond(featuresReaded / (sw.DurationMs / 1000.0), featuresReaded, currentFileNum));
             using (
-            var Ticker1 = ReportFeaturesPerSecond == null ? null : new System.Threading.Timer(report))
+            var ticker = ReportFeaturesPerSecond == null ? null : new System.Threading.Timer(report))
             {
                 // The first report comes after 100 ms and then every 2 s. The timer exists only if
                 // someone listens to the progress event.
-                if (Ticker1 != null) Ticker1.Change(100, 2000);
+                if (ticker != null) ticker.Change(100, 2000);
 
                 foreach (string filname in files)
                 {
