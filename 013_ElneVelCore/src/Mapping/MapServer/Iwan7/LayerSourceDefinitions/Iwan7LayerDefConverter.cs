@@ -96,7 +96,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             switch (layerDef.Source.DriverType)
             {
                 case (DORRATRO.Xml.Auto.DriverType)3:
-                    return Iwan7LayerDefConverter.ApplySrvLoginAndProxySettings(layerDef, (IIwan7WebLayerSourceBase)new WMSLayerSource((Uri)null, defaultProxy as WebProxy)
+                    return Iwan7LayerDefConverter.ApplySrvLoginAndProxySettings(layerDef, new WMSLayerSource(null, defaultProxy as WebProxy)
                     {
                         Url = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)47, layerDef, resolveVars),
                         LayerName = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)43, layerDef, resolveVars, string.Empty),
@@ -108,14 +108,14 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                     // converter rejects it.
                     if (propertyValue.Contains("*") || propertyValue.Contains("|"))
                         throw new System.NotSupportedException("Raster dalvitix Wildcard oder mehreren Ordner sind z.Z. nicht implementiert.");
-                    return (IIwan7LayerSource)Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, (IIwan7LayerSource)new RasterFileLayerSource()
+                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, new RasterFileLayerSource()
                     {
                         SourceFileName = propertyValue,
                         EpsgCode = Iwan7LayerDefConverter.GetOptionalPropertyValue<int>((DORRATRO.Xml.Auto.PropertyType)20, layerDef, resolveVars)
                     });
                 case (DORRATRO.Xml.Auto.DriverType)4:
                 case (DORRATRO.Xml.Auto.DriverType)6:
-                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, (IIwan7LayerSource)new PostgreSQLLayerSource()
+                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, new PostgreSQLLayerSource()
                     {
                         Connection = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)23, layerDef, resolveVars),
                         EpsgCode = Iwan7LayerDefConverter.GetOptionalPropertyValue<int>((DORRATRO.Xml.Auto.PropertyType)20, layerDef, resolveVars),
@@ -128,7 +128,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                     });
                 case (DORRATRO.Xml.Auto.DriverType)16:
                 case (DORRATRO.Xml.Auto.DriverType)18:
-                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, (IIwan7LayerSource)new OracleLayerSource()
+                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, new OracleLayerSource()
                     {
                         TnsOrEZConnect = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)23, layerDef, resolveVars),
                         UserName = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)31, layerDef, resolveVars),
@@ -142,7 +142,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                         SdeVersion = Iwan7LayerDefConverter.GetOracleSDEVersion(layerDef, resolveVars)
                     });
                 case (DORRATRO.Xml.Auto.DriverType)17:
-                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, (IIwan7LayerSource)new PointLayerSource()
+                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, new PointLayerSource()
                     {
                         DriverType = new PointLayerDriverType?(PointLayerDriverType.Oracle),
                         ConnectionString = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)23, layerDef, resolveVars),
@@ -156,7 +156,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                         TableOrQuery = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)14, layerDef, resolveVars)
                     });
                 case (DORRATRO.Xml.Auto.DriverType)10:
-                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, (IIwan7LayerSource)new ShapeFileLayerSource()
+                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, new ShapeFileLayerSource()
                     {
                         SourceFileName = Iwan7LayerDefConverter.GetTheFilePropertyValue(layerDef, resolveLocalFile),
                         EpsgCode = Iwan7LayerDefConverter.GetOptionalPropertyValue<int>((DORRATRO.Xml.Auto.PropertyType)20, layerDef, resolveVars)
@@ -189,9 +189,9 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                                 stringList.Add("pwd=" + array[1]);
                         }
                     }
-                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, (IIwan7LayerSource)new OdbcLayerSource()
+                    return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, new OdbcLayerSource()
                     {
-                        ConnectionString = string.Join(";", (IEnumerable<string>)stringList),
+                        ConnectionString = string.Join(";", stringList),
                         EpsgCode = Iwan7LayerDefConverter.GetOptionalPropertyValue<int>((DORRATRO.Xml.Auto.PropertyType)20, layerDef, resolveVars),
                         GeomColumnName = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)7, layerDef, resolveVars),
                         TableOrQuery = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)14, layerDef, resolveVars),
@@ -203,11 +203,11 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                     // One plain feature type name selects the single-feature-type source. An empty
                     // list, or one that still holds a comma after the outer commas are trimmed,
                     // selects the multi-layer WFS source.
-                    return Iwan7LayerDefConverter.ApplySrvLoginAndProxySettings(layerDef, string.IsNullOrEmpty(layer1) || layer1.IndexOf(',') >= 0 ? (IIwan7WebLayerSourceBase)new WFSLayerSource((Uri)null, defaultProxy as WebProxy)
+                    return Iwan7LayerDefConverter.ApplySrvLoginAndProxySettings(layerDef, string.IsNullOrEmpty(layer1) || layer1.IndexOf(',') >= 0 ? (IIwan7WebLayerSourceBase)new WFSLayerSource(null, defaultProxy as WebProxy)
                     {
                         Url = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)37, layerDef, resolveVars),
                         Layers = layer1
-                    } : (IIwan7WebLayerSourceBase)new WFSOneFeatureTypeLayerSource((Uri)null, defaultProxy as WebProxy)
+                    } : (IIwan7WebLayerSourceBase)new WFSOneFeatureTypeLayerSource(null, defaultProxy as WebProxy)
                     {
                         Url = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)37, layerDef, resolveVars),
                         FeatureTypeName = layer1
@@ -224,7 +224,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                         IdColumnName = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)54, layerDef, resolveVars, string.Empty)
                     }, resolveVars);
                 default:
-                    return (IIwan7LayerSource)null;
+                    return null;
             }
         }
 
@@ -232,19 +232,19 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
         {
             string source = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)77, layerDef, resolveVars, string.Empty);
             if (string.IsNullOrWhiteSpace(source))
-                return (string)null;
+                return null;
             string[] strArray = source.Split(new char[1] { ':' }, 2);
             // Only the form "SDE_VERSION:<value>" is accepted, with the key matched
             // case-insensitively. The split limit of 2 keeps any further colons inside the value.
             // Anything else yields null.
-            return strArray.Length != 2 || !string.Equals("SDE_VERSION", strArray[0], StringComparison.OrdinalIgnoreCase) ? (string)null : strArray[1].Trim();
+            return strArray.Length != 2 || !string.Equals("SDE_VERSION", strArray[0], StringComparison.OrdinalIgnoreCase) ? null : strArray[1].Trim();
         }
 
         private static bool? IsQuickLoad(DORRATRO.Xml.Auto.Layer layerDef)
         {
             // resolveVars is passed as null here, so variables inside this value are never
             // expanded.
-            string str = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)6, layerDef, (Func<string, string>)null, string.Empty).Trim();
+            string str = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)6, layerDef, null, string.Empty).Trim();
             // The result has three states. Null means the property is missing or blank, and the
             // callers then pick their own default. Only the literal "NONE" gives true, and any
             // other text gives false.
@@ -255,14 +255,14 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
           DORRATRO.Xml.Auto.Layer layerDef,
           IIwan7LayerSource target)
         {
-            double? minScaleValue = Iwan7LayerDefConverter.GetOptionalPropertyValue<double>((DORRATRO.Xml.Auto.PropertyType)18, layerDef, (Func<string, string>)null);
+            double? minScaleValue = Iwan7LayerDefConverter.GetOptionalPropertyValue<double>((DORRATRO.Xml.Auto.PropertyType)18, layerDef, null);
             double? nullable1 = minScaleValue;
             double num = 0.0;
             // A negative scale limit is treated as unset rather than carried over. Zero and
             // positive values pass through unchanged.
             if (nullable1.GetValueOrDefault() < num & nullable1.HasValue)
                 minScaleValue = new double?();
-            double? maxScaleValue = Iwan7LayerDefConverter.GetOptionalPropertyValue<double>((DORRATRO.Xml.Auto.PropertyType)17, layerDef, (Func<string, string>)null);
+            double? maxScaleValue = Iwan7LayerDefConverter.GetOptionalPropertyValue<double>((DORRATRO.Xml.Auto.PropertyType)17, layerDef, null);
             double? nullable2 = maxScaleValue;
             num = 0.0;
             // Same rule as the minimum: a negative maximum scale becomes null so the target gets
@@ -295,7 +295,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             else
                 nullable6 = new double?(nullable3.GetValueOrDefault() * num1 / 0.28);
             iwan7LayerSource2.DisplayMaxScale = nullable6;
-            string boxValueDefinition = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)11, layerDef, (Func<string, string>)null, string.Empty).Trim();
+            string boxValueDefinition = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)11, layerDef, null, string.Empty).Trim();
             if (!string.IsNullOrWhiteSpace(boxValueDefinition))
             {
                 string trim = boxValueDefinition.Trim();
@@ -307,7 +307,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                 }
                 else if (string.Equals(trim, "none", StringComparison.CurrentCultureIgnoreCase))
                 {
-                    target.BBoxOverride = (NullableBBox)null;
+                    target.BBoxOverride = null;
                 }
                 else
                 {
@@ -324,10 +324,10 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                         target.BBoxOverride = new NullableBBox();
                         // Invariant culture is used, so decimals must use a dot whatever the
                         // machine locale is. The order is XMin, YMin, XMax, YMax.
-                        target.BBoxOverride.XMin = new double?(double.Parse(strArray[0], (IFormatProvider)CultureInfo.InvariantCulture));
-                        target.BBoxOverride.YMin = new double?(double.Parse(strArray[1], (IFormatProvider)CultureInfo.InvariantCulture));
-                        target.BBoxOverride.XMax = new double?(double.Parse(strArray[2], (IFormatProvider)CultureInfo.InvariantCulture));
-                        target.BBoxOverride.YMax = new double?(double.Parse(strArray[3], (IFormatProvider)CultureInfo.InvariantCulture));
+                        target.BBoxOverride.XMin = new double?(double.Parse(strArray[0], CultureInfo.InvariantCulture));
+                        target.BBoxOverride.YMin = new double?(double.Parse(strArray[1], CultureInfo.InvariantCulture));
+                        target.BBoxOverride.XMax = new double?(double.Parse(strArray[2], CultureInfo.InvariantCulture));
+                        target.BBoxOverride.YMax = new double?(double.Parse(strArray[3], CultureInfo.InvariantCulture));
                         if (strArray.Length == 5)
                             target.BBoxOverride.EpsgCode = new uint?((uint)DORRATRO.GeoLib.Epsg.TryCreate(strArray[4], true).Code);
                     }
@@ -357,8 +357,8 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             {
                 if (string.Equals(propertyValue, "NO-PROXY", StringComparison.OrdinalIgnoreCase))
                 {
-                    target.ProxyUri = (string)null;
-                    target.ProxyUser = (string)null;
+                    target.ProxyUri = null;
+                    target.ProxyUser = null;
                     target.ProxyPassword = null;
                 }
                 else
@@ -370,7 +370,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                 }
             }
             // Web sources also get scale limits and the bbox override, and these are applied last.
-            return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, (IIwan7LayerSource)target);
+            return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, target);
         }
 
         public static IIwan7LayerSource ApplyODBCLayerToPointLayerConnection(
@@ -418,7 +418,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                     // For SQL Server the stored driver name is replaced with the best one
                     // installed, and the rest of the pairs are kept.
                     stringDictionary["driver"] = "{" + Iwan7LayerDefConverter.MsSqlServerOdbcDriverName + "}";
-                    str = string.Join(";", stringDictionary.Select<KeyValuePair<string, string>, string>((Func<KeyValuePair<string, string>, string>)(kvp => kvp.Key + "=" + kvp.Value)));
+                    str = string.Join(";", stringDictionary.Select<KeyValuePair<string, string>, string>(kvp => kvp.Key + "=" + kvp.Value));
                 }
                 else if (str3.ToLower().Contains("postgresql"))
                 {
@@ -437,7 +437,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                     }
                     // PostgreSQL gets a space-separated "key=value" string. Only the server,
                     // database and port are mapped, and any other keys are dropped.
-                    str = string.Join(" ", (IEnumerable<string>)stringList);
+                    str = string.Join(" ", stringList);
                 }
                 else if (str3.ToLower().Contains("oracle"))
                 {
@@ -458,7 +458,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                             stringList.Add(val);
                         }
                     }
-                    str = string.Join(" ", (IEnumerable<string>)stringList);
+                    str = string.Join(" ", stringList);
                 }
             }
             // This is the fallback when there is no driver key, the driver is unrecognized, or the
@@ -466,10 +466,10 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             if (string.IsNullOrEmpty(str))
             {
                 target.DriverType = new PointLayerDriverType?(PointLayerDriverType.Odbc);
-                str = string.Join(";", stringDictionary.Select<KeyValuePair<string, string>, string>((Func<KeyValuePair<string, string>, string>)(kvp => kvp.Key + "=" + kvp.Value)));
+                str = string.Join(";", stringDictionary.Select<KeyValuePair<string, string>, string>(kvp => kvp.Key + "=" + kvp.Value));
             }
             target.ConnectionString = str;
-            return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, (IIwan7LayerSource)target);
+            return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, target);
         }
 
         private static Dictionary<string, string> ParseODBCConnString(
@@ -479,7 +479,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             string propertyValue = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)23, layerDef, resolveVars);
             // Keys are compared case-insensitively, so "UID" and "uid" collide. The later value
             // replaces the earlier one.
-            Dictionary<string, string> dictionary = new Dictionary<string, string>((IEqualityComparer<string>)StringComparer.InvariantCultureIgnoreCase);
+            Dictionary<string, string> dictionary = new Dictionary<string, string>(StringComparer.InvariantCultureIgnoreCase);
             try
             {
                 OdbcConnectionStringBuilder connectionStringBuilder = new OdbcConnectionStringBuilder(propertyValue);
@@ -524,11 +524,11 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
         private static NetworkCredential ParserIwanHttpCredentials(string userCommaPassword)
         {
             if (string.IsNullOrWhiteSpace(userCommaPassword))
-                return (NetworkCredential)null;
+                return null;
             string[] strArray = userCommaPassword.Split(Constants.SplitComma, 2);
             // The text is split only at the first comma, so the password may contain commas. With
             // no comma the password is null.
-            return new NetworkCredential(strArray[0], strArray.Length <= 1 ? (string)null : strArray[1]);
+            return new NetworkCredential(strArray[0], strArray.Length <= 1 ? null : strArray[1]);
         }
 
         public static string GetIdPropertyValueIgnoreNone(
@@ -564,7 +564,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
         {
             // The file path is read without variable resolution. Only relative paths are passed to
             // resolveLocalFile.
-            string path = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)9, layerDef, (Func<string, string>)null, (string)null);
+            string path = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)9, layerDef, null, null);
             if (!System.IO.Path.IsPathRooted(path) && resolveLocalFile != null)
                 path = resolveLocalFile(path);
             return path;
@@ -589,7 +589,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                 return new T();
             if (resolveVars != null)
                 val = resolveVars(val);
-            return ChangeType<T>((object)val);
+            return ChangeType<T>(val);
         }
 
         public static T? GetOptionalPropertyValue<T>(
@@ -615,7 +615,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             {
                 val = DORRATRO.GeoLib.Epsg.TryCreate(val, true).Code.ToString();
             }
-            return new T?(ChangeType<T>((object)val));
+            return new T?(ChangeType<T>(val));
         }
     }
 }
