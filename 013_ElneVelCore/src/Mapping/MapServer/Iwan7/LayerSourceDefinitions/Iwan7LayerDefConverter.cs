@@ -256,45 +256,17 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
           IIwan7LayerSource target)
         {
             double? minScaleValue = Iwan7LayerDefConverter.GetOptionalPropertyValue<double>((DORRATRO.Xml.Auto.PropertyType)18, layerDef, null);
-            double? nullable1 = minScaleValue;
-            double num = 0.0;
             // A negative scale limit is treated as unset rather than carried over. Zero and
             // positive values pass through unchanged.
-            if (nullable1.GetValueOrDefault() < num & nullable1.HasValue)
-                minScaleValue = new double?();
+            if (minScaleValue < 0.0)
+                minScaleValue = null;
             double? maxScaleValue = Iwan7LayerDefConverter.GetOptionalPropertyValue<double>((DORRATRO.Xml.Auto.PropertyType)17, layerDef, null);
-            double? nullable2 = maxScaleValue;
-            num = 0.0;
             // Same rule as the minimum: a negative maximum scale becomes null so the target gets
             // no upper limit.
-            if (nullable2.GetValueOrDefault() < num & nullable2.HasValue)
-                maxScaleValue = new double?();
-            IIwan7LayerSource iwan7LayerSource1 = target;
-            double? nullable3 = minScaleValue;
-            double num1 = 0.3125;
-            double? nullable4;
-            double? nullable5;
-            if (!nullable3.HasValue)
-            {
-                nullable5 = new double?();
-                nullable4 = nullable5;
-            }
-            else
-                nullable4 = new double?(nullable3.GetValueOrDefault() * num1 / 0.28);
-            iwan7LayerSource1.DisplayMinScale = nullable4;
-            IIwan7LayerSource iwan7LayerSource2 = target;
-            nullable3 = maxScaleValue;
-            num1 = 0.3125;
-            double? nullable6;
-            double? nullable7;
-            if (!nullable3.HasValue)
-            {
-                nullable7 = new double?();
-                nullable6 = nullable7;
-            }
-            else
-                nullable6 = new double?(nullable3.GetValueOrDefault() * num1 / 0.28);
-            iwan7LayerSource2.DisplayMaxScale = nullable6;
+            if (maxScaleValue < 0.0)
+                maxScaleValue = null;
+            target.DisplayMinScale = minScaleValue * 0.3125 / 0.28;
+            target.DisplayMaxScale = maxScaleValue * 0.3125 / 0.28;
             string boxValueDefinition = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)11, layerDef, null, string.Empty).Trim();
             if (!string.IsNullOrWhiteSpace(boxValueDefinition))
             {
