@@ -167,7 +167,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                     // password keys from the stored string are carried over, and everything else
                     // is dropped.
                     stringList.Add("Driver={" + Iwan7LayerDefConverter.MsSqlServerOdbcDriverName + "}");
-                    foreach (string[] array in Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)23, layerDef, resolveVars).Split(new char[1] { ';' })
+                    foreach (string[] pair in Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)23, layerDef, resolveVars).Split(new char[1] { ';' })
                         .Select<string, string>(v => v?.Trim())
                         .Where<string>(v => !string.IsNullOrWhiteSpace(v))
                         .Select<string, string[]>(v => v.Split(new char[1] { '=' }, 2)
@@ -177,16 +177,16 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                     {
                         // Pairs that did not split into exactly two non-empty parts are skipped. Only
                         // the first '=' splits, so a value may itself contain '='.
-                        if (array.Length == 2)
+                        if (pair.Length == 2)
                         {
-                            if (string.Equals(array[0], "host", StringComparison.OrdinalIgnoreCase))
-                                stringList.Add("Server=" + array[1]);
-                            else if (string.Equals(array[0], "database", StringComparison.OrdinalIgnoreCase))
-                                stringList.Add("database=" + array[1]);
-                            else if (string.Equals(array[0], "user", StringComparison.OrdinalIgnoreCase))
-                                stringList.Add("uid=" + array[1]);
-                            else if (string.Equals(array[0], "password", StringComparison.OrdinalIgnoreCase))
-                                stringList.Add("pwd=" + array[1]);
+                            if (string.Equals(pair[0], "host", StringComparison.OrdinalIgnoreCase))
+                                stringList.Add("Server=" + pair[1]);
+                            else if (string.Equals(pair[0], "database", StringComparison.OrdinalIgnoreCase))
+                                stringList.Add("database=" + pair[1]);
+                            else if (string.Equals(pair[0], "user", StringComparison.OrdinalIgnoreCase))
+                                stringList.Add("uid=" + pair[1]);
+                            else if (string.Equals(pair[0], "password", StringComparison.OrdinalIgnoreCase))
+                                stringList.Add("pwd=" + pair[1]);
                         }
                     }
                     return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, new OdbcLayerSource()
@@ -199,18 +199,18 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                         IdColumnName = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)54, layerDef, resolveVars, string.Empty)
                     });
                 case (DORRATRO.Xml.Auto.DriverType)2:
-                    string layer1 = StringEx.TrimSetNullIfEmpty(Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)35, layerDef, resolveVars, string.Empty))?.Trim(',');
+                    string featureTypes = StringEx.TrimSetNullIfEmpty(Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)35, layerDef, resolveVars, string.Empty))?.Trim(',');
                     // One plain feature type name selects the single-feature-type source. An empty
                     // list, or one that still holds a comma after the outer commas are trimmed,
                     // selects the multi-layer WFS source.
-                    return Iwan7LayerDefConverter.ApplySrvLoginAndProxySettings(layerDef, string.IsNullOrEmpty(layer1) || layer1.IndexOf(',') >= 0 ? (IIwan7WebLayerSourceBase)new WFSLayerSource(null, defaultProxy as WebProxy)
+                    return Iwan7LayerDefConverter.ApplySrvLoginAndProxySettings(layerDef, string.IsNullOrEmpty(featureTypes) || featureTypes.IndexOf(',') >= 0 ? (IIwan7WebLayerSourceBase)new WFSLayerSource(null, defaultProxy as WebProxy)
                     {
                         Url = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)37, layerDef, resolveVars),
-                        Layers = layer1
+                        Layers = featureTypes
                     } : (IIwan7WebLayerSourceBase)new WFSOneFeatureTypeLayerSource(null, defaultProxy as WebProxy)
                     {
                         Url = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)37, layerDef, resolveVars),
-                        FeatureTypeName = layer1
+                        FeatureTypeName = featureTypes
                     }, resolveVars);
                 case (DORRATRO.Xml.Auto.DriverType)22:
                     return Iwan7LayerDefConverter.ApplyODBCLayerToPointLayerConnection(layerDef, new PointLayerSource()
@@ -230,25 +230,25 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
 
         private static string GetOracleSDEVersion(DORRATRO.Xml.Auto.Layer layerDef, Func<string, string> resolveVars)
         {
-            string source = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)77, layerDef, resolveVars, string.Empty);
-            if (string.IsNullOrWhiteSpace(source))
+            string setting = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)77, layerDef, resolveVars, string.Empty);
+            if (string.IsNullOrWhiteSpace(setting))
                 return null;
-            string[] strArray = source.Split(new char[1] { ':' }, 2);
+            string[] parts = setting.Split(new char[1] { ':' }, 2);
             // Only the form "SDE_VERSION:<value>" is accepted, with the key matched
             // case-insensitively. The split limit of 2 keeps any further colons inside the value.
             // Anything else yields null.
-            return strArray.Length != 2 || !string.Equals("SDE_VERSION", strArray[0], StringComparison.OrdinalIgnoreCase) ? null : strArray[1].Trim();
+            return parts.Length != 2 || !string.Equals("SDE_VERSION", parts[0], StringComparison.OrdinalIgnoreCase) ? null : parts[1].Trim();
         }
 
         private static bool? IsQuickLoad(DORRATRO.Xml.Auto.Layer layerDef)
         {
             // resolveVars is passed as null here, so variables inside this value are never
             // expanded.
-            string str = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)6, layerDef, null, string.Empty).Trim();
+            string value = Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)6, layerDef, null, string.Empty).Trim();
             // The result has three states. Null means the property is missing or blank, and the
             // callers then pick their own default. Only the literal "NONE" gives true, and any
             // other text gives false.
-            return string.IsNullOrEmpty(str) ? new bool?() : new bool?(str.Equals("NONE", StringComparison.InvariantCultureIgnoreCase));
+            return string.IsNullOrEmpty(value) ? new bool?() : new bool?(value.Equals("NONE", StringComparison.InvariantCultureIgnoreCase));
         }
 
         public static IIwan7LayerSource ApplyCommonSettings(
@@ -285,23 +285,23 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                 {
                     // Both '|' and ';' act as separators, and the parts are not trimmed. "1;2;3;4"
                     // and "1|2|3|4" give the same box, and an optional fifth part names the CRS.
-                    string[] strArray = trim.Split('|', ';');
+                    string[] parts = trim.Split('|', ';');
                     try
                     {
                         // Parsing is all-or-nothing from the caller's view. Any failure, including
                         // a wrong part count or a bad CRS text, is rethrown with the offending
                         // value in the message.
-                        if (strArray.Length < 4 || strArray.Length > 5)
+                        if (parts.Length < 4 || parts.Length > 5)
                             throw new System.Exception("Es müssen 4 oder 5 Angaben enthalten sein.");
                         target.BBoxOverride = new NullableBBox();
                         // Invariant culture is used, so decimals must use a dot whatever the
                         // machine locale is. The order is XMin, YMin, XMax, YMax.
-                        target.BBoxOverride.XMin = new double?(double.Parse(strArray[0], CultureInfo.InvariantCulture));
-                        target.BBoxOverride.YMin = new double?(double.Parse(strArray[1], CultureInfo.InvariantCulture));
-                        target.BBoxOverride.XMax = new double?(double.Parse(strArray[2], CultureInfo.InvariantCulture));
-                        target.BBoxOverride.YMax = new double?(double.Parse(strArray[3], CultureInfo.InvariantCulture));
-                        if (strArray.Length == 5)
-                            target.BBoxOverride.EpsgCode = new uint?((uint)DORRATRO.GeoLib.Epsg.TryCreate(strArray[4], true).Code);
+                        target.BBoxOverride.XMin = new double?(double.Parse(parts[0], CultureInfo.InvariantCulture));
+                        target.BBoxOverride.YMin = new double?(double.Parse(parts[1], CultureInfo.InvariantCulture));
+                        target.BBoxOverride.XMax = new double?(double.Parse(parts[2], CultureInfo.InvariantCulture));
+                        target.BBoxOverride.YMax = new double?(double.Parse(parts[3], CultureInfo.InvariantCulture));
+                        if (parts.Length == 5)
+                            target.BBoxOverride.EpsgCode = new uint?((uint)DORRATRO.GeoLib.Epsg.TryCreate(parts[4], true).Code);
                     }
                     catch (System.Exception ex)
                     {
@@ -351,10 +351,10 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
           Func<string, string> resolveVars)
         {
             Dictionary<string, string> stringDictionary = Iwan7LayerDefConverter.ParseODBCConnString(layerDef, resolveVars);
-            string str = string.Empty;
+            string connectionString = string.Empty;
             // If several user aliases are present, the last one found in this order wins, and
             // every alias is removed from the dictionary.
-            foreach (string str1 in new string[3]
+            foreach (string userKey in new string[3]
             {
         "uid",
         "user",
@@ -362,85 +362,85 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             })
             {
                 string userName;
-                if (stringDictionary.TryGetValue(str1, out userName))
+                if (stringDictionary.TryGetValue(userKey, out userName))
                 {
-                    stringDictionary.Remove(str1);
+                    stringDictionary.Remove(userKey);
                     target.UserName = userName;
                 }
             }
             // The same applies to passwords: "password" overrides "pwd", and neither is left in
             // the remaining connection string.
-            foreach (string str2 in new string[2] { "pwd", "password" })
+            foreach (string passwordKey in new string[2] { "pwd", "password" })
             {
                 string password;
-                if (stringDictionary.TryGetValue(str2, out password))
+                if (stringDictionary.TryGetValue(passwordKey, out password))
                 {
-                    stringDictionary.Remove(str2);
+                    stringDictionary.Remove(passwordKey);
                     target.Password = (ElneVel.GeoLib.Net.EncryptedString)password;
                 }
             }
-            string str3;
-            if (stringDictionary.TryGetValue("driver", out str3))
+            string driver;
+            if (stringDictionary.TryGetValue("driver", out driver))
             {
                 // The driver name is matched by substring, case-insensitively through ToLower. Its
                 // text decides which connection-string syntax is produced.
-                if (str3.ToLower().Contains("sql server"))
+                if (driver.ToLower().Contains("sql server"))
                 {
                     target.DriverType = new PointLayerDriverType?(PointLayerDriverType.Odbc);
                     // For SQL Server the stored driver name is replaced with the best one
                     // installed, and the rest of the pairs are kept.
                     stringDictionary["driver"] = "{" + Iwan7LayerDefConverter.MsSqlServerOdbcDriverName + "}";
-                    str = string.Join(";", stringDictionary.Select<KeyValuePair<string, string>, string>(kvp => kvp.Key + "=" + kvp.Value));
+                    connectionString = string.Join(";", stringDictionary.Select<KeyValuePair<string, string>, string>(kvp => kvp.Key + "=" + kvp.Value));
                 }
-                else if (str3.ToLower().Contains("postgresql"))
+                else if (driver.ToLower().Contains("postgresql"))
                 {
                     target.DriverType = new PointLayerDriverType?(PointLayerDriverType.PostgreSQL);
                     List<string> stringList = new List<string>();
-                    foreach (string[] strArray in new string[3][]
+                    foreach (string[] keyPair in new string[3][]
                     {
                 new string[2] { "server", "host" },
                 new string[2] { "database", "dbname" },
                 new string[2] { "port", "port" }
                     })
                     {
-                        string val1;
-                        if (stringDictionary.TryGetValue(strArray[0], out val1))
-                            stringList.Add(strArray[1] + "=" + val1);
+                        string value;
+                        if (stringDictionary.TryGetValue(keyPair[0], out value))
+                            stringList.Add(keyPair[1] + "=" + value);
                     }
                     // PostgreSQL gets a space-separated "key=value" string. Only the server,
                     // database and port are mapped, and any other keys are dropped.
-                    str = string.Join(" ", stringList);
+                    connectionString = string.Join(" ", stringList);
                 }
-                else if (str3.ToLower().Contains("oracle"))
+                else if (driver.ToLower().Contains("oracle"))
                 {
                     target.DriverType = new PointLayerDriverType?(PointLayerDriverType.Oracle);
                     List<string> stringList = new List<string>();
                     // For Oracle the connect target is taken from "dbq" if it is present,
                     // otherwise from "server". Clearing the list first makes the later key win.
-                    foreach (string[] strArray in new string[2][]
+                    foreach (string[] keyPair in new string[2][]
                     {
                 new string[2] { "server", "" },
                 new string[2] { "dbq", "" }
                     })
                     {
                         string val;
-                        if (stringDictionary.TryGetValue(strArray[0], out val))
+                        if (stringDictionary.TryGetValue(keyPair[0], out val))
                         {
                             stringList.Clear();
                             stringList.Add(val);
                         }
                     }
-                    str = string.Join(" ", stringList);
+                    connectionString = string.Join(" ", stringList);
                 }
             }
             // This is the fallback when there is no driver key, the driver is unrecognized, or the
             // mapped result is empty. The remaining pairs are rejoined as a plain ODBC string.
-            if (string.IsNullOrEmpty(str))
+            if (string.IsNullOrEmpty(connectionString))
             {
                 target.DriverType = new PointLayerDriverType?(PointLayerDriverType.Odbc);
-                str = string.Join(";", stringDictionary.Select<KeyValuePair<string, string>, string>(kvp => kvp.Key + "=" + kvp.Value));
+                connectionString = string.Join(";", stringDictionary.Select<KeyValuePair<string, string>, string>(kvp => kvp.Key + "=" + kvp.Value));
             }
-            target.ConnectionString = str;
+            target.ConnectionString = connectionString;
             return Iwan7LayerDefConverter.ApplyCommonSettings(layerDef, target);
         }
 
@@ -459,14 +459,14 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                 {
                     if (dictionary.ContainsKey(key))
                         dictionary.Remove(key);
-                    object obj = connectionStringBuilder[key];
-                    if (obj != null)
+                    object value = connectionStringBuilder[key];
+                    if (value != null)
                     {
-                        string str = obj.ToString();
+                        string text = value.ToString();
                         // Blank values are dropped so that they never end up as empty pairs in the
                         // rebuilt string.
-                        if (!string.IsNullOrWhiteSpace(str))
-                            dictionary.Add(key, str);
+                        if (!string.IsNullOrWhiteSpace(text))
+                            dictionary.Add(key, text);
                     }
                 }
                 return dictionary;
@@ -474,7 +474,7 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
             catch
             {
                 dictionary.Clear();
-                foreach (string[] source in Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)23, layerDef, resolveVars).Split(new char[1] { ';' })
+                foreach (string[] pair in Iwan7LayerDefConverter.GetPropertyValue((DORRATRO.Xml.Auto.PropertyType)23, layerDef, resolveVars).Split(new char[1] { ';' })
                     .Select<string, string>(v => v?.Trim())
                     .Where<string>(v => !string.IsNullOrWhiteSpace(v))
                     .Select<string, string[]>(v => v.Split(new char[1] { '=' }, 2)
@@ -482,11 +482,11 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                         .Where<string>(v1 => !string.IsNullOrWhiteSpace(v1))
                         .ToArray<string>()))
                 {
-                    if (source.Length == 2)
+                    if (pair.Length == 2)
                     {
-                        if (dictionary.ContainsKey(source[0]))
-                            dictionary.Remove(source[0]);
-                        dictionary.Add(source[0], source[1]);
+                        if (dictionary.ContainsKey(pair[0]))
+                            dictionary.Remove(pair[0]);
+                        dictionary.Add(pair[0], pair[1]);
                     }
                 }
                 return dictionary;
@@ -497,10 +497,10 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
         {
             if (string.IsNullOrWhiteSpace(userCommaPassword))
                 return null;
-            string[] strArray = userCommaPassword.Split(Constants.SplitComma, 2);
+            string[] parts = userCommaPassword.Split(Constants.SplitComma, 2);
             // The text is split only at the first comma, so the password may contain commas. With
             // no comma the password is null.
-            return new NetworkCredential(strArray[0], strArray.Length <= 1 ? null : strArray[1]);
+            return new NetworkCredential(parts[0], parts.Length <= 1 ? null : parts[1]);
         }
 
         public static string GetIdPropertyValueIgnoreNone(
