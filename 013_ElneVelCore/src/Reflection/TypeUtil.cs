@@ -110,9 +110,9 @@ public static class TypeUtil
 				// are not returned; the assembly contributes an empty sequence.
 				onError?.Invoke(ex.LoaderExceptions, asm);
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				onError?.Invoke(new Exception[1] { ex2 }, asm);
+				onError?.Invoke(new Exception[1] { ex }, asm);
 			}
 		}
 		return Array.Empty<Type>();
@@ -332,17 +332,16 @@ public static class TypeUtil
 				return;
 			}
 			Loaded = 0;
-			string text = AppDomain.CurrentDomain.BaseDirectory;
-			string binsIncludingDir = Path.Combine(text, "bin");
+			string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
+			string binsIncludingDir = Path.Combine(baseDirectory, "bin");
 			if (!Directory.Exists(binsIncludingDir))
 			{
-				binsIncludingDir = text;
+				binsIncludingDir = baseDirectory;
 			}
 			string[] dllFiles = (from dll in Directory.GetFiles(binsIncludingDir, "*.dll", SearchOption.TopDirectoryOnly)
 				where !IgnoreAssemblyFile(dll)
 				select dll).ToArray();
-			string[] array = dllFiles;
-			foreach (string fileName in array)
+			foreach (string fileName in dllFiles)
 			{
 				try
 				{

@@ -589,25 +589,25 @@ public class ScheduledTaskSettingsBase
             day -= 7;
         // Week n adds 7·(n-1) days. For WeekLast, the fourth occurrence is the base.
         Int32 day2 = day + 7 * ((week == -1) ? 3 : week - 1);
-        DateTime dummy = new DateTime(year, month, day2);
+        DateTime date = new DateTime(year, month, day2);
         if (week == -1)
         {
             // The fifth occurrence is used only if it still falls in the same month.
-            DateTime dummy2 = dummy.AddDays(7);
-            if (dummy2.Month == month)
-                dummy = dummy2;
+            DateTime fifthOccurrence = date.AddDays(7);
+            if (fifthOccurrence.Month == month)
+                date = fifthOccurrence;
         }
-        if (!list.Contains(dummy))
-            list.Add(dummy);
+        if (!list.Contains(date))
+            list.Add(date);
     }
 
     private DateTime _CreateDateTimeSave(Int32 year, Int32 month, Int32 day, Int32 hour, Int32 minute, Int32 second)
     {
         if (day < 1)
         {
-            var factory = new DateTime(year, month, 1, hour, minute, second);
-            factory = factory.AddDays(day - 1);
-            return factory;
+            var date = new DateTime(year, month, 1, hour, minute, second);
+            date = date.AddDays(day - 1);
+            return date;
         }
 
         try
@@ -618,9 +618,9 @@ public class ScheduledTaskSettingsBase
         {
             // A day past the month end rolls into the next month. For example, 31 February 2023
             // becomes 28 February plus 3 days, which is 3 March.
-            var factory = new DateTime(year, month, 28, hour, minute, second);
-            factory = factory.AddDays(day - 28);
-            return factory;
+            var date = new DateTime(year, month, 28, hour, minute, second);
+            date = date.AddDays(day - 28);
+            return date;
         }
     }
 }

@@ -122,9 +122,9 @@ namespace ElneVel.DevExtension.Editor {
         public bool SkipTo(string match) {
             if (IsEos)
                 return false;
-            int num = _str.IndexOf(match, _pos);
-            if (num >= _pos) {
-                _pos = num;
+            int index = _str.IndexOf(match, _pos);
+            if (index >= _pos) {
+                _pos = index;
                 return true;
             }
             return false;

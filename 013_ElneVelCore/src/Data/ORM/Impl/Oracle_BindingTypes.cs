@@ -383,8 +383,8 @@ namespace ElneVel.Core.Data.ORM.Impl
 			{
 				this._Db = impl.Db.NativeOracleConnection;
 				_colBindings = r.PrimaryColumns.Select(pkCol => {
-					var InsertBindings = new ValueToDbBinding(pkCol, _params, DbOperation.Delete, impl);
-					return InsertBindings;
+					var binding = new ValueToDbBinding(pkCol, _params, DbOperation.Delete, impl);
+					return binding;
 				}).ToArray();
 
 				_sql = $"DELETE FROM {r.PrimaryTableName[WellKnownDatabase.OracleDatabaseServer]} WHERE {string.Join(" AND ", _colBindings.Select(col => col.Col.ColumnName + " = " + col.ValueFragment))}";
