@@ -126,8 +126,7 @@ namespace ElneVel.DevExtension.Editor.Scss
         /// <param name="owner">The document containing the import.</param>
         public IScssDocument Import(FileInfo source, IScssDocument owner)
         {
-            IScssDocument importedBookmark = this._cache.GetOrAdd(source, this.Create);
-            return importedBookmark;
+            return this._cache.GetOrAdd(source, this.Create);
         }
 
         /// <summary>

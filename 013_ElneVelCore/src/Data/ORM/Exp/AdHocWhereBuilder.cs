@@ -67,8 +67,7 @@ namespace ElneVel.Core.Data.ORM.Exp {
         /// the converter factory with a null column converter.
         /// </summary>
         private PseudoCol MakeCol<T>(string name) {
-            var ret = new PseudoCol() { Name = name };
-            return ret;
+            return new PseudoCol() { Name = name };
         }
 
 

@@ -25,8 +25,7 @@ namespace ElneVel.Core.Security.Ui.SamlDefaultProvider
 
         public override string GetIdentifier(Response response)
         {
-            var result = response.GetNameID();
-            return result;
+            return response.GetNameID();
         }
         protected override Response CreateResponse(XmlDocument xmlDoc)
         {
