@@ -259,8 +259,7 @@ namespace DORRATRO.ASPNet
 
 		public System.Web.UI.Control FindControlRecursive(Control root, string id)
 		{
-			var c = _Helper.FindControlRecursive(root, id);
-			return c;
+			return _Helper.FindControlRecursive(root, id);
 		}
 
 		#region Helper Methods
@@ -409,7 +408,7 @@ namespace DORRATRO.ASPNet
 		public string nvl(object o, string altText)
 		{
 			// If both o and altText are null, ToString throws NullReferenceException.
-			return ((object)o ?? altText).ToString();
+			return (o ?? altText).ToString();
 		}
 
 

@@ -207,8 +207,7 @@ namespace DORRATRO.ASPNet.WebControls
 			else 
                 appRoot = withAppPathModifier ? WebBasicHelper.AppRootWithPathModifier : WebBasicHelper.AppRoot;
 
-            string basePath = Regex.Replace(HttpContext.Current.Request.AppRelativeCurrentExecutionFilePath.Replace("~/", appRoot), "[^/]*$", "");
-            return basePath; 
+            return Regex.Replace(HttpContext.Current.Request.AppRelativeCurrentExecutionFilePath.Replace("~/", appRoot), "[^/]*$", "");
 		}
 		
         #region BaseJavaScriptLibrary
@@ -590,8 +589,8 @@ namespace DORRATRO.ASPNet.WebControls
 
 				// Wert holen und ersetzen
 				object value=GetProperty(this,propertyPath, null);
-				string stringPsr=string.Format(CultureInfo.GetCultureInfo(cultureId), formatString, value);
-				sb.Replace(matchEntry.Groups[0].Value, stringPsr);
+				string formattedValue=string.Format(CultureInfo.GetCultureInfo(cultureId), formatString, value);
+				sb.Replace(matchEntry.Groups[0].Value, formattedValue);
 			}
 
             // <%Ressource(ClientIconsPng\myIconFile.png)%>

@@ -111,17 +111,17 @@ namespace DORRATRO.ASPNet.WebControls.Utility
                     // Weeks start on Monday: DayOfWeek is 0 for Sunday, so Sunday steps back 6
                     // days and any other day steps back DayOfWeek - 1, e.g. Wednesday (3) goes
                     // back 2 days.
-                    ret.dateStart = (DateTime.Today.AddDays((int)DateTime.Today.DayOfWeek == 0 ? -6 : -((int)DateTime.Today.DayOfWeek - 1)));
+                    ret.dateStart = (DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -6 : -((int)DateTime.Today.DayOfWeek - (int)DayOfWeek.Monday)));
                     // End is the coming Sunday at 23:59:59.999; Sunday counts as 7, so on a Sunday
                     // it adds 0 days and on Wednesday it adds 4.
-                    ret.dateEnd = DateTime.Today.AddDays(7 - ((int)DateTime.Today.DayOfWeek == 0 ? 7 : (int)DateTime.Today.DayOfWeek)).Add(new TimeSpan(0, 24, 0, 0, -1));
+                    ret.dateEnd = DateTime.Today.AddDays(7 - (DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)DateTime.Today.DayOfWeek)).Add(new TimeSpan(0, 24, 0, 0, -1));
                     break;
                 case AxSqlDateTimeFilter.FilterPreset.LastWeek:
-                    DateTime tmpLW = (DateTime.Today.AddDays((int)DateTime.Today.DayOfWeek == 0 ? -6 : -((int)DateTime.Today.DayOfWeek - 1)));
-                    ret.dateStart = tmpLW.AddDays(-7);
+                    DateTime currentWeekStart = (DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -6 : -((int)DateTime.Today.DayOfWeek - (int)DayOfWeek.Monday)));
+                    ret.dateStart = currentWeekStart.AddDays(-7);
                     // Last week ends 1 ms before this week's Monday and starts 7 days before that
                     // Monday.
-                    ret.dateEnd = tmpLW.Add(new TimeSpan(0, 0, 0, 0, -1));
+                    ret.dateEnd = currentWeekStart.Add(new TimeSpan(0, 0, 0, 0, -1));
                     break;
 
                 case AxSqlDateTimeFilter.FilterPreset.CurrentMonth:
@@ -131,11 +131,11 @@ namespace DORRATRO.ASPNet.WebControls.Utility
                     ret.dateEnd = new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month)).Add(new TimeSpan(0, 24, 0, 0, -1));
                     break;
                 case AxSqlDateTimeFilter.FilterPreset.LastMonth:
-                    DateTime tmpLM = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-                    ret.dateStart = tmpLM.AddMonths(-1);
+                    DateTime currentMonthStart = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                    ret.dateStart = currentMonthStart.AddMonths(-1);
                     // Stepping back 1 ms from the first of this month lands on the last moment of
                     // the previous month, whatever its length.
-                    ret.dateEnd = tmpLM.AddMilliseconds(-1);
+                    ret.dateEnd = currentMonthStart.AddMilliseconds(-1);
                     break;
 
                 case AxSqlDateTimeFilter.FilterPreset.CurrentYear:
@@ -143,9 +143,9 @@ namespace DORRATRO.ASPNet.WebControls.Utility
                     ret.dateEnd = new DateTime(DateTime.Today.Year, 12, 31).AddDays(1).AddMilliseconds(-1);
                     break;
                 case AxSqlDateTimeFilter.FilterPreset.LastYear:
-                    DateTime tmpLY = new DateTime(DateTime.Today.Year, 1, 1);
-                    ret.dateStart = tmpLY.AddYears(-1);
-                    ret.dateEnd = tmpLY.AddMilliseconds(-1);
+                    DateTime currentYearStart = new DateTime(DateTime.Today.Year, 1, 1);
+                    ret.dateStart = currentYearStart.AddYears(-1);
+                    ret.dateEnd = currentYearStart.AddMilliseconds(-1);
                     break;
 
                 case AxSqlDateTimeFilter.FilterPreset.None:
