@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using DORRATRO.Geo.Basic;
 
 
 
@@ -52,6 +55,10 @@ namespace DORRATRO.Canvas
     /// </summary>
     sealed class Version1ToVersion2DeserializationBinder : System.Runtime.Serialization.SerializationBinder
     {
+        // the types a drawing stream holds; any other type is refused
+        static readonly Type[] _drawingTypes = { typeof(List<DrawingBase>), typeof(DrawingBase), typeof(LineObject), typeof(LineObject.LineObjectType), typeof(MultiLineObject), typeof(RectangleObject), typeof(EllipseObject), typeof(PolygonObject), typeof(CurveObject), typeof(TextObject), typeof(TextObjectType),
+            typeof(Vertex2D), typeof(SpatialRefenceSystem), typeof(SrsType), typeof(double?), typeof(Color), typeof(RectangleF), typeof(Font), typeof(FontStyle), typeof(GraphicsUnit) };
+
         public override Type BindToType(string assemblyName, string typeName)
         {
             string name = Assembly.GetExecutingAssembly().FullName;
@@ -81,7 +88,10 @@ namespace DORRATRO.Canvas
                 assemblyName = name;
             }
 
-            return Type.GetType($"{typeName}, {assemblyName}");
+            Type type = Type.GetType($"{typeName}, {assemblyName}");
+            if (Array.IndexOf(_drawingTypes, type) < 0)
+                throw new SerializationException(string.Format("Der Typ {0} ist kein Zeichenobjekt.", typeName));
+            return type;
 
             
         }
