@@ -20,6 +20,7 @@ namespace DORRATRO.Basic
     /// Add(MessageRecord) store a memberwise copy, so later changes to the caller's record do not
     /// reach this list.
     /// </summary>
+    [Serializable]
     public sealed class StringMessages : IXmlSerializable, ISerializable
     {
         public event MessageNotifyDelegate Notify;
@@ -630,6 +631,11 @@ namespace DORRATRO.Basic
         #region c-tor
 
         public StringMessages() { }
+
+        private StringMessages(SerializationInfo info, StreamingContext context)
+        {
+            _messages = (List<MessageRecord>)info.GetValue("_messages", typeof(List<MessageRecord>));
+        }
         /// <summary>
         /// The records are copied, because AddMessage clones each one. Passing this as sender into
         /// a new instance does not trigger the self-check. The duplicate setting and row format are
