@@ -610,8 +610,8 @@ namespace DORRATRO.Basic
 
     /// <summary>
     /// Returns the name unchanged if it is relative, contains no "..", has no surrounding
-    /// whitespace and is at most 260 characters long; otherwise it throws a
-    /// FileSecurityViolationException.
+    /// whitespace, is at most 260 characters long and names no file of the blacklist (see
+    /// IsBlackListed); otherwise it throws a FileSecurityViolationException.
     /// </summary>
     public static string TestIfValidPathname(string pathName, bool ignoreEmpty= false, bool allowFilenameOnlyNoDirectorys = false, bool includeCardoSystemFiles = true)
     {
@@ -642,6 +642,7 @@ namespace DORRATRO.Basic
       if (pathName.Length > 260){
         throw new FileSecurityViolationException($"Der Dateiname ist zu lang");
       }
+      if (IsBlackListed(pathName, includeCardoSystemFiles)) throw new FileSecurityViolationException("Der Dateiname ist nicht zulässig.");
 
       if (allowFilenameOnlyNoDirectorys)
       {
