@@ -777,7 +777,7 @@ namespace DORRATRO.DB
         return CreateBulkInsertObject(dbaType, targetEpsg);
 
       var dwo = CreateCache(dbaType);
-      dwo.TableAttribute.TableName = alternatingTableName;
+      dwo = new DbaWrappedObject(new DBTableAttribute(alternatingTableName) { Behavior = dwo.TableAttribute.Behavior }, GetJoinTables(dbaType), dwo.Accessors);
       return new BulkInsertObject(dwo, this, targetEpsg);
     }
 
