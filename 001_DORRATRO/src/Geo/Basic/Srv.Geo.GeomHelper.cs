@@ -108,10 +108,9 @@ namespace DORRATRO.Geo.Basic
 				case GeomFormat.WKT:
 					return g.ToString(GeomFormats.WKT);
 				case GeomFormat.GML2:
-					// GML2 output is produced as Gml3 and ORA output as Gml2, as mapped here.
-					return g.ToString(GeomFormats.GML3);
-				case GeomFormat.ORA:
 					return g.ToString(GeomFormats.GML2);
+				case GeomFormat.ORA:
+					return g.ToString(GeomFormats.ORA);
 				default:
 					throw new System.NotSupportedException("Das Format " + targetFmt.ToString() + " ist nicht als Ausgabe für eine Geometry zulässsig");
 			}
