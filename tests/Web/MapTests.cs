@@ -56,6 +56,14 @@ namespace DORRATRO.Tests.Web
 		}
 
 		[Fact]
+		public void ASessionPingNamingATypeThatIsNotTheMapsHandlerIsAnsweredWithAnError()
+		{
+			string id = Regex.Match(_site.Request("Default.aspx").Text, "mapImage_(\\w+)").Groups[1].Value;
+			string answer = _site.Request("webmap.aspx?identifier=" + id + "&COMMANDS=SessionPing&__tta=Example.PingHandler").Text;
+			Assert.Contains("var lastError='Der Typ Example.PingHandler ist nicht der SessionPing-Handler der Karte.';", answer);
+		}
+
+		[Fact]
 		public void WebmapAshxPreparesTheImageOnTheSitesConnectorAndGivesIt()
 		{
 			string url = "webmap.ashx?identifier=map2&connectorTypeName=ExampleMapConnector";

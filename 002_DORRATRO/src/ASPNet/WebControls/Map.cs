@@ -166,6 +166,7 @@ namespace DORRATRO.ASPNet.WebControls
 			for (int i=0; i<ctorArguments.Length; i++)
 				sb.AppendFormat("&__tta{0}={1}", i, JavaScriptSerializer.Serialize(ctorArguments[i]));
 			_handlerArgs = sb.ToString();
+			MapSettings.SessionPingHandlerType = typeToActivate;
 		}
 		public string SessionPingAdditionalHandlerArguments 
 		{

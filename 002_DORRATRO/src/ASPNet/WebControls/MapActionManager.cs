@@ -206,6 +206,9 @@ namespace DORRATRO.ASPNet.WebControls{
 			string javaScriptDeferredExectionCommands = Request.QueryString["__tta"];
 			if(!string.IsNullOrEmpty(javaScriptDeferredExectionCommands)) {
 				Type type = DORRATRO.Reflection.ReflectionTools.Instance.TryFindType(javaScriptDeferredExectionCommands);
+				// only the type the map named in SetSessionPingHandlerArguments is created
+				if(type == null || type != MapSettings.SessionPingHandlerType)
+					throw new ApplicationException(string.Format("Der Typ {0} ist nicht der SessionPing-Handler der Karte.", javaScriptDeferredExectionCommands));
 				List<string> strConstructorArgs = new List<string>();
 				for(int attribIdx = 0; ; attribIdx++) {
 					string constructorArg = Request.QueryString["__tta" + attribIdx.ToString()];

@@ -594,6 +594,7 @@ namespace DORRATRO.ASPNet.WebControls
 		#region Aus MapCfg
 
 		private Type _reInitType;
+		private Type _sessionPingHandlerType;
         
 		private int _mapWidth = 400;
 		public int MapWidth
@@ -811,6 +812,13 @@ namespace DORRATRO.ASPNet.WebControls
 		{
 			get { return _reInitType; }
 			set { _reInitType = value; }
+		}
+
+		/// <summary>The type the map's session ping creates (Map.SetSessionPingHandlerArguments); no other is created.</summary>
+		public Type SessionPingHandlerType
+		{
+			get { return _sessionPingHandlerType; }
+			set { _sessionPingHandlerType = value; }
 		}
 	
         
