@@ -382,7 +382,7 @@ namespace DORRATRO.Geo.WebMap.Data {
 				// back as a cleared geometry.
 				if (geom != null && !geom.IsEmpty) {
 					// fix for IWA-135 and IWA-188
-					if (geom.GeomType != GeolTypes.LineString && geom.GeomType != GeolTypes.Polygon) {
+					if (geom.GeomType == GeolTypes.LineString || geom.GeomType == GeolTypes.Polygon) {
 						using (var dotNetGeometry = ElneVel.GeoLib.Net.GeometryFactory.CreateGeometryFromAnyString(geom.OgcEWkt)) {
 							using (var valid = dotNetGeometry.ST_MakeValid()) {
 								if (valid.GeometryType == ElneVel.GeoLib.Core.Geometry.GeomDetails.Type.DetailTypeType.GeometryCollection) {
