@@ -148,13 +148,13 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
                 writer.WriteAttributeString("schemaLocation", "http://www.w3.org/2001/XMLSchema-instance", String.Join(" ", schemaLocation));
             }
             bool hasNoSecurityMetaDataValue = false;
-            // When preconfigured service XML is given, the children of its first node are copied
+            // When preconfigured service XML is given, the children of its root element are copied
             // into the document unchanged. The XML must be well formed, or LoadXml throws and
             // rendering stops.
             if (!String.IsNullOrWhiteSpace(this.MetadataFields.ServiceXmlSections)) {
                 var doc = new XmlDocument();
                 doc.LoadXml(MetadataFields.ServiceXmlSections);
-                var root = doc.FirstChild;
+                var root = doc.DocumentElement;
                 // If that node holds nothing but a single comment, the configured sections are
                 // treated as empty. The generated identification and provider are then written
                 // after the copied comment.
