@@ -85,7 +85,7 @@ namespace DORRATRO.Core.DataStructures.DocumentBased.Layout {
 
 
             // Simple and lookup fields map to a leaf entry whose path is built from path and the
-            // entity id.
+            // entity path.
             return new AxOEntityLayoutContainer(this, path);
         }
     }

@@ -186,12 +186,12 @@ namespace DORRATRO.Core.DataStructures.DocumentBased.Layout {
                 result = new AxOGroupLayoutContainer(this, path);
                 for(int i =0; i < Children.Count; i++) {
                     var entity = Children[i] as EntityLayoutContainer;
-                    // Entity children get path plus their own ParentPath as prefix, while group
-                    // children only get path.
+                    // Entity children add their own ParentPath themselves, so they get path like
+                    // group children.
                     if(entity == null)
                         result.Children.AddIfNotNull(Children[i].ToAxClass(path));
                     else
-                        result.Children.AddIfNotNull(entity.ToAxClass(MakePath(path, entity.ParentPath)));
+                        result.Children.AddIfNotNull(entity.ToAxClass(path));
                 }
             }
             return result;

@@ -12,9 +12,9 @@ namespace DORRATRO.Core.DataStructures.DocumentBased.Layout.AxTypes {
         /// </summary>
         /// <param name="layoutContainer">der zu konvertierende Layout-Container-Typ <see cref="EntityLayoutContainer"/></param>
         internal AxOEntityLayoutContainer(EntityLayoutContainer layoutContainer, string parentPath) : base(layoutContainer) {
-            // The parentPath passed in already includes the entity's parent path, so only the id
-            // is appended here.
-            this.EntityPath = LayoutContainerBase.MakePath(parentPath, layoutContainer.Entity.EntityId);
+            // The entity path holds the entity's parent path and id, appended to parentPath as for
+            // complex fields.
+            this.EntityPath = LayoutContainerBase.MakePath(parentPath, layoutContainer.EntityPath);
             // ClassName is set only for structured complex fields and stays null for simple and
             // lookup fields.
             if(layoutContainer.Entity.IsComplexNonLookupClass)
