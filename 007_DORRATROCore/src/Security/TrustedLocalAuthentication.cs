@@ -5,11 +5,20 @@ using System.Net;
 using System.Text;
 using System.Security.Principal;
 using System.Security.AccessControl;
+using System.Security.Cryptography;
 
 namespace DORRATRO.Core.Security
 {
     public static class TrustedLocalAuthentication
     {
+        // The shared object's name and content hold only this hash, so listing object names does
+        // not give away the password.
+        private static string Hash(string password)
+        {
+            using (SHA256 sha = SHA256.Create())
+                return BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(password ?? string.Empty))).Replace("-", "");
+        }
+
         public enum TrustedUserNameMatch
         {
             NotTheTrustedUserName,
@@ -35,14 +44,14 @@ namespace DORRATRO.Core.Security
 
                 Credentials = new NetworkCredential(TrustedUserName, passwordCandidate);
 
-                byte[] buffer = System.Text.Encoding.UTF8.GetBytes(passwordCandidate);
+                byte[] buffer = System.Text.Encoding.UTF8.GetBytes(Hash(passwordCandidate));
                 var mfs = new MemoryMappedFileSecurity();
                 var worldSid = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
                 mfs.AddAccessRule(new AccessRule<MemoryMappedFileRights>(
                     worldSid, MemoryMappedFileRights.FullControl, AccessControlType.Allow));
 
                 _mmf = MemoryMappedFile.CreateNew(
-                    @"Global\" + TrustedUserName + ":" + passwordCandidate,
+                    @"Global\" + TrustedUserName + ":" + Hash(passwordCandidate),
                     buffer.Length, MemoryMappedFileAccess.ReadWrite, MemoryMappedFileOptions.None,
                     mfs, HandleInheritability.None);
                 using (MemoryMappedViewStream stream = _mmf.CreateViewStream())
@@ -90,7 +99,7 @@ namespace DORRATRO.Core.Security
 
                 try
                 {
-                    using (MemoryMappedFile mmf = MemoryMappedFile.OpenExisting(@"Global\" + userName + ":" + password, MemoryMappedFileRights.Read))
+                    using (MemoryMappedFile mmf = MemoryMappedFile.OpenExisting(@"Global\" + userName + ":" + Hash(password), MemoryMappedFileRights.Read))
                     {
                         using (MemoryMappedViewStream stream = mmf.CreateViewStream(0, 0, MemoryMappedFileAccess.Read))
                         {
@@ -99,7 +108,7 @@ namespace DORRATRO.Core.Security
                                 string s = sr.ReadToEnd();
                                 int zeroIndex = s.IndexOf('\0');
                                 s = s.Substring(0, zeroIndex);
-                                return (password == s) ? TrustedUserNameMatch.PasswordMatch : TrustedUserNameMatch.PasswordNotMatch;
+                                return (Hash(password) == s) ? TrustedUserNameMatch.PasswordMatch : TrustedUserNameMatch.PasswordNotMatch;
                             }
                         }
                     }
