@@ -152,8 +152,12 @@ namespace ElneVel.Core.Crypto
         {
             /// <summary>
             /// Stored in the first two bytes of every wrapped key and checked when unwrapping.
+            /// Version 1 derived the wrapping key with 1000 iterations, version 2 with 210000; both
+            /// are still unwrapped.
             /// </summary>
-            public const short KeyWrapperVersion = 1;
+            public const short KeyWrapperVersion = 2;
+
+            const int WrapIterations = 210000;
 
             public static SafeByte GenerateSalt(int length = 32)
             {
@@ -167,18 +171,17 @@ namespace ElneVel.Core.Crypto
             }
 
             /// <summary>
-            /// Derives a 32-byte key using PBKDF2 with HMAC-SHA512 and 1000 iterations. The same
-            /// password and salt always give the same key. Passwords shorter than 3 characters are
-            /// rejected.
+            /// Derives a 32-byte key using PBKDF2 with HMAC-SHA512 and 1000 iterations unless given
+            /// others. The same password, salt and iterations always give the same key. Passwords
+            /// shorter than 3 characters are rejected.
             /// </summary>
-            public static SafeByte DeriveKeyFromPassword(EncryptedString password, SafeByte salt)
+            public static SafeByte DeriveKeyFromPassword(EncryptedString password, SafeByte salt, int iterations = 1000)
             {
                 var pwd = password.Decrypted();
                 if (pwd.Length < 3)
                 {
                     throw new ArgumentException("Das Kennwort muss mindestens 3 Zeichen lang sein.");
                 }
-                const int iterations = 1000;
                 const int keyLength = 32; // 256 Bit Key für AES
                 var hashAlgorithmName = HashAlgorithmName.SHA512;
 
@@ -209,7 +212,7 @@ namespace ElneVel.Core.Crypto
                 {
 #pragma warning disable IDE0067
                     using (var salt = GenerateSalt())
-                    using (var derivedKey = DeriveKeyFromPassword(password, salt))
+                    using (var derivedKey = DeriveKeyFromPassword(password, salt, WrapIterations))
                     using (var encryptor = new SymmetricEncryptorEmbededVI(derivedKey))
                     using (SafeByte enc = encryptor.Encrypt(SymmetricKey))
                     {
@@ -243,7 +246,8 @@ namespace ElneVel.Core.Crypto
             {
                 // The version is read first. A wrong password only shows up later, as a failure
                 // when the data is decrypted.
-                if (BitConverter.ToInt16(wrappedSymmetricKey, 0) != KeyWrapperVersion)
+                var version = BitConverter.ToInt16(wrappedSymmetricKey, 0);
+                if (version != KeyWrapperVersion && version != 1)
                 {
                     throw new Exception("Ungültige Version");
                 }
@@ -253,7 +257,7 @@ namespace ElneVel.Core.Crypto
                 using (SafeByte salt = new byte[saltLength])
                 {
                     Array.Copy(wrappedSymmetricKey, 4, salt, 0, saltLength);
-                    using (var derivedKey = DeriveKeyFromPassword(password, salt))
+                    using (var derivedKey = DeriveKeyFromPassword(password, salt, version == 1 ? 1000 : WrapIterations))
                     using (var decryptor = SymmetricEncryptorEmbededVI.CreateAES())
                     using (var decryptor1 = new SymmetricEncryptorEmbededVI(derivedKey))
                     using (var encKey = new SafeByte(new byte[wrappedSymmetricKey.Length - saltLength - 2 - 2]))
