@@ -220,7 +220,7 @@ namespace DORRATRO.KmiLib.AdminSources
 
 
  
-        [DBColumnAttribute("ID", DBColumnAttributFlags.ReadOnly | DBColumnAttributFlags.NoContainingNameLineBreak | DBColumnAttributFlags.RequiredColumnName)]
+        [DBColumnAttribute("ID", DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.ReadOnly | DBColumnAttributFlags.NoContainingNameLineBreak | DBColumnAttributFlags.RequiredColumnName)]
         public virtual int? DbId
         {
             get;set;
