@@ -880,20 +880,19 @@ namespace DORRATRO.KmiLib.AdminSources
 			// ich muß die Ebenensource und auch alle seine Eigenschaften speichern.
 			//
 			List<KmiSourceProperty> GhostProps = new List<KmiSourceProperty>();
-			Method ActionPerformed = Method.Update;
+			Method ActionPerformed = Method.Insert;
 			// The load cache is cleared first, so the InsertOrUpdate below and the property reads
 			// work on fresh data.
 			_dba.InvalidateLoadCache();
 			Method result = _dba.InsertOrUpdate(Source);
-			// Existing property rows are read only when the source call reports Insert. On Update
-			// the ghost list stays empty, so properties without an id are inserted again and old
-			// rows are never deleted.
-			if (result == Method.Insert)
+			// Existing property rows are read when the source already existed (Update), so they
+			// can be matched below and those left over deleted.
+			if (result == Method.Update)
 			{
 				using (NullableDataReader rd = DBHelper.GetDataReader(_KmiCtx.Database, string.Format("{0} WHERE  PTR2_SOURCE_ID = {1}0", _dba.GetSelectStatement(new KmiSourceProperty(_KmiCtx)), _dba.Db.ParameterPrefixName), Source.DbId))
 				{
 					GhostProps.AddRange(_dba.LoadAllFromReader<KmiSourceProperty>(rd, delegate { return new KmiSourceProperty(_KmiCtx); }));
-					ActionPerformed = Method.Insert;
+					ActionPerformed = Method.Update;
 					rd.Close();
 				}
 			}
