@@ -231,8 +231,15 @@ namespace DORRATRO.KmiLib.Ikx.Core
 
             if (newValue == null || newValue is DBNull || (newValue is string && string.IsNullOrEmpty((string)newValue)))
             {
-                // Changes only the local variable, so the stored value is kept.
-                oldValue = null;
+                // Clears the stored value; the types without null take their default.
+                ValueBLob = null;
+                ValueBool = false;
+                ValueCLob = null;
+                ValueDateTime = default(DateTime);
+                ValueDecimal = null;
+                ValueInteger = null;
+                ValueText = null;
+                ValueGeometry = null;
                 return true;
             }
             return false;
