@@ -50,8 +50,9 @@ internal partial class Module1
     internal static unsafe std.locale* AssignLocale(std.locale* self, std.locale* _Right)
     {
         nint facet = *(nint*)_Right;
+        AddRefLocaleFacet(facet);
+        ReleaseLocaleFacet(*(nint*)self);
         *(nint*)self = facet;
-        ReleaseLocaleFacet(facet);
         return self;
     }
 
