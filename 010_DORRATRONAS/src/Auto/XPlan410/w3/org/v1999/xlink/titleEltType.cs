@@ -51,15 +51,15 @@ namespace DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink {
 
 		[DBColumn("xlink_ROLE", DbType.String, TcDescription="xlink_ROLE", TcHintLength=255)]
         [XmlAttribute("role", Namespace = "http://www.w3.org/1999/xlink")]
-		public roleType xlink_role { get; set; }
+		public string xlink_role { get; set; }
 
 		[DBColumn("xlink_TITLE", DbType.String, TcDescription="xlink_TITLE", TcHintLength=255)]
         [XmlAttribute("title", Namespace = "http://www.w3.org/1999/xlink")]
-		public titleAttrType xlink_title { get; set; }
+		public string xlink_title { get; set; }
 
 		[DBColumn("xlink_LABEL", DbType.String, TcDescription="xlink_LABEL", TcHintLength=255)]
         [XmlAttribute("label", Namespace = "http://www.w3.org/1999/xlink")]
-		public labelType xlink_label { get; set; }
+		public string xlink_label { get; set; }
 	}
 
 	/// <summary>
@@ -91,7 +91,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink {
 
 		[DBColumn("xlink_ROLE", DbType.String, TcDescription="xlink_ROLE", TcHintLength=255)]
         [XmlAttribute("role", Namespace = "http://www.w3.org/1999/xlink")]
-		public roleType xlink_role { get; set; }
+		public string xlink_role { get; set; }
 
 		/// <summary>
 		/// The title attribute is named xlink_title1 because xlink_title already holds the title
@@ -99,11 +99,11 @@ namespace DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink {
 		/// </summary>
 		[DBColumn("xlink_TITLE", DbType.String, TcDescription="xlink_TITLE", TcHintLength=255)]
         [XmlAttribute("title", Namespace = "http://www.w3.org/1999/xlink")]
-		public titleAttrType xlink_title1 { get; set; }
+		public string xlink_title1 { get; set; }
 
 		[DBColumn("xlink_LABEL", DbType.String, TcDescription="xlink_LABEL", TcHintLength=255)]
         [XmlAttribute("label", Namespace = "http://www.w3.org/1999/xlink")]
-		public labelType xlink_label { get; set; }
+		public string xlink_label { get; set; }
 		
 		#region Für Ajax			
 		/// <summary>
@@ -144,7 +144,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink {
 
 		[DBColumn("xlink_ARCROLE", DbType.String, TcDescription="xlink_ARCROLE", TcHintLength=255)]
         [XmlAttribute("arcrole", Namespace = "http://www.w3.org/1999/xlink")]
-		public arcroleType xlink_arcrole { get; set; }
+		public string xlink_arcrole { get; set; }
 
 		/// <summary>
 		/// The suffix 1 separates the title attribute from the xlink_title element list, as in
@@ -152,7 +152,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink {
 		/// </summary>
 		[DBColumn("xlink_TITLE", DbType.String, TcDescription="xlink_TITLE", TcHintLength=255)]
         [XmlAttribute("title", Namespace = "http://www.w3.org/1999/xlink")]
-		public titleAttrType xlink_title1 { get; set; }
+		public string xlink_title1 { get; set; }
 
 		[DBColumn("xlink_SHOW", DbType.String, TcDescription="xlink_SHOW", TcHintLength=255)]
         [XmlAttribute("show", Namespace = "http://www.w3.org/1999/xlink")]
@@ -164,11 +164,11 @@ namespace DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink {
 
 		[DBColumn("xlink_FROM", DbType.String, TcDescription="xlink_FROM", TcHintLength=255)]
         [XmlAttribute("from", Namespace = "http://www.w3.org/1999/xlink")]
-		public fromType xlink_from { get; set; }
+		public string xlink_from { get; set; }
 
 		[DBColumn("xlink_TO", DbType.String, TcDescription="xlink_TO", TcHintLength=255)]
         [XmlAttribute("to", Namespace = "http://www.w3.org/1999/xlink")]
-		public toType xlink_to { get; set; }
+		public string xlink_to { get; set; }
 		#region Für Ajax			
 		/// <summary>
 		/// Zeichenkette, die die alle Eigenschaften des Objekts, außer denen der DB-Spalten enthält. Diese Eigenschaften werden als JSON serialisiert.
