@@ -131,9 +131,12 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
         [System.Xml.Serialization.XmlElementAttribute("landschaftstyp", Namespace = "http://www.adv-online.de/namespaces/adv/gid/6.0")]
         public AX_LandschaftstypType landschaftstyp { get; set; }
         /// <remarks/>
-        [DORRATRO.DB.DBColumn("NAME", TcDescription = "http://www.adv-online.de/namespaces/adv/gid/6.0:name")]
         [System.Xml.Serialization.XmlElementAttribute("name", Namespace = "http://www.adv-online.de/namespaces/adv/gid/6.0")]
-        public string name { get; set; }
+        public System.Collections.Generic.List<string> name { get; set; }
+        /// The first name fills the NAME column; all names are kept in JSON_PROPS.
+        [global::AjaxPro.AjaxNonSerializable]
+        [DORRATRO.DB.DBColumn("NAME", TcDescription = "http://www.adv-online.de/namespaces/adv/gid/6.0:name")]
+        internal string _dbName { get { return name == null || name.Count == 0 ? null : name[0]; } }
 
         /// Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt
         [global::AjaxPro.AjaxNonSerializable]
@@ -141,8 +144,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
         public string OtherContentAsJson
         {
             // Same scheme as in the other feature types: every property that has no DBColumn is
-            // written here. landschaftstyp and name have their own columns and are therefore left
-            // out.
+            // written here. landschaftstyp has its own column and is therefore left out; name may
+            // repeat, so its column holds only the first and the list is written here.
             get
             {
                 // An empty object is the result when nothing optional is set, so the column is
@@ -167,12 +170,13 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
                 if (null != inversZu_dientZurDarstellungVon_AP_LPO) jsonRetVal.Add("inversZu_dientZurDarstellungVon_AP_LPO", inversZu_dientZurDarstellungVon_AP_LPO);
                 if (null != inversZu_dientZurDarstellungVon_AP_PPO) jsonRetVal.Add("inversZu_dientZurDarstellungVon_AP_PPO", inversZu_dientZurDarstellungVon_AP_PPO);
 
-                // This type declares no relations of its own, so the output ends with the
+                // This type declares no relations of its own, so only its names follow the
                 // AU_ObjektType relations.
                 if (null != traegtBeiZu) jsonRetVal.Add("traegtBeiZu", traegtBeiZu);
                 if (null != istAbgeleitetAus) jsonRetVal.Add("istAbgeleitetAus", istAbgeleitetAus);
                 if (null != inversZu_hatDirektUnten) jsonRetVal.Add("inversZu_hatDirektUnten", inversZu_hatDirektUnten);
                 if (null != hatDirektUnten) jsonRetVal.Add("hatDirektUnten", hatDirektUnten);
+                if (null != name) jsonRetVal.Add("name", name);
 
                 // The text is rebuilt on every get from the current property values.
                 return AjaxPro.JavaScriptSerializer.Serialize(jsonRetVal);

@@ -22,12 +22,17 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
         public AX_LandschaftstypType landschaftstyp {get; set;}
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("name", Namespace="http://www.adv-online.de/namespaces/adv/gid/7.1")]
+        public System.Collections.Generic.List<string> name {get; set;}
+        /// <summary>
+        /// The first name fills the NAME column; all names are kept in JSON_PROPS.
+        /// </summary>
+        [AjaxNonSerializable]
         [DBColumn("NAME", TcDescription="http://www.adv-online.de/namespaces/adv/gid/7.1:name")]
-        public string name {get; set;}
+        internal string _dbName { get { return name == null || name.Count == 0 ? null : name[0]; } }
 
         /// <summary>
-        /// Rows of this type get only the name and landscape type as real columns; everything else
-        /// inherited from the base object lands in this JSON column.
+        /// Rows of this type get only the first name and landscape type as real columns; all names
+        /// and everything inherited from the base object land in this JSON column.
         /// </summary>
         [AjaxNonSerializable]
         [DBColumn("JSON_PROPS", TcForceInternalJsonType = true, TcHintLength = -1, TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt")]
@@ -80,8 +85,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
                 if (this.inversZu_dientZurDarstellungVon_AP_PPO != null)
                     o.Add("inversZu_dientZurDarstellungVon_AP_PPO", inversZu_dientZurDarstellungVon_AP_PPO);
 
-                // The list ends with the inherited relations; this type adds no complex properties
-                // of its own, since landschaftstyp and name both have columns.
+                // After the inherited relations come the names; landschaftstyp has a column.
                 if (this.traegtBeiZu != null)
                     o.Add("traegtBeiZu", traegtBeiZu);
 
@@ -93,6 +97,9 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 
                 if (this.hatDirektUnten != null)
                     o.Add("hatDirektUnten", hatDirektUnten);
+
+                if (this.name != null)
+                    o.Add("name", name);
 
                 // Key names equal the XML element names; renaming one breaks reading of rows
                 // already stored.
