@@ -127,7 +127,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
 
         [System.Xml.Serialization.XmlElementAttribute("skalierung", Namespace="http://www.adv-online.de/namespaces/adv/gid/6.0")]
         [DORRATRO.DB.DBColumn("SKALIERUNG",TcDescription="http://www.adv-online.de/namespaces/adv/gid/6.0:skalierung")]
-        public double skalierung {
+        public double? skalierung {
             get;
             set;
         }

@@ -30,8 +30,8 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
         public string schriftinhalt { get; set; }
 
         /// <summary>
-        /// fontSperrung and skalierung are non-nullable doubles, so an absent element comes out as
-        /// 0 and cannot be told apart from an explicit zero.
+        /// fontSperrung is a non-nullable double, so an absent element comes out as 0 and cannot be
+        /// told apart from an explicit zero.
         /// </summary>
         [XmlElement("fontSperrung", Namespace = "http://www.adv-online.de/namespaces/adv/gid/7.1")]
         [DBColumn("FONTSPERRUNG", TcDescription = "http://www.adv-online.de/namespaces/adv/gid/7.1:fontSperrung")]
@@ -39,7 +39,7 @@ namespace DORRATRO.NAS.Auto7.ALKIS71.adv_online.de.namespaces.adv.gid.v7_1
 
         [XmlElement("skalierung", Namespace = "http://www.adv-online.de/namespaces/adv/gid/7.1")]
         [DBColumn("SKALIERUNG", TcDescription = "http://www.adv-online.de/namespaces/adv/gid/7.1:skalierung")]
-        public double skalierung { get; set; }
+        public double? skalierung { get; set; }
 
         /// <summary>
         /// The enum is stored as a string up to 255 characters long, so the enum member names are
