@@ -931,15 +931,13 @@ namespace DORRATRO.NAS {
 "http://www.isotc211.org/2005/gco",
 "DateTime")]
             [DORRATRO.DB.DBColumnAttribute("GENA_DQ_R_MEAS_MD_I_AUTH_CI_C_EDIT_DATETIME", TcDescription="Unterobjekt aus genauigkeitswert -> DQ_RelativeInternalPositionalAccuracy -> measureIdentification -> MD_Identifier -> authority -> CI_Citation -> editionDate -> ")]
-            public DateTime genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_measureIdentification_gmd_MD_Identifier_gmd_authority_gmd_CI_Citation_gmd_editionDate_gco_DateTime {
+            public DateTime? genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_measureIdentification_gmd_MD_Identifier_gmd_authority_gmd_CI_Citation_gmd_editionDate_gco_DateTime {
                 // The only DateTime column in the authority citation. Its last XPath pair is (gco,
                 // DateTime) instead of ("", Value).
                 get {
-                    // When editionDate is missing at any of its seven levels, this returns
-                    // default(DateTime), which is DateTime.MinValue, because a DateTime cannot be
-                    // null. A missing chain and an element that really holds MinValue give the
-                    // same column value.
-                    if (genauigkeitswert==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification.gmd_MD_Identifier==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification.gmd_MD_Identifier.gmd_authority==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification.gmd_MD_Identifier.gmd_authority.gmd_CI_Citation==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification.gmd_MD_Identifier.gmd_authority.gmd_CI_Citation.gmd_editionDate==null) return default(DateTime);
+                    // When editionDate is missing at any of its seven levels, this returns null,
+                    // so the column stays empty.
+                    if (genauigkeitswert==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification.gmd_MD_Identifier==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification.gmd_MD_Identifier.gmd_authority==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification.gmd_MD_Identifier.gmd_authority.gmd_CI_Citation==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification.gmd_MD_Identifier.gmd_authority.gmd_CI_Citation.gmd_editionDate==null) return null;
                     return genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_measureIdentification.gmd_MD_Identifier.gmd_authority.gmd_CI_Citation.gmd_editionDate.gco_DateTime;
                 }
             }
@@ -1845,15 +1843,14 @@ namespace DORRATRO.NAS {
 "http://www.isotc211.org/2005/gco",
 "DateTime")]
             [DORRATRO.DB.DBColumnAttribute("GENA_DQ_R_EVAL_CI_C_EDIT_DATETIME", TcDescription="Unterobjekt aus genauigkeitswert -> DQ_RelativeInternalPositionalAccuracy -> evaluationProcedure -> CI_Citation -> editionDate -> ")]
-            public DateTime genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime {
+            public DateTime? genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime {
                 // The second DateTime column, with the same (gco, DateTime) last pair as the one
                 // under authority.
                 get {
                     // Same absence rule as the authority citation date, with a shorter chain:
                     // genauigkeitswert, the accuracy object, evaluationProcedure, CI_Citation and
-                    // editionDate. Five links, six XPath pairs, and DateTime.MinValue when any
-                    // link is null.
-                    if (genauigkeitswert==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate==null) return default(DateTime);
+                    // editionDate. Five links, six XPath pairs, and null when any link is null.
+                    if (genauigkeitswert==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation==null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate==null) return null;
                     return genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate.gco_DateTime;
                 }
             }

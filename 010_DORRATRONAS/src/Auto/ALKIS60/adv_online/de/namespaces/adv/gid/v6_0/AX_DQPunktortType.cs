@@ -512,12 +512,10 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 			"http://www.isotc211.org/2005/gco",
 			"DateTime"})]
 		[DBColumn("GENA_DQ_R_EVAL_CI_C_EDIT_DATETIME", TcDescription="Unterobjekt aus genauigkeitswert -> DQ_RelativeInternalPositionalAccuracy -> evaluationProcedure -> CI_Citation -> editionDate -> ")]
-		public DateTime genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime {
-			// When any link from genauigkeitswert down to editionDate is null, this returns
-			// default(DateTime), i.e. 0001-01-01 00:00:00, never null. A stored row cannot tell a
-			// missing editionDate from one that really holds that minimum date, so readers of
-			// GENA_DQ_R_EVAL_CI_C_EDIT_DATETIME must treat the minimum value as absent.
-			get { return (genauigkeitswert == null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy == null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure == null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation == null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate == null) ? default(DateTime) : genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate.gco_DateTime; }
+		public DateTime? genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime {
+			// When any link from genauigkeitswert down to editionDate is null, this returns null,
+			// so GENA_DQ_R_EVAL_CI_C_EDIT_DATETIME stays empty.
+			get { return (genauigkeitswert == null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy == null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure == null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation == null || genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate == null) ? null : genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate.gco_DateTime; }
 		}
 
 		[DORRATRO.Core.Xsd.CodeGen.XsdCodeXPathInfoAttribute(new string[] {

@@ -567,13 +567,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
             => qualitaetsangaben?.AX_DQPunktort?.genauigkeitswert?.gmd_DQ_RelativeInternalPositionalAccuracy?.gmd_evaluationProcedure?.gmd_CI_Citation?.gmd_edition?.Value;
 
         /// <summary>
-        /// This column is a non-nullable DateTime. When any link from qualitaetsangaben down to
-        /// gco_DateTime is missing, the getter returns default(DateTime), which is
-        /// DateTime.MinValue. Readers of QUAL_AX_D_GENA_DQ_R_EVAL_CI_C_EDIT_DATETIME therefore
-        /// cannot tell an absent edition date from a stored MinValue. ueberpruefungsdatum is
-        /// declared DateTime? and keeps null instead, so the two date columns treat absence
-        /// differently. Changing this type to DateTime? would change what lands in the column for
-        /// every record that lacks this path.
+        /// This column is a nullable DateTime, like ueberpruefungsdatum. When any link from
+        /// qualitaetsangaben down to gco_DateTime is missing, the getter returns null.
         /// </summary>
         [XsdCodeXPathInfo(
             new string[] { "http://www.adv-online.de/namespaces/adv/gid/6.0", "qualitaetsangaben",
@@ -586,8 +581,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
                                         "http://www.isotc211.org/2005/gco", "DateTime" }
         )]
         [DBColumn("QUAL_AX_D_GENA_DQ_R_EVAL_CI_C_EDIT_DATETIME", TcDescription = "Unterobjekt aus qualitaetsangaben -> AX_DQPunktort -> genauigkeitswert -> DQ_RelativeInternalPositionalAccuracy -> evaluationProcedure -> CI_Citation -> editionDate -> ")]
-        public System.DateTime qualitaetsangaben_AX_DQPunktort_genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime
-            => qualitaetsangaben?.AX_DQPunktort?.genauigkeitswert?.gmd_DQ_RelativeInternalPositionalAccuracy?.gmd_evaluationProcedure?.gmd_CI_Citation?.gmd_editionDate?.gco_DateTime ?? default;
+        public System.DateTime? qualitaetsangaben_AX_DQPunktort_genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime
+            => qualitaetsangaben?.AX_DQPunktort?.genauigkeitswert?.gmd_DQ_RelativeInternalPositionalAccuracy?.gmd_evaluationProcedure?.gmd_CI_Citation?.gmd_editionDate?.gco_DateTime;
 
         /// <summary>
         /// series shortens to SERI. These seven columns read the xlink attributes of the series

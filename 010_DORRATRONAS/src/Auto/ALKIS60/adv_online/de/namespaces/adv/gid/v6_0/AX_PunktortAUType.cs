@@ -37,8 +37,8 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         private AX_Koordinatenstatus_PunktortType koordinatenstatusField;
         
         /// <summary>
-        /// The field is Nullable, so an absent date stays null. The flattened editionDate column
-        /// below falls back to default(DateTime) instead.
+        /// The field is Nullable, so an absent date stays null, as in the flattened editionDate
+        /// column below.
         /// </summary>
         private System.Nullable<System.DateTime> ueberpruefungsdatumField;
         
@@ -695,21 +695,18 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0 {
         }
         
         /// <summary>
-        /// editionDate is a plain DateTime rather than a nullable one, unlike ueberpruefungsdatum.
-        /// Every other flattened property falls back to null; this one does not.
+        /// editionDate is a nullable DateTime, like ueberpruefungsdatum, and falls back to null
+        /// like every other flattened property.
         /// </summary>
         [XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/6.0", "qualitaetsangaben", "http://www.adv-online.de/namespaces/adv/gid/6.0", "AX_DQPunktort", "http://www.adv-online.de/namespaces/adv/gid/6.0", "genauigkeitswert", "http://www.isotc211.org/2005/gmd", "DQ_RelativeInternalPositionalAccuracy", "http://www.isotc211.org/2005/gmd", "evaluationProcedure", "http://www.isotc211.org/2005/gmd", "CI_Citation", "http://www.isotc211.org/2005/gmd", "editionDate", "http://www.isotc211.org/2005/gco", "DateTime")]
         [DBColumn("QUAL_AX_D_GENA_DQ_R_EVAL_CI_C_EDIT_DATETIME", TcDescription="Unterobjekt aus qualitaetsangaben -> AX_DQPunktort -> genauigkeitswert -> DQ_RelativeInternalPositionalAccuracy -> evaluationProcedure -> CI_Citation -> editionDate -> ")]
-        public System.DateTime qualitaetsangaben_AX_DQPunktort_genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime {
+        public System.DateTime? qualitaetsangaben_AX_DQPunktort_genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime {
             get {
                 // The check reaches gmd_editionDate, but gco_DateTime is read as a plain value
                 // with no fallback of its own.
                 if (this.qualitaetsangaben == null || this.qualitaetsangaben.AX_DQPunktort == null || this.qualitaetsangaben.AX_DQPunktort.genauigkeitswert == null || this.qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy == null || this.qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure == null || this.qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation == null || this.qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate == null) {
-                    // A missing link anywhere in the chain yields default(DateTime), which is
-                    // DateTime.MinValue. The column then receives that value rather than a
-                    // database null, and readers have to treat it as absent. It cannot be told
-                    // apart from a leaf that actually holds DateTime.MinValue.
-                    return default(System.DateTime);
+                    // A missing link anywhere in the chain yields null, so the column stays empty.
+                    return null;
                 }
                 else {
                     return this.qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate.gco_DateTime;

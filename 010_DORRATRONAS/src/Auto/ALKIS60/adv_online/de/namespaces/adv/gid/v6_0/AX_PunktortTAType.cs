@@ -735,10 +735,9 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
         }
         
         /// <summary>
-        /// This is the only non-nullable value among the flattened columns. When any step is
-        /// missing it returns default(DateTime), which is 0001-01-01 00:00:00, not null, so a
-        /// missing date cannot be told apart from a stored 0001-01-01. edition and editionDate both
-        /// shorten to EDIT; only the VALUE and DATETIME endings keep the two columns apart.
+        /// When any step is missing it returns null, like the other flattened columns. edition and
+        /// editionDate both shorten to EDIT; only the VALUE and DATETIME endings keep the two
+        /// columns apart.
         /// </summary>
         [DBColumnAttribute ("QUAL_AX_D_GENA_DQ_R_EVAL_CI_C_EDIT_DATETIME", TcDescription = "Unterobjekt aus qualitaetsangaben -> AX_DQPunktort -> genauigkeitswert -> DQ_RelativeInternalPositionalAccuracy -> evaluationProcedure -> CI_Citation -> editionDate -> ") ]
         [XsdCodeXPathInfo("http://www.adv-online.de/namespaces/adv/gid/6.0", "qualitaetsangaben",
@@ -750,12 +749,12 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
                             "http://www.isotc211.org/2005/gmd", "editionDate",
                             "http://www.isotc211.org/2005/gco", "DateTime"
                             )]
-        public System.DateTime qualitaetsangaben_AX_DQPunktort_genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime
+        public System.DateTime? qualitaetsangaben_AX_DQPunktort_genauigkeitswert_gmd_DQ_RelativeInternalPositionalAccuracy_gmd_evaluationProcedure_gmd_CI_Citation_gmd_editionDate_gco_DateTime
         {
             get
             {
                 if (qualitaetsangaben == null || (qualitaetsangaben.AX_DQPunktort == null) || (qualitaetsangaben.AX_DQPunktort.genauigkeitswert == null) || (qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy == null) || (qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure == null) || (qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation == null) || (qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate == null))
-                    return default(System.DateTime);
+                    return null;
                 return qualitaetsangaben.AX_DQPunktort.genauigkeitswert.gmd_DQ_RelativeInternalPositionalAccuracy.gmd_evaluationProcedure.gmd_CI_Citation.gmd_editionDate.gco_DateTime;
             }
         }
