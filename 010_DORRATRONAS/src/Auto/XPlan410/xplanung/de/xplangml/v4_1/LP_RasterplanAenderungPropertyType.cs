@@ -31,7 +31,7 @@ public class LP_RasterplanAenderungPropertyType
     /// </summary>
     [DORRATRO.DB.DBColumnAttribute("xlink_TYPE", DbType.String, TcHintLength = 255, TcDescription="xlink_TYPE")]
     [System.Xml.Serialization.XmlAttributeAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
-    public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.typeType xlink_type { get; set; }
+    public string xlink_type { get; set; }
 
     /// <summary>
     /// Target of the reference when the change is not given inline.
@@ -42,23 +42,23 @@ public class LP_RasterplanAenderungPropertyType
 
     [DORRATRO.DB.DBColumnAttribute("xlink_ROLE", DbType.String, TcHintLength = 255, TcDescription="xlink_ROLE")]
     [System.Xml.Serialization.XmlAttributeAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
-    public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.roleType xlink_role { get; set; }
+    public string xlink_role { get; set; }
 
     [DORRATRO.DB.DBColumnAttribute("xlink_ARCROLE", DbType.String, TcHintLength = 255, TcDescription="xlink_ARCROLE")]
     [System.Xml.Serialization.XmlAttributeAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
-    public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.arcroleType xlink_arcrole { get; set; }
+    public string xlink_arcrole { get; set; }
 
     [DORRATRO.DB.DBColumnAttribute("xlink_TITLE", DbType.String, TcHintLength = 255, TcDescription="xlink_TITLE")]
     [System.Xml.Serialization.XmlAttributeAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
-    public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.titleAttrType xlink_title { get; set; }
+    public string xlink_title { get; set; }
 
     [DORRATRO.DB.DBColumnAttribute("xlink_SHOW", DbType.String, TcHintLength = 255, TcDescription="xlink_SHOW")]
     [System.Xml.Serialization.XmlAttributeAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
-    public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.showType xlink_show { get; set; }
+    public string xlink_show { get; set; }
 
     [DORRATRO.DB.DBColumnAttribute("xlink_ACTUATE", DbType.String, TcHintLength = 255, TcDescription="xlink_ACTUATE")]
     [System.Xml.Serialization.XmlAttributeAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
-    public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.actuateType xlink_actuate { get; set; }
+    public string xlink_actuate { get; set; }
 
     /// <summary>
     /// Only the inline change goes into JSON_PROPS. A pure reference therefore stores an empty JSON

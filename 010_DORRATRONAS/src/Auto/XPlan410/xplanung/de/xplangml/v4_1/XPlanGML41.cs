@@ -467,7 +467,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
         /// <remarks/>
         [DORRATRO.DB.DBColumnAttribute("xlink_TYPE", System.Data.DbType.String, TcHintLength=255, TcDescription="xlink_TYPE")]
         [System.Xml.Serialization.XmlAttributeAttribute("type", Namespace="http://www.w3.org/1999/xlink")]
-        public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.typeType xlink_type {
+        public string xlink_type {
             get;
             set;
         }
@@ -485,7 +485,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
         /// <remarks/>
         [DORRATRO.DB.DBColumnAttribute("xlink_ROLE", System.Data.DbType.String, TcHintLength=255, TcDescription="xlink_ROLE")]
         [System.Xml.Serialization.XmlAttributeAttribute("role", Namespace="http://www.w3.org/1999/xlink")]
-        public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.roleType xlink_role {
+        public string xlink_role {
             get;
             set;
         }
@@ -493,7 +493,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
         /// <remarks/>
         [DORRATRO.DB.DBColumnAttribute("xlink_ARCROLE", System.Data.DbType.String, TcHintLength=255, TcDescription="xlink_ARCROLE")]
         [System.Xml.Serialization.XmlAttributeAttribute("arcrole", Namespace="http://www.w3.org/1999/xlink")]
-        public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.arcroleType xlink_arcrole {
+        public string xlink_arcrole {
             get;
             set;
         }
@@ -501,7 +501,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
         /// <remarks/>
         [DORRATRO.DB.DBColumnAttribute("xlink_TITLE", System.Data.DbType.String, TcHintLength=255, TcDescription="xlink_TITLE")]
         [System.Xml.Serialization.XmlAttributeAttribute("title", Namespace="http://www.w3.org/1999/xlink")]
-        public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.titleAttrType xlink_title {
+        public string xlink_title {
             get;
             set;
         }
@@ -509,7 +509,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
         /// <remarks/>
         [DORRATRO.DB.DBColumnAttribute("xlink_SHOW", System.Data.DbType.String, TcHintLength=255, TcDescription="xlink_SHOW")]
         [System.Xml.Serialization.XmlAttributeAttribute("show", Namespace="http://www.w3.org/1999/xlink")]
-        public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.showType xlink_show {
+        public string xlink_show {
             get;
             set;
         }
@@ -517,7 +517,7 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1 {
         /// <remarks/>
         [DORRATRO.DB.DBColumnAttribute("xlink_ACTUATE", System.Data.DbType.String, TcHintLength=255, TcDescription="xlink_ACTUATE")]
         [System.Xml.Serialization.XmlAttributeAttribute("actuate", Namespace="http://www.w3.org/1999/xlink")]
-        public DORRATRO.NAS.Auto.XPlan410.w3.org.v1999.xlink.actuateType xlink_actuate {
+        public string xlink_actuate {
             get;
             set;
         }
