@@ -39,5 +39,27 @@ namespace DORRATRO.Tests.Nas
 			var plan = Assert.IsType<DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0.BP_PlanType>(Assert.Single(features));
 			Assert.Equal("Plan A", plan.name);
 		}
+
+		/// <summary>Reads an XPlanAuszug of the given namespace with a BP_Plan that has a generic double attribute; returns the plan.</summary>
+		internal static object ReadPlanWithGenericAttribute(string ns)
+		{
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".gml");
+			File.WriteAllText(file, $@"<xplan:XPlanAuszug xmlns:xplan=""{ns}"" xmlns:gml=""http://www.opengis.net/gml/3.2"" gml:id=""a1"">
+  <gml:featureMember><xplan:BP_Plan gml:id=""p1""><xplan:name>Plan A</xplan:name><xplan:hatGenerAttribut><xplan:XP_DoubleAttribut><xplan:name>Tiefe</xplan:name><xplan:wert>2.5</xplan:wert></xplan:XP_DoubleAttribut></xplan:hatGenerAttribut></xplan:BP_Plan></gml:featureMember>
+</xplan:XPlanAuszug>");
+			var features = new List<object>();
+			NasTypeDetector.AnalyseXml(file, false).LoadFeatures(NASReaderBehavior.None, null, new[] { file }, null,
+				(feature, delete, replace) => features.Add(feature), null, null, null, null, null);
+			File.Delete(file);
+			return Assert.Single(features);
+		}
+
+		[Fact]
+		public void LoadFeaturesReadsTheGenericAttributeOfAPlan()
+		{
+			var plan = Assert.IsType<DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0.BP_PlanType>(ReadPlanWithGenericAttribute(NasTypeDetector.XPlan40NamespaceName));
+			var attribute = Assert.IsType<DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0.XP_DoubleAttributType>(Assert.Single(plan.hatGenerAttribut).XP_GenerAttribut);
+			Assert.Equal("Tiefe 2.5", attribute.name + " " + attribute.wert.ToString(System.Globalization.CultureInfo.InvariantCulture));
+		}
 	}
 }

@@ -32,5 +32,14 @@ namespace DORRATRO.Tests.Nas
 			var change = Assert.Single(Assert.IsType<DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1.LP_BereichType>(Assert.Single(features)).rasterAenderung);
 			Assert.Equal("#r1 http://example.org/legende Legende", change.xlink_href + " " + change.xlink_role + " " + change.xlink_title);
 		}
+
+		[Fact]
+		public void LoadFeaturesReadsTheGenericAttributeOfAPlanAndWritesItBack()
+		{
+			var plan = Assert.IsType<DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1.BP_PlanType>(XPlanungVersion40ReaderTests.ReadPlanWithGenericAttribute(NasTypeDetector.XPlan41NamespaceName));
+			var attribute = Assert.IsType<DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1.XP_DoubleAttributType>(Assert.Single(plan.hatGenerAttribut).XP_GenerAttribut);
+			Assert.Equal("Tiefe 2.5", attribute.name + " " + attribute.wert.ToString(System.Globalization.CultureInfo.InvariantCulture));
+			Assert.Contains("XP_DoubleAttribut", DORRATRO.Core.Serialization.XmlSerializer.SerializeToXmlString(plan));
+		}
 	}
 }

@@ -18,12 +18,12 @@ namespace DORRATRO.NAS.Auto7.opengis.ows.v1_1
 		#region Subelements
 		
 		[System.Xml.Serialization.XmlElement("Value", Namespace = "http://www.opengis.net/ows/1.1")]
-		public ValueType ns100Value { get; set; }
+		public System.Collections.Generic.List<ValueType> ns100Value { get; set; }
 		
 
 		
 		[System.Xml.Serialization.XmlElement("Range", Namespace = "http://www.opengis.net/ows/1.1")]
-		public RangeType ns100Range { get; set; }
+		public System.Collections.Generic.List<RangeType> ns100Range { get; set; }
 		
 
 		

@@ -488,14 +488,13 @@ namespace DORRATRO.NAS.Auto7.opengis.ows.v1_1
 	public class anonymous_type_234
 	{
 		/// <summary>
-		/// Holds a single Value and a single Range, not lists; if the XML repeats either element,
-		/// only one is kept.
+		/// Holds every Value and every Range; the XML may repeat either element.
 		/// </summary>
 		[XmlElement("Value", Namespace="http://www.opengis.net/ows/1.1")]
-		public ValueType ns100Value { get; set; }
+		public List<ValueType> ns100Value { get; set; }
 
 		[XmlElement("Range", Namespace="http://www.opengis.net/ows/1.1")]
-		public RangeType ns100Range { get; set; }
+		public List<RangeType> ns100Range { get; set; }
 
 
 		[DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]

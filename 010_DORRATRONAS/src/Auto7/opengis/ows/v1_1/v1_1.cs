@@ -95,10 +95,10 @@ namespace DORRATRO.NAS.Auto7.opengis.ows.v1_1
     {
 
         [System.Xml.Serialization.XmlElementAttribute("Value", Namespace = "http://www.opengis.net/ows/1.1")]
-        public ValueType ns100Value { get; set; }
+        public System.Collections.Generic.List<ValueType> ns100Value { get; set; }
 
         [System.Xml.Serialization.XmlElementAttribute("Range", Namespace = "http://www.opengis.net/ows/1.1")]
-        public RangeType ns100Range { get; set; }
+        public System.Collections.Generic.List<RangeType> ns100Range { get; set; }
 
         [AjaxPro.AjaxNonSerializableAttribute()]
         [DORRATRO.DB.DBColumnAttribute("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]

@@ -1,4 +1,5 @@
 namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
+    using System.Collections.Generic;
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using DORRATRO.DB;
@@ -7,8 +8,8 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
     
     
     /// <summary>
-    /// Maps an XML Schema choice group to the explicitGroup table. Its four child objects are
-    /// packed into JSON_PROPS, and selected annotation attributes are exposed as flat read-only
+    /// Maps an XML Schema choice group to the explicitGroup table. Its children are packed into
+    /// JSON_PROPS, and selected annotation attributes are exposed as flat read-only
     /// columns.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("choice", Namespace="http://www.w3.org/2001/XMLSchema")]
@@ -17,16 +18,16 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
     public class explicitGroup {
         
         /// <summary>
-        /// Each of the four children below holds one object, not a list. A second annotation,
-        /// element, group or any read from XML fills the same property.
+        /// The annotation holds one object; element, group and any may repeat, so each holds a
+        /// list of all of them read from XML.
         /// </summary>
         private anonymous_type_2049 ns115annotationField;
         
-        private localElement ns115elementField;
+        private List<localElement> ns115elementField;
         
-        private groupRef ns115groupField;
+        private List<groupRef> ns115groupField;
         
-        private anonymous_type_2080 ns115anyField;
+        private List<anonymous_type_2080> ns115anyField;
         
         /// <summary>
         /// The XML name is annotation in the XML Schema namespace. The C# name carries the ns115
@@ -44,11 +45,11 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
 
 
         /// <summary>
-        /// This is the root of every ELEM_* flattened column. If it is null, all of those columns
-        /// read null.
+        /// The first element is the root of every ELEM_* flattened column. If there is none, all
+        /// of those columns read null.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("element", Namespace="http://www.w3.org/2001/XMLSchema")]
-        public localElement ns115element {
+        public List<localElement> ns115element {
             set {
                 this.ns115elementField = value;
             }
@@ -59,10 +60,10 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
 
 
         /// <summary>
-        /// This is the root of the GROU_* flattened columns.
+        /// The first group is the root of the GROU_* flattened columns.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("group", Namespace="http://www.w3.org/2001/XMLSchema")]
-        public groupRef ns115group {
+        public List<groupRef> ns115group {
             set {
                 this.ns115groupField = value;
             }
@@ -72,10 +73,10 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
         }
 
         /// <summary>
-        /// This is the root of the ANY_* flattened columns.
+        /// The first any is the root of the ANY_* flattened columns.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("any", Namespace="http://www.w3.org/2001/XMLSchema")]
-        public anonymous_type_2080 ns115any {
+        public List<anonymous_type_2080> ns115any {
             set {
                 this.ns115anyField = value;
             }
@@ -191,12 +192,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             {
                 // This path is three levels deep: element, annotation, appinfo. The checks run
                 // left to right, so the || operator stops at the first null.
-                if (this.ns115element == null || this.ns115element.ns115annotation == null || this.ns115element.ns115annotation.ns115appinfo == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115annotation == null || this.ns115element[0].ns115annotation.ns115appinfo == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115annotation.ns115appinfo.source;
+                return this.ns115element[0].ns115annotation.ns115appinfo.source;
             }
         }
 
@@ -211,12 +212,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             {
                 // This path runs element, annotation, documentation. The documentation object is
                 // shared with the lang column below.
-                if (this.ns115element == null || this.ns115element.ns115annotation == null || this.ns115element.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115annotation == null || this.ns115element[0].ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115annotation.ns115documentation.source;
+                return this.ns115element[0].ns115annotation.ns115documentation.source;
             }
         }
 
@@ -231,12 +232,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             {
                 // This is the same check as the previous column, so both columns are either filled
                 // or null together.
-                if (this.ns115element == null || this.ns115element.ns115annotation == null || this.ns115element.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115annotation == null || this.ns115element[0].ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115annotation.ns115documentation.ns114lang;
+                return this.ns115element[0].ns115annotation.ns115documentation.ns114lang;
             }
         }
 
@@ -251,12 +252,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             {
                 // This path goes through the element's simpleType and is four links long. A
                 // missing simpleType gives null here even when the element has its own annotation.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115annotation == null || this.ns115element.ns115simpleType.ns115annotation.ns115appinfo == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115annotation.ns115appinfo == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115annotation.ns115appinfo.source;
+                return this.ns115element[0].ns115simpleType.ns115annotation.ns115appinfo.source;
             }
         }
 
@@ -270,12 +271,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This follows the same path to documentation as the simpleType lang column.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115annotation == null || this.ns115element.ns115simpleType.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115annotation.ns115documentation.source;
+                return this.ns115element[0].ns115simpleType.ns115annotation.ns115documentation.source;
             }
         }
 
@@ -289,12 +290,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This is the same four-link check as the simpleType documentation source column.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115annotation == null || this.ns115element.ns115simpleType.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115annotation.ns115documentation.ns114lang;
+                return this.ns115element[0].ns115simpleType.ns115annotation.ns115documentation.ns114lang;
             }
         }
 
@@ -310,12 +311,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
                 // The restriction, list and union columns each read a separate branch of
                 // simpleType. Usually only one of these branches is set, so the other two families
                 // read null.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115restriction == null || this.ns115element.ns115simpleType.ns115restriction.ns115annotation == null || this.ns115element.ns115simpleType.ns115restriction.ns115annotation.ns115appinfo == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115restriction == null || this.ns115element[0].ns115simpleType.ns115restriction.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115restriction.ns115annotation.ns115appinfo == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115restriction.ns115annotation.ns115appinfo.source;
+                return this.ns115element[0].ns115simpleType.ns115restriction.ns115annotation.ns115appinfo.source;
             }
         }
 
@@ -330,12 +331,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             {
                 // This path is five links long: element, simpleType, restriction, annotation,
                 // documentation.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115restriction == null || this.ns115element.ns115simpleType.ns115restriction.ns115annotation == null || this.ns115element.ns115simpleType.ns115restriction.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115restriction == null || this.ns115element[0].ns115simpleType.ns115restriction.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115restriction.ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115restriction.ns115annotation.ns115documentation.source;
+                return this.ns115element[0].ns115simpleType.ns115restriction.ns115annotation.ns115documentation.source;
             }
         }
 
@@ -349,12 +350,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This is the same five-link check as the restriction documentation source column.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115restriction == null || this.ns115element.ns115simpleType.ns115restriction.ns115annotation == null || this.ns115element.ns115simpleType.ns115restriction.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115restriction == null || this.ns115element[0].ns115simpleType.ns115restriction.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115restriction.ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115restriction.ns115annotation.ns115documentation.ns114lang;
+                return this.ns115element[0].ns115simpleType.ns115restriction.ns115annotation.ns115documentation.ns114lang;
             }
         }
 
@@ -369,12 +370,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             {
                 // This is the list branch of simpleType. It reads null whenever restriction or
                 // union is the branch that is used.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115list == null || this.ns115element.ns115simpleType.ns115list.ns115annotation == null || this.ns115element.ns115simpleType.ns115list.ns115annotation.ns115appinfo == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115list == null || this.ns115element[0].ns115simpleType.ns115list.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115list.ns115annotation.ns115appinfo == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115list.ns115annotation.ns115appinfo.source;
+                return this.ns115element[0].ns115simpleType.ns115list.ns115annotation.ns115appinfo.source;
             }
         }
 
@@ -388,12 +389,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This path is five links long and goes through the list branch to documentation.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115list == null || this.ns115element.ns115simpleType.ns115list.ns115annotation == null || this.ns115element.ns115simpleType.ns115list.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115list == null || this.ns115element[0].ns115simpleType.ns115list.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115list.ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115list.ns115annotation.ns115documentation.source;
+                return this.ns115element[0].ns115simpleType.ns115list.ns115annotation.ns115documentation.source;
             }
         }
 
@@ -407,12 +408,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This is the same check as the list documentation source column.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115list == null || this.ns115element.ns115simpleType.ns115list.ns115annotation == null || this.ns115element.ns115simpleType.ns115list.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115list == null || this.ns115element[0].ns115simpleType.ns115list.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115list.ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115list.ns115annotation.ns115documentation.ns114lang;
+                return this.ns115element[0].ns115simpleType.ns115list.ns115annotation.ns115documentation.ns114lang;
             }
         }
 
@@ -426,12 +427,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This is the union branch of simpleType. It reads null unless union is set.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115union == null || this.ns115element.ns115simpleType.ns115union.ns115annotation == null || this.ns115element.ns115simpleType.ns115union.ns115annotation.ns115appinfo == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115union == null || this.ns115element[0].ns115simpleType.ns115union.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115union.ns115annotation.ns115appinfo == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115union.ns115annotation.ns115appinfo.source;
+                return this.ns115element[0].ns115simpleType.ns115union.ns115annotation.ns115appinfo.source;
             }
         }
 
@@ -445,12 +446,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This path is five links long and goes through the union branch to documentation.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115union == null || this.ns115element.ns115simpleType.ns115union.ns115annotation == null || this.ns115element.ns115simpleType.ns115union.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115union == null || this.ns115element[0].ns115simpleType.ns115union.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115union.ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115union.ns115annotation.ns115documentation.source;
+                return this.ns115element[0].ns115simpleType.ns115union.ns115annotation.ns115documentation.source;
             }
         }
 
@@ -464,12 +465,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This is the same check as the union documentation source column.
-                if (this.ns115element == null || this.ns115element.ns115simpleType == null || this.ns115element.ns115simpleType.ns115union == null || this.ns115element.ns115simpleType.ns115union.ns115annotation == null || this.ns115element.ns115simpleType.ns115union.ns115annotation.ns115documentation == null)
+                if (this.ns115element == null || this.ns115element.Count == 0 || this.ns115element[0].ns115simpleType == null || this.ns115element[0].ns115simpleType.ns115union == null || this.ns115element[0].ns115simpleType.ns115union.ns115annotation == null || this.ns115element[0].ns115simpleType.ns115union.ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115element.ns115simpleType.ns115union.ns115annotation.ns115documentation.ns114lang;
+                return this.ns115element[0].ns115simpleType.ns115union.ns115annotation.ns115documentation.ns114lang;
             }
         }
 
@@ -484,12 +485,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             {
                 // This reads the group child's own annotation, which is separate from the
                 // annotation of the choice group itself.
-                if (this.ns115group == null || this.ns115group.ns115annotation == null || this.ns115group.ns115annotation.ns115appinfo == null)
+                if (this.ns115group == null || this.ns115group.Count == 0 || this.ns115group[0].ns115annotation == null || this.ns115group[0].ns115annotation.ns115appinfo == null)
                 {
                     return null;
                 }
 
-                return this.ns115group.ns115annotation.ns115appinfo.source;
+                return this.ns115group[0].ns115annotation.ns115appinfo.source;
             }
         }
 
@@ -503,12 +504,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This path runs group, annotation, documentation.
-                if (this.ns115group == null || this.ns115group.ns115annotation == null || this.ns115group.ns115annotation.ns115documentation == null)
+                if (this.ns115group == null || this.ns115group.Count == 0 || this.ns115group[0].ns115annotation == null || this.ns115group[0].ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115group.ns115annotation.ns115documentation.source;
+                return this.ns115group[0].ns115annotation.ns115documentation.source;
             }
         }
 
@@ -522,12 +523,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This is the same check as the group documentation source column.
-                if (this.ns115group == null || this.ns115group.ns115annotation == null || this.ns115group.ns115annotation.ns115documentation == null)
+                if (this.ns115group == null || this.ns115group.Count == 0 || this.ns115group[0].ns115annotation == null || this.ns115group[0].ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115group.ns115annotation.ns115documentation.ns114lang;
+                return this.ns115group[0].ns115annotation.ns115documentation.ns114lang;
             }
         }
 
@@ -541,12 +542,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This reads the annotation of the any child. Its type is only known by name here.
-                if (this.ns115any == null || this.ns115any.ns115annotation == null || this.ns115any.ns115annotation.ns115appinfo == null)
+                if (this.ns115any == null || this.ns115any.Count == 0 || this.ns115any[0].ns115annotation == null || this.ns115any[0].ns115annotation.ns115appinfo == null)
                 {
                     return null;
                 }
 
-                return this.ns115any.ns115annotation.ns115appinfo.source;
+                return this.ns115any[0].ns115annotation.ns115appinfo.source;
             }
         }
 
@@ -560,12 +561,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This path runs any, annotation, documentation.
-                if (this.ns115any == null || this.ns115any.ns115annotation == null || this.ns115any.ns115annotation.ns115documentation == null)
+                if (this.ns115any == null || this.ns115any.Count == 0 || this.ns115any[0].ns115annotation == null || this.ns115any[0].ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115any.ns115annotation.ns115documentation.source;
+                return this.ns115any[0].ns115annotation.ns115documentation.source;
             }
         }
 
@@ -579,12 +580,12 @@ namespace DORRATRO.NAS.Auto7.w3.org.v2001.XMLSchema {
             get
             {
                 // This is the same check as the any documentation source column.
-                if (this.ns115any == null || this.ns115any.ns115annotation == null || this.ns115any.ns115annotation.ns115documentation == null)
+                if (this.ns115any == null || this.ns115any.Count == 0 || this.ns115any[0].ns115annotation == null || this.ns115any[0].ns115annotation.ns115documentation == null)
                 {
                     return null;
                 }
 
-                return this.ns115any.ns115annotation.ns115documentation.ns114lang;
+                return this.ns115any[0].ns115annotation.ns115documentation.ns114lang;
             }
         }
     }

@@ -16,7 +16,11 @@ namespace DORRATRO.NAS.Auto.XPlan402.xplanung.de.xplangml.v4_0
     public class XP_GenerAttributPropertyType
     {
         
-        [System.Xml.Serialization.XmlElementAttribute("XP_GenerAttribut", Namespace="http://www.xplanung.de/xplangml/4/0")]
+        [System.Xml.Serialization.XmlElementAttribute("XP_DatumAttribut", typeof(XP_DatumAttributType), Namespace="http://www.xplanung.de/xplangml/4/0")]
+        [System.Xml.Serialization.XmlElementAttribute("XP_DoubleAttribut", typeof(XP_DoubleAttributType), Namespace="http://www.xplanung.de/xplangml/4/0")]
+        [System.Xml.Serialization.XmlElementAttribute("XP_IntegerAttribut", typeof(XP_IntegerAttributType), Namespace="http://www.xplanung.de/xplangml/4/0")]
+        [System.Xml.Serialization.XmlElementAttribute("XP_StringAttribut", typeof(XP_StringAttributType), Namespace="http://www.xplanung.de/xplangml/4/0")]
+        [System.Xml.Serialization.XmlElementAttribute("XP_URLAttribut", typeof(XP_URLAttributType), Namespace="http://www.xplanung.de/xplangml/4/0")]
         public XP_GenerAttributType XP_GenerAttribut { get; set; }
     }
 #pragma warning restore 1591

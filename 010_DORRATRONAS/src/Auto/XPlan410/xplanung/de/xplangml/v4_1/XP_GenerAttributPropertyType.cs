@@ -28,10 +28,14 @@ namespace DORRATRO.NAS.Auto.XPlan410.xplanung.de.xplangml.v4_1
 
 		
 		/// <summary>
-		/// The declared type is abstract, so the concrete subclass (date, double or integer) must
-		/// be known to the XML serializer.
+		/// The declared type is abstract, so each concrete subclass is listed with its element for
+		/// the XML serializer.
 		/// </summary>
-		[XmlElement("XP_GenerAttribut", Namespace="http://www.xplanung.de/xplangml/4/1")]
+		[XmlElement("XP_DatumAttribut", typeof(XP_DatumAttributType), Namespace="http://www.xplanung.de/xplangml/4/1")]
+		[XmlElement("XP_DoubleAttribut", typeof(XP_DoubleAttributType), Namespace="http://www.xplanung.de/xplangml/4/1")]
+		[XmlElement("XP_IntegerAttribut", typeof(XP_IntegerAttributType), Namespace="http://www.xplanung.de/xplangml/4/1")]
+		[XmlElement("XP_StringAttribut", typeof(XP_StringAttributType), Namespace="http://www.xplanung.de/xplangml/4/1")]
+		[XmlElement("XP_URLAttribut", typeof(XP_URLAttributType), Namespace="http://www.xplanung.de/xplangml/4/1")]
         #region Constructed
         public XP_GenerAttributType XP_GenerAttribut { get; set; }
         #endregion

@@ -53,7 +53,7 @@ namespace DORRATRO.NAS.Auto.ALKIS60.adv_online.de.namespaces.adv.gid.v6_0
 	
 		[DBColumnAttribute(@"FLIESSRICHTUNG", TcDescription = @"http://www.adv-online.de/namespaces/adv/gid/6.0:fliessrichtung")]
 		[XmlElement("fliessrichtung", Namespace = "http://www.adv-online.de/namespaces/adv/gid/6.0")]		
-		public System.Boolean fliessrichtung {get;set;}
+		public System.Boolean? fliessrichtung {get;set;}
 		/// <summary>
 		/// Collects the inherited reference properties, which have no column of their own, into one
 		/// JSON column; kept out of Ajax output so they are not sent twice.
