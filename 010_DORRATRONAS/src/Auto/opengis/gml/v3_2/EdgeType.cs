@@ -23,7 +23,7 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 	
 	{
 		/// <summary>
-		/// Only the XML serializer and the JSON column set this field. All CONT_* columns are
+		/// Only the XML serializer sets this field. All CONT_* columns and the JSON column are
 		/// computed from it on read.
 		/// </summary>
 		private TopoSolidPropertyType _gml_container;
@@ -170,8 +170,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
 					obj.Add("gml_directedFace", gml_directedFace); 
 				}
 				// The container is serialized in full here, even though many of its parts are also
-				// copied into the CONT_* columns below. Those columns have no setter, so only this
-				// JSON text can carry the container back when a row is loaded.
+				// copied into the CONT_* columns below. Neither those columns nor this one has a
+				// setter, so loading a row restores none of them.
 				return AjaxPro.JavaScriptSerializer.Serialize(obj);
 			}
 		}

@@ -18,8 +18,8 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
     #region anonymous_type_1647
 
     /// <summary>
-    /// This type has no JSON_PROPS column, so gmd_EX_Extent is not stored by this table. Only the
-    /// xlink and remoteSchema attributes map to columns.
+    /// The xlink and remoteSchema attributes map to columns. gmd_EX_Extent has no column of its
+    /// own, so it is stored in JSON_PROPS.
     /// </summary>
     [AjaxNoTypeUsageAttribute]
     [DBTable("anonymous_type_1647")]
@@ -68,6 +68,17 @@ namespace DORRATRO.NAS.Auto.opengis.gml.v3_2
         [XmlAttribute("remoteSchema", Namespace = "http://www.opengis.net/gml/3.2")]
         public string gml_remoteSchema { get; set; }
 
+        [AjaxNonSerializable]
+        [DBColumn("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
+        public string OtherContentAsJson {
+            get
+            {
+                JSONObject json = new JSONObject();
+                if (gmd_EX_Extent != null)
+                    json.Add("gmd_EX_Extent", gmd_EX_Extent);
+                return AjaxPro.JavaScriptSerializer.Serialize(json);
+            }
+        }
     }
     #endregion
 

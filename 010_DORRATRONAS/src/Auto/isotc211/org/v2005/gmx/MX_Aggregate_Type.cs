@@ -8,8 +8,8 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmx
     using System.Xml.Serialization;
 
 	/// <summary>
-	/// The subset and superset lists have no column and are not added to JSON_PROPS here. Only the
-	/// two gmx lists are gathered into that JSON.
+	/// None of the lists has a column, so all of them, the inherited gmd lists included, are
+	/// gathered into JSON_PROPS.
 	/// </summary>
 	[XmlRoot("MX_Aggregate", Namespace="http://www.isotc211.org/2005/gmx")]
 	[AjaxPro.AjaxNoTypeUsage]
@@ -46,6 +46,10 @@ namespace DORRATRO.NAS.Auto.isotc211.org.v2005.gmx
 			    JSONObject jo = new JSONObject();
 			    if(ns63aggregateCatalogue != null) jo.Add("ns63aggregateCatalogue", ns63aggregateCatalogue);
 			    if(ns63aggregateFile != null) jo.Add("ns63aggregateFile", ns63aggregateFile);
+			    if(gmd_subset != null) jo.Add("gmd_subset", gmd_subset);
+			    if(gmd_superset != null) jo.Add("gmd_superset", gmd_superset);
+			    if(gmd_composedOf != null) jo.Add("gmd_composedOf", gmd_composedOf);
+			    if(gmd_seriesMetadata != null) jo.Add("gmd_seriesMetadata", gmd_seriesMetadata);
     		    return JavaScriptSerializer.Serialize(jo);
     	   }
        }

@@ -322,11 +322,10 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
         public global::System.Collections.Generic.List<MX_SupportFile_PropertyType> ns76aggregateFile { get; set; }
 
         /// <summary>
-        /// Only the two gmx lists go into this JSON column. The gmd lists seriesMetadata, subset
-        /// and superset are read and written as XML but are not added here, and none of the lines
-        /// shown writes them to a column. This getter is the only place that decides which members
-        /// reach JSON_PROPS. A list that is present but empty is still added and comes out as an
-        /// empty array. Only a null list is left out.
+        /// The two gmx lists and the gmd lists (seriesMetadata, subset, superset and the inherited
+        /// composedOf) have no column, so they all go into this JSON column. This getter is the only
+        /// place that decides which members reach JSON_PROPS. A list that is present but empty is
+        /// still added and comes out as an empty array. Only a null list is left out.
         /// </summary>
         [global::AjaxPro.AjaxNonSerializableAttribute]
         [global::DORRATRO.DB.DBColumnAttribute("JSON_PROPS", TcDescription = "Alle Eigenschaften, außer denen der DB-Spalten, als JSON Objekt", TcHintLength = -1, TcForceInternalJsonType = true)]
@@ -339,6 +338,10 @@ namespace DORRATRO.NAS.Auto7.isotc211.org.v2005.gmx
                 // key at all, rather than an explicit null.
                 if (this.ns76aggregateCatalogue != null) jo.Add("ns76aggregateCatalogue", this.ns76aggregateCatalogue);
                 if (this.ns76aggregateFile != null) jo.Add("ns76aggregateFile", this.ns76aggregateFile);
+                if (this.gmd_seriesMetadata != null) jo.Add("gmd_seriesMetadata", this.gmd_seriesMetadata);
+                if (this.gmd_subset != null) jo.Add("gmd_subset", this.gmd_subset);
+                if (this.gmd_superset != null) jo.Add("gmd_superset", this.gmd_superset);
+                if (this.gmd_composedOf != null) jo.Add("gmd_composedOf", this.gmd_composedOf);
                 return global::AjaxPro.JavaScriptSerializer.Serialize(jo);
             }
         }
