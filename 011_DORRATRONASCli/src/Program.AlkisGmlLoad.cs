@@ -40,6 +40,7 @@ namespace DORRATRO.NAS.Cli
 
 				using (DORRATRO.Basic.DisposeHelper dsh = new DORRATRO.Basic.DisposeHelper())
 				{
+					dsh.Add(refInserter);
 					reader.LoadFeatures(
 						ctx.Validate ? NASReaderBehavior.ValidateSchema : NASReaderBehavior.None,
 						DbContext.DbaInstance.Db, ctx.AllFileNames,

@@ -80,7 +80,9 @@ SendReport to:""to@me"" sender:""from@me"" serverName:""my.smtp""
 				finally
 				{
 					// The report mail and the log file are written in finally, so they also run
-					// after a failing line or an early return from the catch blocks.
+					// after a failing line or an early return from the catch blocks. A report that clears
+					// the messages leaves the log the messages taken before it.
+					string log = Msg.GetDefaultHtmlOutput(null, null);
 					if (batchDesc.SendReportMailCommandLine != null)
 					{
 						var cmdLineArgs = SplitCommandLine(batchDesc.SendReportMailCommandLine);
@@ -92,7 +94,7 @@ SendReport to:""to@me"" sender:""from@me"" serverName:""my.smtp""
 					{
 						try
 						{
-							System.IO.File.AppendAllText(batchDesc.LogFileName, Msg.GetDefaultHtmlOutput(null, null));
+							System.IO.File.AppendAllText(batchDesc.LogFileName, Msg.IsEmpty ? log : Msg.GetDefaultHtmlOutput(null, null));
 						}
 						catch { }
 					}
