@@ -292,9 +292,9 @@ order by 1
 
         using (var reader = iwan7Conn.GetRawQueryDataReader(sqlQuery, 0, null, false, true, 1))
         {
-            var row = new object[reader.FieldCount];
             while (reader.Read())
             {
+                var row = new object[reader.FieldCount];
                 reader.GetValues(row);
                 yield return row;
             }

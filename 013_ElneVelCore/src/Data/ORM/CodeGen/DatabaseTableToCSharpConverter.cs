@@ -392,7 +392,7 @@ namespace ElneVel.Core.Data.ORM.CodeGen
                 case ColumnDataType.Numeric:
                     return typeof(decimal);
                 case ColumnDataType.Identity:
-                    return typeof(Int32);
+                    return col.Size == 64 ? typeof(Int64) : typeof(Int32);
                 case ColumnDataType.Int4:
                     return typeof(Int32);
                 case ColumnDataType.Int2:
