@@ -178,9 +178,9 @@ namespace DORRATRO.KmiLib.AdminSources
 
         public KmiLayerSource Clone()
         {
-            // MemberwiseClone is shallow, so the clone shares the same _Properties list with the
-            // original.
+            // MemberwiseClone is shallow, so the clone gets its own copies of the properties.
             KmiLayerSource retVal = this.MemberwiseClone() as KmiLayerSource;
+            retVal._Properties = _Properties.ConvertAll(p => p.CopyTo(new KmiSourceProperty(_currentCtx)));
           
             return retVal;
         }

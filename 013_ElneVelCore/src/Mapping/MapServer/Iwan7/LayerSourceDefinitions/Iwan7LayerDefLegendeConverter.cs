@@ -2250,8 +2250,16 @@ namespace ElneVel.Core.Mapping.MapServer.Iwan7.LayerSourceDefinitions
                         return new PhysicalSizeType(physicalSize.Value, Unit.Pixel);
 
                     case SizeQualifierType.map:
-                    case SizeQualifierType.mm:
                         return new PhysicalSizeType(physicalSize.Value, Unit.Meter);
+
+                    case SizeQualifierType.mm:
+                        // Millimetres become meters at the reference scale, otherwise pixels at 0.28 mm
+                        // per pixel, as line widths and font sizes do.
+                        if (physicalSize.refScaleSpecified)
+                        {
+                            return new PhysicalSizeType(physicalSize.refScale * (physicalSize.Value / 1000.0), Unit.Meter);
+                        }
+                        return new PhysicalSizeType(physicalSize.Value / 0.28, Unit.Pixel);
 
                     case SizeQualifierType.pt:
                         // Points are converted to pixels at 0.28 per pixel. For example, 2.8 gives
