@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using DORRATRO.DB;
 using DORRATRO.Tests.Programs;
 using Xunit;
@@ -13,6 +14,29 @@ namespace DORRATRO.Tests.Library
 		{
 			[DBColumn("id")]
 			public int Id { get; set; }
+		}
+
+		[DBTable("public.dba_nullkey")]
+		public class NullKeyRow
+		{
+			[DBColumn("k", DBColumnAttributFlags.IsPrimaryKey | DBColumnAttributFlags.PkValueCanBeNull)]
+			public string K { get; set; }
+		}
+
+		[Fact]
+		public void TheKeyWhereWithAnArgumentListFindsARowWhoseNullableKeyIsNull()
+		{
+			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
+			{
+				DBHelper.ExecuteNonQuery(db, "DROP TABLE IF EXISTS public.dba_nullkey; CREATE TABLE public.dba_nullkey (k text); INSERT INTO public.dba_nullkey VALUES (NULL),('x')");
+				var dba = new DBAttributeBased(db);
+				foreach (string key in new[] { null, "x" })
+				{
+					var args = new List<object>();
+					string where = dba.GeneratePkWhere(new NullKeyRow { K = key }, args);
+					Assert.Equal(1L, DBHelper.GetScalar<long>(db, "SELECT count(*) FROM public.dba_nullkey WHERE " + where, args.ToArray()));
+				}
+			}
 		}
 
 		[Fact]

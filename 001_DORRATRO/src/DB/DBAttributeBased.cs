@@ -2017,9 +2017,9 @@ namespace DORRATRO.DB
           else
             tmpValue = this.GetPkValueFromClass(pi, sColName, classToLoad);
 
-          // A nullable key with no value has already become DBNull, so the IS NULL branch is
-          // reached only when no other value is available.
-          if (tmpValue != null)
+          // A nullable key with no value has become DBNull and takes the IS NULL branch, since a
+          // comparison with a NULL parameter never matches.
+          if (tmpValue != null && tmpValue != DBNull.Value)
           {
             // The parameter index is the current argument count, so the numbering continues across
             // calls that share the same list.

@@ -26,7 +26,8 @@ namespace DORRATRO.DB
 
         /// <summary>
         /// The concatenation operator "||" yields string concatenation in MySQL only with the
-        /// PIPES_AS_CONCAT SQL mode; the Concat function below uses concat().
+        /// PIPES_AS_CONCAT SQL mode, which each opened connection sets; the Concat function below
+        /// uses concat().
         /// </summary>
         internal static readonly DataBaseConfigOptions MySqlConfig = new DataBaseConfigOptions(
             parameterPrefix: "@",
@@ -39,6 +40,8 @@ namespace DORRATRO.DB
             maxObjectNameLength: 64,
             maxColumnNameLength: 64
             );
+
+        private const string PipesAsConcatStmt = "SET SESSION sql_mode = CONCAT(@@sql_mode, ',PIPES_AS_CONCAT')";
 
         /// <summary>
         /// The clone reconnects with the original connection string and replays every
@@ -75,6 +78,7 @@ namespace DORRATRO.DB
                 OnConnectionCreate(this);
                 this._originConnectionStmt = connString;
                 _conn.Open();
+                this.Execute(PipesAsConcatStmt);
             }
             catch
             {
@@ -384,6 +388,7 @@ namespace DORRATRO.DB
             if (this._conn != null && _conn.State == ConnectionState.Closed)
             {
                 _conn.Open();
+                this.Execute(PipesAsConcatStmt);
 
                 OnConnectionCreate(this);
                 //Siehe Auch ExuecuteInitializeStatement

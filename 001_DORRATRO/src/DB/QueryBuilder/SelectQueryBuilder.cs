@@ -159,6 +159,20 @@ namespace DORRATRO.DB.QueryBuilder
 					if (string.IsNullOrEmpty(this._order))
 						throw new NotSupportedException("Offset für MSSQL (ab 2005) wird nur unterstützt, wenn ORDER BY definiert ist.");
 
+					// DISTINCT must act before the rows are numbered, since unique row numbers defeat
+					// it; the distinct rows therefore become the source of a query that pages them.
+					if (this._distinct)
+					{
+						SelectQueryBuilder distinctQuery = GetDeepCopy();
+						distinctQuery.Offset = distinctQuery.Limit = null;
+						distinctQuery._order = null;
+						SelectQueryBuilder pagedQuery = new SelectQueryBuilder(this._db, string.Format("({0}) TABLE_ALIAS0", distinctQuery.BuildSelectSql()));
+						pagedQuery.Order = this._order;
+						pagedQuery.Limit = Limit;
+						pagedQuery.Offset = Offset;
+						return pagedQuery.BuildSelectSql();
+					}
+
 					offsetUsingTopAfterSelect = true;
 
 					tableAlaisForOffsetQuery = new SelectQueryBuilder(this._db);
@@ -195,8 +209,8 @@ namespace DORRATRO.DB.QueryBuilder
 				dict.Add(SqlParts.GroupBy, new SqlClauseFragement("GROUP BY {0}", this._groupBy));
 			}
 
-			// With the SQL Server offset form, ordering and DISTINCT are left to the outer query;
-			// DISTINCT on the inner query would be defeated by the unique row numbers.
+			// With the SQL Server offset form, ordering is left to the outer query, and DISTINCT has
+			// already been applied to the source of the numbered rows.
 			if (!string.IsNullOrEmpty(this._order) && !offsetUsingTopAfterSelect)
 			{
 				dict.Add(SqlParts.OrderBy, new SqlClauseFragement("ORDER BY {0}", this._order));
