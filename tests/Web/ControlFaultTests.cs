@@ -1,5 +1,10 @@
+using System;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
+using DORRATRO.ASPNet.WebControls.DynamicForm;
+using DORRATRO.ASPNet.WebControls.DynamicForm.Attributes;
 using DORRATRO.DB;
 using DORRATRO.Tests.Programs;
 using Newtonsoft.Json.Linq;
@@ -49,6 +54,47 @@ namespace DORRATRO.Tests.Web
 			Assert.Equal(200, answer.Status);
 			// the distinct values of the selector column
 			Assert.Equal(new[] { "2024", "2025" }, JObject.Parse(answer.Text)["value"]["Root"].Select(r => (string)r["ValidFrom"]).OrderBy(v => v));
+		}
+
+		[DBTable("editor_grid.buchung")]
+		public class Buchung
+		{
+			[DBColumn("nummer"), GridSelectorColumnMapping(Header = "Nummer")] public int? Nummer { get; set; }
+			[DBColumn("betrag"), GridSelectorColumnMapping(Header = "Betrag")] public decimal? Betrag { get; set; }
+			[DBColumn("datum"), GridSelectorColumnMapping(Header = "Datum")] public DateTime? Datum { get; set; }
+		}
+
+		private sealed class BuchungForm : DynamicExtGridFormBase<Buchung>
+		{
+			private readonly IDataBaseHandler _db;
+			public BuchungForm(IDataBaseHandler db) { _db = db; }
+			public override Buchung CreateNew() { return new Buchung(); }
+			public override IDataBaseHandler Database { get { return _db; } }
+		}
+
+		[Fact]
+		public void GridFormEditorFindsTheRowsOfASelectedRowWithNullDateAndGermanDecimal()
+		{
+			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
+			{
+				db.Execute("drop schema if exists editor_grid cascade");
+				db.Execute("create schema editor_grid");
+				db.Execute("create table editor_grid.buchung (nummer integer, betrag numeric, datum date)");
+				db.Execute("insert into editor_grid.buchung values (null, 2.5, '2024-05-01'), (1, 2.5, '2024-05-01'), (null, 3.5, '2024-05-01'), (null, 2.5, '2024-05-02')");
+				CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+				try
+				{
+					// the selected row: no number, a date and a decimal of the German culture
+					var selected = new Buchung { Betrag = 2.5m, Datum = new DateTime(2024, 5, 1) };
+					var rows = new BuchungForm(db).GetEditorValues(new EditorGridData<Buchung> { selectorData = selected }).Root;
+					Assert.Equal(new[] { "|2,5|01.05.2024" }, rows.Select(r => r.Nummer + "|" + r.Betrag + "|" + r.Datum?.ToString("dd.MM.yyyy")));
+				}
+				finally
+				{
+					Thread.CurrentThread.CurrentCulture = culture;
+				}
+			}
 		}
 
 		[Fact]

@@ -225,7 +225,7 @@ namespace DORRATRO.ASPNet.WebControls
 					{
 						if (ApproveStyleInclude(scriptBlock))
 						{
-							if(scriptBlock.Contains(" href='http"))
+							if(scriptBlock.Contains(" href='http") || scriptBlock.Contains(" href=\"http"))
 								info.StyleIncludes.Add(scriptBlock);
 							else if (regexRelativeHref.IsMatch(scriptBlock))
 								info.StyleIncludes.Add(regexRelativeHref.Replace(scriptBlock, @"href=$1" + WebBasicHelper.AppRootUrl + execPath + "$2"));

@@ -253,9 +253,8 @@ namespace DORRATRO.ASPNet.WebControls
 								{
 									var method = dcp.Item.Items[i];
 									var methodConstraints = Capabilities.ExtractSimpleConstraintValues(method.Constraint, "GetEncoding", true);
-									// If no level declares GetEncoding, constraintsToApply is null
-									// and the Contains call below throws.
-									var constraintsToApply = methodConstraints ?? operationConstraints ?? defaultConstraints;
+									// If no level declares GetEncoding, the GET endpoint is taken as KVP.
+									var constraintsToApply = methodConstraints ?? operationConstraints ?? defaultConstraints ?? new List<string> { "KVP" };
 
 									if (constraintsToApply.Contains("KVP"))
 									{

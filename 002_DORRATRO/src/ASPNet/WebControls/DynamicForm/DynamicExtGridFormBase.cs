@@ -1184,10 +1184,15 @@ Ext.ux.extend('{0}.{1}Panel', Ext.Panel, function(Superclass, Class)", _jsNamesp
                             string strColSearch = col.ColumnName.ToLower();
                             string strComp = " = ";
                             string strValue;
+                            object value = getMethod.Invoke(data.selectorData, null);
                             if (pInfo.PropertyType == typeof(string))
-                            { strValue = string.Format("'{0}'", Convert.ToString(getMethod.Invoke(data.selectorData, null)).Replace("'", "''")); }
+                            { strValue = string.Format("'{0}'", Convert.ToString(value).Replace("'", "''")); }
+                            else if (value == null)
+                            { strComp = " is "; strValue = "null"; }
+                            else if (value is DateTime)
+                            { strValue = string.Format("'{0:s}'", value); }
                             else
-                            { strValue = string.Format("{0}", getMethod.Invoke(data.selectorData, null)); }
+                            { strValue = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}", value); }
 
                             if (whereSB.Length > 0)
                                 whereSB.Append(" and ");

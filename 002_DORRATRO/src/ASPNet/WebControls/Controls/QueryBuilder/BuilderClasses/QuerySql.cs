@@ -454,7 +454,7 @@ namespace DORRATRO.ASPNet.WebControls.Controls.QueryBuilder.BuilderClasses
 					oSlq = "{0} {1} {2}";
 					break;
 				case EnumDataType._boolean:
-					oSlq = "{0}";
+					oSlq = "{0} {1} '{2}'";
 					break;
 				default:
 					oSlq = "{0} {1} {2}";
@@ -478,6 +478,7 @@ namespace DORRATRO.ASPNet.WebControls.Controls.QueryBuilder.BuilderClasses
 						retStr += string.Format(oSlq, string.Format(this.FormatYear(), fieldName), oper, simple.Values[i]);
 						break;
 					case EnumDataType._string:
+					case EnumDataType._boolean:
 						retStr += string.Format(oSlq, fieldName, oper, EscapeSqlString(simple.Values[i]));
 						break;
 					case EnumDataType._float:
