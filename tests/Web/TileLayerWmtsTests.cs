@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DORRATRO.Tests.Web
 {
-	/// <summary>002's TileLayerWmts on a capabilities document given as a string.</summary>
+	/// <summary>002's TileLayerWmts and 007's WmtsTileLayer on a capabilities document given as a string.</summary>
 	public sealed class TileLayerWmtsTests
 	{
 		[Fact]
@@ -19,6 +19,9 @@ namespace DORRATRO.Tests.Web
 			var layer = new TileLayerWmts("http://tiles.example/wmts") { Caching_TryGetCachedCapabilities = l => caps };
 			Assert.True(layer.TryPreLoadingCapabilities(out Exception ex), ex?.ToString());
 			Assert.Equal(new[] { "http://tiles.example/wmts?" }, layer.Urls);
+			var mapLayer = new DORRATRO.Core.Web.Controls.Map.Tiles.WmtsTileLayer("http://tiles.example/wmts") { Caching_TryGetCachedCapabilities = l => caps };
+			Assert.True(mapLayer.TryPreLoadingCapabilities(out ex), ex?.ToString());
+			Assert.Equal(new[] { "http://tiles.example/wmts" }, mapLayer.Urls);
 		}
 	}
 }

@@ -208,8 +208,8 @@ namespace DORRATRO.Core.Web.Controls.Map.Tiles
                 }
 
                 // Each GET endpoint of GetTile takes its own encoding constraint, falling back to
-                // the operation's and then the global one. A KVP endpoint adds its href; a RESTful
-                // one adds the layer's resource templates.
+                // the operation's, then the global one, then KVP. A KVP endpoint adds its href; a
+                // RESTful one adds the layer's resource templates.
                 if (_capabilies.OperationsMetadata != null)
                 {
                     var globalEncodings = Capabilities.ExtractSimpleConstraintValues(
@@ -235,7 +235,7 @@ namespace DORRATRO.Core.Web.Controls.Map.Tiles
                                     var localEncodings = Capabilities.ExtractSimpleConstraintValues(
                                         urlInfo.Constraint,
                                         "GetEncoding",
-                                        true) ?? operationEncodings ?? globalEncodings;
+                                        true) ?? operationEncodings ?? globalEncodings ?? new List<string> { "KVP" };
 
                                     if (localEncodings.Contains("KVP"))
                                     {
