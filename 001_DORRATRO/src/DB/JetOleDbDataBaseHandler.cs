@@ -588,9 +588,9 @@ namespace DORRATRO.DB
 
     public string FormatDateStringForSql(string datestring, string format)
     {
-      // Single quotes are doubled to escape them. The format argument is not used; style 104 is
-      // always put in the text.
-      return string.Format("convert(datetime, '{0}', 104)", (datestring ?? string.Empty).Replace("'", "''"));
+      // The format argument is not used; the text is read as a German date (dd.MM.yyyy) and put
+      // in as a Jet date literal #yyyy-MM-dd HH:mm:ss#.
+      return DateTime.Parse(datestring, new System.Globalization.CultureInfo("de-DE")).ToString("'#'yyyy'-'MM'-'dd HH':'mm':'ss'#'", System.Globalization.CultureInfo.InvariantCulture);
     }
 
     public DBTable GetTableDefinition(string schemaName, string tableName, TableLoadBehavior loadBehavior)

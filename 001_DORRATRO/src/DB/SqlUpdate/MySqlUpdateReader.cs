@@ -78,8 +78,8 @@ namespace DORRATRO.DB.SqlUpdate
         // The column definitions are separated by ",\r\n\t", so the first column line has no tab.
         sb.Append(String.Join(",\r\n\t", pb.ToArray()));
         sb.Append(")");
-        // Every table is created with the MyISAM engine.
-        sb.Append("ENGINE = MyISAM ROW_FORMAT = DEFAULT");
+        // Every table is created with the InnoDB engine, which keeps foreign keys and their actions.
+        sb.Append("ENGINE = InnoDB ROW_FORMAT = DEFAULT");
         statements.Add(sb.ToString(), SqlMethod.CreateObject);
         // The table description is queued as its own Comment statement after the CREATE, with
         // quotes doubled by SqlEscape.
