@@ -117,12 +117,14 @@ namespace DORRATRO.KmiLib.AdminSources
 				{
                     // A handler copies the process-wide driver cache instead of sharing the
                     // dictionary, so later changes to its own _driverIdCache never reach other
-                    // handlers. The driver objects themselves are still shared.
-                    if (__globalDriverIdCache.Count > 0)
+                    // handlers. The driver objects themselves are still shared. The copy is taken
+                    // under the lock, so it is either the whole cache or empty.
+                    DictionaryEx<string, KmiSourceDriverType> GlobalCopy = new DictionaryEx<string, KmiSourceDriverType>();
+                    lock (__globalDriverIdCache)
+                        GlobalCopy.AddRange(__globalDriverIdCache, false);
+                    if (GlobalCopy.Count > 0)
                     {
-                        DictionaryEx<string, KmiSourceDriverType> NewCache = new DictionaryEx<string, KmiSourceDriverType>();
-                        NewCache.AddRange(__globalDriverIdCache, false);
-                        _driverIdCache = NewCache;
+                        _driverIdCache = GlobalCopy;
                         return _driverIdCache;
                     }
                     else

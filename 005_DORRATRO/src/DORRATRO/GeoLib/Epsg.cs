@@ -146,7 +146,9 @@ namespace DORRATRO.GeoLib {
         public bool IsVerticalCs
         {
             get {
-                return _pEpsg != null && GEOLBASEModule.IsCodeValid(Code);
+                // A known system that is neither geographic nor projected is vertical.
+                return _pEpsg != null && GEOLBASEModule.IsCodeValid(Code)
+                    && !GEOLBASEModule.IsSrsGeographic(_pEpsg) && !GEOLBASEModule.IsSrsProjected(_pEpsg);
             }
         }
 
