@@ -192,6 +192,9 @@ namespace DORRATRO.Core.NamedObjects
       {
         var store = GetStoreInstance(ns);
 
+        // A store that is not searchable throws on Search by contract, so it is passed over.
+        if (!store.IsSearchable) continue;
+
         foreach (var o in store.Search(expression))
         {
           yield return new Hit(o, ns);

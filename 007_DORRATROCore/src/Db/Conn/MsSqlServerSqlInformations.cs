@@ -153,7 +153,7 @@ namespace DORRATRO.Core.Db.Conn
     c.is_identity as is_serial,
     idx.is_unique,
     idx.is_pk,
-    case when tp.is_stringType = 1  then max_length else null end as charlen,
+    case when tp.name in ('nchar','nvarchar') and max_length > 0 then max_length / 2 when tp.is_stringType = 1  then max_length else null end as charlen,
     case when tp.is_stringType = 0  then c.precision else null end as numeric_precision,
     case when tp.is_stringType = 0  then c.scale  else null end as numeric_scale
 

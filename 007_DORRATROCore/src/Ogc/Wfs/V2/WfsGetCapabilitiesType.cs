@@ -303,9 +303,17 @@ namespace DORRATRO.Core.Ogc.Wfs.V2 {
                     writer.WriteStartElement("Temporal_Capabilities", OgcV2XmlNamespaces.fes);
 
                     writer.WriteStartElement("TemporalOperands", OgcV2XmlNamespaces.fes);
-                    foreach (var tempOp in temporals) {
+                    foreach (string tempOperand in DORRATRO.Core.Ogc.Filter.V2.FilterPredicates.GetSupportedTemporalOperands()) {
                         writer.WriteStartElement("TemporalOperand", OgcV2XmlNamespaces.fes);
-                        writer.WriteAttributeString("name", "gml:" + tempOp);
+                        writer.WriteAttributeString("name", "gml:" + tempOperand);
+                        writer.WriteEndElement();
+                    }
+                    writer.WriteEndElement();
+
+                    writer.WriteStartElement("TemporalOperators", OgcV2XmlNamespaces.fes);
+                    foreach (var tempOp in temporals) {
+                        writer.WriteStartElement("TemporalOperator", OgcV2XmlNamespaces.fes);
+                        writer.WriteAttributeString("name", tempOp);
                         writer.WriteEndElement();
                     }
                     writer.WriteEndElement();

@@ -126,7 +126,9 @@ namespace DORRATRO.Core.Web.GeoTypes.AxTypes
         {
             // Copies go to locals because properties cannot be passed by ref.
             double x = X, y = Y;
-            Epsg oldEpsg = Epsg.AllEpsgCodes[EpsgCode];
+            Epsg oldEpsg = GetEpsg();
+            // A point without a valid reference system has nothing to transform and stays as it is.
+            if (oldEpsg == null) return;
             Geometry.TransformSimplePoint(ref x, ref y, oldEpsg, targetEpsg);
             X = x; Y = y;
             EpsgCode = targetEpsg.Code;
