@@ -172,6 +172,31 @@ namespace DORRATRO.Tests.GeoTools
 		}
 
 		[Fact]
+		public void ToPuzzleWritesTheRecordsAfterAFailedRecordOutsideIt()
+		{
+			var (host, url, data) = StartCardo();
+			using (host)
+			{
+				File.WriteAllText(Path.Combine(data, "puzzle-store.xml"), "<PuzzleStore><InstanceId>test</InstanceId>"
+					+ "<Category IkxStoreId=\"0\" CategoryId=\"baum\" ClassId=\"cls_baum\" NodeId=\"5\">"
+					+ "<Entity ClassEntityId=\"nummer\" Ptr2BuildinTypeId=\"INTEGER\" Label=\"Nummer\" MinOccurrance=\"0\" MaxOccurrance=\"1\" /></Category></PuzzleStore>");
+				string outFolder = NewFolder();
+				// The second record's geometry is text, so it fails after its first elements are written.
+				var (_, output) = ProgramRun.Run(Geo, Connect(CreateSites(), "sites")
+					+ $"topuzzle from:sites cardoSrv:{url} cardoUser:admin cardoPwd:x puzzleCategoryID:baum puzzleOutputFolder:{outFolder} matchingBehaviorIsStrict:false "
+					+ "query:\"select 'id-' || id as pzl_node_id, name as pzl_node_title, nummer, case when id = 2 then 'x' end as base_geom from sites order by id\"\nexit\n");
+				Assert.Contains("Der Datensatz dalvitix der ID 'id-2' hat einen Fehler", output);
+				var records = Directory.GetFiles(outFolder, "ImportXML_baum_c*.xml").Where(f => !f.EndsWith("_feedback.xml")).SelectMany(f =>
+				{
+					var doc = new System.Xml.XmlDocument();
+					doc.Load(f);
+					return doc.DocumentElement.ChildNodes.OfType<System.Xml.XmlElement>().Select(e => e.GetAttribute("uuidOfConnectedObject"));
+				});
+				Assert.Contains("id-3", records);
+			}
+		}
+
+		[Fact]
 		public void ToPuzzleTakesARecordWithAnEmptyFolderIdWithoutAFolder()
 		{
 			var (host, url, data) = StartCardo();

@@ -501,11 +501,13 @@ WHERE
             cArgs.ThrowIfNonConsumedNonEmptyArgsExits( );
             Msg.Add( MessageType.Noize, "Verbinde dalvitix Datenbank" );
             using(var db = DBHelper.GetDbForceType( connString, typeof( MSSqlSrvDataBaseHandler ) )) {
+                // Updates run on a cloned handler, beside the open reader on the original connection.
                 // Changes are rolled back unless Commit is called, which happens only when dryRun
                 // is false.
-                using(TransactionAutoWrapper tw = new TransactionAutoWrapper( db )) {
+                using(IDataBaseHandler clonedDB = db.Clone( ))
+                using(TransactionAutoWrapper tw = new TransactionAutoWrapper( clonedDB )) {
                     // The target column name is inserted into the statement text as given.
-                    using(IDbCommand updateCmd = db.GetCommand( "UPDATE ikx_st_object_data SET " + targetColumnName + " = cast(@geom as geometry) WHERE ID = @id" )) {
+                    using(IDbCommand updateCmd = clonedDB.GetCommand( "UPDATE ikx_st_object_data SET " + targetColumnName + " = cast(@geom as geometry) WHERE ID = @id" )) {
                         var g = updateCmd.CreateParameter( );
                         g.ParameterName = "geom";
                         g.DbType = DbType.Binary;

@@ -73,6 +73,7 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
             int recordIndexPerChunk = 0;
             XmlWriter xmlWriter = null;
             XmlUtil xml = null;
+            bool recordFailed = false;
             // Case-insensitive across all chunks, so "ABC" and "abc" count as the same record.
             HashSet<string> recordIdValues = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             try
@@ -145,8 +146,8 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                         }
                     }
                     #endregion
-                    // A failing record is only logged; if it leaves the writer in the Error state,
-                    // the chunk check below closes the file.
+                    // A failing record is only logged; the chunk check below then closes the file,
+                    // ending the elements the record left open unless the writer is in the Error state.
                     try
                     {
                         //XML Document Root
@@ -283,6 +284,7 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                     catch (Exception error)
                     {
                         _msg.Add(MessageType.Exclam, "Der Datensatz dalvitix der ID '" + recordIdValue + "' hat einen Fehler ('" + error.Message + "') hervorgerufen und wird desshalb übersprungen");
+                        recordFailed = true;
                     }
 
                     ChunkEnd:
@@ -290,8 +292,9 @@ namespace DORRATRO.GeoTools.Net.PuzzleImport
                     // A chunk closes after recordsPerChunk positions, e.g. with 500 it closes
                     // after position 499. A value of 0 or less never matches, so everything goes
                     // into one file.
-                    if (recordIndexPerChunk == recordsPerChunk - 1 || xmlWriter.WriteState == System.Xml.WriteState.Error) //Dateigröße erreicht? ODER XML-Fehler?
+                    if (recordIndexPerChunk == recordsPerChunk - 1 || recordFailed || xmlWriter.WriteState == System.Xml.WriteState.Error) //Dateigröße erreicht? ODER XML-Fehler?
                     {
+                        recordFailed = false;
                         chunckIndex++;
                         recordIndexPerChunk = 0;
                         // A writer in the Error state cannot take more output, so it is only
