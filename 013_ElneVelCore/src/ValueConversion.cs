@@ -63,9 +63,10 @@ namespace ElneVel.Core
             }
             else if (value is bool bval)
             {
-                // True becomes -1 for numeric targets, so true to int gives -1 and false gives 0.
+                // True becomes -1 for signed numeric targets and 1 for unsigned ones, so true to int
+                // gives -1, true to byte gives 1 and false gives 0.
                 if (targetType == typeof(string)) return bval ? "true" : "false";
-                else if (targetType.IsNumber()) return Convert.ChangeType((bval ? -1 : 0), targetType);
+                else if (targetType.IsNumber()) return Convert.ChangeType((bval ? (Type.GetTypeCode(targetType) is TypeCode.Byte or TypeCode.UInt16 or TypeCode.UInt32 or TypeCode.UInt64 ? 1 : -1) : 0), targetType);
                 else new ConvertFailedException(targetType, vType, value);
             }
 

@@ -249,7 +249,7 @@ namespace ElneVel.Core.Data.ORM.CodeGen
 
             var cols = this[table];
             // Without an explicit name the class becomes <Table>Object. The attribute builder
-            // assumes that ending when it cuts off "Object" for the title.
+            // cuts off that ending, where the name has it, for the title.
             var className = targetClassName ?? GetName(table.ObjectName) + "Object";
             InpsectResult ir;
             var classCode = CreateGetCSCode(table, cols, className, table.ObjectName, null, true, out ir);
@@ -365,7 +365,7 @@ namespace ElneVel.Core.Data.ORM.CodeGen
             {
                 generatedEnumName = genedEnumClsName;
             }
-            else if (CreateLookupToEnumNameFromTableNameAndCol != null && _enumColNameToGeneratedEnumClassName.TryGetValue(CreateLookupToEnumNameFromTableNameAndCol(tableName, col.name), out genedEnumClsName))
+            else if (CreateLookupToEnumNameFromTableNameAndCol?.Invoke(tableName, col.name) is string lookupColName && _enumColNameToGeneratedEnumClassName.TryGetValue(lookupColName, out genedEnumClsName))
             {
                 generatedEnumName = genedEnumClsName;
             }
@@ -461,7 +461,7 @@ namespace ElneVel.Core.Data.ORM.CodeGen
             {
                 var it = new InpsectPibObjectResult(tableName)
                 {
-                    Title = csClassName.Substring(0, csClassName.Length - ("Object".Length)),
+                    Title = csClassName.EndsWith("Object") ? csClassName.Substring(0, csClassName.Length - ("Object".Length)) : csClassName,
                     ShortName = csClassName.Substring(0, 3).ToUpper(),
                     IdFormat = "PiB.ObjectModel.NewOIdFormat.ShortYearMonthCount"
                 };

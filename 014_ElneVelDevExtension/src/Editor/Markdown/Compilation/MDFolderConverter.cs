@@ -165,9 +165,10 @@ namespace ElneVel.DevExtension.Editor.Markdown.Compilation
               {
                 // source
                 Uri imgUri = new Uri(doc.SrcUri, uri);
-                // The relative image path is kept as-is below the target file's folder, so that
-                // folder must already contain any subfolders the path names.
+                // The relative image path is kept as-is below the target file's folder, and the
+                // subfolders the path names are created there.
                 var imgFile = Path.Combine(Path.GetDirectoryName(targetFile), uri.ToString());
+                Directory.CreateDirectory(Path.GetDirectoryName(imgFile));
                 File.Copy(imgUri.LocalPath, imgFile, true);
                 return imgUri.LocalPath;
               }
