@@ -102,5 +102,16 @@ namespace DORRATRO.Tests.Web
 			Assert.Equal("{\"value\":\"<table><thead><tr><th>erster</th><th>zweiter</th></tr></thead><tbody><tr><td>Bonn</td><td>Aachen</td></tr></tbody></table>\"}",
 				Call("ExecuteQuery", "{\"s\":\"" + xml + "\"}").Text);
 		}
+
+		[Fact]
+		public void AClauseWithAnInListAndAFunctionOfTwoArgumentsKeepsItsCommasAndADecimalCommaBecomesAPoint()
+		{
+			string xml = "<Query><Tables><Table id=\\\"t1\\\" alias=\\\"o\\\" name=\\\"orte\\\" schema=\\\"" + Schema + "\\\" x=\\\"0\\\" y=\\\"0\\\" w=\\\"160\\\" h=\\\"40\\\">"
+				+ "<Fields><Field alias=\\\"ort\\\" name=\\\"name\\\"/></Fields></Table></Tables>"
+				+ "<Clauses><Clause id=\\\"c1\\\">o.id in (1,2,3) and mod(o.id,2) = 1 and o.id > 1,5</Clause></Clauses></Query>";
+
+			Assert.Equal("{\"value\":\"<table><thead><tr><th>ort</th></tr></thead><tbody><tr><td>Bonn</td></tr></tbody></table>\"}",
+				Call("ExecuteQuery", "{\"s\":\"" + xml + "\"}").Text);
+		}
 	}
 }

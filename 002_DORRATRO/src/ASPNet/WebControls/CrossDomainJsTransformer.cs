@@ -190,7 +190,7 @@ namespace DORRATRO.ASPNet.WebControls
 						if(MakeAjaxBaseRequestsPublic && regexAjaxPro.IsMatch(scriptBlock))
 							scriptBlock = regexAjaxPro.Replace(scriptBlock, "public/ajaxpro/");
 
-						if(scriptBlock.Contains(" src=\"http")) //bereits ein absoluter Include, wie von regexXXX erzeugt oder ein externer dalvitix http://Host/Pfad
+						if(scriptBlock.Contains(" src=\"http") || scriptBlock.Contains(" src='http")) //bereits ein absoluter Include, wie von regexXXX erzeugt oder ein externer dalvitix http://Host/Pfad
 							info.ScriptIncludes.Add(scriptBlock);
 						else if(regexRelativeSrc.IsMatch(scriptBlock))
 							info.ScriptIncludes.Add(regexRelativeSrc.Replace(scriptBlock, @"src=$1" + WebBasicHelper.AppRootUrl + execPath + "$2"));

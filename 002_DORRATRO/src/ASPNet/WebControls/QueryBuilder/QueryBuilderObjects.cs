@@ -398,7 +398,7 @@ namespace DORRATRO.ASPNet.WebControls.QueryBuilder
                     System.Text.RegularExpressions.MatchCollection mcol = re.Matches(clausevalue);
                     if (mcol.Count <= 0)
                     {
-                        clausevalue = clausevalue.Replace(",", ".");
+                        clausevalue = System.Text.RegularExpressions.Regex.Replace(clausevalue, @"(?<![(,]\s*\d*)(?<=\d),(?=\d)", ".");
                     }
                     clauseobj = new QueryBuilderClause(clausekey, clausevalue);
                     _clause.Add(clauseobj);
