@@ -226,12 +226,12 @@ namespace DORRATRO.NAS.Cli
 						},
 						(updateBld, instance) =>
 						{
-							// Assumes the update instance is an UpdateElementType; another type
-							// gives a NullReferenceException here.
+							// The update instance is an UpdateElementType (NAS 6.0) or a wfs 2.0
+							// UpdateType (NAS 7.1).
 							UpdateElementType update = instance as UpdateElementType;
 
 							int cnt = updateBld.Execute();
-							ctx.Stat.Update(update.typeName.Name);
+							ctx.Stat.Update(update != null ? update.typeName.Name : ((NAS.Auto7.opengis.wfs.v2_0.UpdateType)instance).typeName.Name);
 							if (cnt == 0)
 							{
 								Msg.Add(MessageType.Error, "Update betraf keinen Datensatz " + updateBld.Where);
@@ -497,7 +497,7 @@ namespace DORRATRO.NAS.Cli
 							// max(gml_id) over all candidate tables selects the latest stored
 							// version with that identifier, since history ids differ only by their
 							// time suffix.
-							string gmlId_query = @"SELECT max(gml_id) from (" + string.Join(" UNION ALL ", allTable.Select(t => "SELECT GML_ID,gml_identifier FROM " + t)) + ")a WHERE gml_identifier = :0";
+							string gmlId_query = @"SELECT max(gml_id) from (" + string.Join(" UNION ALL ", allTable.Select(t => "SELECT GML_ID,gml_identifier FROM " + t)) + ")a WHERE gml_identifier = " + DbContext.PpN + "0";
 							foreach (NasReferencesType.ReferenceRecord newRef in x)
 							{
 								newRef.Source_Gml_Id = feature.gml_id;
@@ -567,7 +567,7 @@ namespace DORRATRO.NAS.Cli
 
 					if (allTable.Count > 0)
 					{
-						string gmlId_query = @"SELECT max(gml_id) from (" + string.Join(" UNION ALL ", allTable.Select(t => "SELECT GML_ID,gml_identifier FROM " + t)) + ")a WHERE gml_identifier = :0";
+						string gmlId_query = @"SELECT max(gml_id) from (" + string.Join(" UNION ALL ", allTable.Select(t => "SELECT GML_ID,gml_identifier FROM " + t)) + ")a WHERE gml_identifier = " + DbContext.PpN + "0";
 						foreach (NasReferencesType.ReferenceRecord newRef in y)
 						{
 							newRef.Source_Gml_Id = aaObjectType.gml_id;
