@@ -87,7 +87,7 @@ namespace DORRATRO.NAS.ALKIS
             {
                 var type = Type.GetTypeFromHandle(DORRATRO.NAS.Auto.ALKIS60.NsUtil.NamespaceToElementToClassTypes[update.typeName.Namespace][update.typeName.Name]);
                 var propsAndXPathInfo = type.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.SetProperty).Where(p => Attribute.IsDefined(p, typeof(XsdCodeXPathInfoAttribute)))
-                .Select(p => new KeyValuePair<PropertyInfo, XsdCodeXPathInfoAttribute>(p, Attribute.GetCustomAttribute(p, typeof(XsdCodeXPathInfoAttribute)) as XsdCodeXPathInfoAttribute));
+                .Select(p => new KeyValuePair<PropertyInfo, XsdCodeXPathInfoAttribute>(p, p.GetCustomAttributes(typeof(XsdCodeXPathInfoAttribute), true)[0] as XsdCodeXPathInfoAttribute));
                 // Two properties with the same element path would make ToDictionary throw.
                 var pi = propsAndXPathInfo.ToDictionary(p => string.Join("=>", p.Value.ElementNameAndNamespaces), p => p.Key);
                 var tableName = DB.DBAttributeBased.TryGetTableNameFromType(type);

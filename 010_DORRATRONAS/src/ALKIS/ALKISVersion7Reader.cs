@@ -112,7 +112,7 @@ namespace DORRATRO.NAS.ALKIS
                 var type = Type.GetTypeFromHandle(NsUtil.NamespaceToElementToClassTypes[update.typeName.Namespace][update.typeName.Name]);
                 ret = new UpdateCacheEl(type.GetProperties(BindingFlags.SetProperty | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
                 .Where(p => Attribute.IsDefined(p, typeof(XsdCodeXPathInfoAttribute))
-                ).Select(p => new KeyValuePair<PropertyInfo, XsdCodeXPathInfoAttribute>(p, Attribute.GetCustomAttribute(p, typeof(XsdCodeXPathInfoAttribute)) as XsdCodeXPathInfoAttribute))
+                ).Select(p => new KeyValuePair<PropertyInfo, XsdCodeXPathInfoAttribute>(p, p.GetCustomAttributes(typeof(XsdCodeXPathInfoAttribute), true)[0] as XsdCodeXPathInfoAttribute))
                     .ToDictionary(p => string.Join("=>", p.Value.ElementNameAndNamespaces), p => p.Key), DB.DBAttributeBased.TryGetTableNameFromType(type));
                 UpdatePropertyXpathCache.Add(update.typeName.ToString(), ret);
             }
