@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DORRATRO.DB;
 using DORRATRO.Tests.Programs;
 using Xunit;
@@ -58,6 +59,73 @@ namespace DORRATRO.Tests.Library
 
 					Assert.Equal(new[] { 1 }, DBHelper.GetVector<int>(db, "select id from dba_alt order by id"));
 					Assert.Equal(new[] { 2, 3 }, DBHelper.GetVector<int>(db, "select id from dba_main order by id"));
+				}
+				finally
+				{
+					DBHelper.ExecuteNonQuery(db, "drop schema " + schema + " cascade");
+				}
+			}
+		}
+
+		[DBTable("dba_main")]
+		public class BulkRow
+		{
+			[DBColumn("s", MaxStringLength = 3)] public string S { get; set; }
+			[DBColumn("e", DBColumnAttributFlags.SetStringValueToNullIfEmpty)] public string E { get; set; }
+			[DBColumn("d", InsertDefaultValueDelegate = "Stamp")] public string D { get; set; }
+			private string Stamp => "default";
+		}
+
+		[Fact]
+		public void ABulkInsertTruncatesStoresAnEmptyStringAsNullAndTakesTheInsertDefault()
+		{
+			InSchema("create table dba_main (s text, e text, d text)", db =>
+			{
+				using (var bulk = new DBAttributeBased(db).CreateBulkInsertObject(typeof(BulkRow), null))
+					bulk.Insert(new BulkRow { S = "abcdef", E = "", D = "x" }, null);
+				Assert.Equal("abc|null|default", DBHelper.GetScalarString(db, "select s || '|' || coalesce(e, 'null') || '|' || d from dba_main"));
+			});
+		}
+
+		[DBTable("dba_main")]
+		public class PairRow
+		{
+			[DBColumn("a")] public string A { get; set; }
+			[DBColumn("b")] public string B { get; set; }
+		}
+
+		[DBTable("dba_main")]
+		public class HiddenRow
+		{
+			private HiddenRow() { }
+			[DBColumn("a")] public string A { get; set; }
+		}
+
+		[Fact]
+		public void LoadAllFromReaderFillsByTheReadersColumnsAndTakesANonPublicConstructor()
+		{
+			InSchema("create table dba_main (a text, b text); insert into dba_main values ('1', '2')", db =>
+			{
+				var dba = new DBAttributeBased(db);
+				Assert.Equal(new[] { "1|2" }, dba.LoadAll<PairRow>().Select(r => r.A + "|" + r.B));
+				// a custom select with the columns in another order
+				using (NullableDataReader reader = db.GetNullableDataReader("select b, a from dba_main"))
+					Assert.Equal(new[] { "1|2" }, dba.LoadAllFromReader<PairRow>(reader).Select(r => r.A + "|" + r.B));
+				using (NullableDataReader reader = db.GetNullableDataReader("select a from dba_main"))
+					Assert.Equal(new[] { "1" }, dba.LoadAllFromReader<HiddenRow>(reader).Select(r => r.A));
+			});
+		}
+
+		private static void InSchema(string tables, Action<IDataBaseHandler> body)
+		{
+			string schema = "t_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+			using (IDataBaseHandler db = DBHelper.GetDB(ProgramRun.Pg))
+			{
+				DBHelper.ExecuteNonQuery(db, "create schema " + schema);
+				try
+				{
+					DBHelper.ExecuteNonQuery(db, "set search_path to " + schema + ", public; " + tables);
+					body(db);
 				}
 				finally
 				{

@@ -54,6 +54,9 @@ namespace DORRATRO.Tests.Web
 			Assert.Equal(200, answer.Status);
 			// the distinct values of the selector column
 			Assert.Equal(new[] { "2024", "2025" }, JObject.Parse(answer.Text)["value"]["Root"].Select(r => (string)r["ValidFrom"]).OrderBy(v => v));
+			// the paging toolbar's second page of one row
+			var page = JObject.Parse(_site.Request(address, "POST", "{\"selectorData\":{\"Start\":1,\"Limit\":1}}", "application/json", ("X-AjaxPro-Method", "GetSelectorValues")).Text)["value"];
+			Assert.Equal((1, 2), (page["Root"].Count(), (int)page["Total"]));
 		}
 
 		[DBTable("editor_grid.buchung")]

@@ -817,9 +817,15 @@ namespace DORRATRO.DB
 
         foreach (var h in this.InsertProperties)
         {
-          // Values are taken straight from the getter for every column, in the order fixed when
-          // the command was built.
-          this.Dwo.SetValue2(h, h.accessor.Get(classToInsert), this.Owner.Db, targetEpsgCode);
+          // Each row takes the insert default, the empty string and the length rules of the single
+          // insert, in the column order fixed when the command was built.
+          DBColumnAttribute cd = h.accessor.ColDef;
+          object val = cd.HasInsertDefaultDelegate ? cd.OnInsertDefaultValue(classToInsert) : h.accessor.Get(classToInsert);
+          if ((cd.Flags.HasFlag(DBColumnAttributFlags.SetStringValueToNullIfEmpty) || this.Dwo.TableAttribute.Behavior.HasFlag(DBTableBehavior.HandleEmptyStringAsNull)) && (val is string) && String.IsNullOrEmpty((string)val))
+            val = null;
+          if (val != null && cd.MaxStringLength > 0 && val is string)
+            val = StringEx.Truncate((string)val, cd.MaxStringLength, false);
+          this.Dwo.SetValue2(h, val, this.Owner.Db, targetEpsgCode);
         }
         this._cmd.ExecuteNonQuery();
       }
@@ -1322,18 +1328,22 @@ namespace DORRATRO.DB
       }
     }
     /// <summary>
-    /// The cache is per instance and not synchronized. It holds ordinals by type, so readers that
-    /// return the columns in a different order need InvalidateLoadCache.
+    /// The cache is per instance and not synchronized. It holds the ordinals of one reader by type,
+    /// since another reader may return the columns in a different order.
     /// </summary>
     private Dictionary<Type, List<loadCacheEntry>> _internalLoadCache;
+    private NullableDataReader _internalLoadCacheReader;
 
     private List<loadCacheEntry> PrepareDataLoad(object classToLoad, NullableDataReader dataReader)
     {
       Type t = classToLoad.GetType();
 
       // Unagbhängig von Nullable checken
-      if (_internalLoadCache == null)
+      if (_internalLoadCache == null || !ReferenceEquals(_internalLoadCacheReader, dataReader))
+      {
         _internalLoadCache = new Dictionary<Type, List<loadCacheEntry>>();
+        _internalLoadCacheReader = dataReader;
+      }
 
       List<loadCacheEntry> rc;
 
@@ -1341,7 +1351,7 @@ namespace DORRATRO.DB
         return rc;
 
       // Stays true only if every column resolved to an ordinal. Only then is the entry safe to
-      // reuse for later readers of the same type.
+      // reuse for later rows of the same type.
       bool cache = true;
       rc = new List<loadCacheEntry>();
 
@@ -1381,9 +1391,7 @@ namespace DORRATRO.DB
           cache = false;
         else
         {
-          // The ordinal is resolved once per type and then reused for every row. This only holds
-          // while later readers return the columns in the same order as the first reader seen for
-          // that type.
+          // The ordinal is resolved once per type and reader and then reused for every row.
           loadCacheEntry rv = new loadCacheEntry(iOrdinal.Value, m, pi.PropertyType);
           rc.Add(rv);
         }
@@ -1690,7 +1698,7 @@ namespace DORRATRO.DB
       // Jetzt starten wir den Ladevorgang
       while (reader.Read())
       {
-        o = LoadObject<TInstanceType>((TInstanceType)Activator.CreateInstance(typeof(TInstanceType), CtorArguments), reader);
+        o = LoadObject<TInstanceType>((TInstanceType)(CtorArguments == null || CtorArguments.Length == 0 ? Activator.CreateInstance(typeof(TInstanceType), true) : Activator.CreateInstance(typeof(TInstanceType), CtorArguments)), reader);
         if (o != null)
           yield return o;
       }

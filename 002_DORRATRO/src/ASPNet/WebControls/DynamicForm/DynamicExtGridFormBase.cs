@@ -1144,6 +1144,8 @@ Ext.ux.extend('{0}.{1}Panel', Ext.Panel, function(Superclass, Class)", _jsNamesp
                 retValue.Total = retValue.Root.Count();
                 retValue.Start = selectorData.Start;
                 retValue.Limit = selectorData.Limit;
+                // Total counts all rows; Root holds the requested page only.
+                retValue.Root = retValue.Root.Skip(selectorData.Start ?? 0).Take(selectorData.Limit ?? int.MaxValue).ToList();
                 retValue.metaData = new ExtStoreMetaData(RecordUtility.GetFields(typeof(T), false, typeof(RecordFieldConfigAttribute), typeof(DBColumnAttribute)), "Root", "Totals", "Id", sortInfo);
 
                 return retValue;
